@@ -1,0 +1,93 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using Rennerio.Classes;
+using Rennerio.Negocios.V2.Processador.Conexoes;
+using Rennerio.View.V2.Processador.Conexoes;
+using Rennerio.Framework.SDK.ControlIDTerminalBiometrico;
+using Newtonsoft.Json;
+
+namespace Rennerio.WindowsForms.V2.Processador.Conexoes
+{
+    public class csConexaoControlIDTerminal: IConexaoControlIDTerminalView
+    {
+        ConexaoControlIDTerminalNegocios _negocios;
+        Socket _socket;
+        public event EventHandler EventLog;
+        string Host = "";
+        int Porta = 0;
+
+        public csConexaoControlIDTerminal(string pHost="", int pPorta=1610)
+        {
+            _negocios = new ConexaoControlIDTerminalNegocios(this);
+            Host = pHost;
+            Porta = pPorta;
+            EventLog += CsConexaoControlIDTerminal_EventLog;
+        }
+        byte[] buffer = new byte[40960];
+        private void CsConexaoControlIDTerminal_EventLog(object sender, EventArgs e)
+        {
+            var xx = sender.ToString();
+            using (StringReader reader = new StringReader(xx))
+            {
+                string line;
+                while ((line = reader.ReadLine()) != null)
+                {
+                    System.Diagnostics.Debug.Print(line);
+                    if (line.Contains("object_changes"))
+                    {
+                        var EventoLog = JsonConvert.DeserializeObject<RetornoControlIDLogsCollection>(line);
+                        if (EventoLog != null)
+                            _negocios.RetornoControlID(EventoLog);
+                    }
+                }
+            }
+        }
+        public void IniciarConexao()
+        {
+            try
+            {
+                /*cria o servidor do socket*/
+                _socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+                IPEndPoint localEndPoint = new IPEndPoint(Host.Length > 0 ? IPAddress.Parse(Host) : IPAddress.Any, Porta);
+                _socket.Bind(localEndPoint);
+                /*coloca o servidor em modo escuta até 100 clientes em fila*/
+                _socket.Listen(100);
+                /*chama o callback e espera por conexões de clientes*/
+                _socket.BeginAccept(new AsyncCallback(CallBackSocket), _socket);                
+            }
+            catch(Exception ex)
+            {
+                System.Diagnostics.Debug.Print(ex.Message);
+            }
+        }
+
+
+        private void CallBackSocket(IAsyncResult ar)
+        {
+            var retorno = "";
+            Socket serv = (Socket)ar.AsyncState;
+            try
+            {
+               
+                Socket client = serv.EndAccept(ar);
+
+                buffer = new byte[client.ReceiveBufferSize];
+                int length = client.Receive(buffer);
+                retorno = Encoding.UTF8.GetString(buffer, 0, (length));                
+                if (retorno != null && retorno.Length > 0)
+                    EventLog.Invoke(retorno, null);
+            }
+            catch (Exception ex)
+            {
+                System.Diagnostics.Debug.Print(ex.Message);
+            }
+            serv.BeginAccept(new AsyncCallback(CallBackSocket), serv);
+        }
+
+    }
+
+}

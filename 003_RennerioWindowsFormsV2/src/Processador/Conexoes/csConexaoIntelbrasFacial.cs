@@ -1,0 +1,10 @@
+namespace Rennerio.WindowsForms.V2.Processador.Conexoes
+{
+    public class csConexaoIntelbrasFacial
+    {
+        public csConexaoIntelbrasFacial()
+        {
+
+        }
+    }
+}

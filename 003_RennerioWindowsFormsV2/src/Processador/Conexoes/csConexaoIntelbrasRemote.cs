@@ -1,0 +1,11 @@
+using System.Net.Sockets;
+
+
+namespace Rennerio.WindowsForms.V2.Processador.Conexoes
+{
+    internal class csConexaoIntelbrasRemote
+    {
+    }
+
+
+}

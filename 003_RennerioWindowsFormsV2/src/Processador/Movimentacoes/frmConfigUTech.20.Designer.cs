@@ -1,0 +1,17 @@
+namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
+{
+    public partial class frmConfigUTech : System.Windows.Forms.Form, Rennerio.View.Processador.Movimentacoes.IConfigUTechView
+    {
+        #region Windows Form Designer generated code
+
+        private void InitializeComponentPart75()
+        {
+            for (int i = 0; i < 500; i++)
+            {
+                this.tlpCamposInterface.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,16 @@
+namespace Rennerio.View.V2.SuporteTecnico.Movimentacoes
+{
+    #region Usings
+    using Rennerio.Classes;
+    #endregion
+
+    /// <summary>
+    /// View contract for Virdi terminal setup, holding the single terminal being configured.
+    /// </summary>
+    public interface IConfigVirdiView
+    {
+        #region Properties
+        PRO_TerminalBiometricoDTO Terminal { get; set; }
+        #endregion
+    }
+}

@@ -1,0 +1,16 @@
+namespace Rennerio.View.V2.SuporteTecnico.Movimentacoes
+{
+    #region Usings
+    using Rennerio.Classes;
+    #endregion
+
+    /// <summary>
+    /// View contract for ZK terminal setup, holding the single terminal being configured.
+    /// </summary>
+    public interface IConfigZKView
+    {
+        #region Properties
+        PRO_TerminalBiometricoDTO Terminal { get; set; }
+        #endregion
+    }
+}

@@ -1,0 +1,44 @@
+using Rennerio.Classes;
+using Rennerio.DataAccess.Base;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Rennerio.DataAccess
+{
+    public class RH_FuncionarioDAO : DominioDataAccess<RH_FuncionarioDTO>
+    {
+        public RH_FuncionarioDTO RetornarPorCodigoFuncionario(int pCodigoFuncionario)
+        {
+            try
+            {
+                var lSession = this.ObterSessao;
+
+                var lDados = lSession.QueryOver<RH_FuncionarioDTO>().Where(w => w.Codigo == pCodigoFuncionario).List().FirstOrDefault();
+                FecharSessao();
+                return lDados;
+            }
+            catch (Exception pExcessao)
+            {
+                throw pExcessao;
+            }
+        }
+
+        public RH_FuncionarioDTO RetornarPorNome(string pNome)
+        {
+            try
+            {
+                var lSession = this.ObterSessao;
+
+                var lDados = lSession.QueryOver<RH_FuncionarioDTO>().Where(w => w.NomeFuncionario == pNome).List().FirstOrDefault();
+                FecharSessao();
+                return lDados;
+            }
+            catch (Exception pExcessao)
+            {
+                throw pExcessao;
+            }
+        }
+    }
+
+}

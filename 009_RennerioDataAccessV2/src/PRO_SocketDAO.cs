@@ -1,0 +1,43 @@
+using Rennerio.Classes;
+using Rennerio.DataAccess.V2.Base;
+using NHibernate;
+using NHibernate.Criterion;
+using System;
+using System.Linq;
+using System.Collections.Generic;
+
+namespace Rennerio.DataAccess.V2
+{
+	#region DAO
+	public class PRO_SocketDAO : DataObject<PRO_SocketDTO>
+    {
+        #region PRO_Socket
+        /// <summary>
+        /// Zero or a negative code skips the filter and returns every client's rows.
+        /// </summary>
+        public List<PRO_SocketDTO> RetornarEquipamento(int pCodigoCliente)
+        {
+            try
+            {
+                var query = Sessao.CreateCriteria(typeof(PRO_SocketDTO));
+
+                if(pCodigoCliente > 0)
+                {
+                    // Criteria resolves "CodigoCliente" by name, so a mapping rename breaks this
+                    // at runtime.
+                    query.Add(Restrictions.Eq("CodigoCliente", pCodigoCliente));
+                }
+
+                return query.List<PRO_SocketDTO>().ToList();
+
+            }
+            catch (Exception e)
+            {
+                throw e;
+            }
+            
+        }
+        #endregion
+	}
+	#endregion
+}

@@ -1,0 +1,22 @@
+using Rennerio.Framework.Utils;
+using Rennerio.Framework.Utils.Extensoes;
+using Rennerio.Negocios.Base;
+using Rennerio.View.Componentes;
+using Rennerio.DataAccess;
+using Rennerio.Integracoes;
+using Rennerio.Classes;
+using Rennerio.Negocios.GerenciamentoCentral.Atendimento;
+
+namespace Rennerio.Negocios.Componentes
+{
+    /// <summary>
+    /// No extra logic; the view is set again after the base constructor.
+    /// </summary>
+    public class ChatListaUsuariosNegocios : DominioNegocios<IChatListaUsuariosView>
+    {
+        public ChatListaUsuariosNegocios(IChatListaUsuariosView view) : base(view)
+        {
+            this.View = view;
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using Rennerio.Classes;
+using Rennerio.DataAccess;
+using Rennerio.Negocios.Base;
+using Rennerio.View.Portal.Relatorio;
+using System;
+using System.Collections.Generic;
+
+namespace Rennerio.Negocios.Portal.Relatorio
+{
+    /// <summary>
+    /// Remote-control report: the same device query as the card report, with no filtering in this
+    /// class.
+    /// </summary>
+    public class ControlesNegocios : DominioNegocios<IControleView>
+    {
+        public ControlesNegocios(IControleView view) : base(view)
+        {
+            this.View = view;
+        }
+
+        public List<PRT_DispositivoDTO> RetornaListaDispositivosPorCliente(int pCodigoCliente)
+        {
+            try
+            {
+                return new PRT_DispositivoDAO().RetornaListaDispositivosPorCliente(pCodigoCliente);
+            }
+            catch (Exception ex)
+            {
+                GravarLogErro(System.Windows.Forms.Application.ProductName, this.GetType().Name, "", ex, "RetornaListaDispositivosPorCliente");
+
+                throw ex;
+            }
+        }
+
+    }
+
+}

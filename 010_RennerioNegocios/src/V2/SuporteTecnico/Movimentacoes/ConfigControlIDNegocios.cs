@@ -1,0 +1,30 @@
+using Rennerio.Classes;
+using Rennerio.DataAccess;
+using Rennerio.DataAccess.Base;
+using Rennerio.Integracoes.Lib;
+using Rennerio.Negocios.Base;
+using Rennerio.View.V2.SuporteTecnico.Movimentacoes;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace Rennerio.Negocios.V2.SuporteTecnico.Movimentacoes
+{
+    public class ConfigControlIDNegocios : DominioNegocios<IConfigControlIDView>
+    {
+        private readonly PRT_PessoaDAO PessoaDAO = new PRT_PessoaDAO();
+        private readonly PRT_TemplateDAO TemplateDAO = new PRT_TemplateDAO();
+        public ConfigControlIDNegocios(IConfigControlIDView view) : base(view)
+        {
+        }
+
+        public List<PRT_PessoaDTO> RetornaListaDePessoas(int pCodigoCliente)
+        {
+            return PessoaDAO.RetornaListaPorCliente(pCodigoCliente);
+        }
+
+        public void SalvarOuAtualizarTemplate(PRT_TemplateDTO pTemplateDTO)
+        {
+            TemplateDAO.GravarOuAtualizar(pTemplateDTO, UsuarioConectado.NomeUsuario, true);
+        }
+    }
+}

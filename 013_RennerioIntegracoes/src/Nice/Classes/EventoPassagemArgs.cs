@@ -1,0 +1,7 @@
+namespace Rennerio.Integracoes.Nice.Classes
+{
+    public class EventoPassagemArgs : EventoAbstrataArgs
+    {
+
+    }
+}

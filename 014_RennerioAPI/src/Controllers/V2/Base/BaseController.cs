@@ -1,0 +1,18 @@
+using Microsoft.AspNetCore.Mvc;
+
+namespace Rennerio.API.Controllers.V2.Base
+{
+    public class BaseController<T> : ControllerBase
+    {
+        public T negocios;
+        public const string tokenAPI = "PLACEHOLDER_API_TOKEN_V2";
+
+        public BaseController(T negocios) { this.negocios = negocios; }
+
+        [ApiExplorerSettings(IgnoreApi = true)]
+        public bool tokenInvalido(string pTokenAPI)
+        {
+            return !BaseController<T>.tokenAPI.Equals(pTokenAPI);
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Rennerio.WindowsForms.SelbeLia.Movimentacoes {
+    /// <summary>
+    /// Plain mutable holder; nothing validates or ties Numero to Descricao.
+    /// </summary>
+    public class Canal {
+        public int Numero { get; set; }
+        public string Descricao { get; set; }
+    }
+}

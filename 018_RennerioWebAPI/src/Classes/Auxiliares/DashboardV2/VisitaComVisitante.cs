@@ -1,0 +1,22 @@
+using System;
+
+namespace Rennerio.Web.API.Classes.Auxiliares.DashboardV2
+{
+    /// <summary>
+    /// Like Visita, but TipoVisitante and InfoLog take the place of the visitor name and document
+    /// fields. Unset dates equal DateTime.MinValue.
+    /// </summary>
+    public class VisitaComVisitante
+    {
+        public int CodigoVisita { get; set; }
+        
+        public int    CodigoCliente    { get; set; }
+        public string NumeroApartamento{ get; set; }
+        public DateTime DataHoraVisita { get; set; }
+        public DateTime DataHoraBaixa  { get; set; }
+        public string   Observacao     { get; set; }
+        public string TipoVisitante { get; set; }
+        public DateTime DataHoraExpiracao { get; set; }
+        public string InfoLog { get; set; }
+    }
+}
