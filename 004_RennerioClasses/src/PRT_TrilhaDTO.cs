@@ -1,5 +1,4 @@
 using Rennerio.Classes.Base;
-using Rennerio.Classes.Interfaces;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;

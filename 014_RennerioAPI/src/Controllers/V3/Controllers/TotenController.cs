@@ -3,7 +3,6 @@ using Rennerio.API.Classes.Auxiliares;
 using Rennerio.API.Classes.Auxiliares.ControlID;
 using Rennerio.API.DataAccess;
 using Rennerio.Classes;
-using Rennerio.Classes.Interfaces;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc;
 using RestSharp;
