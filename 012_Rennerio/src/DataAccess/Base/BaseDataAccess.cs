@@ -14,7 +14,8 @@ namespace Rennerio.DataAccess.Base {
 
     public string ConnectionString {
       get {
-        return "mongodb://192.168.75.68:27017/";
+        // The setting RENNERIO_MONGO (a connection string) comes first.
+        return System.Environment.GetEnvironmentVariable("RENNERIO_MONGO") ?? "mongodb://192.168.75.68:27017/";
       }
     }
   }
@@ -25,7 +26,8 @@ namespace Rennerio.DataAccess.Base {
     private MongoClientSettings settings;
 
     public MongoObject(string collectName) {
-      var clientSettings = new MongoClientSettings {
+      var conexao = System.Environment.GetEnvironmentVariable("RENNERIO_MONGO");
+      var clientSettings = conexao != null ? MongoClientSettings.FromConnectionString(conexao) : new MongoClientSettings {
         Scheme = MongoDB.Driver.Core.Configuration.ConnectionStringScheme.MongoDB,
         Server = new MongoServerAddress("192.168.75.68", 27017),
         Credential = MongoCredential.CreateCredential("admin", "rennerio", "<password>")
