@@ -16,7 +16,7 @@ namespace Rennerio.Services.Processador
         private void InitializeComponent()
         {
             components = new System.ComponentModel.Container();
-            this.ServiceName = "RennerioVisitanteFacial";
+            this.ServiceName = "DeleteFacialVisitante";
         }
     }
 }
