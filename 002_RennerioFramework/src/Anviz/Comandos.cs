@@ -1,4 +1,5 @@
 using System;
+using static Rennerio.Framework.SDK.AnvizTerminalBiometrico;
 using System.Linq;
 using System.Text;
 using System.IO;
@@ -3513,9 +3514,9 @@ namespace Rennerio.Framework.Anviz
                     // The card number is little-endian here, lowest byte first. This is the
                     // reverse of PersonID.
                     person[i].CardNo = buf[18 + i * (30 + reserved)];
-                    person[i].CardNo += (ulong)buf[19 + i * (30 + reserved)] << 8;
-                    person[i].CardNo += (ulong)buf[20 + i * (30 + reserved)] << 16;
-                    person[i].CardNo += (ulong)buf[21 + i * (30 + reserved)] << 24;
+                    person[i].CardNo += (long)buf[19 + i * (30 + reserved)] << 8;
+                    person[i].CardNo += (long)buf[20 + i * (30 + reserved)] << 16;
+                    person[i].CardNo += (long)buf[21 + i * (30 + reserved)] << 24;
                     person[i].Name = new byte[10];
                     int j = 0;
                     // In the wide layout, only the odd-offset byte of each two-byte pair is kept,

@@ -1,4 +1,5 @@
 using System;
+using static Rennerio.Framework.SDK.AnvizTerminalBiometrico;
 using System.Text;
 
 namespace Rennerio.Framework.Anviz

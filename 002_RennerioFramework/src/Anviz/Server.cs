@@ -1,4 +1,5 @@
 using System;
+using static Rennerio.Framework.SDK.AnvizTerminalBiometrico;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;

@@ -7,7 +7,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Net;
-using static Rennerio.Framework.Backoffice.Classes.UtilEquip;
 
 namespace Rennerio.Framework.NORRIREN
 {

@@ -1,4 +1,5 @@
 using System;
+using AnvizScanner = Rennerio.Framework.Anviz.ScannerBiometrico;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System.Threading;

@@ -1,5 +1,4 @@
 using Rennerio.Classes;
-using String_Functions;
 using System;
 
 namespace Rennerio.View.Monitoramento.Movimentacoes

@@ -1,4 +1,3 @@
-using Rennerio.Classes.Intelbras.Remote;
 using System.Collections.Generic;
 
 namespace Rennerio.View.Processador.Movimentacoes

@@ -1,4 +1,4 @@
-using Rennerio.Framework.ControlID.TerminalBiometrico.UtilControlID;
+using static Rennerio.Framework.ControlID.TerminalBiometrico.UtilControlID;
 
 namespace Rennerio.View.Processador.Movimentacoes
 {

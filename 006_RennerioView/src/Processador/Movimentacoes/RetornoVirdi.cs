@@ -1,5 +1,4 @@
 using Rennerio.Classes;
-using Rennerio.Classes.Enums;
 
 namespace Rennerio.View.Processador.Movimentacoes
 {

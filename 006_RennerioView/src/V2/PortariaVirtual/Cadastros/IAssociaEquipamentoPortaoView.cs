@@ -1,5 +1,4 @@
 using Rennerio.Classes;
-using Rennerio.Classes.TOs;
 using System.Collections.Generic;
 
 namespace Rennerio.View.V2.PortariaVirtual.Cadastros

@@ -1,0 +1,9 @@
+namespace Rennerio.View.GerenciamentoCentral.Movimentacoes
+{
+    /// <summary>
+    /// View that ExibirDetalhesWebNegocios takes; the presenter calls nothing on it, so it has no members.
+    /// </summary>
+    public interface IExibirDetalhesWebView
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Rennerio.View
+{
+    /// <summary>
+    /// View that GenericNegocios takes; the presenter calls nothing on it, so it has no members.
+    /// </summary>
+    public interface IGenericView
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Rennerio.View.Portal.Loja
+{
+    /// <summary>
+    /// View that FormaDePagamentoNegocios takes; the presenter calls nothing on it, so it has no members.
+    /// </summary>
+    public interface IFormaPagamentoView
+    {
+    }
+}

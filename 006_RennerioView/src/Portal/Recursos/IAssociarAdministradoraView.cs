@@ -1,0 +1,9 @@
+namespace Rennerio.View.Portal.Recursos
+{
+    /// <summary>
+    /// View that AssociarAdministradoraNegocios takes; the presenter calls nothing on it, so it has no members.
+    /// </summary>
+    public interface IAssociarAdministradoraView
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Rennerio.View.Portal.Relatorio
+{
+    /// <summary>
+    /// View that AcessosNegocios takes; the presenter calls nothing on it, so it has no members.
+    /// </summary>
+    public interface IAcessosView
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Rennerio.View.PortalLoja
+{
+    /// <summary>
+    /// View that MasterNegocios takes; the presenter calls nothing on it, so it has no members.
+    /// </summary>
+    public interface IMasterView
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Rennerio.View.Processador.Conexoes
+{
+    /// <summary>
+    /// View that ConexaoWebSocketNegocios takes; the presenter calls nothing on it, so it has no members.
+    /// </summary>
+    public interface IConexaoWebSocketView
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Rennerio.View.V2.Processador.Conexoes
+{
+    /// <summary>
+    /// View that ConexaoHikVisionFacialNegocios takes; the presenter calls nothing on it, so it has no members.
+    /// </summary>
+    public interface IConexaoHikVisionFacialView
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Rennerio.View.V2.SuporteTecnico.Movimentacoes
+{
+    /// <summary>
+    /// View that ConfigLinearGuaritaNegocios takes; the presenter calls nothing on it, so it has no members.
+    /// </summary>
+    public interface IConfigLinearGuaritaView
+    {
+    }
+}
