@@ -113,21 +113,19 @@ namespace Rennerio.Services.Processador
                     }
                 }
 
-                // This list is loaded, but the loop below walks the facial list and writes antenna
-                // device IDs with the facial codes.
                 var antenaControlId = _negocios.retornaListaAntenasControlID();
 
-                foreach (var facial in facialControlId)
+                foreach (var antena in antenaControlId)
                 {
                     try
                     {
-                        using (var conexao = new ConexaoControlIDStandAPI(facial))
+                        using (var conexao = new ConexaoControlIDStandAPI(antena))
                         {
-                            var host = facial.Host.Contains("o") || facial.Host.Contains("org") ? _negocios.Parametro.HostDDNS : _negocios.Parametro.HostServidor;
+                            var host = antena.Host.Contains("o") || antena.Host.Contains("org") ? _negocios.Parametro.HostDDNS : _negocios.Parametro.HostServidor;
                             enviarConexoes(conexao, host, "api/notification/antena/");
                             var retornoDeviceID = conexao.retornaDeviceID();
                             if (retornoDeviceID != null && retornoDeviceID.Length > 0)
-                                _negocios.atualizarDeviceIdAntena(facial.Codigo, retornoDeviceID);
+                                _negocios.atualizarDeviceIdAntena(antena.Codigo, retornoDeviceID);
                         }
                     }
                     catch (Exception)

@@ -72,7 +72,9 @@ namespace Rennerio.Services.Processador
                      ultimaVolta = agora;
                      
                     ADM_ParametroDTO parametroDTO = _negocios.ParametroDTO;
-                    var settings = new MongoClientSettings
+                    // The setting RENNERIO_MONGO (a connection string) comes first.
+                    var conexao = Environment.GetEnvironmentVariable("RENNERIO_MONGO");
+                    var settings = conexao != null ? MongoClientSettings.FromConnectionString(conexao) : new MongoClientSettings
                     {
                         Scheme = MongoDB.Driver.Core.Configuration.ConnectionStringScheme.MongoDB,
                         Server = new MongoServerAddress("192.168.75.68", 27017),

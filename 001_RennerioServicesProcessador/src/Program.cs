@@ -28,7 +28,9 @@ namespace Rennerio.Services.Processador
                 new ConexaoIntelbrasDVR(),
                 new MongoTransfer(),
                 new BloqueioDispositivo(),
-                new GeradorRonda()
+                new GeradorRonda(),
+                new ConexaoNicePlacaControladora(),
+                new RennerioVisitanteFacial()
             };
 
             // Executa todas as classes de serviço
@@ -47,10 +49,6 @@ namespace Rennerio.Services.Processador
     public class ProjectInstaller : System.Configuration.Install.Installer
     {
         private ServiceProcessInstaller serviceProcessInstaller;
-        /// <summary>
-        /// The installer also lists ConexaoNicePlacaControladora and DeleteFacialVisitante, which
-        /// are not in the Main service array.
-        /// </summary>
         private ServiceInstaller MongoTransfer;
         private ServiceInstaller ConfiguradorIntelbras;
         private ServiceInstaller ConfiguradorHikVision;
