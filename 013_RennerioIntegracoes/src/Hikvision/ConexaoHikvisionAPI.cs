@@ -131,7 +131,7 @@ namespace Rennerio.Integracoes.Hikvision
         /// The writer emits UTF-8 bytes, and the reader then decodes them back into a string from
         /// position 0.
         /// </summary>
-        private static string SerializeToXml<T>(T obj)
+        internal static string SerializeToXml<T>(T obj)
         {
             XmlSerializer serializer = new XmlSerializer(typeof(T));
             MemoryStream memoryStream = new MemoryStream();

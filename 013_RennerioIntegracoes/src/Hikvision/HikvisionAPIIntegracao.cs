@@ -426,6 +426,25 @@ namespace Rennerio.Integracoes.Hikvision
             return response.IsSuccessful;
 
         }
+
+        #region Not used with this terminal
+        /// <summary>
+        /// Nothing calls these on the terminal, so, as in IntelbrasAPIIntegracao, each throws
+        /// NotImplementedException.
+        /// </summary>
+        public override bool enviaFacial(PRT_PessoaDTO usuario, PRT_ImagemDTO facial) => throw new NotImplementedException();
+        public override bool enviarDispositivo(PRT_DispositivoDTO dispositivoDTO) => throw new NotImplementedException();
+        public override List<Facial> retornaFaciais() => throw new NotImplementedException();
+        public override Facial retornaFacialPorId(string id) => throw new NotImplementedException();
+        public override string retornaSerial() => throw new NotImplementedException();
+        public override Tag retornaTagPorId(string id) => throw new NotImplementedException();
+        public override List<Tag> retornaTags() => throw new NotImplementedException();
+        public override List<Template> retornaTemplatePorId(string id) => throw new NotImplementedException();
+        public override List<Template> retornaTemplates() => throw new NotImplementedException();
+        public override List<Usuario> retornaUsuario() => throw new NotImplementedException();
+        public override Usuario retornaUsuarioPorId(string id) => throw new NotImplementedException();
+        public override bool testeConexao() => throw new NotImplementedException();
+        #endregion
     }
 
 

@@ -6,7 +6,7 @@ namespace Rennerio.Integracoes.Intelbras
     using System.Runtime.InteropServices;
     using System.Threading;
     using Rennerio.Classes;
-    using Rennerio.Framework.Intelbras;
+    using NetSDKCS;
     using Rennerio.Integracoes.RestSharp;
     using global::RestSharp;
 

@@ -31,12 +31,12 @@ namespace Rennerio.Integracoes.ControlID.Classes
     }
 
     /// <summary>
-    /// Same lookup as EnumExtensionsComandos.GetDescription. Calling it as an extension on Enum
-    /// makes the call ambiguous when both namespaces are in scope.
+    /// Same lookup as EnumExtensionsComandos.GetDescription, called by name only: extension calls
+    /// go to EnumExtensionsComandos.
     /// </summary>
     public static class EnumExtensions
     {
-        public static string GetDescription(this Enum value)
+        public static string GetDescription(Enum value)
         {
             FieldInfo fieldInfo =
                 value.GetType()

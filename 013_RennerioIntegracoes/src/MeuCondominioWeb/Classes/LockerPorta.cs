@@ -1,5 +1,4 @@
 using Rennerio.Classes;
-using Rennerio.Classes.MeuCondominioWeb;
 using System.Text.Json.Serialization;
 
 namespace Rennerio.Integracoes.MeuCondominioWeb.Classes

@@ -1,6 +1,4 @@
 using Rennerio.Classes;
-using Rennerio.Classes.MeuCondominioWeb;
-using Rennerio.Integracoes.BravasCloud.Classes;
 
 namespace Rennerio.Integracoes.MeuCondominioWeb.Classes
 {

@@ -1,6 +1,6 @@
 using System;
 
-namespace Rennerio.Framework.SDK
+namespace Rennerio.Framework
 {
     public static class DateTimeUtils
     {
