@@ -1,6 +1,5 @@
 using Rennerio.Classes;
 using Rennerio.Classes.Base;
-using Rennerio.Classes.View.Base;
 using Rennerio.DataAccess;
 using Rennerio.Mongo;
 using Rennerio.Negocios.Base;

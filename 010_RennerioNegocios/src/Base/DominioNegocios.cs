@@ -378,7 +378,7 @@ namespace Rennerio.Negocios.Base
             return false;
         }
 
-        public bool GravarLogErro(string pModulo, string pTela, string pErro, Exception ex, string pMetodo)
+        public bool GravarLogErro(string pModulo, string pTela, string pErro, Exception ex, string pMetodo = "")
         {
             try
             {

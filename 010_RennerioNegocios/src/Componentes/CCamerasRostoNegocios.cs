@@ -1,5 +1,4 @@
 using Rennerio.Framework.Utils;
-using Rennerio.Framework.Utils.Extensoes;
 using Rennerio.Negocios.Base;
 using Rennerio.View.Componentes;
 using Rennerio.Classes;

@@ -1,6 +1,5 @@
 using System;
 using Rennerio.Framework.Utils;
-using Rennerio.Framework.Utils.Extensoes;
 using System.Linq.Expressions;
 using Rennerio.DataAccess.Base;
 using Rennerio.Negocios.Base;

@@ -1,11 +1,9 @@
 using Rennerio.Framework.Utils;
-using Rennerio.Framework.Utils.Extensoes;
 using Rennerio.Negocios.Base;
 using Rennerio.View.Componentes;
 using Rennerio.DataAccess;
 using Rennerio.Integracoes;
 using Rennerio.Classes;
-using Rennerio.Negocios.GerenciamentoCentral.Atendimento;
 
 namespace Rennerio.Negocios.Componentes
 {

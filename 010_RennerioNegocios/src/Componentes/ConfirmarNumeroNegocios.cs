@@ -1,4 +1,3 @@
-using Rennerio.Framework.Utils.Extensoes;
 using Rennerio.Negocios.Base;
 using Rennerio.View.Componentes;
 

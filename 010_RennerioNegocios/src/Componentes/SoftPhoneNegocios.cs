@@ -1,7 +1,6 @@
 using Rennerio.Classes;
 using Rennerio.DataAccess;
 using Rennerio.Framework.Utils;
-using Rennerio.Framework.Utils.Extensoes;
 using Rennerio.Negocios.Base;
 using Rennerio.View.Componentes;
 using System;

@@ -1,12 +1,9 @@
 using Rennerio.Classes;
 using Rennerio.DataAccess;
 using Rennerio.DataAccess.Base;
-using Rennerio.Framework.Cliente.Mongo;
 using Rennerio.Framework.Util;
-using Rennerio.Framework.Util.Paginacao;
 using Rennerio.Negocios.Base;
 using Rennerio.View.Administrador.Cadastros;
-using Rennerio.View.AutoCadastro.Cadastros;
 using Newtonsoft.Json;
 using System;
 using System.Linq;

@@ -1,15 +1,11 @@
 using System.Windows.Forms;
-using Rennerio.Framework.Integracao.Anviz;
 using Rennerio.Classes;
 using Rennerio.DataAccess;
 using Rennerio.DataAccess.Base;
-using Rennerio.Framework.Util;
 using Rennerio.Negocios.Base;
 
 using Rennerio.View.Administrador.Movimentacoes;
-using Rennerio.Framework.Cliente.Mongo;
 
-using Rennerio.Classes.V2;
 using Rennerio.DataAccess.V2;
 
 namespace Rennerio.Negocios.Administrador.Movimentacoes

@@ -1,6 +1,5 @@
 using Rennerio.DataAccess;
 using Rennerio.Framework.Utils;
-using Rennerio.Framework.Utils.Extensoes;
 using Rennerio.Negocios.Base;
 using Rennerio.View.Componentes.Atendimento;
 

@@ -1,6 +1,5 @@
 using System;
 using Rennerio.Framework.Utils;
-using Rennerio.Framework.Utils.Extensoes;
 using System.Collections.Generic;
 using Rennerio.Classes;
 using Rennerio.DataAccess;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Rennerio.Framework.Utils;
-using Rennerio.Framework.Utils.Extensoes;
 using System.Collections.Generic;
 using Rennerio.Negocios.Base;
 using Rennerio.View.GerenciamentoCentral.Cadastros;

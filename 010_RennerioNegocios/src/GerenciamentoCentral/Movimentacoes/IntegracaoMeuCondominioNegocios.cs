@@ -1,6 +1,5 @@
 using Rennerio.Classes;
 using Rennerio.DataAccess;
-using Rennerio.Integracoes.Geral;
 using Rennerio.Negocios.Base;
 using Rennerio.View.GerenciamentoCentral.Movimentacoes;
 using System.Collections.Generic;

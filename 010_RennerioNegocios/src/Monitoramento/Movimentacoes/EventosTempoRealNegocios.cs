@@ -6,7 +6,6 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using static Rennerio.View.Base.DominioView;
 using System.Diagnostics;
 
 namespace Rennerio.Negocios.Monitoramento.Movimentacoes

@@ -5,7 +5,6 @@ using Rennerio.View.Monitoramento.Movimentacoes;
 using System;
 using System.Diagnostics;
 using System.Windows.Forms;
-using static Rennerio.View.Base.DominioView;
 
 namespace Rennerio.Negocios.Monitoramento.Movimentacoes
 {

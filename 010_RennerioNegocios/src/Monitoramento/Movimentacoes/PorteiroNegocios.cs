@@ -5,7 +5,6 @@ using Rennerio.Classes;
 using Rennerio.DataAccess;
 using Rennerio.Negocios.Base;
 using Rennerio.View.Monitoramento.Movimentacoes;
-using static Rennerio.View.Base.DominioView;
 using System.Diagnostics;
 using Rennerio.Mongo.DataAccess;
 using Rennerio.Mongo.Classes;
@@ -23,7 +22,7 @@ namespace Rennerio.Negocios.Monitoramento.Movimentacoes
     {
 
         #region Propriedades
-        private PRO_PassagemDAO passagemDAO;
+        private Rennerio.DataAccess.PRO_PassagemDAO passagemDAO;
         private PRT_EventoDAO eventoDAO;
 
         /// <summary>
@@ -67,7 +66,7 @@ namespace Rennerio.Negocios.Monitoramento.Movimentacoes
         public PorteiroNegocios(IPorteiroView view)
             : base(view)
         {
-            passagemDAO = new PRO_PassagemDAO();
+            passagemDAO = new Rennerio.DataAccess.PRO_PassagemDAO();
             eventoDAO = new PRT_EventoDAO();
 
             // The starting point is the latest existing passage and event, so passages that

@@ -1,6 +1,5 @@
 using Rennerio.Classes;
 using Rennerio.DataAccess;
-using Rennerio.Funcoes;
 using Rennerio.Negocios.Base;
 using Rennerio.View.Monitoramento.Relatorio;
 using System;

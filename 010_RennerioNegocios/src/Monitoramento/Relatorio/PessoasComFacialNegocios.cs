@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
 using Rennerio.DataAccess;
-using Rennerio.Funcoes;
 using Rennerio.View.Monitoramento.Relatorio;
 using Rennerio.Negocios.Base;
-using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using Rennerio.Classes;
-using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace Rennerio.Negocios.Monitoramento.Relatorio
 {

@@ -6,7 +6,6 @@ using Rennerio.View.Monitoramento.Relatorio;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using static Rennerio.View.Base.DominioView;
 
 namespace Rennerio.Negocios.Monitoramento.Relatorio
 {

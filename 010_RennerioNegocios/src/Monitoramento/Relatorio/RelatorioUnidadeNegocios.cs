@@ -1,7 +1,6 @@
 using Rennerio.DataAccess;
 using Rennerio.Negocios.Base;
 using Rennerio.View.Monitoramento.Relatorio;
-using static Rennerio.View.Base.DominioView;
 
 namespace Rennerio.Negocios.Monitoramento.Relatorio
 {

@@ -1,7 +1,6 @@
 using Rennerio.Classes;
 using Rennerio.DataAccess;
 using Rennerio.Negocios.Base;
-using Rennerio.Negocios.Tabelas;
 using Rennerio.View.Processador.Cadastros;
 using RestSharp;
 using System.Windows.Forms;

@@ -3,10 +3,8 @@ using System;
 using System.Windows.Forms;
 using Rennerio.DataAccess;
 using Rennerio.Negocios.Base;
-using Rennerio.Negocios.Processador.Anuncios;
 using System.Collections.Generic;
 using Rennerio.Classes;
-using Rennerio.Classes.Enum;
 
 namespace Rennerio.Negocios.Processador.Cadastros
 {

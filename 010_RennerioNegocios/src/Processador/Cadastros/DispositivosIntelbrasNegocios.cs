@@ -4,7 +4,6 @@ using Rennerio.DataAccess;
 using Rennerio.Negocios.Base;
 using Rennerio.View.Processador.Cadastros;
 using Rennerio.Classes;
-using Rennerio.Classes.Enum;
 
 namespace Rennerio.Negocios.Processador.Cadastros
 {

@@ -6,7 +6,6 @@ using Rennerio.Negocios.Base;
 using Rennerio.Negocios.Processador.Conexoes;
 using Rennerio.View.Processador.Cadastros;
 using Rennerio.Classes;
-using Rennerio.Classes.Enum;
 
 namespace Rennerio.Negocios.Processador.Cadastros
 {

@@ -2,10 +2,8 @@ using System;
 using System.Windows.Forms;
 
 using Rennerio.Classes;
-using Rennerio.DataAccess.Aux;
 using Rennerio.DataAccess;
 using Rennerio.Negocios.Base;
-using Rennerio.Negocios.Utils;
 using Rennerio.View.Processador.Cadastros;
 
 namespace Rennerio.Negocios.Processador.Cadastros

@@ -1,7 +1,6 @@
 using Rennerio.Classes;
 using Rennerio.DataAccess;
 using Rennerio.Negocios.Base;
-using Rennerio.Negocios.Processador.Utilidades;
 using Rennerio.View.Processador.Conexoes;
 using System;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using System.Linq;
 using Rennerio.Classes;
 using Rennerio.DataAccess;
 using Rennerio.Negocios.Base;
-using Rennerio.Negocios.Processador.Utilidades;
 using Rennerio.View.Processador.Conexoes;
 
 namespace Rennerio.Negocios.Processador.Conexoes

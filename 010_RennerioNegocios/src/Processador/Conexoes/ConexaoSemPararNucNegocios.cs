@@ -1,10 +1,6 @@
 using Rennerio.Classes;
 using Rennerio.DataAccess;
-using Rennerio.Framework.Funcoes;
 using Rennerio.Negocios.Base;
-using Rennerio.Negocios.Cenario.Processador;
-using Rennerio.Negocios.Cenario.Utilidades;
-using Rennerio.Negocios.Processador.Utilidades;
 using Rennerio.View.V2.Processador.Conexoes;
 using System;
 using System.Diagnostics;

@@ -1,7 +1,5 @@
 using Rennerio.Classes;
-using Rennerio.Classes.Enum;
 using Rennerio.DataAccess;
-using Rennerio.Negocios.Processador.Devices.ZK;
 using Rennerio.View.Processador.Conexoes;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using Rennerio.Classes;
 using Rennerio.DataAccess;
 using Rennerio.Negocios.Base;
 using Rennerio.View.Processador.Consultas;
-using Rennerio.View.View;
 using System.Windows.Forms;
 
 namespace Rennerio.Negocios.Processador.Consultas

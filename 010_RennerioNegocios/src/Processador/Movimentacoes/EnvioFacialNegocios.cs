@@ -3,7 +3,6 @@ using Rennerio.DataAccess;
 using Rennerio.Integracoes;
 using Rennerio.Negocios.Base;
 using Rennerio.View.Processador.Movimentacoes;
-using DevExpress.XtraEditors.Controls;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -1,9 +1,6 @@
 using Rennerio.Classes;
-using Rennerio.Classes.Email;
 using Rennerio.DataAccess;
-using Rennerio.Excessoes;
 using Rennerio.Negocios.Base;
-using Rennerio.Negocios.Email;
 using Rennerio.View;
 using Rennerio.View.RecursosHumanos.Cadastros;
 using System;

@@ -1,6 +1,5 @@
 using Rennerio.Classes;
 using Rennerio.DataAccess;
-using Rennerio.Excessoes;
 using Rennerio.Negocios.Base;
 using Rennerio.View;
 using Rennerio.View.RecursosHumanos.Cadastros;

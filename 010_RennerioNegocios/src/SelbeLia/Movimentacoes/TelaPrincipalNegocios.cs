@@ -1,5 +1,4 @@
 using Rennerio.Framework.Utils;
-using Rennerio.Framework.Utils.Extensoes;
 using System.Collections.Generic;
 using Rennerio.Negocios.Base;
 using Rennerio.View.SelbeLia.Movimentacoes;

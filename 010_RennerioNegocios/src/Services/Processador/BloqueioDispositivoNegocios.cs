@@ -2,7 +2,6 @@ using Rennerio.Classes;
 using Rennerio.DataAccess;
 using Rennerio.Negocios.Base;
 using Rennerio.Framework.Linear;
-using Rennerio.View.Framework.Base;
 using Rennerio.View.Services.Processador;
 using System;
 using System.Diagnostics;

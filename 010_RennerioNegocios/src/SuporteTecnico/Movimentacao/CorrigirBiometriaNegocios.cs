@@ -4,7 +4,6 @@ using Rennerio.Negocios.Base;
 using Rennerio.View.SuporteTecnico.Movimentacao;
 using System;
 
-using static Rennerio.Framework.Ambiente;
 
 namespace Rennerio.Negocios.SuporteTecnico.Movimentacao
 {

@@ -3,7 +3,6 @@ using Rennerio.DataAccess;
 using Rennerio.Integracoes;
 using Rennerio.Integracoes.Intelbras;
 using Rennerio.Negocios.Base;
-using Rennerio.Negocios.Classes;
 using Rennerio.View.SuporteTecnico.Movimentacao;
 using System;
 using System.Collections.Generic;

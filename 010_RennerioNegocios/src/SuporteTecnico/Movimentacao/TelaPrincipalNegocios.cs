@@ -1,11 +1,8 @@
 using Rennerio.Classes;
 using Rennerio.DataAccess;
 using Rennerio.DataAccess.Base;
-using Rennerio.Framework.Base;
 using Rennerio.Framework.Linear;
 using Rennerio.Negocios.Base;
-using Rennerio.Negocios.SuporteTecnico.Consulta;
-using Rennerio.View.Framework.Base;
 using Rennerio.View.SuporteTecnico.Movimentacao;
 using System;
 using System.Linq;

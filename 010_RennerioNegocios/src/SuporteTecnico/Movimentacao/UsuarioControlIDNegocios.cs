@@ -2,7 +2,6 @@ using Rennerio.Classes;
 using Rennerio.DataAccess;
 using Rennerio.DataAccess.Base;
 using Rennerio.Negocios.Base;
-using Rennerio.View.Framework.Base;
 using Rennerio.View.SuporteTecnico.Movimentacao;
 using System;
 using System.Collections.Generic;

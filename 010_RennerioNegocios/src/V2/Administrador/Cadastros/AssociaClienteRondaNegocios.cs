@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
-using static Rennerio.Framework.Ambiente;
 
 namespace Rennerio.Negocios.V2.Administrador.Cadastros
 {

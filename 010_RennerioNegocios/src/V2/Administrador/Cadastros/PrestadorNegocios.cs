@@ -6,7 +6,6 @@ using Rennerio.View.V2.Administrador.Cadastros;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using static Rennerio.Framework.Ambiente;
 
 namespace Rennerio.Negocios.V2.Administrador.Cadastros
 {

@@ -11,7 +11,6 @@ namespace Rennerio.Negocios.V2.PortariaVirtual.Cadastros
     using Rennerio.Classes;
     using Rennerio.Classes.Base;
     using Rennerio.DataAccess;
-    using Rennerio.Framework.Formatadores;
     using Rennerio.Negocios.Base;
     using Rennerio.View.Base;
     using Rennerio.View.V2.PortariaVirtual.Cadastros;

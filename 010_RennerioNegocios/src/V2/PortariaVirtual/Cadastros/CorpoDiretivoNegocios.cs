@@ -1,6 +1,5 @@
 using Rennerio.Classes;
 using Rennerio.DataAccess;
-using Rennerio.Framework.ApiIntegracao;
 using Rennerio.Negocios.Base;
 using Rennerio.View.V2.PortariaVirtual.Cadastros;
 using RestSharp;

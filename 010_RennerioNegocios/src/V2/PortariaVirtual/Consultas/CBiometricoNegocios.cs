@@ -4,7 +4,6 @@ using Rennerio.Classes;
 using Rennerio.Framework.Util;
 
 using Rennerio.View.V2.PortariaVirtual.Consultas;
-using Rennerio.Integracoes.V2.PortariaVirtual;
 
 namespace Rennerio.Negocios.V2.PortariaVirtual.Consultas
 {

@@ -1,7 +1,6 @@
 using Rennerio.View.V2.PortariaVirtual.Consultas;
 using Rennerio.DataAccess;
 using Rennerio.Classes;
-using Rennerio.Mongo.V2.PortariaVirtual;
 
 namespace Rennerio.Negocios.V2.PortariaVirtual.Consultas
 {

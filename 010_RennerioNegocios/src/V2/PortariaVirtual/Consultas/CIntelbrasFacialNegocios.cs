@@ -6,9 +6,6 @@ using System.Linq;
 using Rennerio.View.V2.PortariaVirtual.Consultas;
 using Rennerio.DataAccess;
 using Rennerio.Classes;
-using Rennerio.Framework.App;
-using Rennerio.Mongo.V2.PortariaVirtual;
-using Rennerio.Integracoes.V2.PortariaVirtual;
 
 namespace Rennerio.Negocios.V2.PortariaVirtual.Consultas
 {

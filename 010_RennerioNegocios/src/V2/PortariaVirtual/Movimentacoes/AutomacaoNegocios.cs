@@ -1,6 +1,5 @@
 using Rennerio.DataAccess;
 using Rennerio.Classes;
-using Rennerio.Framework.App;
 using System;
 using System.Diagnostics;
 

@@ -1,8 +1,5 @@
 using Rennerio.Classes;
-using Rennerio.Classes.Enums.HubDevices;
-using Rennerio.Classes.Enums.ISecure;
 using Rennerio.DataAccess;
-using Rennerio.Integracoes.Sinks;
 using Rennerio.Negocios.Base;
 using Rennerio.View.V2.PortariaVirtual.Movimentacoes;
 using System;

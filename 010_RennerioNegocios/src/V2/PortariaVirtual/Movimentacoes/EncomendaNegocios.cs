@@ -1,6 +1,5 @@
 using Rennerio.DataAccess;
 using Rennerio.Classes;
-using Rennerio.Framework.App;
 
 using System;
 using System.Collections.Generic;
@@ -8,7 +7,6 @@ using System.Diagnostics;
 
 using Rennerio.View.V2.PortariaVirtual.Movimentacoes;
 using System.Windows.Forms;
-using Rennerio.Integracoes.V2.PortariaVirtual;
 
 namespace Rennerio.Negocios.V2.PortariaVirtual.Movimentacoes
 {

@@ -1,5 +1,5 @@
 using Rennerio.Classes;
-using Rennerio.Framework.SDK.ControlIDTerminalBiometrico;
+using static Rennerio.Framework.SDK.ControlIDTerminalBiometrico;
 using Rennerio.Negocios.Base;
 using Rennerio.View.V2.Processador.Conexoes;
 using System;

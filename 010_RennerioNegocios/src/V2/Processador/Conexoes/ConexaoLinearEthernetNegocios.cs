@@ -2,7 +2,6 @@ using Rennerio.Classes;
 using Rennerio.DataAccess;
 using Rennerio.DataAccess.Base;
 using Rennerio.Negocios.Base;
-using Rennerio.Negocios.Classes;
 using Rennerio.View.V2.Processador.Conexoes;
 using System;
 using System.IO.Ports;

@@ -47,7 +47,7 @@ namespace Rennerio.Negocios.V2.SuporteTecnico.Cadastros
                     // audit log.
                     var objAntigo = this.GuaritaDAO.RetornarPorCodigo(this.View.Guarita.Codigo);
                     if (objAntigo != null && objAntigo.Codigo > 0)
-                        objetoAntigoLog = base.RetornaLogObjeto(objAntigo);
+                        objetoAntigoLog = RetornaLogObjeto(objAntigo);
                 }
 
                 this.GuaritaDAO.GravarOuAtualizar(this.View.Guarita, UsuarioConectado.NomeUsuario, true, "CADASTRO LINEAR MODULO", objetoAntigoLog);

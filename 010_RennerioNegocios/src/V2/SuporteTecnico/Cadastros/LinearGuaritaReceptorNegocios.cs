@@ -43,7 +43,7 @@ namespace Rennerio.Negocios.V2.SuporteTecnico.Cadastros
                 {
                     var objAntigo = this.receptorDAO.RetornarPorCodigo(this.View.Receptor.Codigo);
                     if (objAntigo != null && objAntigo.Codigo > 0)
-                        objetoAntigoLog = base.RetornaLogObjeto(objAntigo);
+                        objetoAntigoLog = RetornaLogObjeto(objAntigo);
                 }
 
                 this.receptorDAO.GravarOuAtualizar(this.View.Receptor, UsuarioConectado.NomeUsuario, true, "CADASTRAR - RECEPTOR GUARITA", objetoAntigoLog);

@@ -1,6 +1,5 @@
 using Rennerio.Classes;
 using Rennerio.DataAccess;
-using Rennerio.Framework.ControleErro;
 using Rennerio.Negocios.Base;
 using Rennerio.View.V2.SuporteTecnico.Cadastros;
 using System;

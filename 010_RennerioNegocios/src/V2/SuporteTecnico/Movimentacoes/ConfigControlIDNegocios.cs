@@ -1,7 +1,6 @@
 using Rennerio.Classes;
 using Rennerio.DataAccess;
 using Rennerio.DataAccess.Base;
-using Rennerio.Integracoes.Lib;
 using Rennerio.Negocios.Base;
 using Rennerio.View.V2.SuporteTecnico.Movimentacoes;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using Rennerio.DataAccess;
-using Rennerio.DataAccess.V2.SuporteTecnico.Movimentacoes;
 using Rennerio.Classes;
 using Rennerio.Negocios.Base;
 using Rennerio.View.Base;
