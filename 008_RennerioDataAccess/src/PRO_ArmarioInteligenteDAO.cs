@@ -6,7 +6,6 @@ namespace Rennerio.DataAccess
     using System.Collections.Generic;
     using System.Linq;
     using NHibernate.SqlCommand;
-    using static Rennerio.Classes.Utils.Constantes.Constantes;
 
     /// <summary>
     /// Data access for smart lockers, filtered by client and brand; a failed query yields null

@@ -5,7 +5,6 @@ namespace Rennerio.DataAccess
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using static Rennerio.Classes.Utils.Constantes.Constantes;
 
     /// <summary>
     /// DataAcess(Data Acess Object) da Classe PRO_AssociaRotaEquipamentoDAO (PRO_AssociaRotaEquipamento) 

@@ -6,7 +6,6 @@ namespace Rennerio.DataAccess
     using System.Collections.Generic;
     using System.Linq;
     using NHibernate.SqlCommand;
-    using static Rennerio.Classes.Utils.Constantes.Constantes;
 
     /// <summary>
     /// DataAcess(Data Acess Object) da Classe PRO_BancoBateriaDAO (PRO_BancoBateria) 

@@ -6,7 +6,6 @@ namespace Rennerio.DataAccess
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using static Rennerio.Classes.Utils.Constantes.Constantes;
 
     /// <summary>
     /// DataAccess(Data Acess Object) da Classe PRO_ControlIDFacialDAO (PRO_ControlID_Facial) 

@@ -8,7 +8,6 @@ using Rennerio.DataAccess.Base;
 using NHibernate.Linq;
 using NHibernate.Criterion;
 using System.Data;
-using Rennerio.Classes.Geral;
 
 namespace Rennerio.DataAccess
 {

@@ -6,7 +6,9 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+#if NETFRAMEWORK
 using System.Runtime.Remoting.Messaging;
+#endif
 using System.Text;
 using System.Web;
 
@@ -139,6 +141,8 @@ namespace Rennerio.DataAccess.V2.Base
                 cfgPropertiesAdd(cfg, "hbm2ddl.auto", ("update"));
                 cfgPropertiesAdd(cfg, "connection.isolation", ("ReadCommitted"));
                 cfg.AddMapping(retornaHbmMapping());
+                Rennerio.DataAccess.Config.ConfiguracaoBanco.MapearPorAtributos(cfg, typeof(Rennerio.Classes.PRT_VeiculoDTO).Assembly);
+                Rennerio.DataAccess.Config.ConfiguracaoBanco.ConfigurarMariaDB(cfg);
 
                 _sessionFactory = cfg.BuildSessionFactory();
             }
@@ -329,20 +333,24 @@ namespace Rennerio.DataAccess.V2.Base
         {
             get
             {
+#if NETFRAMEWORK
                 if (VerificaSeEContextoWeb())
                 {
                     return (ITransaction)HttpContext.Current.Items[passwordTransaction];
                 }
+#endif
 
                 return (ITransaction)CallContext.GetData(passwordTransaction);
             }
             set
             {
+#if NETFRAMEWORK
                 if (VerificaSeEContextoWeb())
                 {
                     HttpContext.Current.Items[passwordTransaction] = value;
                 }
                 else
+#endif
                 {
                     CallContext.SetData(passwordTransaction, value);
                 }
@@ -357,20 +365,24 @@ namespace Rennerio.DataAccess.V2.Base
 
             get
             {
+#if NETFRAMEWORK
                 if (VerificaSeEContextoWeb())
                 {
                     return (ISession)HttpContext.Current.Items[passwordSession];
                 }
+#endif
 
                 return (ISession)CallContext.GetData(passwordSession);
             }
             set
             {
+#if NETFRAMEWORK
                 if (VerificaSeEContextoWeb())
                 {
                     HttpContext.Current.Items[passwordSession] = value;
                 }
                 else
+#endif
                 {
                     CallContext.SetData(passwordSession, value);
                 }
@@ -393,11 +405,27 @@ namespace Rennerio.DataAccess.V2.Base
         /// <summary>
         /// Verifica se o contexto em execução é web.
         /// </summary>
+#if NETFRAMEWORK
         private bool VerificaSeEContextoWeb()
         {
             return (HttpContext.Current != null);
         }
+#endif
         #endregion
     }
 
+#if !NETFRAMEWORK
+    /// <summary>
+    /// No .NET 10 não há CallContext nem System.Web: a sessão e a transação ficam no fluxo
+    /// (requisição ou thread) em que foram abertas.
+    /// </summary>
+    internal static class CallContext
+    {
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, System.Threading.AsyncLocal<object>> dados = new System.Collections.Concurrent.ConcurrentDictionary<string, System.Threading.AsyncLocal<object>>();
+
+        public static object GetData(string nome) { return dados.GetOrAdd(nome, n => new System.Threading.AsyncLocal<object>()).Value; }
+
+        public static void SetData(string nome, object valor) { dados.GetOrAdd(nome, n => new System.Threading.AsyncLocal<object>()).Value = valor; }
+    }
+#endif
 }

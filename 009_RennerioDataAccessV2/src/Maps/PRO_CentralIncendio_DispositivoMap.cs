@@ -1,6 +1,5 @@
 using System;
 using System.Web;
-using System.Web.SessionState;
 using NHibernate.Mapping.ByCode.Conformist;
 using NHibernate.Mapping.ByCode;
 using NHibernate;

@@ -1,4 +1,5 @@
 using Rennerio.Classes;
+using NHibernate;
 using NHibernate.Mapping.ByCode.Conformist;
 using NHibernate.Type;
 using System;

@@ -2,7 +2,6 @@ using Rennerio.Classes;
 using NHibernate.Mapping.ByCode;
 using NHibernate.Mapping.ByCode.Conformist;
 using System;
-using System.Web.UI.WebControls;
 
 namespace Rennerio.DataAccess.V2.Maps
 {
