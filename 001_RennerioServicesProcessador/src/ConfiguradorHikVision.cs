@@ -40,10 +40,12 @@ namespace Rennerio.Services.Processador
                 Processo();
         }
         /// <summary>
-        /// Has no body, so Processo only opens and disposes a connection per terminal.
+        /// Points the terminal's event notifications at the server (the connection picks the host
+        /// from the parameters as Processo does).
         /// </summary>
         private void enviarConexoes(ConexaoHikvisionAPI conexao, string host, string path)
         {
+            conexao.EnviarServidorEventos(_negocios.Parametro);
         }
         protected override void OnStart(string[] args)
         {
