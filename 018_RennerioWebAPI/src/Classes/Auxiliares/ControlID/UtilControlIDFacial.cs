@@ -410,6 +410,14 @@ namespace Rennerio.Web.API.Classes.Auxiliares.ControlID
             }
         }
         #endregion
+        #region QrCodes
+        public class QrCode
+        {
+            public int id { get; set; }
+            public string value { get; set; }
+            public long user_id { get; set; }
+        }
+        #endregion
         #region RemoteEnroll
         /// <summary>
         /// Newtonsoft honours these DataContract attributes. Only [DataMember] fields are written,
