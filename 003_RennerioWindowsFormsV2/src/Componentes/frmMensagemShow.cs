@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using Rennerio.View.Componentes;
 using Rennerio.Negocios.Componentes;
-using Rennerio.Framework.Classes;
 using Rennerio.Negocios.Base;
 
 namespace Rennerio.WindowsForms.V2.Componentes

@@ -1,6 +1,5 @@
 using Rennerio.Classes;
 using Rennerio.Framework.Utils;
-using Rennerio.Integracoes.Utils;
 using Rennerio.Negocios.Administrador.Movimentacoes;
 using Rennerio.View.Administrador.Movimentacoes;
 using DevExpress.XtraEditors;

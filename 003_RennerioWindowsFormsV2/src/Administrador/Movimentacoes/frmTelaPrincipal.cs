@@ -6,9 +6,9 @@ using Rennerio.Negocios.Base;
 using Rennerio.Negocios;
 using Rennerio.View;
 using Rennerio.WindowsForms.V2.Administrador.Cadastros;
+using Rennerio.WindowsForms.V2.Gerenciador.Cadastros;
 using Rennerio.WindowsForms.V2.Sistema;
 using Rennerio.WindowsForms.V2.Administrador.Movimentacoes;
-using Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes;
 
 namespace Rennerio.WindowsForms.V2.Administrador.Movimentacoes
 {

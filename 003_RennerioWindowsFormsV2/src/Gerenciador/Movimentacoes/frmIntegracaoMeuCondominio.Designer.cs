@@ -96,7 +96,7 @@ namespace Rennerio.WindowsForms.V2.Gerenciador.Movimentacoes
       // 
       // BSCliente
       // 
-      BSCliente.DataSource = typeof(PRT_ClienteSimplificadoDTO);
+      BSCliente.DataSource = typeof(Rennerio.Classes.PRT_ClienteSimplificadoDTO);
       // 
       // gvClientes
       // 
