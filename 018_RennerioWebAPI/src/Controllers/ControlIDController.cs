@@ -8,7 +8,6 @@ using Newtonsoft.Json;
 using Rennerio.Classes;
 using Rennerio.Web.API.Classes.Auxiliares.ControlID;
 using Microsoft.AspNetCore.StaticFiles;
-using Rennerio.Web.API.Classes.DTOs;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Hosting.Server;
 using Microsoft.Extensions.Configuration;

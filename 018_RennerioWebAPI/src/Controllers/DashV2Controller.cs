@@ -1,5 +1,4 @@
 using Rennerio.Classes;
-using Rennerio.Config;
 using Rennerio.Web.API.Classes.Auxiliares.Dashboard;
 using Rennerio.Web.API.Classes.Auxiliares.DashboardV2;
 using Rennerio.Web.API.DataAccess;

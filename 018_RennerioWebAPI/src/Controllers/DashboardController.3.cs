@@ -8,10 +8,7 @@ using Rennerio.Web.API.Classes.Auxiliares.Dashboard;
 
 namespace Rennerio.Web.API.Controllers
 {
-    [ApiExplorerSettings(IgnoreApi = false)]
-    [Route("dashboard/[action]/")]
-    [ApiController]
-    public class DashboardController : ControllerBase
+    public partial class DashboardController : ControllerBase
     {       
         
         [HttpGet]

@@ -7,10 +7,7 @@ using System.Linq;
 
 namespace Rennerio.Web.API.Controllers
 {
-    [ApiExplorerSettings(IgnoreApi = false)]
-    [Route("dashboard/[action]/")]
-    [ApiController]
-    public class DashboardController : ControllerBase
+    public partial class DashboardController : ControllerBase
     {
         #region GET
         [HttpGet]

@@ -19,7 +19,7 @@ namespace Rennerio.Web.API.Controllers
                     using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                     {
                         int codigo = Convert.ToInt32(pCod);
-                        Classes.PRT_ResidenteDTO[] WHERE = db.PRT_Residente.Where(w => w.CodigoCliente == codigo && (w.Nome.Contains(pSearch) || w.NumeroApartamento == pSearch)).ToArray();
+                        Rennerio.Classes.PRT_ResidenteDTO[] WHERE = db.PRT_Residente.Where(w => w.CodigoCliente == codigo && (w.Nome.Contains(pSearch) || w.NumeroApartamento == pSearch)).ToArray();
                         if (!WHERE.Any()) { return NoContent(); }
                         return Ok(WHERE);
                     }
@@ -43,7 +43,7 @@ namespace Rennerio.Web.API.Controllers
                     using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                     {
                         int codigo = Convert.ToInt32(pCod);
-                        List<Classes.PRT_FuncionarioDTO> WHERE = db.PRT_Funcionario.Where(w => w.CodigoCliente == codigo && (w.Nome.Contains(pSearch) || w.NumeroApartamento == pSearch)).ToList();
+                        List<Rennerio.Classes.PRT_FuncionarioDTO> WHERE = db.PRT_Funcionario.Where(w => w.CodigoCliente == codigo && (w.Nome.Contains(pSearch) || w.NumeroApartamento == pSearch)).ToList();
                         WHERE.ForEach(f => { var x = f.DataNascimento; });
                         if (!WHERE.Any()) { return NoContent(); }
                         return Ok(WHERE);
@@ -70,7 +70,7 @@ namespace Rennerio.Web.API.Controllers
                 int codCliente = Convert.ToInt32(pCliente);
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
-                    List<Classes.PRT_VeiculoDTO> veiculos = db.PRT_Veiculo.Where(w => w.CodigoCliente == codCliente && (w.NumeroApartamento.Contains(pSearch) || w.Modelo.Contains(pSearch) || w.Placa.Contains(pSearch))).ToList();
+                    List<Rennerio.Classes.PRT_VeiculoDTO> veiculos = db.PRT_Veiculo.Where(w => w.CodigoCliente == codCliente && (w.NumeroApartamento.Contains(pSearch) || w.Modelo.Contains(pSearch) || w.Placa.Contains(pSearch))).ToList();
                     if (!veiculos.Any()) { return NoContent(); }
                     return Ok(veiculos);
                 }
@@ -82,7 +82,7 @@ namespace Rennerio.Web.API.Controllers
         }
         [HttpGet]
         [Route("{pToken}/{pCod}/{pAPT}")]
-        public Classes.PRT_ResidenteDTO[] RetornaResidentePorAPT(string pToken, string pCod, string pAPT)
+        public Rennerio.Classes.PRT_ResidenteDTO[] RetornaResidentePorAPT(string pToken, string pCod, string pAPT)
         {
 
             try
@@ -93,9 +93,9 @@ namespace Rennerio.Web.API.Controllers
                     {
 
                         int codigo = Convert.ToInt32(pCod);
-                        Classes.PRT_ResidenteDTO[] residentesRt = db.PRT_Residente.Where(w => w.CodigoCliente == codigo && w.NumeroApartamento == pAPT).ToArray();
+                        Rennerio.Classes.PRT_ResidenteDTO[] residentesRt = db.PRT_Residente.Where(w => w.CodigoCliente == codigo && w.NumeroApartamento == pAPT).ToArray();
 
-                        return residentesRt.OrderBy((Func<Classes.PRT_ResidenteDTO, int>)(o =>
+                        return residentesRt.OrderBy((Func<Rennerio.Classes.PRT_ResidenteDTO, int>)(o =>
                         {
                             return o.NumeroApartamento.Length;
                         })).ToArray();
@@ -110,7 +110,7 @@ namespace Rennerio.Web.API.Controllers
         }
         [HttpGet]
         [Route("{pToken}/{pCod}")]
-        public List<Classes.PRT_ApartamentoDTO> RetornaUnidades(string pToken, string pCod)
+        public List<Rennerio.Classes.PRT_ApartamentoDTO> RetornaUnidades(string pToken, string pCod)
         {
             try
             {
@@ -119,8 +119,8 @@ namespace Rennerio.Web.API.Controllers
                     using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                     {
                         int codigo = Convert.ToInt32(pCod);
-                        Classes.PRT_ApartamentoDTO[] apsrts = db.PRT_Apartamento.Where(w => w.CodigoCliente == codigo).ToArray();
-                        return apsrts.OrderBy((Func<Classes.PRT_ApartamentoDTO, int>)(o =>
+                        Rennerio.Classes.PRT_ApartamentoDTO[] apsrts = db.PRT_Apartamento.Where(w => w.CodigoCliente == codigo).ToArray();
+                        return apsrts.OrderBy((Func<Rennerio.Classes.PRT_ApartamentoDTO, int>)(o =>
                         {
                             return o.NumeroApartamento.Length;
                         })).ToList();
@@ -137,7 +137,7 @@ namespace Rennerio.Web.API.Controllers
 
         [HttpPost]
         [Route("{pToken}")]
-        public ActionResult PostFotoVisitante(string pToken, [FromBody] Classes.PRT_ImagemDTO pImagem)
+        public ActionResult PostFotoVisitante(string pToken, [FromBody] Rennerio.Classes.PRT_ImagemDTO pImagem)
         {
             try
             {
@@ -160,9 +160,9 @@ namespace Rennerio.Web.API.Controllers
 
         [HttpGet]
         [Route("{pToken}/{pCod}")]
-        public Classes.PRT_ImagemDTO RetornaFoto(string pToken, string pCod)
+        public Rennerio.Classes.PRT_ImagemDTO RetornaFoto(string pToken, string pCod)
         {
-            Classes.PRT_ImagemDTO img;
+            Rennerio.Classes.PRT_ImagemDTO img;
             if (pToken == "YOUR_DASHBOARD_TOKEN")
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
@@ -176,9 +176,9 @@ namespace Rennerio.Web.API.Controllers
 
         [HttpGet]
         [Route("{pToken}")]
-        public List<Classes.ADM_ContactIDDTO> RetornaContactID(string pToken)
+        public List<Rennerio.Classes.ADM_ContactIDDTO> RetornaContactID(string pToken)
         {
-            List<Classes.ADM_ContactIDDTO> itens;
+            List<Rennerio.Classes.ADM_ContactIDDTO> itens;
             if (pToken == "YOUR_CONTACTID_TOKEN")
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())

@@ -1,9 +1,7 @@
 using Rennerio.Classes;
 using Rennerio.Classes.Auxiliares;
 using Rennerio.Web.API.Classes;
-using Rennerio.Web.API.Classes.MeuVisitante;
 using Rennerio.Web.API.DataAccess;
-using Rennerio.Web.API.DataAccess.Original;
 using Microsoft.AspNetCore.Cors;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
@@ -310,7 +308,7 @@ namespace Rennerio.Web.API.Controllers
                         IRestResponse vResponse = vMapa.Execute(vRequestMapa);
                         if (vResponse.Content != null)
                         {
-                            var vRetorno = JsonConvert.DeserializeObject<Rennerio.Web.API.Classes.Auxiliares.Google.Maps>(vResponse.Content);
+                            var vRetorno = JsonConvert.DeserializeObject<Rennerio.Web.API.Framework.RootObject>(vResponse.Content);
                             if (vRetorno != null)
                             {
                                 var vRoute = vRetorno.routes.FirstOrDefault();

@@ -190,7 +190,7 @@ namespace Rennerio.Web.API.Controllers
                                 {
                                     var mensagem = "Olá " + mUsuario.Nome + " te enviou um convite digital. Acesse o link para visualizar: " + response;
 
-                                    if (!SendSMSSendPulse(parametros, model.Documento, mensagem))
+                                    if (!new MobileController().SendSMSSendPulse(parametros, model.Documento, mensagem))
                                     {
                                         Response.Headers.Add("Erro - SMS", "Falha no envio do SMS!");
                                     }

@@ -11,7 +11,7 @@ using Microsoft.AspNetCore.Mvc;
 using Rennerio.Classes;
 using Rennerio.Web.API.DataAccess;
 using Rennerio.Web.API.Framework;
-using Rennerio.Web.API.Framework.IIIGriffon;
+using static Rennerio.Web.API.Framework.IIIGriffon;
 using Microsoft.AspNetCore.StaticFiles;
 using System.Web;
 using Microsoft.AspNetCore.WebUtilities;

@@ -2,19 +2,15 @@ using System;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Rennerio.Web.API.DataAccess;
-using Rennerio.Web.API.Classes.Utils;
 using Rennerio.Web.API.Classes.Auxiliares;
-using Rennerio.Classes.Base.Classes;
 using Microsoft.EntityFrameworkCore;
 using System.Linq;
 using RestSharp;
 using System.Net;
 using System.Drawing;
 using System.Collections.Generic;
-using Rennerio.Widgets.Autocompletar;
 using Emgu.CV;
 using Emgu.CV.Structure;
-using Rennerio.Web.API.Models;
 using Rennerio.Web.API.Classes.Auxiliares.Google;
 using Rennerio.Classes;
 using Newtonsoft.Json;
@@ -188,7 +184,7 @@ namespace Rennerio.Web.API.Controllers
 
                         if (content != null)
                         {
-                            var maps = JsonConvert.DeserializeObject<Maps>(content);
+                            var maps = JsonConvert.DeserializeObject<Rennerio.Web.API.Framework.RootObject>(content);
 
                             if (maps != null)
                             {

@@ -6,7 +6,6 @@ using Rennerio.Classes;
 using Rennerio.Web.API.DataAccess;
 using System.IO;
 using Rennerio.Web.API.Classes.Auxiliares;
-using Rennerio.Web.API.Classes.Negocial;
 
 namespace Rennerio.Web.API.Controllers
 {

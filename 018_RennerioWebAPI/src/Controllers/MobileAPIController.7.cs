@@ -4,7 +4,6 @@ using System.Linq;
 using System.Net.Mail;
 using Rennerio.Classes;
 using Rennerio.Web.API.DataAccess;
-using Rennerio.Web.API.Share;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;

@@ -12,12 +12,10 @@ using System.Text;
 using System.Xml.Serialization;
 using Rennerio.Web.API.Classes.Auxiliares;
 using RestSharpDataFormat = RestSharp.DataFormat;
-using Rennerio.Web.API.Classes.Auxiliares.SendSMS;
 using Newtonsoft.Json;
 using Rennerio.Web.API.Framework;
 using Rennerio.Web.API.Classes.Auxiliares.SendPulse;
 using Rennerio.Web.API.Classes.Auxiliares.Mobile.Loja;
-using Rennerio.Web.API.Classes.Auxiliares.Letscode;
 
 namespace Rennerio.Web.API.Controllers
 {

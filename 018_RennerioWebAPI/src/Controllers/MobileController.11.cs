@@ -1,7 +1,6 @@
 using Rennerio.Classes;
 using Rennerio.Web.API.Classes.Auxiliares;
 using Rennerio.Web.API.Classes.Auxiliares.SendPulse;
-using Rennerio.Web.API.Classes.Base.Controllers;
 using Rennerio.Web.API.DataAccess;
 using Microsoft.AspNetCore.Mvc;
 using Newtonsoft.Json;

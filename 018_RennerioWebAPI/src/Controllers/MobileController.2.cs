@@ -6,14 +6,9 @@ using Newtonsoft.Json;
 using Rennerio.Classes;
 using Rennerio.Web.API.Classes;
 using System.Net;
-using Rennerio.Web.API.Classes.APH;
-using Rennerio.Web.API.Classes.AppCondominio;
-using Rennerio.Web.API.Classes.Auxiliares.APH;
 using Rennerio.Web.API.DataAccess;
 using RestSharp;
 using Rennerio.Web.API.Classes.Auxiliares.Mobile;
-using Rennerio.Web.API.Classes.Auxiliares.IOT;
-using Rennerio.Web.API.Classes.Outros.Iot;
 using System.Net.Mail;
 using System.Linq.Expressions;
 

@@ -6,7 +6,6 @@ using System.Linq;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Rennerio.Classes;
-using Rennerio.Web.API.Controllers.Base;
 using Rennerio.Web.API.DataAccess;
 using Microsoft.EntityFrameworkCore;
 using Newtonsoft.Json;

@@ -11,6 +11,7 @@ using System.Net;
 using RestSharp;
 using Microsoft.AspNetCore.Http;
 using static Rennerio.Web.API.Controllers.MobileController;
+using static Rennerio.Web.API.Framework.UtilAcionamento;
 
 namespace Rennerio.Web.API.Controllers
 {
@@ -408,7 +409,7 @@ namespace Rennerio.Web.API.Controllers
                         CarregaClienteApartamento(pChaveUsuario);
                         
                         // Regra de redundancia: só aciona se o usuário está dentro da área permitida do condomínio
-                        if (ValidaDistanciaAcionamento(pToken, pLat.Replace(',', '.') + "," + pLong.Replace(',', '.'), 
+                        if (new SCondController().ValidaDistanciaAcionamento(pToken, pLat.Replace(',', '.') + "," + pLong.Replace(',', '.'), 
                             this.CodigoCliente.ToString()))
                         {
                             if (pAcionador != null)
@@ -576,7 +577,7 @@ namespace Rennerio.Web.API.Controllers
                 PRO_PlacaDTO objPlaca = pDb.PRO_Placa.Where(w => w.Codigo == pAcionador.CodigoEquipamento).FirstOrDefault();
                 if (objPlaca != null)
                 {
-                    byte[] buffer = new ControladoraLinear().Acionamento(0, (byte)(objPlaca.Endereco - 1), (byte)(pAcionador.Rele - 1));
+                    byte[] buffer = Framework.UtilAcionamento.LinearPlacaEthernet.cmdAcionamento(0, (byte)(objPlaca.Endereco - 1), (byte)(pAcionador.Rele - 1));
 
                     if (objPlaca.AcionaViaUDP)
                     {
@@ -793,7 +794,7 @@ client = new RestClient(enderecoHTTP + "login.fcgi");
                     JsonConvert.SerializeObject(new { login = usuarioLogin, password = senhaLogin }), ParameterType.RequestBody);
                 response = client.Execute(request);
 
-                UtilControlID.Session SessionResponse = JsonConvert.DeserializeObject<UtilControlID.Session>(response.Content);
+                Framework.UtilAcionamento.ControlIDTerminalBiometrico.Session SessionResponse = JsonConvert.DeserializeObject<Framework.UtilAcionamento.ControlIDTerminalBiometrico.Session>(response.Content);
                 if (SessionResponse != null)
                 {
                     return SessionResponse.session;

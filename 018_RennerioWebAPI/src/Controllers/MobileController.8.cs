@@ -14,7 +14,7 @@ namespace Rennerio.Web.API.Controllers
         /// Método <c>RetornaAcessosPedestres</c>
         /// </summary>
         [HttpGet]
-        public Classes.PRO_PassagemDTO[] RetornaAcessosPedestres([FromHeader] string pToken, [FromHeader] string pChaveUsuario,
+        public Rennerio.Classes.PRO_PassagemDTO[] RetornaAcessosPedestres([FromHeader] string pToken, [FromHeader] string pChaveUsuario,
         [FromHeader] string pDataHoraInicial, [FromHeader] string pDataHoraFinal)
         {
             try
@@ -42,7 +42,7 @@ namespace Rennerio.Web.API.Controllers
         /// Método <c>RetornaAcessosVeiculos</c>
         /// </summary>
         [HttpGet]
-        public Classes.PRO_PassagemDTO[] RetornaAcessosVeiculos([FromHeader] string pToken, [FromHeader] string pChaveUsuario,
+        public Rennerio.Classes.PRO_PassagemDTO[] RetornaAcessosVeiculos([FromHeader] string pToken, [FromHeader] string pChaveUsuario,
         [FromHeader] string pDataHoraInicial, [FromHeader] string pDataHoraFinal)
         {
             try
@@ -71,7 +71,7 @@ namespace Rennerio.Web.API.Controllers
         /// </summary>
         [Route("{pToken}/{pChaveUsuario}/{pDataHoraInicial}/{pDataHoraFinal}/")]
         [HttpGet]
-        public Classes.PRT_VisitanteDTO[] RetornaPrestadores(string pToken, string pChaveUsuario, string pDataHoraInicial, string pDataHoraFinal)
+        public Rennerio.Classes.PRT_VisitanteDTO[] RetornaPrestadores(string pToken, string pChaveUsuario, string pDataHoraInicial, string pDataHoraFinal)
         {
             try
             {
@@ -99,7 +99,7 @@ namespace Rennerio.Web.API.Controllers
         /// </summary>
         [Route("{pToken}/{pChaveUsuario}/{pDataHoraInicial}/{pDataHoraFinal}/")]
         [HttpGet]
-        public Classes.PRT_VisitanteDTO[] RetornaFuncionarios(string pToken, string pChaveUsuario, string pDataHoraInicial, string pDataHoraFinal)
+        public Rennerio.Classes.PRT_VisitanteDTO[] RetornaFuncionarios(string pToken, string pChaveUsuario, string pDataHoraInicial, string pDataHoraFinal)
         {
             try
             {

@@ -3,25 +3,16 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using Rennerio.Classes;
-using Rennerio.Web.API.Classes.Auxiliares.Evento;
-using Rennerio.Web.API.Classes.Auxiliares.Hikivision;
-using Rennerio.Web.API.Classes.Auxiliares.Hikivision.EncodeDecode;
 using Rennerio.Web.API.Classes.Auxiliares.Mobile;
-using Rennerio.Web.API.Classes.Auxiliares.Utech.Util;
-using Rennerio.Web.API.Classes.Auxiliares.Utech.Util.Classes;
-using Rennerio.Web.API.Classes.Auxiliares.Utech.Util.Enum;
-using Rennerio.Web.API.Controllers.Utech;
 using Rennerio.Web.API.DataAccess;
-using Emgu.CV;
-using Emgu.CV.CvEnum;
-using Emgu.CV.Structure;
+using static Rennerio.Web.API.Classes.Auxiliares.Utech.Util;
+using static Rennerio.Web.API.Classes.Auxiliares.Utech.Util.Classes;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
 using Newtonsoft.Json;
 using RestSharp;
-using static Emgu.CV.OCR.Tesseract;
 
 namespace Rennerio.Web.API.Controllers
 {
@@ -35,11 +26,8 @@ namespace Rennerio.Web.API.Controllers
 
         IRestResponse response;
         public ushort counter;
-        public string NumeroApartamento;
 
-        RestClient client;
 
-        RestRequest request;
 
 
 
@@ -257,7 +245,7 @@ namespace Rennerio.Web.API.Controllers
                                         {
                                             var hostPort = @$"http://{item.IP}:{item.Porta}";
                                             var userPass = item.Usuario + ":" + item.Senha;
-                                            var ret = RetornoStringClasseAutomatico(hostPort, @"?request=adduser", userPass, Envio);
+                                            RetornoStringClasseAutomatico(hostPort, @"?request=adduser", userPass, Envio);
                                         }
                                     }
                                     catch
@@ -375,7 +363,7 @@ namespace Rennerio.Web.API.Controllers
                 request.Credentials = ccUser;
 
                 var UserRightWeekPlanCfg = new UpdateUserRightWeekPlanCfg();
-                UserRightWeekPlanCfg.UserRightWeekPlanCfg = new Classes.Auxiliares.Hikivision.UserRightWeekPlanCfg();
+                UserRightWeekPlanCfg.UserRightWeekPlanCfg = new UserRightWeekPlanCfg();
                 UserRightWeekPlanCfg.UserRightWeekPlanCfg.enable = true;
                 List<WeekPlanCfg> dias = new List<WeekPlanCfg>();
                 dias.Add(new WeekPlanCfg()
@@ -462,7 +450,7 @@ namespace Rennerio.Web.API.Controllers
                 if (response.StatusCode == HttpStatusCode.OK)
                 {
                     var UserRightPlanTemplate = new UpdateUserRightPlanTemplate();
-                    UserRightPlanTemplate.UserRightPlanTemplate = new Classes.Auxiliares.Hikivision.UserRightPlanTemplate();
+                    UserRightPlanTemplate.UserRightPlanTemplate = new UserRightPlanTemplate();
                     UserRightPlanTemplate.UserRightPlanTemplate.enable = true;
                     UserRightPlanTemplate.UserRightPlanTemplate.holidayGroupNo = "";
                     UserRightPlanTemplate.UserRightPlanTemplate.templateName = "ROTA " + pNumeroRota.ToString();
@@ -601,7 +589,7 @@ namespace Rennerio.Web.API.Controllers
                                         {
                                             var hostPort = @$"http://{item.IP}:{item.Porta}";
                                             var userPass = item.Usuario + ":" + item.Senha;
-                                            var ret = RetornoStringClasseAutomatico(hostPort, @"?request=adduser", userPass, Envio);
+                                            RetornoStringClasseAutomatico(hostPort, @"?request=adduser", userPass, Envio);
                                         }
                                     }
                                     catch

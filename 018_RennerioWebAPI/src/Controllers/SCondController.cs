@@ -10,8 +10,6 @@ using Rennerio.Classes;
 using Rennerio.Web.API.Classes.Auxiliares.Google;
 using Rennerio.Web.API.DataAccess;
 using Rennerio.Web.API.Framework;
-using Rennerio.Web.API.Framework.UtilControlID;
-using Estruturas;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Newtonsoft.Json;
@@ -778,9 +776,9 @@ namespace Rennerio.Web.API.Controllers
                                 email = item.Email,
                                 id = item.CodigoPessoa,
                                 nome = item.Nome,
-                                pessoa_unidade = new List<Estruturas.PessoaUnidade>()
+                                pessoa_unidade = new List<PessoaUnidade>()
                                 {
-                                    new Estruturas.PessoaUnidade()
+                                    new PessoaUnidade()
                                     {
                                         pessoa_id = item.CodigoPessoa,
                                         unidade_id = item.CodigoUnidade,
@@ -909,9 +907,9 @@ namespace Rennerio.Web.API.Controllers
                             email = pessoaDTO.Email,
                             id = pessoaDTO.CodigoPessoa,
                             nome = pessoaDTO.Nome,
-                            pessoa_unidade = new List<Estruturas.PessoaUnidade>()
+                            pessoa_unidade = new List<PessoaUnidade>()
                                 {
-                                    new Estruturas.PessoaUnidade()
+                                    new PessoaUnidade()
                                     {
                                         pessoa_id = pessoaDTO.CodigoPessoa,
                                         unidade_id = pessoaDTO.CodigoUnidade,
@@ -1030,6 +1028,8 @@ namespace Rennerio.Web.API.Controllers
 
                             db.PRT_Pessoa.Add(pessoa);
                             db.SaveChanges();
+
+                            return Ok(RetornaIDPost(pessoa.CodigoPessoa));
                         }
                     }
                 }
@@ -1496,7 +1496,7 @@ namespace Rennerio.Web.API.Controllers
 
                 if (placa != null)
                 {
-                    byte[] buffer = new ControladoraLinear().Acionamento(0, (byte)(placa.Endereco - 1), (byte)(pAcionador.Rele - 1));
+                    byte[] buffer = Framework.UtilAcionamento.LinearPlacaEthernet.cmdAcionamento(0, (byte)(placa.Endereco - 1), (byte)(pAcionador.Rele - 1));
 
                     // Caso sejam aciondas em UDP ou TCP.
                     if (placa.AcionaViaUDP)
@@ -1758,7 +1758,7 @@ namespace Rennerio.Web.API.Controllers
 
                 response = client.Execute(request);
 
-                var oSession = JsonConvert.DeserializeObject<Rennerio.Web.API.Framework.UtilControlID.Session>(response.Content);
+                var oSession = JsonConvert.DeserializeObject<Framework.UtilAcionamento.ControlIDTerminalBiometrico.Session>(response.Content);
 
                 if (oSession != null)
                     return oSession.session;
@@ -2101,7 +2101,7 @@ namespace Rennerio.Web.API.Controllers
 
                                 if (response.Content != null)
                                 {
-                                    var result = JsonConvert.DeserializeObject<Maps>(response.Content);
+                                    var result = JsonConvert.DeserializeObject<RootObject>(response.Content);
 
                                     if (result != null)
                                     {

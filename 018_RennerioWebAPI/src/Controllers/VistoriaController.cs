@@ -11,15 +11,12 @@ using Microsoft.EntityFrameworkCore;
 using Newtonsoft.Json.Linq;
 using Rennerio.Web.API.Classes;
 using RestSharp;
-using Emgu.CV;
-using Emgu.CV.Structure;
 using System.Net.NetworkInformation;
 using Microsoft.AspNetCore.Hosting;
 using System.Net.Mail;
 using Rennerio.Classes;
 using System.Security.Cryptography;
 using System.ComponentModel.DataAnnotations;
-using Rennerio.Web.API.Classes.Vistoria.Orcamento;
 
 namespace Rennerio.Web.API.Controllers
 {

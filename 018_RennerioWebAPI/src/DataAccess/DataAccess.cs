@@ -155,6 +155,9 @@ namespace Rennerio.Web.API.DataAccess
         /// </summary>
         protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
         {
+            if (ConexaoRennerioDB.Configura(optionsBuilder, null))
+                return;
+
             String vStringConexao = "";
 
             // The same path and line layout are read by Banco. Keep the two in step.
@@ -365,6 +368,9 @@ namespace Rennerio.Web.API.DataAccess
             modelBuilder.Entity<PTL_UsuarioDTO>().Property(c => c.Satisfacao).HasMaxLength(1).IsUnicode(false).HasConversion(convSN);
             modelBuilder.Entity<RH_DependenteDTO>().Property(c => c.UltilizaPlanoSaude).HasMaxLength(1).IsUnicode(false).HasConversion(convSN);
             modelBuilder.Entity<RH_FuncionarioDTO>().Property(c => c.SeguroDeVida).HasMaxLength(1).IsUnicode(false).HasConversion(convSN);
+
+            if (Database.IsMySql())
+                ConexaoRennerioDB.AjustaTiposColunas(modelBuilder);
         }
 
         // Decodificando

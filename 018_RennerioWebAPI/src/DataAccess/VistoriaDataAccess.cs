@@ -74,6 +74,9 @@ namespace Rennerio.Web.API.DataAccess
         /// <param name="optionsBuilder">Parâmetro auxiliar para construção do DbContext</param>
         protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
         {
+            if (ConexaoRennerioDB.Configura(optionsBuilder, "VISTORIA"))
+                return;
+
 #if (DEBUG)
             string strDBAddress = "192.168.0.211, 1580";
 #else

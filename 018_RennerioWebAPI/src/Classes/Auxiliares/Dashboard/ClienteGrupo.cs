@@ -1,7 +1,6 @@
 using System;
 using Microsoft.Extensions.Configuration;
 using Microsoft.EntityFrameworkCore;
-using Rennerio.Web.API.Classes.Model.Modeldb.Context;
 
 namespace Rennerio.Web.API.Classes.Auxiliares.Dashboard
 {

@@ -1,4 +1,3 @@
-using Rennerio.Web.API.Classes.Model.Modeldb.Context;
 using System;
 
 namespace Rennerio.Web.API.Classes.Auxiliares.DashboardV2

@@ -1,0 +1,129 @@
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Text;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Rennerio.Classes;
+using Rennerio.Web.API.DataAccess;
+using Xunit;
+
+namespace Rennerio.Web.Tests.Api018
+{
+    /// <summary>
+    /// The SCond facade (/scond, /accounts/...): people and visit schedules of an account over the
+    /// Rennerio database, behind the SCond token.
+    /// </summary>
+    [Collection("Api018")]
+    public class SCondTests
+    {
+        private readonly Api018Fixture mFixture;
+
+        public SCondTests(Api018Fixture pFixture)
+        {
+            mFixture = pFixture;
+        }
+
+        private HttpResponseMessage Enviar(HttpMethod pMetodo, string pUrl, object pCorpo = null, string pToken = Api018Fixture.TokenSCond)
+        {
+            var mensagem = new HttpRequestMessage(pMetodo, pUrl);
+            mensagem.Headers.Add("token", pToken);
+            if (pCorpo != null)
+                mensagem.Content = new StringContent(JsonConvert.SerializeObject(pCorpo), Encoding.UTF8, "application/json");
+            return mFixture.Client.SendAsync(mensagem).Result;
+        }
+
+        private int NovaUnidade()
+        {
+            using (var db = new DataAccess())
+            {
+                var unidade = new PRT_ApartamentoDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = "101", Bloco = "A" };
+                db.PRT_Apartamento.Add(unidade);
+                db.SaveChanges();
+                return unidade.IDUnidade;
+            }
+        }
+
+        private static object Pessoa(string pNome, string pCpf, string pEmail, int pUnidade)
+        {
+            return new
+            {
+                nome = pNome, cpf = pCpf, email = pEmail, tipo_pessoa = 2, responsavel = true, data_nascimento = "1980-05-10",
+                pessoa_unidade = new[] { new { unidade_id = pUnidade, pessoa_id = 0, responsavel = true } }
+            };
+        }
+
+        [Fact]
+        public void PostPeople_StoresResidentOfTheUnit_AndPeopleListsIt()
+        {
+            int unidade = NovaUnidade();
+
+            var resposta = Enviar(HttpMethod.Post, $"/accounts/{mFixture.CodigoCliente}/people/", Pessoa("Ana Lima", "52998224725", "ana@exemplo.com", unidade));
+            Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
+
+            using (var db = new DataAccess())
+            {
+                var gravada = db.PRT_Pessoa.Single(w => w.CodigoCliente == mFixture.CodigoCliente && w.Nome == "Ana Lima");
+                Assert.Equal("MORADOR", gravada.TipoCadastro);
+                Assert.Equal("101", gravada.Unidade);
+                Assert.Equal(unidade, gravada.CodigoUnidade);
+            }
+
+            var lista = JObject.Parse(Enviar(HttpMethod.Get, $"/accounts/{mFixture.CodigoCliente}/people/").Content.ReadAsStringAsync().Result);
+            var pessoa = lista["pessoas"].Single(p => (string)p["nome"] == "Ana Lima");
+            Assert.Equal("52998224725", (string)pessoa["cpf"]);
+            Assert.Equal(2, (int)pessoa["tipo_pessoa"]);
+        }
+
+        [Fact]
+        public void GetPeople_BlanksAnInvalidCpfAndARepeatedEmail()
+        {
+            int unidade = NovaUnidade();
+            Enviar(HttpMethod.Post, $"/accounts/{mFixture.CodigoCliente}/people/", Pessoa("Bruno Dias", "52998224725", "familia@exemplo.com", unidade));
+            Enviar(HttpMethod.Post, $"/accounts/{mFixture.CodigoCliente}/people/", Pessoa("Carla Dias", "11111111112", "familia@exemplo.com", unidade));
+
+            var lista = JObject.Parse(Enviar(HttpMethod.Get, $"/accounts/{mFixture.CodigoCliente}/people/").Content.ReadAsStringAsync().Result);
+            var carla = lista["pessoas"].Single(p => (string)p["nome"] == "Carla Dias");
+
+            Assert.Equal("", (string)carla["cpf"]);
+            Assert.Equal("", (string)carla["email"]);
+        }
+
+        [Fact]
+        public void PostPeople_WithoutUnit_IsRefused()
+        {
+            var resposta = Enviar(HttpMethod.Post, $"/accounts/{mFixture.CodigoCliente}/people/", new { nome = "Sem Unidade", pessoa_unidade = new object[0] });
+
+            Assert.Equal(HttpStatusCode.BadRequest, resposta.StatusCode);
+        }
+
+        [Fact]
+        public void PostVisitSchedule_StoresScheduleAndVisitor_AndGetReturnsThem()
+        {
+            var agenda = new
+            {
+                data_inicio = "2026-12-20", hora_inicio = "08:00", hora_fim = "18:00", unidade_id = "101", responsavel = "Ana", segunda = true,
+                Visitante = new { nome = "Joao", sobrenome = "Souza", telefone = "11999990000", email = "joao@exemplo.com", documento = "RG1", placa = "ABC1234" }
+            };
+
+            var resposta = Enviar(HttpMethod.Post, $"/accounts/{mFixture.CodigoCliente}/visitschedule/", agenda);
+            Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
+            var ids = JObject.Parse(resposta.Content.ReadAsStringAsync().Result);
+
+            var lida = JObject.Parse(Enviar(HttpMethod.Get, $"/accounts/{mFixture.CodigoCliente}/visitschedule/{(int)ids["id"]}/").Content.ReadAsStringAsync().Result);
+            Assert.Equal("08:00", (string)lida["hora_inicio"]);
+            Assert.True((bool)lida["segunda"]);
+            Assert.Equal((int)ids["visitante_id"], (int)lida["visitante"]["id"]);
+            Assert.Equal("Souza", (string)lida["visitante"]["sobrenome"]);
+            Assert.Equal("ABC1234", (string)lida["visitante"]["placa"]);
+        }
+
+        [Fact]
+        public void WrongToken_IsRefused()
+        {
+            var resposta = Enviar(HttpMethod.Get, $"/accounts/{mFixture.CodigoCliente}/people/", pToken: "outro");
+
+            Assert.Equal(HttpStatusCode.Unauthorized, resposta.StatusCode);
+        }
+    }
+}
