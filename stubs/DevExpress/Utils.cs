@@ -160,8 +160,10 @@ namespace DevExpress.Utils.Layout
     }
 
     /// <summary>A table layout whose Columns and Rows are its column and row styles.</summary>
-    public class TablePanel : TableLayoutPanel
+    public class TablePanel : TableLayoutPanel, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public TablePanel() { Columns = new TablePanelColumns(this); Rows = new TablePanelRows(this); }
         public TablePanelColumns Columns { get; private set; }
         public TablePanelRows Rows { get; private set; }

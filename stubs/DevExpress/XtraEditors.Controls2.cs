@@ -22,8 +22,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A push button with Appearance and ImageOptions.</summary>
-    public class SimpleButton : Button, BaseControl, BaseStyleControl
+    public class SimpleButton : Button, BaseControl, BaseStyleControl, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private string toolTip, toolTipTitle;
         public SimpleButton()
         {
@@ -34,7 +36,7 @@ namespace DevExpress.XtraEditors
             LookAndFeel = new UserLookAndFeel();
         }
 
-        public new AppearanceObject Appearance { get; private set; }
+        public AppearanceObject Appearance { get; private set; }
         public SimpleButtonImageOptions ImageOptions { get; private set; }
         public UserLookAndFeel LookAndFeel { get; private set; }
         public ImageLocation ImageLocation { get { return ImageOptions.Location; } set { ImageOptions.Location = value; } }
@@ -69,8 +71,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A label with Appearance; sizes itself to its text as AutoSizeMode says.</summary>
-    public class LabelControl : Label, BaseStyleControl
+    public class LabelControl : Label, BaseStyleControl, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private LabelAutoSizeMode autoSizeMode;
         public LabelControl()
         {
@@ -83,7 +87,7 @@ namespace DevExpress.XtraEditors
             };
         }
         public AppearanceObject Appearance { get; private set; }
-        public new LabelAutoSizeMode AutoSizeMode
+        public LabelAutoSizeMode AutoSizeMode
         {
             get { return autoSizeMode; }
             set { autoSizeMode = value; AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; }
@@ -93,8 +97,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A group box with a caption and optional header buttons that raise CustomButtonClick.</summary>
-    public class GroupControl : GroupBox, BaseStyleControl
+    public class GroupControl : GroupBox, BaseStyleControl, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private readonly FlowLayoutPanel headerButtons = new FlowLayoutPanel { AutoSize = true, WrapContents = false, Padding = Padding.Empty, Margin = Padding.Empty, BackColor = Color.Transparent };
         private bool showCaption = true;
         private string caption = "";
@@ -144,8 +150,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A panel with Appearance and a DevExpress-style border setting.</summary>
-    public class PanelControl : Panel, BaseStyleControl
+    public class PanelControl : Panel, BaseStyleControl, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private DevExpress.XtraEditors.Controls.BorderStyles borderStyle;
         public PanelControl()
         {
@@ -161,8 +169,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A line across (or down) the control.</summary>
-    public class SeparatorControl : Control
+    public class SeparatorControl : Control, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private Orientation lineOrientation;
         public SeparatorControl() { SetStyle(ControlStyles.ResizeRedraw, true); }
         public Orientation LineOrientation { get { return lineOrientation; } set { lineOrientation = value; Invalidate(); } }
@@ -237,8 +247,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Steps drawn in a row; the ones up to SelectedItemIndex are active.</summary>
-    public class StepProgressBar : Control
+    public class StepProgressBar : Control, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private int selectedItemIndex = -1;
         public StepProgressBar()
         {

@@ -13,8 +13,10 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.XtraEditors
 {
     /// <summary>A check box whose caption is Properties.Caption; radio-style ones uncheck their group.</summary>
-    public class CheckEdit : CheckBox, BaseEdit, BaseControl
+    public class CheckEdit : CheckBox, BaseEdit, BaseControl, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private readonly RepositoryItemCheckEdit properties = new RepositoryItemCheckEdit();
         private string toolTip, toolTipTitle;
         private SuperToolTip superTip;
@@ -50,8 +52,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A date picker whose value may be empty (null EditValue).</summary>
-    public class DateEdit : DateTimePicker, BaseEdit
+    public class DateEdit : DateTimePicker, BaseEdit, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private readonly RepositoryItemDateEdit properties = new RepositoryItemDateEdit();
         private object editValue;
         private bool setting;
@@ -135,8 +139,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A time picker (up-down) whose EditValue is the chosen DateTime.</summary>
-    public class TimeEdit : DateTimePicker, BaseEdit
+    public class TimeEdit : DateTimePicker, BaseEdit, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private readonly RepositoryItemTimeEdit properties = new RepositoryItemTimeEdit();
         public TimeEdit() { Format = DateTimePickerFormat.Time; ShowUpDown = true; }
         public RepositoryItemTimeEdit Properties { get { return properties; } }
@@ -172,8 +178,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A read-only box with a drop-down checked list; EditValue is the checked values (text "a, b" or a list).</summary>
-    public class CheckedComboBoxEdit : TextBox, BaseEdit, BaseControl
+    public class CheckedComboBoxEdit : TextBox, BaseEdit, BaseControl, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private readonly RepositoryItemCheckedComboBoxEdit properties = new RepositoryItemCheckedComboBoxEdit();
         private readonly Button dropButton = new Button { Text = "v", Dock = DockStyle.Right, Width = 20, TabStop = false };
         private string toolTip, toolTipTitle;
@@ -268,8 +276,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A progress bar whose Position is its value and Properties.Maximum its maximum.</summary>
-    public class ProgressBarControl : ProgressBar, BaseEdit
+    public class ProgressBarControl : ProgressBar, BaseEdit, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private readonly RepositoryItemProgressBar properties = new RepositoryItemProgressBar();
         private string toolTip;
         public ProgressBarControl()
@@ -290,8 +300,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A running (marquee) progress bar.</summary>
-    public class MarqueeProgressBarControl : ProgressBar
+    public class MarqueeProgressBarControl : ProgressBar, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private readonly RepositoryItemMarqueeProgressBar properties = new RepositoryItemMarqueeProgressBar();
         public MarqueeProgressBarControl() { Style = ProgressBarStyle.Marquee; }
         public RepositoryItemMarqueeProgressBar Properties { get { return properties; } }
@@ -311,8 +323,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Radio buttons built from Properties.Items; EditValue is the chosen item's value.</summary>
-    public class RadioGroup : Panel, BaseEdit
+    public class RadioGroup : Panel, BaseEdit, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private readonly RepositoryItemRadioGroup properties = new RepositoryItemRadioGroup();
         private int selectedIndex = -1;
 

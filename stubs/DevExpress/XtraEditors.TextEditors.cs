@@ -11,8 +11,10 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.XtraEditors
 {
     /// <summary>A text box whose Properties set length, casing, password and read-only.</summary>
-    public class TextEdit : TextBox, BaseEdit, BaseControl
+    public class TextEdit : TextBox, BaseEdit, BaseControl, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private readonly RepositoryItem properties;
         private string toolTip, toolTipTitle;
         private SuperToolTip superTip;
@@ -93,8 +95,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A combo box whose Properties.Items are its items.</summary>
-    public class ComboBoxEdit : ComboBox, BaseEdit, BaseControl, ButtonEdit
+    public class ComboBoxEdit : ComboBox, BaseEdit, BaseControl, ButtonEdit, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private readonly RepositoryItemComboBox properties = new RepositoryItemComboBox();
         private string toolTip, toolTipTitle;
         private SuperToolTip superTip;
@@ -170,8 +174,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A drop-down list bound to Properties.DataSource: it shows DisplayMember and its EditValue is the ValueMember of the chosen row.</summary>
-    public class LookUpEdit : ComboBox, BaseEdit, BaseControl, ButtonEdit
+    public class LookUpEdit : ComboBox, BaseEdit, BaseControl, ButtonEdit, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private readonly RepositoryItemLookUpEdit properties = new RepositoryItemLookUpEdit();
         private string toolTip, toolTipTitle;
         private object boundSource;

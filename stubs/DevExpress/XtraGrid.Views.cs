@@ -365,7 +365,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             else
             {
-                DataGridViewColumn first = grid.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+                DataGridViewColumn first = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
                 if (first != null)
                 {
                     building = true;
@@ -519,6 +519,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private void GridCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             if (e.RowIndex < 0) return;
+            if (FocusedRowHandle != e.RowIndex) SetFocusedRow(e.RowIndex);
             var args = new DXMouseEventArgs(e.Button, 1, e.X, e.Y, e.Delta);
             RowClick?.Invoke(this, new RowClickEventArgs(args, e.RowIndex));
             GridColumn column = e.ColumnIndex >= 0 ? Grid.Columns[e.ColumnIndex].Tag as GridColumn : null;

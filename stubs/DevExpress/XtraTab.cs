@@ -76,8 +76,10 @@ namespace DevExpress.XtraTab
     public delegate void TabPageEventHandler(object sender, TabPageEventArgs e);
 
     /// <summary>A tab control of XtraTabPages; hidden pages are taken out and put back in their place.</summary>
-    public class XtraTabControl : TabControl
+    public class XtraTabControl : TabControl, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private readonly List<XtraTabPage> allPages = new List<XtraTabPage>();
         private XtraTabPage previous;
         private TabHeaderLocation headerLocation;
@@ -187,8 +189,10 @@ namespace DevExpress.XtraTabbedMdi
     }
 
     /// <summary>Keeps the MDI children of its parent form (shown as ordinary MDI windows).</summary>
-    public class XtraTabbedMdiManager : System.ComponentModel.Component
+    public class XtraTabbedMdiManager : System.ComponentModel.Component, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public XtraTabbedMdiManager() { Pages = new XtraMdiTabPageCollection(this); }
         public XtraTabbedMdiManager(System.ComponentModel.IContainer container) : this() { container?.Add(this); }
         public Form MdiParent { get; set; }
@@ -200,8 +204,10 @@ namespace DevExpress.XtraTabbedMdi
 namespace DevExpress.XtraBars.Navigation
 {
     /// <summary>A page of a NavigationFrame.</summary>
-    public class NavigationPageBase : Panel
+    public class NavigationPageBase : Panel, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public string Caption { get; set; }
     }
 
@@ -235,8 +241,10 @@ namespace DevExpress.XtraBars.Navigation
     }
 
     /// <summary>Shows one of its pages at a time.</summary>
-    public class NavigationFrame : Panel
+    public class NavigationFrame : Panel, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private NavigationPageBase selectedPage;
         public NavigationFrame() { Pages = new NavigationPageCollection(this); TransitionAnimationProperties = new TransitionAnimationProperties(); }
         public NavigationPageCollection Pages { get; private set; }
