@@ -3,7 +3,6 @@ using System.Linq;
 using System.Net.Http;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.EntityFrameworkCore;
-using Rennerio.Web.API.DataAccess;
 using Xunit;
 
 namespace Rennerio.Web.Tests.Api018
@@ -26,7 +25,7 @@ namespace Rennerio.Web.Tests.Api018
             if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("RENNERIO_DB")))
                 Environment.SetEnvironmentVariable("RENNERIO_DB", "Server=127.0.0.1;Port=3306;Database=RENNERIO;User ID=rennerio;Password=rennerio");
 
-            using (var db = new DataAccess())
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
             {
                 foreach (var comando in db.Database.GenerateCreateScript().Split(";" + Environment.NewLine).Select(s => s.Trim()))
                 {

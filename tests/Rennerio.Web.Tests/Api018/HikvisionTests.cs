@@ -5,7 +5,6 @@ using System.Net;
 using System.Net.Http;
 using Newtonsoft.Json;
 using Rennerio.Classes;
-using Rennerio.Web.API.DataAccess;
 using Xunit;
 
 namespace Rennerio.Web.Tests.Api018
@@ -25,7 +24,7 @@ namespace Rennerio.Web.Tests.Api018
             mFixture = pFixture;
         }
 
-        private PRO_Hikvision_FacialDTO NovoTerminal(DataAccess pDb)
+        private PRO_Hikvision_FacialDTO NovoTerminal(Rennerio.Web.API.DataAccess.DataAccess pDb)
         {
             var terminal = new PRO_Hikvision_FacialDTO { CodigoCliente = mFixture.CodigoCliente, Host = mHost, Descricao = "Portaria social" };
             pDb.PRO_Hikvision_Facial.Add(terminal);
@@ -48,7 +47,7 @@ namespace Rennerio.Web.Tests.Api018
         public void AccessEvent_OfAKnownPerson_IsStoredAsPassage()
         {
             int codigoTerminal, codigoPessoa;
-            using (var db = new DataAccess())
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
             {
                 codigoTerminal = NovoTerminal(db).Codigo;
                 var pessoa = new PRT_PessoaDTO { CodigoCliente = mFixture.CodigoCliente, Nome = "Maria Prado", Unidade = "204", Bloco = "B" };
@@ -59,7 +58,7 @@ namespace Rennerio.Web.Tests.Api018
 
             Assert.Equal(HttpStatusCode.OK, Postar(5, "normal", codigoPessoa.ToString()));
 
-            using (var db = new DataAccess())
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
             {
                 var passagem = db.PRO_Passagem.Single(w => w.CodigoEquipamento == codigoTerminal && w.CodigoCliente == mFixture.CodigoCliente);
                 Assert.Equal("PASSAGEM", passagem.Evento);
@@ -74,12 +73,12 @@ namespace Rennerio.Web.Tests.Api018
         public void OtherMajorEvent_OnlyMarksTheTerminalAsHeard()
         {
             int codigoTerminal;
-            using (var db = new DataAccess())
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
                 codigoTerminal = NovoTerminal(db).Codigo;
 
             Assert.Equal(HttpStatusCode.OK, Postar(3, "normal", "1"));
 
-            using (var db = new DataAccess())
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
             {
                 Assert.True(db.PRO_Hikvision_Facial.Single(w => w.Codigo == codigoTerminal).UltimoRecebimento > DateTime.Now.AddMinutes(-5));
                 Assert.False(db.PRO_Passagem.Any(w => w.CodigoEquipamento == codigoTerminal && w.TipoEquipamento == "HIKVISION - TERM. FACIAL"));
@@ -91,7 +90,7 @@ namespace Rennerio.Web.Tests.Api018
         {
             string qrCode = Guid.NewGuid().ToString("N");
             int codigoUsuario;
-            using (var db = new DataAccess())
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
             {
                 NovoTerminal(db);
                 var visitante = new PRT_UTechUserDTO { CodigoCliente = mFixture.CodigoCliente, Nome = "Pedro Visita", NumeroApartamento = "305", QrCode = qrCode, Data = DateTime.Today };
@@ -102,7 +101,7 @@ namespace Rennerio.Web.Tests.Api018
 
             Assert.Equal(HttpStatusCode.OK, Postar(5, "visitor", "V" + codigoUsuario, qrCode));
 
-            using (var db = new DataAccess())
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
             {
                 var evento = db.PRT_Evento.Single(w => w.CodigoCliente == mFixture.CodigoCliente && w.ResponsavelDispositivo == "Pedro Visita");
                 Assert.Equal("V110", evento.ContactID);

@@ -5,7 +5,6 @@ using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Rennerio.Classes;
-using Rennerio.Web.API.DataAccess;
 using Xunit;
 
 namespace Rennerio.Web.Tests.Api018
@@ -39,7 +38,7 @@ namespace Rennerio.Web.Tests.Api018
         {
             string token = Guid.NewGuid().ToString("N");
             string numeroApartamento = "K" + new Random().Next(1000, 9999);
-            using (var db = new DataAccess())
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
             {
                 db.PRT_Apartamento.Add(new PRT_ApartamentoDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = numeroApartamento });
                 db.APT_Usuario.Add(new APT_UsuarioDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = numeroApartamento, Token = token, Nome = "Rita" });

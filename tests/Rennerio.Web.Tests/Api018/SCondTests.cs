@@ -5,7 +5,6 @@ using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Rennerio.Classes;
-using Rennerio.Web.API.DataAccess;
 using Xunit;
 
 namespace Rennerio.Web.Tests.Api018
@@ -35,7 +34,7 @@ namespace Rennerio.Web.Tests.Api018
 
         private int NovaUnidade()
         {
-            using (var db = new DataAccess())
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
             {
                 var unidade = new PRT_ApartamentoDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = "101", Bloco = "A" };
                 db.PRT_Apartamento.Add(unidade);
@@ -61,7 +60,7 @@ namespace Rennerio.Web.Tests.Api018
             var resposta = Enviar(HttpMethod.Post, $"/accounts/{mFixture.CodigoCliente}/people/", Pessoa("Ana Lima", "52998224725", "ana@exemplo.com", unidade));
             Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
 
-            using (var db = new DataAccess())
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
             {
                 var gravada = db.PRT_Pessoa.Single(w => w.CodigoCliente == mFixture.CodigoCliente && w.Nome == "Ana Lima");
                 Assert.Equal("MORADOR", gravada.TipoCadastro);
