@@ -6,7 +6,6 @@ using Rennerio.Negocios.Base;
 using Rennerio.Negocios;
 using Rennerio.View;
 using Rennerio.WindowsForms.V2.Administrador.Cadastros;
-using Rennerio.WindowsForms.V2.Gerenciador.Cadastros;
 using Rennerio.WindowsForms.V2.Sistema;
 using Rennerio.WindowsForms.V2.Administrador.Movimentacoes;
 

@@ -97,7 +97,7 @@ namespace Rennerio.WindowsForms.Administrador.Movimentacoes
                     return;
                 }
 
-                Cadastros.frmGrupoMonitoramento f = new Cadastros.frmGrupoMonitoramento();
+                V2.Administrador.Cadastros.frmGrupoMonitoramento f = new V2.Administrador.Cadastros.frmGrupoMonitoramento();
                 f.MdiParent = this;
                 f.Show();
             }

@@ -5,13 +5,13 @@ using System.Windows.Forms;
 using Rennerio.Classes;
 using Rennerio.Negocios.Administrador.Cadastros;
 using Rennerio.View.Administrador.Cadastros;
-using Rennerio.WindowsForms.Componentes;
-using Rennerio.WindowsForms.Properties;
+using Rennerio.WindowsForms.V2.Componentes;
+using Rennerio.WindowsForms.V2.Properties;
 using DevExpress.XtraGrid.Views.Grid;
 using Rennerio.Negocios.Base;
 using Rennerio.Framework.Utils;
 
-namespace Rennerio.WindowsForms.Administrador.Cadastros
+namespace Rennerio.WindowsForms.V2.Administrador.Cadastros
 {
     public partial class frmGrupoMonitoramento : Form, IGrupoMonitoramentoView
     {

@@ -1,4 +1,4 @@
-namespace Rennerio.WindowsForms.Administrador.Cadastros
+namespace Rennerio.WindowsForms.V2.Administrador.Cadastros
 {
     partial class frmGrupoMonitoramento
     {
@@ -120,7 +120,7 @@ namespace Rennerio.WindowsForms.Administrador.Cadastros
             this.btnSalvarAssociaClienteGrupoMonitoramento.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.btnSalvarAssociaClienteGrupoMonitoramento.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.btnSalvarAssociaClienteGrupoMonitoramento.Appearance.Options.UseFont = true;
-            this.btnSalvarAssociaClienteGrupoMonitoramento.Image = global::Rennerio.WindowsForms.Properties.Resources.Apply_16x16;
+            this.btnSalvarAssociaClienteGrupoMonitoramento.Image = global::Rennerio.WindowsForms.V2.Properties.Resources.apply_16x16;
             this.btnSalvarAssociaClienteGrupoMonitoramento.Location = new System.Drawing.Point(324, 515);
             this.btnSalvarAssociaClienteGrupoMonitoramento.LookAndFeel.SkinName = "DevExpress Dark Style";
             this.btnSalvarAssociaClienteGrupoMonitoramento.Name = "btnSalvarAssociaClienteGrupoMonitoramento";
@@ -508,7 +508,7 @@ namespace Rennerio.WindowsForms.Administrador.Cadastros
             this.btnExcluir.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.btnExcluir.Appearance.Options.UseFont = true;
             this.btnExcluir.Enabled = false;
-            this.btnExcluir.Image = global::Rennerio.WindowsForms.Properties.Resources.Cancel_16x16;
+            this.btnExcluir.Image = global::Rennerio.WindowsForms.V2.Properties.Resources.cancel_16x16;
             this.btnExcluir.Location = new System.Drawing.Point(574, 76);
             this.btnExcluir.LookAndFeel.SkinName = "DevExpress Dark Style";
             this.btnExcluir.Name = "btnExcluir";
@@ -522,7 +522,7 @@ namespace Rennerio.WindowsForms.Administrador.Cadastros
             this.btnSalvarGrupoMonitoramento.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.btnSalvarGrupoMonitoramento.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.btnSalvarGrupoMonitoramento.Appearance.Options.UseFont = true;
-            this.btnSalvarGrupoMonitoramento.Image = global::Rennerio.WindowsForms.Properties.Resources.Apply_16x16;
+            this.btnSalvarGrupoMonitoramento.Image = global::Rennerio.WindowsForms.V2.Properties.Resources.apply_16x16;
             this.btnSalvarGrupoMonitoramento.Location = new System.Drawing.Point(62, 76);
             this.btnSalvarGrupoMonitoramento.LookAndFeel.SkinName = "DevExpress Dark Style";
             this.btnSalvarGrupoMonitoramento.Name = "btnSalvarGrupoMonitoramento";
@@ -536,7 +536,7 @@ namespace Rennerio.WindowsForms.Administrador.Cadastros
             this.btnLimparGrupoMonitoramento.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.btnLimparGrupoMonitoramento.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.btnLimparGrupoMonitoramento.Appearance.Options.UseFont = true;
-            this.btnLimparGrupoMonitoramento.Image = global::Rennerio.WindowsForms.Properties.Resources.Clear_16x16;
+            this.btnLimparGrupoMonitoramento.Image = global::Rennerio.WindowsForms.V2.Properties.Resources.clear_16x16;
             this.btnLimparGrupoMonitoramento.Location = new System.Drawing.Point(317, 76);
             this.btnLimparGrupoMonitoramento.LookAndFeel.SkinName = "DevExpress Dark Style";
             this.btnLimparGrupoMonitoramento.Name = "btnLimparGrupoMonitoramento";
@@ -694,7 +694,7 @@ namespace Rennerio.WindowsForms.Administrador.Cadastros
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.BackgroundImage = global::Rennerio.WindowsForms.Properties.Resources.BackGround1920x1080;
+            this.BackgroundImage = global::Rennerio.WindowsForms.V2.Properties.Resources.BackGroundCinza1920x1080;
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.ClientSize = new System.Drawing.Size(808, 615);
             this.Controls.Add(this.xtcAssociaClienteUsuario);
