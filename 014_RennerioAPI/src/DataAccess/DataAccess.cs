@@ -1,4 +1,5 @@
 using Rennerio.Classes;
+using Rennerio.Web.API.DataAccess;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Metadata.Builders;
 using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
@@ -195,6 +196,8 @@ namespace Rennerio.API.DataAccess
 
         protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
         {
+            if (ConexaoRennerioDB.Configura(optionsBuilder, null))
+                return;
 
             string strConnectSQL = "";
 
@@ -440,6 +443,9 @@ namespace Rennerio.API.DataAccess
             // "CodigoBiometria" must match the foreign key column on the template table. If the
             // template class has no property of that name, EF keeps it as a shadow property.
             modelBuilder.Entity<PRT_BiometriaControlIDDTO>().HasMany(c => c.Templates).WithOne(o => o.Biometria).HasForeignKey("CodigoBiometria");
+
+            if (Database.IsMySql())
+                ConexaoRennerioDB.AjustaTiposColunas(modelBuilder);
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using Rennerio.API.Classes.Maquina;
 using Microsoft.EntityFrameworkCore;
+using Rennerio.Web.API.DataAccess;
 
 namespace Rennerio.API.DataAccess
 {
@@ -18,6 +19,8 @@ namespace Rennerio.API.DataAccess
 
         protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
         {
+            if (ConexaoRennerioDB.Configura(optionsBuilder, "MaquinaCliente"))
+                return;
             optionsBuilder.UseSqlServer("Data Source=localhost, 1433;Initial Catalog=MaquinaCliente;Database=MaquinaCliente;" +
                                             "Persist Security Info=True;User ID=sa;Password=YOUR_PASSWORD;Connection Timeout=30");
         }

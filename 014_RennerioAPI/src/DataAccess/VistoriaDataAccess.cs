@@ -1,5 +1,6 @@
 using Rennerio.API.Classes.Vistoria;
 using Microsoft.EntityFrameworkCore;
+using Rennerio.Web.API.DataAccess;
 
 namespace Rennerio.API.DataAccess
 {
@@ -27,6 +28,8 @@ namespace Rennerio.API.DataAccess
 
         protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
         {
+            if (ConexaoRennerioDB.Configura(optionsBuilder, "VISTORIA"))
+                return;
             optionsBuilder.UseSqlServer(@"Data Source=192.168.0.211, 1580;Initial Catalog=VISTORIA;Persist Security Info=True;User ID=sa;Password=YOUR_PASSWORD;Connection Timeout=30;");
         }
 
@@ -34,6 +37,8 @@ namespace Rennerio.API.DataAccess
         protected override void OnModelCreating(ModelBuilder modelBuilder)
         {
             base.OnModelCreating(modelBuilder);
+            if (Database.IsMySql())
+                ConexaoRennerioDB.AjustaTiposColunas(modelBuilder);
 
         }
     }

@@ -1,6 +1,5 @@
 using Rennerio.API.Classes.Auxiliares.MeuCondominioWEB;
 using Rennerio.API.Repository;
-using Rennerio.API.Repository.Integradoras;
 using Rennerio.Classes;
 using NHibernate;
 using System;

@@ -1,6 +1,4 @@
-using Rennerio.API.Classes.Auxiliares.RiCard;
 using Rennerio.API.Repository;
-using Rennerio.API.Services;
 using Rennerio.Classes;
 
 namespace Rennerio.API.Negocios

@@ -1,6 +1,7 @@
 using Rennerio.API.Classes.Auxiliares.MeuCondominioWEB;
 using Rennerio.Classes;
 using NHibernate;
+using NHibernate.Criterion;
 using NHibernate.Transform;
 using System;
 using System.Collections.Generic;

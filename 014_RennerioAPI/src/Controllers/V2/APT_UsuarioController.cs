@@ -6,7 +6,6 @@ using Rennerio.API.Controllers.V2;
 using Rennerio.API.Controllers.V2.Base;
 using Rennerio.API.Controllers.V2.Classes;
 using Rennerio.API.Controllers.V2.Negocios;
-using Rennerio.DataAccess;
 using Microsoft.AspNetCore.Http.Features;
 using Microsoft.Extensions.Options;
 using Newtonsoft.Json;

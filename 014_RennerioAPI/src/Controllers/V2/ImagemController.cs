@@ -49,7 +49,7 @@ namespace Rennerio.API.Controllers.V2
                     if (item.Imagem != null)
                     {
                         // Salvar o arquivo usando o serviço
-                        await _imagensService.SalvarArquivo(item.Imagem, item);
+                        await _imagensService.SalvarArquivo(item.Imagem, item, null);
 
                         // Limpar a propriedade de imagem em memória
                         item.Imagem = null;

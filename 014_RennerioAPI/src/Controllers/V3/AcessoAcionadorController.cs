@@ -12,7 +12,7 @@ namespace Rennerio.API.Controllers.V3
     [Route("api/v3/acesso/acionador")]
     public class AcessoAcionadorController : ControllerBaseWithToken<AcessoAcionadorService>
     {
-        public AcessoAcionadorController(ISession session)
+        public AcessoAcionadorController(NHibernate.ISession session)
         {
             _service = new AcessoAcionadorService(session);
         }

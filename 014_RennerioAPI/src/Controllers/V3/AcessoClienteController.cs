@@ -1,5 +1,4 @@
 using Rennerio.API.Classes.Acesso;
-using Rennerio.API.Classes.ParametroNHibernate;
 using Rennerio.API.Controllers.V3.Base;
 using Rennerio.API.Controllers.V3.Models;
 using Rennerio.API.Services.V3;
@@ -13,7 +12,7 @@ namespace Rennerio.API.Controllers.V3
     [Route("api/v3/acesso/cliente")]
     public class AcessoClienteController : ControllerBaseWithToken<AcessoClienteService>
     {
-        public AcessoClienteController(ISession session)
+        public AcessoClienteController(NHibernate.ISession session)
         {
             _service = new AcessoClienteService(session);
         }

@@ -11,7 +11,7 @@ namespace Rennerio.API.Controllers.V3
     [Route("api/v3/acesso/notificacao")]
     public class AcessoNotificacaoController : ControllerBaseWithToken<AcessoNotificacaoService>
     {
-        public AcessoNotificacaoController(ISession session)
+        public AcessoNotificacaoController(NHibernate.ISession session)
         {
             _service = new AcessoNotificacaoService(session);
         }

@@ -12,7 +12,7 @@ namespace Rennerio.API.Controllers.V3
     [Route("api/v3/acesso/pessoa")]
     public class AcessoPessoaController : ControllerBaseWithToken<AcessoPessoaService>
     {
-        public AcessoPessoaController(ISession session)
+        public AcessoPessoaController(NHibernate.ISession session)
         {
             _service = new AcessoPessoaService(session);
         }

@@ -12,7 +12,7 @@ namespace Rennerio.API.Controllers.V3
     [Route("api/v3/acesso/unidade")]
     public class AcessoUnidadeController : ControllerBaseWithToken<AcessoUnidadeService>
     {
-        public AcessoUnidadeController(ISession session)
+        public AcessoUnidadeController(NHibernate.ISession session)
         {
             _service = new AcessoUnidadeService(session);
         }

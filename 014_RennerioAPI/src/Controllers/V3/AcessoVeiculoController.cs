@@ -12,7 +12,7 @@ namespace Rennerio.API.Controllers.V3
     [Route("api/v3/acesso/veiculo")]
     public class AcessoVeiculoController : ControllerBaseWithToken<AcessoVeiculoService>
     {
-        public AcessoVeiculoController(ISession session)
+        public AcessoVeiculoController(NHibernate.ISession session)
         {
             _service = new AcessoVeiculoService(session);
         }

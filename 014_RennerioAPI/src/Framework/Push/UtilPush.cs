@@ -1,6 +1,5 @@
 using Rennerio.API.DataAccess;
 using Rennerio.Classes;
-using Rennerio.Classes.Flex;
 using Microsoft.AspNetCore.Mvc;
 using RestSharp;
 using System;

@@ -56,9 +56,10 @@ namespace Rennerio.API.Repository.Base
                 cfgPropertiesAdd(nhibernateConfig, "hbm2ddl.auto", "none");
                 cfgPropertiesAdd(nhibernateConfig, "connection.isolation", "ReadCommitted");
 
-                // Mappings are loaded from the Rennerio.DataAccess assembly by name, so that
-                // assembly must be loadable at run time.
-                nhibernateConfig.AddAssembly("Rennerio.DataAccess");
+                // The mappings are the by-code maps of Rennerio.DataAccess.V2 (no assembly holds
+                // .hbm.xml files). With the RENNERIO_DB setting the session goes to MariaDB.
+                nhibernateConfig.AddMapping(retornaHbmMapping());
+                Rennerio.DataAccess.Config.ConfiguracaoBanco.ConfigurarMariaDB(nhibernateConfig);
 
                 return nhibernateConfig.BuildSessionFactory();
             }
@@ -127,7 +128,7 @@ namespace Rennerio.API.Repository.Base
         {
             var mapper = new NHibernate.Mapping.ByCode.ModelMapper();
 
-            mapper.AddMappings(typeof(DataAccess.V2.Maps.ADM_LOGMap).Assembly.ExportedTypes);
+            mapper.AddMappings(typeof(global::Rennerio.DataAccess.V2.Maps.ADM_LOGMap).Assembly.ExportedTypes);
 
             return mapper.CompileMappingForAllExplicitlyAddedEntities();
         }

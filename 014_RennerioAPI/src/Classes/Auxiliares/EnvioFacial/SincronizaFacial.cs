@@ -1,5 +1,5 @@
 using Rennerio.API.Classes.Auxiliares.EnvioFacial.Conexoes;
-using Rennerio.API.Classes.Auxiliares.Mobile;
+using Rennerio.Web.API.Classes.Auxiliares.Mobile;
 using Rennerio.API.DataAccess;
 using Rennerio.Classes;
 using System;

@@ -1,13 +1,6 @@
 using Rennerio.API.Classes;
 using Rennerio.API.Classes.Auxiliares.ControlID;
-using Rennerio.API.Classes.Filtros;
-using Rennerio.API.Classes.Negocios.Financeiro;
 using Rennerio.API.DataAccess;
-using Rennerio.API.Framework.DownloadTarefaExportarExcel;
-using Rennerio.API.Framework.Exportar;
-using Rennerio.API.Framework.Extensions;
-using Rennerio.API.Framework.Filtros;
-using Rennerio.API.Framework.ImportacaoArquivo;
 using Rennerio.Classes;
 using Microsoft.AspNetCore.Mvc;
 using Newtonsoft.Json;
@@ -462,8 +455,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                     evento.StatusEvento = "A";
                                     evento.DataHoraChegada = DateTime.Now;
                                     evento.DataHoraGerouEvento = evento.DataHoraChegada;
-                                    evento.DataHoraAtendimento = Framework.Util.DataHoraMinima;
-                                    evento.DataHoraFechamento = Framework.Util.DataHoraMinima;
+                                    evento.DataHoraAtendimento = Util.DataHoraMinima;
+                                    evento.DataHoraFechamento = Util.DataHoraMinima;
                                     if (pessoa == null)
                                     {
                                         evento.NumeroApartamento = biometria.NumeroApartamento;
@@ -667,8 +660,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                     evento.StatusEvento = "A";
                                     evento.DataHoraChegada = DateTime.Now;
                                     evento.DataHoraGerouEvento = evento.DataHoraChegada;
-                                    evento.DataHoraAtendimento = Framework.Util.DataHoraMinima;
-                                    evento.DataHoraFechamento = Framework.Util.DataHoraMinima;
+                                    evento.DataHoraAtendimento = Util.DataHoraMinima;
+                                    evento.DataHoraFechamento = Util.DataHoraMinima;
                                     evento.NumeroApartamento = pessoa.Unidade;
                                     evento.CodigoPessoa = pessoa.CodigoPessoa;
                                     evento.NomePessoa = pessoa.Nome;

@@ -5,13 +5,8 @@ using Rennerio.API.DataAccess;
 using Microsoft.AspNetCore.Cors;
 using Rennerio.Classes;
 using Microsoft.AspNetCore.Mvc;
-using Rennerio.API.Classes.Integration.Database;
-using Rennerio.Classes.RelatorioSigma;
 using Rennerio.API.Classes.Auxiliares;
-using Rennerio.API.Classes.Integracoes;
 using Rennerio.API.Classes.Auxiliares.Dashboard;
-using Rennerio.Classes.Equipamentos;
-using Rennerio.API.SIGMA;
 
 namespace Rennerio.API.Controllers.V3.Controllers
 {

@@ -8,10 +8,7 @@ using System.Linq;
 
 namespace Rennerio.API.Controllers.V3.Controllers
 {
-    [ApiController]
-    [ApiExplorerSettings(IgnoreApi = true)]
-    [Route("dashboard/[action]/")]
-    public class DashboardController : ControllerBase
+    public partial class DashboardController : ControllerBase
     {
         [HttpGet]
         [Route("{pToken}/{pDataInicial}/{pDataFinal}/")]

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Rennerio.API.DataAccess;
 using Rennerio.Classes;
-using Rennerio.DataAccess.V2.Models;
 using Microsoft.AspNetCore.Cors;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.Http;

@@ -1,9 +1,6 @@
-using Rennerio.API.Classes.Auxiliares.Ligacao;
-using Rennerio.API.Classes.Auxiliares.Monitoramento;
 using Rennerio.API.DataAccess;
 using Rennerio.API.Framework;
 using Rennerio.Classes;
-using Evolve;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Configuration;
 using System;
@@ -15,7 +12,7 @@ using System.Linq.Expressions;
 namespace Rennerio.API.Controllers.V3.Controllers
 {
     [Route("dashboard/[action]/"), ApiController, ApiExplorerSettings(IgnoreApi = true)]
-    public class DashboardController : ControllerBase
+    public partial class DashboardController : ControllerBase
     {
         [HttpGet, Route("{pToken}/{pUsuario}/{pSenha}/")]
         public String Login(String pToken, String pUsuario, String pSenha)

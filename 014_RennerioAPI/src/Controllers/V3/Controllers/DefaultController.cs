@@ -1,6 +1,5 @@
+using Rennerio.API.DataAccess;
 using Rennerio.Classes;
-using Rennerio.DataAccess;
-using Rennerio.Integracoes;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
@@ -19,7 +18,7 @@ using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.XPath;
-using static Rennerio.API.Classes.Auxiliares;
+using Rennerio.API.Classes.Auxiliares;
 using static System.Collections.Specialized.BitVector32;
 
 namespace Rennerio.API.Controllers.V3.Controllers

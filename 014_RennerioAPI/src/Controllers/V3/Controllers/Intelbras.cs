@@ -190,8 +190,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                                         eventoAlarme.StatusEvento = "A";
                                                         eventoAlarme.DataHoraChegada = DateTime.Now;
                                                         eventoAlarme.DataHoraGerouEvento = eventoAlarme.DataHoraChegada;
-                                                        eventoAlarme.DataHoraAtendimento = Framework.Util.DataHoraMinima;
-                                                        eventoAlarme.DataHoraFechamento = Framework.Util.DataHoraMinima;
+                                                        eventoAlarme.DataHoraAtendimento = Util.DataHoraMinima;
+                                                        eventoAlarme.DataHoraFechamento = Util.DataHoraMinima;
 
                                                         var UserID = Convert.ToInt32(item.Data.UserID);
                                                         var morador = _DAO.PRT_Pessoa.Where(s => s.CodigoPessoa == UserID && s.CodigoCliente == facial.CodigoCliente).FirstOrDefault();

@@ -1,5 +1,4 @@
 using Rennerio.API.DataAccess;
-using Rennerio.Integracoes.LeadsMarketingDigital;
 using Microsoft.AspNetCore.Mvc;
 using Newtonsoft.Json;
 using System;
@@ -373,9 +372,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
         private string acionar(string chave, int codigoAcionador)
         {
             var _client = new RestSharp.RestClient(String.Format("http://203.0.113.10:2156/Mobile/Acionar/MOBILE_TOKEN_PLACEHOLDER/{0}/{1}/", chave, codigoAcionador));
-            var _response = _client.Post<string>(new RestSharp.RestRequest());
+            var _response = _client.Execute(new RestSharp.RestRequest(RestSharp.Method.POST));
             if (_response.IsSuccessful)
-                return _response.Data;
+                return _response.Content;
 
             throw new Exception("Erro ao acionar");
         }

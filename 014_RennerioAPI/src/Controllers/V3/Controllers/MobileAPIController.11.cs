@@ -1,10 +1,8 @@
 #nullable disable
 using Rennerio.API.Classes.Auxiliares;
 using Rennerio.API.Classes.Auxiliares.EnvioFacial.Conexoes;
-using Rennerio.API.Classes.Auxiliares.Hikvision;
-using Rennerio.API.Classes.Auxiliares.Mobile;
-using Rennerio.API.Classes.Auxiliares.Protheus;
-using Rennerio.API.Classes.Auxiliares.Utech;
+using Rennerio.Web.API.Classes.Auxiliares.Mobile;
+using Rennerio.Web.API.Classes.Auxiliares.Utech;
 using Rennerio.API.DataAccess;
 using Rennerio.Classes;
 using Microsoft.AspNetCore.Authorization;
@@ -18,8 +16,6 @@ using System.Linq;
 using System.Net;
 using System.Text;
 using System.Threading.Tasks;
-using static Rennerio.API.Classes.Auxiliares.Hikvision.HikVisionClasses;
-using static Rennerio.API.Classes.Auxiliares.Utech.UtechClasses;
 
 namespace Rennerio.API.Controllers.V3.Controllers
 {
@@ -226,7 +222,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                             if (pSendSMS != null && pSendSMS.Contains("rue") && ADM_Parametro.UtilizaSendPulse && ADM_Parametro.UtilizaSendPulse)
                             {
                                 string mSMS = "Olá " + usuario.Nome + " te enviou um convite digital. Acesse o link para visualizar: " + retorno;
-                                if (!SendSMSSendPulse(ADM_Parametro, chave.Documento, mSMS))
+                                if (!new MobileController().SendSMSSendPulse(ADM_Parametro, chave.Documento, mSMS))
                                 {
                                     Response.Headers.Add("Erro - SMS", "Falha no envio do SMS!");
                                 }

@@ -4,7 +4,7 @@ using System.Linq;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Rennerio.API.Framework;
-using Rennerio.API.Classes.Auxiliares.Mobile;
+using Rennerio.Web.API.Classes.Auxiliares.Mobile;
 using Rennerio.Classes;
 using Microsoft.Extensions.Configuration;
 using System.Threading.Tasks;
@@ -187,7 +187,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                             if (imgDTO.Codigo > 0)
                             {
-                                var (sincFacial, errSincFacial) = SincronizaFacial.SincronizaFacialVisitante(action, codCliente, db, pessoa, imgDTO);
+                                var (sincFacial, errSincFacial) = Classes.Auxiliares.EnvioFacial.SincronizaFacial.SincronizaFacialVisitante(action, codCliente, db, pessoa, imgDTO);
                                 if (errSincFacial != null)
                                 {
                                     return BadRequest(new

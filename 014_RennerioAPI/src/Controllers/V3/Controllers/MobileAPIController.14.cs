@@ -334,7 +334,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
         [HttpPost]
         [Route("Sindico/Eventos/RetornoAprovacao/{pCodigoReserva}/")]
-        public IActionResult SindicoEventosRetornoAprovacao([FromHeader]string pTokenAPI, [FromHeader]string pTokenUser, int pCodigoReserva, [FromBody]Classes.Auxiliares.Mobile.RetornoAprovacao pRetornoAprovacao)
+        public IActionResult SindicoEventosRetornoAprovacao([FromHeader]string pTokenAPI, [FromHeader]string pTokenUser, int pCodigoReserva, [FromBody]Rennerio.Web.API.Classes.Auxiliares.Mobile.RetornoAprovacao pRetornoAprovacao)
         {
             if (!pTokenAPI.Equals(Tokeb))
             {

@@ -16,7 +16,7 @@ using System.Net;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Threading;
-using Rennerio.API.Auxiliar;
+using Rennerio.Web.API.Auxiliar;
 using Rennerio.API.DataAccess;
 using Rennerio.API.Framework;
 using Rennerio.Classes;

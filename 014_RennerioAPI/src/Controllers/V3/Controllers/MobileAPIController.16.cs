@@ -1,14 +1,8 @@
 namespace Rennerio.API.Controllers.V3.Controllers
 {
     using Rennerio.API.Classes.Auxiliares;
-    using Rennerio.API.Controllers.V1.Controllers;
     using Rennerio.API.DataAccess;
     using Rennerio.API.Negocios;
-    using Rennerio.Integracoes.Classes.HikvisionAPI;
-    using Rennerio.Integracoes.Classes.HikvisionAPI.APIFacial;
-    using Rennerio.Integracoes.Classes.YoutubeAPI;
-    using Rennerio.Integracoes.RodaServiceSolucoesAPI;
-    using Rennerio.Integracoes.RodaServiceSolucoesAPI.Classes;
     using Emgu.CV;
     using Emgu.CV.Structure;
     using Microsoft.AspNetCore.Authorization;

@@ -1,11 +1,9 @@
 using Rennerio.API.Classes.Auxiliares;
-using Rennerio.API.Classes.Auxiliares.Condominio_Lider;
 using Rennerio.API.Classes.Auxiliares.EnvioFacial.Conexoes;
-using Rennerio.API.Classes.Auxiliares.Mobile;
+using Rennerio.Web.API.Classes.Auxiliares.Mobile;
 using Rennerio.API.DataAccess;
 using Rennerio.API.Negocios;
 using Rennerio.Classes;
-using Rennerio.DataAccess;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.Authentication;
 using Microsoft.AspNetCore.Http;
@@ -26,7 +24,6 @@ using ZXing;
 using ZXing.Common;
 using System.Web;
 using ZXing.Rendering;
-using Rennerio.API.Classes.Auxiliares.Logradouros;
 
 namespace Rennerio.API.Controllers.V3.Controllers
 {
@@ -163,7 +160,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                             using var conexaoInt = new csConexaoIntelbrasFacial();
                             if (action == "INSERT")
                             {
-                                listaResp.Add(conexaoInt.EnviarFace(modelo, pessoa, imgDTO));
+                                listaResp.Add(conexaoInt.EnviarFace(modelo, pessoa, imgDTO, false));
                             }
                             else if (action == "DELETE")
                             {
@@ -257,7 +254,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     using var conexaoInt = new csConexaoIntelbrasFacial();
                     if (action == "INSERT")
                     {
-                        resp += modelo.Descricao + " - " + (conexaoInt.EnviarFace(modelo, pessoa, imgDTO))?.ToString() + "\n";
+                        resp += modelo.Descricao + " - " + (conexaoInt.EnviarFace(modelo, pessoa, imgDTO, false))?.ToString() + "\n";
                     }
                     else if (action == "DELETE")
                     {

@@ -7,7 +7,6 @@ using Microsoft.AspNetCore.Mvc;
 using Rennerio.API.Classes.Auxiliares;
 using Rennerio.API.DataAccess;
 using Rennerio.API.Negocios;
-using Rennerio.API.ObjetosDeValor;
 using Rennerio.Classes;
 using Microsoft.EntityFrameworkCore;
 

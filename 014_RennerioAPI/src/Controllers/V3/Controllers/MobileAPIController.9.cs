@@ -9,7 +9,6 @@
  */
 using Rennerio.API.DataAccess;
 using Rennerio.Classes;
-using Rennerio.DataAccess;
 using Microsoft.AspNetCore.Mvc;
 using System;
 using System.Collections.Generic;

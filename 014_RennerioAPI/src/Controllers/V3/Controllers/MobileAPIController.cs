@@ -1,6 +1,5 @@
 using Rennerio.API.Classes.Auxiliares.NotificacaoWhatsApp;
 using Rennerio.API.DataAccess;
-using Rennerio.API.Framework.Local;
 using Rennerio.API.Framework.Push;
 using Rennerio.API.Negocios;
 using Rennerio.API.Repository;
@@ -25,9 +24,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
         string[] categoriaPrestador = new string[2] { "PRESTADOR", "ENTREGADOR" };
         string[] categoriaFuncionario = new string[1] { "FUNCIONARIO (UNIDADE)" };
         string[] categoriaVisitante = new string[1] { "VISITANTE" };
-        private readonly RestClient client;
-        private readonly RestRequest request;
-        private readonly IRestResponse response;
+        private RestClient client;
+        private RestRequest request;
+        private IRestResponse response;
 
         private readonly ImagensService _imagensService;
         private readonly PRT_ImagensRepository _imagensRepository;

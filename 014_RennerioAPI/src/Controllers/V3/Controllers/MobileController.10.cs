@@ -1,6 +1,5 @@
-using Rennerio.API.Classes.Auxiliares.Mobile;
-using Rennerio.API.Classes.Auxiliares.Mobile.Loja;
-using Rennerio.API.Controllers.ControllersV1;
+using Rennerio.Web.API.Classes.Auxiliares.Mobile;
+using Rennerio.Web.API.Classes.Auxiliares.Mobile.Loja;
 using Rennerio.API.DataAccess;
 using Rennerio.API.Framework;
 using Rennerio.Classes;
@@ -350,7 +349,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                             {
                                 PRT_ClienteDTO vCliente = vBanco.PRT_Cliente.Where(w => w.Codigo == vPedido.CodigoCliente).FirstOrDefault();
 
-                                var vListaItemTransacao = vListaItem.Select(s => new Rennerio.API.Classes.Auxiliares.item
+                                var vListaItemTransacao = vListaItem.Select(s => new Rennerio.Web.API.Classes.Auxiliares.item
                                 {
                                     id = s.CodigoProduto.ToString(),
                                     description = s.CodigoProduto == 1 ? "TAG de proximidade" : s.CodigoProduto == 2 ? "Controle remoto 3 btn" : s.CodigoProduto == 3 ? "Controle remoto 4 btn" : "Não definido",
@@ -358,17 +357,17 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                     amount = s.ValorUnidade.ToString().Replace(",", ".")
                                 });
 
-                                Classes.Auxiliares.checkout objMessage = new Classes.Auxiliares.checkout
+                                Rennerio.Web.API.Classes.Auxiliares.checkout objMessage = new Rennerio.Web.API.Classes.Auxiliares.checkout
                                 {
                                     currency = "BRL",
                                     items = vListaItemTransacao.ToArray(),
                                     reference = vPedido.Codigo.ToString(),
-                                    shipping = new Classes.Auxiliares.shipping
+                                    shipping = new Rennerio.Web.API.Classes.Auxiliares.shipping
                                     {
                                         type = "3",
                                         cost = vPedido.ValorFrete.ToString().Replace(",", "."),
                                         addressRequired = "False",
-                                        address = new Classes.Auxiliares.address
+                                        address = new Rennerio.Web.API.Classes.Auxiliares.address
                                         {
                                             country = "BRA",
                                             state = vCliente.UF,
@@ -380,16 +379,16 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                             complement = NumeroApartamento
                                         }
                                     },
-                                    sender = new Classes.Auxiliares.sender
+                                    sender = new Rennerio.Web.API.Classes.Auxiliares.sender
                                     {
                                         name = pNome,
                                         email = pEmail,
-                                        phone = new Classes.Auxiliares.phone
+                                        phone = new Rennerio.Web.API.Classes.Auxiliares.phone
                                         {
                                             areaCode = pTelefone.Substring(1, 2),
                                             number = pTelefone.Substring(5).Replace("-", "")
                                         },
-                                        documents = new Classes.Auxiliares.document[] { new Classes.Auxiliares.document { type = "CPF", value = pCPF.Replace(".", "").Replace("-", "").Trim() } }
+                                        documents = new Rennerio.Web.API.Classes.Auxiliares.document[] { new Rennerio.Web.API.Classes.Auxiliares.document { type = "CPF", value = pCPF.Replace(".", "").Replace("-", "").Trim() } }
                                     },
                                     redirectURL = "https://portal-cliente.example/"
                                 };
@@ -401,7 +400,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                 var response = client.Execute(request);
                                 if (response != null && response.StatusCode == HttpStatusCode.OK)
                                 {
-                                    Classes.Auxiliares.checkoutRetorno vRetorno = DefaultController.DeserealizarXML<Classes.Auxiliares.checkoutRetorno>(response.Content);
+                                    Rennerio.Web.API.Classes.Auxiliares.checkoutRetorno vRetorno = DefaultController.DeserealizarXML<Rennerio.Web.API.Classes.Auxiliares.checkoutRetorno>(response.Content);
                                     vPedido.LinkPagamento = $"https://pagseguro.uol.com.br/v2/checkout/payment.html?code={vRetorno.code}";
                                     vBanco.PTL_Pedido.Update(vPedido);
                                     vBanco.SaveChanges();

@@ -1,14 +1,8 @@
-using Rennerio.API.ACESS;
 using Rennerio.API.Classes;
 using Rennerio.API.Classes.Auxiliares;
-using Rennerio.API.Classes.XMLConsulta;
 using Rennerio.API.DataAccess;
 using Rennerio.API.Framework;
-using Rennerio.API.Models;
-using Rennerio.API.ProcessoEnvioMensagem;
-using Rennerio.API.Services;
 using Rennerio.Classes;
-using Rennerio.DataAccess.V2.Procedures;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using Newtonsoft.Json;
@@ -20,9 +14,6 @@ using System.Linq;
 using System.Net;
 using System.Security.Cryptography;
 using System.Text;
-using m = Rennerio.API.Framework.Mensagem;
-using ministrib = Rennerio.API.Classes.Ministrib;
-using p = Rennerio.API.Framework.PostGreSQL;
 
 namespace Rennerio.API.Controllers.V3.Controllers
 {
@@ -155,14 +146,14 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 client = new RestClient("https://api.sendpulse.com/oauth/access_token");
                 request = new RestRequest(Method.POST);
                 request.AddHeader("content-type", "application/json");
-                request.AddParameter("application/json", JsonConvert.SerializeObject(new Classes.Auxiliares.SendPulse.LoginSendPulse()), ParameterType.RequestBody);
+                request.AddParameter("application/json", JsonConvert.SerializeObject(new Rennerio.Web.API.Classes.Auxiliares.SendPulse.LoginSendPulse()), ParameterType.RequestBody);
                 response = client.Execute(request);
-                Rennerio.API.Classes.Auxiliares.SendPulse.RetornoLoginSendPulse retornoSendPulse = JsonConvert.DeserializeObject<Rennerio.API.Classes.Auxiliares.SendPulse.RetornoLoginSendPulse>(response.Content);
+                Rennerio.Web.API.Classes.Auxiliares.SendPulse.RetornoLoginSendPulse retornoSendPulse = JsonConvert.DeserializeObject<Rennerio.Web.API.Classes.Auxiliares.SendPulse.RetornoLoginSendPulse>(response.Content);
                 if (retornoSendPulse != null)
                 {
                     if (retornoSendPulse.access_token.Length > 0)
                     {
-                        Rennerio.API.Classes.Auxiliares.SendPulse.AutomacaoEnvio automacaoEnvio = new Classes.Auxiliares.SendPulse.AutomacaoEnvio();
+                        Rennerio.Web.API.Classes.Auxiliares.SendPulse.AutomacaoEnvio automacaoEnvio = new Rennerio.Web.API.Classes.Auxiliares.SendPulse.AutomacaoEnvio();
                         automacaoEnvio.email = "automacao@sms.example";
                         automacaoEnvio.phone = "+55" + pNumero;
                         automacaoEnvio.text = pMensagem;
@@ -269,14 +260,14 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 client = new RestClient("https://api.sendpulse.com/oauth/access_token");
                 request = new RestRequest(Method.POST);
                 request.AddHeader("content-type", "application/json");
-                request.AddParameter("application/json", JsonConvert.SerializeObject(new Classes.Auxiliares.SendPulse.LoginSendPulse()), ParameterType.RequestBody);
+                request.AddParameter("application/json", JsonConvert.SerializeObject(new Rennerio.Web.API.Classes.Auxiliares.SendPulse.LoginSendPulse()), ParameterType.RequestBody);
                 response = client.Execute(request);
-                Rennerio.API.Classes.Auxiliares.SendPulse.RetornoLoginSendPulse retornoSendPulse = JsonConvert.DeserializeObject<Rennerio.API.Classes.Auxiliares.SendPulse.RetornoLoginSendPulse>(response.Content);
+                Rennerio.Web.API.Classes.Auxiliares.SendPulse.RetornoLoginSendPulse retornoSendPulse = JsonConvert.DeserializeObject<Rennerio.Web.API.Classes.Auxiliares.SendPulse.RetornoLoginSendPulse>(response.Content);
                 if (retornoSendPulse != null)
                 {
                     if (retornoSendPulse.access_token.Length > 0)
                     {
-                        Rennerio.API.Classes.Auxiliares.SendPulse.AutomacaoEnvio automacaoEnvio = new Classes.Auxiliares.SendPulse.AutomacaoEnvio();
+                        Rennerio.Web.API.Classes.Auxiliares.SendPulse.AutomacaoEnvio automacaoEnvio = new Rennerio.Web.API.Classes.Auxiliares.SendPulse.AutomacaoEnvio();
                         automacaoEnvio.email = "automacao@sms.example";
                         automacaoEnvio.phone = pNumero;
                         automacaoEnvio.text = pMensagem;
@@ -338,19 +329,19 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                var authentication = new Classes.Auxiliares.SendPulse.LoginSendPulse { grant_type = "client_credentials", client_id = pParametroDTO.SendPulseClientID, client_secret = pParametroDTO.SendPulseClientSecret };
+                var authentication = new Rennerio.Web.API.Classes.Auxiliares.SendPulse.LoginSendPulse { grant_type = "client_credentials", client_id = pParametroDTO.SendPulseClientID, client_secret = pParametroDTO.SendPulseClientSecret };
                 client = new RestClient("https://api.sendpulse.com/oauth/access_token");
                 request = new RestRequest(Method.POST);
                 request.AddJsonBody(authentication);
                 response = client.Execute(request);
                 if (response.StatusCode == HttpStatusCode.OK)
                 {
-                    Rennerio.API.Classes.Auxiliares.SendPulse.RetornoLoginSendPulse retornoSendPulse = JsonConvert.DeserializeObject<Rennerio.API.Classes.Auxiliares.SendPulse.RetornoLoginSendPulse>(response.Content);
+                    Rennerio.Web.API.Classes.Auxiliares.SendPulse.RetornoLoginSendPulse retornoSendPulse = JsonConvert.DeserializeObject<Rennerio.Web.API.Classes.Auxiliares.SendPulse.RetornoLoginSendPulse>(response.Content);
                     if (retornoSendPulse != null)
                     {
                         if (retornoSendPulse.access_token.Length > 0)
                         {
-                            Rennerio.API.Classes.Auxiliares.SendPulse.AutomacaoEnvio automacaoEnvio = new Classes.Auxiliares.SendPulse.AutomacaoEnvio();
+                            Rennerio.Web.API.Classes.Auxiliares.SendPulse.AutomacaoEnvio automacaoEnvio = new Rennerio.Web.API.Classes.Auxiliares.SendPulse.AutomacaoEnvio();
                             automacaoEnvio.email = pParametroDTO.SendPulseEmailAutomacao;
                             automacaoEnvio.phone = pNumero;
                             automacaoEnvio.text = pMensagem;

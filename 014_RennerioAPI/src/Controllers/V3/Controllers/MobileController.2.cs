@@ -2,22 +2,16 @@ using System;
 using System.Linq;
 using System.Net;
 using System.Text;
-using Rennerio.API.Classes.Auxiliares.Mobile;
-using Rennerio.API.Classes.Auxiliares.Utech;
-using Rennerio.API.Classes.Auxiliares.Utech.Util;
-using Rennerio.API.Classes.Auxiliares.Utech.Util.Classes;
-using Rennerio.API.Classes.Consts;
+using Rennerio.Web.API.Classes.Auxiliares.Mobile;
+using Rennerio.Web.API.Classes.Auxiliares.Utech;
+using static Rennerio.Web.API.Classes.Auxiliares.Utech.Util;
+using static Rennerio.Web.API.Classes.Auxiliares.Utech.Util.Classes;
 using Rennerio.API.DataAccess;
-using Rennerio.API.Util;
-using Rennerio.API.Util.Telegram;
-using Rennerio.API.Util.Telegram.Classes;
 using Rennerio.Classes;
-using Rennerio.DataAccess.V2;
 using Microsoft.AspNetCore.Cors;
 using Microsoft.AspNetCore.Mvc;
 using Newtonsoft.Json;
 using RestSharp;
-using Util.Criptografia;
 
 namespace Rennerio.API.Controllers.V3.Controllers
 {
@@ -145,7 +139,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                             string endPoint     = "http://" + item.IP + ":" + item.Porta;
                                             string linkDispositivo = item.Usuario + ":" + item.Senha;
                                             
-                                            var retClasseRetorno = RetornoStringClasseAutomatico(endPoint, "?request=adduser", linkDispositivo, _Envio);
+                                            RetornoStringClasseAutomatico(endPoint, "?request=adduser", linkDispositivo, _Envio);
                                         }
                                     }
                                     catch { }
@@ -312,7 +306,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                         {
                                             string endPoint     = "http://" + item.IP + ":" + item.Porta;
                                             string linkDispositivo = item.Usuario + ":" + item.Senha;
-                                            var retClasseRetorno = RetornoStringClasseAutomatico(endPoint, "?request=adduser", linkDispositivo, _Envio);
+                                            RetornoStringClasseAutomatico(endPoint, "?request=adduser", linkDispositivo, _Envio);
                                         }
                                     }
                                     catch { }

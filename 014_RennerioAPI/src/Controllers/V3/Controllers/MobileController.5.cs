@@ -12,7 +12,7 @@ using Rennerio.API.Classes;
 using Rennerio.API.Classes.Auxiliares;
 using Rennerio.API.Classes.Auxiliares.DashboardV2;
 using Rennerio.API.DataAccess;
-using Rennerio.API.Classes.Auxiliares.Mobile;
+using Rennerio.Web.API.Classes.Auxiliares.Mobile;
 using Rennerio.Classes;
 
 namespace Rennerio.API.Controllers.V3.Controllers

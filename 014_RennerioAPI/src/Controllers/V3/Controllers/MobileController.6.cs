@@ -1,6 +1,5 @@
 using Rennerio.API.DataAccess;
 using Rennerio.Classes;
-using Rennerio.Classes.Models.Exportacao;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Newtonsoft.Json;

@@ -1,14 +1,11 @@
 using Rennerio.API.DataAccess;
-using Rennerio.API.Framework.LeitorQrCode;
-using Rennerio.API.Framework.UtilAcionamento;
-using Rennerio.API.Framework.UtilControlID;
-using Rennerio.API.Framework.UtilIntelbras;
 using Rennerio.Classes;
 using Microsoft.AspNetCore.Mvc;
 using Newtonsoft.Json;
 using NHibernate.Linq;
 using RestSharp;
 using RestSharp.Authenticators;
+using static Rennerio.Web.API.Framework.UtilAcionamento;
 using System;
 using System.Data.SqlClient;
 using System.Linq;
@@ -379,7 +376,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 if (pPlaca != null)
                 {
                     byte[] cmd;
-                    cmd = new Rennerio.API.Framework.ControladoraLinear().Acionamento(0, (byte)(pPlaca.Endereco - 1), (byte)(pAcionador.Rele - 1));
+                    cmd = UtilAcionamento.LinearPlacaEthernet.cmdAcionamento(0, (byte)(pPlaca.Endereco - 1), (byte)(pAcionador.Rele - 1));
                     if (pPlaca.AcionaViaUDP == true)
                     {
                         try
@@ -608,11 +605,11 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 {
                     string urlbase = "http://" + pControlIDFacial.Host + ":" + pControlIDFacial.Porta + "/";
                     string session = "";
-                    IRestResponse responseRest = Rennerio.API.Framework.UtilAcionamento.ControlIDTerminalBiometrico.RetornaWSControlID(urlbase + "login.fcgi", Method.POST,
-                        new Rennerio.API.Framework.UtilAcionamento.ControlIDTerminalBiometrico.Login() { login = pControlIDFacial.Usuario, password = pControlIDFacial.Senha });
+                    IRestResponse responseRest = UtilAcionamento.ControlIDTerminalBiometrico.RetornaWSControlID(urlbase + "login.fcgi", Method.POST,
+                        new UtilAcionamento.ControlIDTerminalBiometrico.Login() { login = pControlIDFacial.Usuario, password = pControlIDFacial.Senha });
                     if (responseRest.StatusCode == HttpStatusCode.OK)
                     {
-                        var resultJson = JsonConvert.DeserializeObject<Rennerio.API.Framework.UtilAcionamento.ControlIDTerminalBiometrico.Session>(responseRest.Content);
+                        var resultJson = JsonConvert.DeserializeObject<UtilAcionamento.ControlIDTerminalBiometrico.Session>(responseRest.Content);
                         session = "session=" + resultJson.session;
                         var newSec = new
                         {
@@ -622,7 +619,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                 parameters = "id=65793, reason=3"
                             }}
                         };
-                        responseRest = Rennerio.API.Framework.UtilAcionamento.ControlIDTerminalBiometrico.RetornaWSControlID(urlbase + "execute_actions.fcgi" + "?" + session, Method.POST, newSec);
+                        responseRest = UtilAcionamento.ControlIDTerminalBiometrico.RetornaWSControlID(urlbase + "execute_actions.fcgi" + "?" + session, Method.POST, newSec);
                         retorno = responseRest.StatusCode == HttpStatusCode.OK;
 
                         var newDoor = new
@@ -634,7 +631,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                             }
 
                         };
-                        responseRest = Rennerio.API.Framework.UtilAcionamento.ControlIDTerminalBiometrico.RetornaWSControlID(urlbase + "execute_actions.fcgi" + "?" + session, Method.POST, newDoor);
+                        responseRest = UtilAcionamento.ControlIDTerminalBiometrico.RetornaWSControlID(urlbase + "execute_actions.fcgi" + "?" + session, Method.POST, newDoor);
                         if (!retorno)
                         {
                             retorno = responseRest.StatusCode == HttpStatusCode.OK;
@@ -661,7 +658,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 request.AddParameter("application/json", JsonConvert.SerializeObject(new { login = usuarioLogin, password = senhaLogin }), ParameterType.RequestBody);
                 response = client.Execute(request);
 
-                Rennerio.API.Framework.UtilControlID.Session jObject = JsonConvert.DeserializeObject<Rennerio.API.Framework.UtilControlID.Session>(response.Content);
+                UtilAcionamento.ControlIDTerminalBiometrico.Session jObject = JsonConvert.DeserializeObject<UtilAcionamento.ControlIDTerminalBiometrico.Session>(response.Content);
 
                 if (jObject != null)
                     return jObject.session;
@@ -726,7 +723,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                 if (client.Connected)
                 {
-                    Rennerio.API.Framework.ComandoProcessador comandoProcessador = new Rennerio.API.Framework.ComandoProcessador();
+                    ComandoProcessador comandoProcessador = new ComandoProcessador();
                     comandoProcessador.CodigoCliente = pAcionador.CodigoCliente;
                     comandoProcessador.Equipamento = "VIRDI";
                     comandoProcessador.CodigoEquipamento = pAcionador.CodigoEquipamento;
@@ -762,7 +759,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                 if (client.Connected)
                 {
-                    Rennerio.API.Framework.ComandoProcessador comandoProcessador = new Rennerio.API.Framework.ComandoProcessador();
+                    ComandoProcessador comandoProcessador = new ComandoProcessador();
                     comandoProcessador.CodigoCliente = pAcionador.CodigoCliente;
                     comandoProcessador.Equipamento = "REMOTE";
                     comandoProcessador.CodigoEquipamento = pAcionador.CodigoEquipamento;

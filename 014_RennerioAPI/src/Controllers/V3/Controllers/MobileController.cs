@@ -31,7 +31,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         }
 
         [HttpGet("{pToken}/{pUsuario}/{pSenha}/")]
-        public Classes.Auxiliares.Mobile.RetornoLogin Login(string pToken, string pUsuario, string pSenha)
+        public Rennerio.Web.API.Classes.Auxiliares.Mobile.RetornoLogin Login(string pToken, string pUsuario, string pSenha)
         {
             try
             {
@@ -47,7 +47,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                 PRT_ClienteDTO cD = dp.PRT_Cliente.Where(w => w.Codigo == userDTO.CodigoCliente).FirstOrDefault();
                                 if (cD is not null)
                                 {
-                                    Classes.Auxiliares.Mobile.RetornoLogin retorno = new Classes.Auxiliares.Mobile.RetornoLogin();
+                                    Rennerio.Web.API.Classes.Auxiliares.Mobile.RetornoLogin retorno = new Rennerio.Web.API.Classes.Auxiliares.Mobile.RetornoLogin();
                                     retorno.ChaveUsuario = cD.Codigo.ToString("X") + "$" + userDTO.NumeroApartamento;
                                     retorno.CodigoCliente = cD.Codigo;
                                     retorno.NomeCliente = cD.RazaoSocial;
@@ -57,17 +57,17 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                 }
                                 else
                                 {
-                                    return new Classes.Auxiliares.Mobile.RetornoLogin() { NumeroApartamento = "USUARIO INVALIDO." };
+                                    return new Rennerio.Web.API.Classes.Auxiliares.Mobile.RetornoLogin() { NumeroApartamento = "USUARIO INVALIDO." };
                                 }
                             }
                             else
                             {
-                                return new Classes.Auxiliares.Mobile.RetornoLogin() { NumeroApartamento = "SENHA NÃO CONFERE." };
+                                return new Rennerio.Web.API.Classes.Auxiliares.Mobile.RetornoLogin() { NumeroApartamento = "SENHA NÃO CONFERE." };
                             }
                         }
                         else
                         {
-                            return new Classes.Auxiliares.Mobile.RetornoLogin() { NumeroApartamento = "USUÁRIO NÃO CONFERE." };
+                            return new Rennerio.Web.API.Classes.Auxiliares.Mobile.RetornoLogin() { NumeroApartamento = "USUÁRIO NÃO CONFERE." };
                         }
                     }
                 }
@@ -123,7 +123,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
         [HttpPost]
         [Route("{pToken}/{pChaveUsuario}/")]
-        public string CadastrarVisitante(string pToken, string pChaveUsuario, [FromBody] Classes.Auxiliares.Mobile.EnvioVisitante pVisitante)
+        public string CadastrarVisitante(string pToken, string pChaveUsuario, [FromBody] Rennerio.Web.API.Classes.Auxiliares.Mobile.EnvioVisitante pVisitante)
         {
             try
             {
@@ -205,7 +205,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                     List<PRO_PorteiroUTechDTO> listaUTech = dp.PRO_PorteiroUTech.Where(w => w.CodigoCliente == CodigoCliente && w.ReceberQrVisitante == true).ToList();
                                     try
                                     {
-                                        Classes.Auxiliares.Utech.Util.Classes.EnvioUsuario envioUsuario2 = new Classes.Auxiliares.Utech.Util.Classes.EnvioUsuario();
+                                        Rennerio.Web.API.Classes.Auxiliares.Utech.Util.Classes.EnvioUsuario envioUsuario2 = new Rennerio.Web.API.Classes.Auxiliares.Utech.Util.Classes.EnvioUsuario();
                                         envioUsuario2.Name = porteiroUser.Nome;
                                         envioUsuario2.User = "";
                                         envioUsuario2.Password = "";
@@ -222,7 +222,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                         {
                                             string Url = "http://" + item.IP + ":" + item.Porta;
                                             string Usuario = item.Usuario + ":" + item.Senha;
-                                            var conteudoGravacao = RetornoStringClasseAutomatico(Url, "?request=adduser", Usuario, envioUsuario2);
+                                            RetornoStringClasseAutomatico(Url, "?request=adduser", Usuario, envioUsuario2);
                                         }
                                     }
                                     catch
@@ -332,7 +332,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
         [HttpPost]
         [Route("{pToken}/{pChaveUsuario}/")]
-        public string CadastrarVisitanteQRPassivo(string pToken, string pChaveUsuario, [FromBody] Classes.Auxiliares.Mobile.EnvioVisitante pVisitante)
+        public string CadastrarVisitanteQRPassivo(string pToken, string pChaveUsuario, [FromBody] Rennerio.Web.API.Classes.Auxiliares.Mobile.EnvioVisitante pVisitante)
         {
             try
             {
@@ -414,7 +414,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                     List<PRO_PorteiroUTechDTO> listaUTech = dp.PRO_PorteiroUTech.Where(w => w.CodigoCliente == CodigoCliente && w.ReceberQrVisitante == true).ToList();
                                     try
                                     {
-                                        Classes.Auxiliares.Utech.Util.Classes.EnvioUsuario envioUsuario2 = new Classes.Auxiliares.Utech.Util.Classes.EnvioUsuario();
+                                        Rennerio.Web.API.Classes.Auxiliares.Utech.Util.Classes.EnvioUsuario envioUsuario2 = new Rennerio.Web.API.Classes.Auxiliares.Utech.Util.Classes.EnvioUsuario();
                                         envioUsuario2.Name = porteiroUser.Nome;
                                         envioUsuario2.User = "";
                                         envioUsuario2.Password = "";
@@ -431,7 +431,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                         {
                                             string Url = "http://" + item.IP + ":" + item.Porta;
                                             string Usuario = item.Usuario + ":" + item.Senha;
-                                            var conteudoGravacao = RetornoStringClasseAutomatico(Url, "?request=adduser", Usuario, envioUsuario2);
+                                            RetornoStringClasseAutomatico(Url, "?request=adduser", Usuario, envioUsuario2);
                                         }
                                     }
                                     catch

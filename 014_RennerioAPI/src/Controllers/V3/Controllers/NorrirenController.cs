@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using Rennerio.API.DataAccess;
-using Rennerio.API.Services.V3;
 using Rennerio.Classes;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;

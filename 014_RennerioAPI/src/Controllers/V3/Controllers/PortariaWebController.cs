@@ -2,7 +2,6 @@ using Rennerio.API.Classes;
 using Rennerio.API.Classes.Auxiliares.PortariaWeb;
 using Rennerio.API.DataAccess;
 using Rennerio.Classes;
-using Emgu.CV.Ocl;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;

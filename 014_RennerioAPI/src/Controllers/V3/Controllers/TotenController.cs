@@ -1,4 +1,3 @@
-using Rennerio.API.Autenticador;
 using Rennerio.API.Classes.Auxiliares;
 using Rennerio.API.Classes.Auxiliares.ControlID;
 using Rennerio.API.DataAccess;

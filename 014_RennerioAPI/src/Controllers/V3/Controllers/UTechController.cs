@@ -4,28 +4,16 @@ using System.Linq;
 using System.Net.Http;
 using System.Net.Sockets;
 using Rennerio.API.DataAccess;
-using Rennerio.API.Integracoes;
 using Rennerio.API.Classes;
 
 using Microsoft.AspNetCore.Mvc;
 using Newtonsoft.Json;
 using Rennerio.Classes;
-using static Rennerio.API.Support.Funcoes;
 using Microsoft.Extensions.Primitives;
 using Microsoft.AspNetCore.Mvc.Rendering;
-using static Rennerio.API.Classes.DataToObject;
-using static Rennerio.API.Support.PartialModels;
-using static Rennerio.API.Support.Support;
-using static Rennerio.API.Support.FCM_Client;
-using static Rennerio.API.Support.Mensagens;
 using RestSharp;
-using Rennerio.API.Integracoes.ModuleAPP;
 
 using System.Drawing.Imaging;
-using Rennerio.API.Integracoes.Imagem;
-using static Rennerio.API.Integracoes.ModuleMONI.DTO.EventosDTO;
-using static Rennerio.API.Support.ControlEmail;
-using Rennerio.API.DataAccess.Repository.V2;
 using System.IO.Compression;
 
 namespace Rennerio.API.Controllers.V3.Controllers

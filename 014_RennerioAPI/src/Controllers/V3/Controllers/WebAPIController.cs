@@ -1,17 +1,12 @@
-using Rennerio.API.Auxiliar;
-using Rennerio.API.Classes.APIPub;
-using Rennerio.API.Classes.Auxiliares.ChileWS;
-using Rennerio.API.Classes.Auxiliares.GoogleMaps;
+using Rennerio.Web.API.Auxiliar;
+using static Rennerio.Web.API.Classes.Auxiliares.GoogleMaps;
+using static Rennerio.Web.API.Framework.UtilAcionamento;
 using Rennerio.API.DataAccess;
 using Rennerio.API.Framework;
-using Rennerio.API.Framework.IIIGriffon;
 using Rennerio.API.Framework.Push;
-using Rennerio.API.Framework.UtilAcionamento;
-using Rennerio.API.Framework.UtilGeracaoArquivos;
 using Rennerio.API.Negocios;
 using Rennerio.API.Properties;
 using Rennerio.API.Repository;
-using Rennerio.API.Service;
 using Rennerio.Classes;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
@@ -821,7 +816,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 request = new RestRequest(Method.POST);
                 request.AddHeader("Accept-Version", "v1.0");
                 request.AddParameter("application/x-www-form-urlencoded", "isSettingsLogin=0&ApplicationID=2&uname=master&password=password", ParameterType.RequestBody);
-                var retorno = client.Execute<RetornoLogin>(request);
+                var retorno = client.Execute<IIIGriffon.RetornoLogin>(request);
                 if (retorno.IsSuccessful)
                 {
                     var url = "http://{0}/WS/Griffon/SendCommand/ControlPGM/PGMIndex/{1}/Operation/0/State/{2}/Type/D";

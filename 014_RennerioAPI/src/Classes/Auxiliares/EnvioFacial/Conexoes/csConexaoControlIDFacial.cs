@@ -4,7 +4,7 @@ using System.Net;
 using Newtonsoft.Json;
 using RestSharp;
 using Rennerio.Classes;
-using Rennerio.API.Classes.Auxiliares.Mobile;
+using Rennerio.Web.API.Classes.Auxiliares.Mobile;
 
 namespace Rennerio.API.Classes.Auxiliares.EnvioFacial.Conexoes
 {

@@ -1,5 +1,4 @@
-using Rennerio.API.Classes.Auxiliares.Mobile;
-using Rennerio.API.Classes.Auxiliares.HikVision;
+using Rennerio.Web.API.Classes.Auxiliares.Mobile;
 using Rennerio.API.DataAccess;
 using Rennerio.Classes;
 using RestSharp;

@@ -1,4 +1,4 @@
-using Rennerio.API.Classes.Auxiliares.Mobile;
+using Rennerio.Web.API.Classes.Auxiliares.Mobile;
 using Rennerio.Classes;
 using RestSharp;
 using System;

@@ -1,0 +1,22 @@
+using Microsoft.AspNetCore.Builder;
+using Microsoft.Extensions.DependencyInjection;
+using NHibernate;
+using Rennerio.API.Controllers.V2.Negocios;
+using Rennerio.API.Repository.Base;
+
+// Serves the controllers with Newtonsoft JSON, an open CORS policy and Swagger; the controllers that
+// take NHibernate's ISession get one per request from NHibernateHelper's session factory.
+var builder = WebApplication.CreateBuilder(args);
+builder.Services.AddControllers().AddNewtonsoftJson();
+builder.Services.AddCors(o => o.AddDefaultPolicy(p => p.AllowAnyOrigin().AllowAnyHeader().AllowAnyMethod()));
+builder.Services.AddSwaggerGen();
+builder.Services.AddSingleton(_ => NHibernateHelper.InitializeSession());
+builder.Services.AddScoped(s => s.GetRequiredService<ISessionFactory>().OpenSession());
+builder.Services.AddScoped<APT_UsuarioNegocios>();
+
+var app = builder.Build();
+app.UseSwagger();
+app.UseSwaggerUI();
+app.UseCors();
+app.MapControllers();
+app.Run();

@@ -1,0 +1,85 @@
+using System;
+using System.Net;
+using System.Net.Http;
+using Newtonsoft.Json.Linq;
+using Banco = Rennerio.API.DataAccess.DataAccess;
+using Rennerio.Classes;
+using Xunit;
+
+namespace Rennerio.Web.Tests.Api014
+{
+    /// <summary>
+    /// The resident app (MobileAPI): login by user and password gives the user's token, and the token
+    /// then answers with the data of the user's unit.
+    /// </summary>
+    [Collection("Api014")]
+    public class MobileAPITests
+    {
+        private readonly Api014Fixture mFixture;
+
+        public MobileAPITests(Api014Fixture pFixture)
+        {
+            mFixture = pFixture;
+        }
+
+        private HttpResponseMessage Get(string pRota, params (string Nome, string Valor)[] pCabecalhos)
+        {
+            var mensagem = new HttpRequestMessage(HttpMethod.Get, pRota);
+            foreach (var cabecalho in pCabecalhos)
+                mensagem.Headers.Add(cabecalho.Nome, cabecalho.Valor);
+            return mFixture.Client.SendAsync(mensagem).Result;
+        }
+
+        private string NovoMorador(string pUnidade, string pSenha)
+        {
+            string usuario = "morador" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            using (var db = new Banco())
+            {
+                db.APT_Usuario.Add(new APT_UsuarioDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = pUnidade, NomeUsuario = usuario, SenhaUsuario = pSenha, Nome = "Marta", Bloqueado = false });
+                db.SaveChanges();
+            }
+            return usuario;
+        }
+
+        [Fact]
+        public void Login_GivesTheToken_ThatReturnsOnlyTheVehiclesOfTheUsersUnit()
+        {
+            string usuario = NovoMorador("101", "s3nha");
+            using (var db = new Banco())
+            {
+                db.PRT_Veiculo.Add(new PRT_VeiculoDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = "101", Placa = "ABC1D23", Modelo = "Gol" });
+                db.PRT_Veiculo.Add(new PRT_VeiculoDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = "102", Placa = "XYZ9K87", Modelo = "Uno" });
+                db.SaveChanges();
+            }
+
+            var login = Get("/MobileAPI/Login/", ("pTokenAPI", Api014Fixture.TokenMobileAPI), ("pUsuario", usuario), ("pSenha", "s3nha"));
+            Assert.Equal(HttpStatusCode.OK, login.StatusCode);
+            string token = (string)JObject.Parse(login.Content.ReadAsStringAsync().Result)["token"];
+            Assert.False(string.IsNullOrEmpty(token));
+
+            var veiculos = JArray.Parse(Get("/MobileAPI/User/Veiculo/", ("pTokenAPI", Api014Fixture.TokenMobileAPI), ("pTokenUser", token)).Content.ReadAsStringAsync().Result);
+            Assert.Single(veiculos);
+            Assert.Equal("ABC1D23", (string)veiculos[0]["placa"]);
+        }
+
+        [Fact]
+        public void Login_WithAWrongPassword_IsRefused()
+        {
+            string usuario = NovoMorador("103", "certa");
+
+            var login = Get("/MobileAPI/Login/", ("pTokenAPI", Api014Fixture.TokenMobileAPI), ("pUsuario", usuario), ("pSenha", "errada"));
+
+            Assert.Equal(HttpStatusCode.BadRequest, login.StatusCode);
+        }
+
+        [Fact]
+        public void Login_WithAWrongApiToken_IsUnauthorized()
+        {
+            string usuario = NovoMorador("104", "s3nha");
+
+            var login = Get("/MobileAPI/Login/", ("pTokenAPI", "OUTRO_TOKEN"), ("pUsuario", usuario), ("pSenha", "s3nha"));
+
+            Assert.Equal(HttpStatusCode.Unauthorized, login.StatusCode);
+        }
+    }
+}
