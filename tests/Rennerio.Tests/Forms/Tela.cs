@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace Rennerio.Tests.Forms
+{
+    /// <summary>
+    /// Drives a screen as the operator does: reads its controls and clicks its buttons and menus;
+    /// the dialogs the click opens (messages, child screens) are closed and their types and
+    /// captions returned.
+    /// </summary>
+    internal static class Tela
+    {
+        public static T Controle<T>(Form pTela, string pNome)
+        {
+            return (T)pTela.GetType().GetField(pNome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pTela);
+        }
+
+        public static List<string> Clicar(Form pTela, string pNome)
+        {
+            var abertas = new List<string>();
+            var relogio = new Timer { Interval = 300 };
+            relogio.Tick += (s, e) =>
+            {
+                foreach (Form aberta in Application.OpenForms.Cast<Form>().ToList())
+                    if (aberta != pTela && aberta.Modal)
+                    {
+                        abertas.Add(aberta.GetType().Name + ":" + aberta.Text);
+                        aberta.Close();
+                    }
+            };
+            relogio.Start();
+            object controle = pTela.GetType().GetField(pNome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pTela);
+            if (controle is ToolStripItem item) item.PerformClick();
+            else ((Button)controle).PerformClick();
+            relogio.Stop();
+            return abertas;
+        }
+    }
+}
