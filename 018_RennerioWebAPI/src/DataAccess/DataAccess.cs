@@ -369,6 +369,10 @@ namespace Rennerio.Web.API.DataAccess
             modelBuilder.Entity<RH_DependenteDTO>().Property(c => c.UltilizaPlanoSaude).HasMaxLength(1).IsUnicode(false).HasConversion(convSN);
             modelBuilder.Entity<RH_FuncionarioDTO>().Property(c => c.SeguroDeVida).HasMaxLength(1).IsUnicode(false).HasConversion(convSN);
 
+            // The templates' foreign key column is CodigoBiometria, as 014 names it on the same table;
+            // left to convention EF would look for BiometriaCodigo.
+            modelBuilder.Entity<PRT_BiometriaControlIDDTO>().HasMany(c => c.Templates).WithOne(o => o.Biometria).HasForeignKey("CodigoBiometria");
+
             if (Database.IsMySql())
                 ConexaoRennerioDB.AjustaTiposColunas(modelBuilder);
         }
