@@ -1,0 +1,96 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Text;
+using Newtonsoft.Json;
+using Rennerio.Classes;
+using Xunit;
+using Banco = Rennerio.API.DataAccess.DataAccess;
+
+namespace Rennerio.Web.Tests.Api014
+{
+    /// <summary>
+    /// The ControlID terminal's push (api/notification/dao): an access log becomes a passage of the
+    /// person on the terminal's client, an alarm log an event.
+    /// </summary>
+    [Collection("Api014")]
+    public class ControlIDTests
+    {
+        private readonly Api014Fixture mFixture;
+
+        public ControlIDTests(Api014Fixture pFixture)
+        {
+            mFixture = pFixture;
+        }
+
+        private (PRO_TerminalBiometricoDTO Terminal, PRT_PessoaDTO Pessoa) NovoTerminalEPessoa()
+        {
+            using (var db = new Banco())
+            {
+                var terminal = new PRO_TerminalBiometricoDTO { CodigoCliente = mFixture.CodigoCliente, Descricao = "Portaria social", DeviceIDControlID = Guid.NewGuid().ToString("N") };
+                var pessoa = new PRT_PessoaDTO { CodigoCliente = mFixture.CodigoCliente, Nome = "Joana", Unidade = "201" };
+                db.PRO_TerminalBiometrico.Add(terminal);
+                db.PRT_Pessoa.Add(pessoa);
+                db.SaveChanges();
+                return (terminal, pessoa);
+            }
+        }
+
+        private HttpResponseMessage Notificar(string pDispositivo, string pObjeto, string pEvento, int pCausa, int pUsuario)
+        {
+            var corpo = new
+            {
+                device_id = pDispositivo,
+                object_changes = new[]
+                {
+                    new { @object = pObjeto, type = "inserted", values = new { id = "1", time = "1700000000", @event = pEvento, device_id = pDispositivo, user_id = pUsuario.ToString(), portal_id = "1", identification_rule_id = "1", card_value = "0", cause = pCausa } }
+                }
+            };
+            return mFixture.Client.PostAsync("/api/notification/dao", new StringContent(JsonConvert.SerializeObject(corpo), Encoding.UTF8, "application/json")).Result;
+        }
+
+        [Fact]
+        public void AccessLog_IsStoredAsAPassageOfThePerson()
+        {
+            var (terminal, pessoa) = NovoTerminalEPessoa();
+
+            Assert.Equal(HttpStatusCode.OK, Notificar(terminal.DeviceIDControlID, "access_logs", "7", 0, pessoa.CodigoPessoa).StatusCode);
+
+            using (var db = new Banco())
+            {
+                var passagem = db.PRO_Passagem.Single(p => p.CodigoEquipamento == terminal.Codigo && p.TipoEquipamento == "CONTROL ID - TERM. BIOMÉTRICO");
+                Assert.Equal(mFixture.CodigoCliente, passagem.CodigoCliente);
+                Assert.Equal("Joana", passagem.NomePessoa);
+                Assert.Equal("201", passagem.NumeroApartamento);
+                Assert.Equal("BIOMETRIA", passagem.Tipo);
+            }
+        }
+
+        [Fact]
+        public void DeniedAccessLog_IsMarkedAsDenied()
+        {
+            var (terminal, pessoa) = NovoTerminalEPessoa();
+
+            Notificar(terminal.DeviceIDControlID, "access_logs", "6", 0, pessoa.CodigoPessoa);
+
+            using (var db = new Banco())
+                Assert.Equal("Joana - Acesso Negado", db.PRO_Passagem.Single(p => p.CodigoEquipamento == terminal.Codigo && p.TipoEquipamento == "CONTROL ID - TERM. BIOMÉTRICO").InformacaoEvento);
+        }
+
+        [Fact]
+        public void BreakInAlarmLog_OpensABreakInEvent()
+        {
+            var (terminal, pessoa) = NovoTerminalEPessoa();
+
+            Notificar(terminal.DeviceIDControlID, "alarm_logs", "", 7, pessoa.CodigoPessoa);
+
+            using (var db = new Banco())
+            {
+                var evento = db.PRT_Evento.Single(e => e.CodigoPlaca == terminal.Codigo && e.CodigoCliente == mFixture.CodigoCliente);
+                Assert.Equal("U134", evento.ContactID);
+                Assert.Equal("Joana", evento.NomePessoa);
+            }
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using System;
+using System.Linq;
+using System.Net;
+using Newtonsoft.Json.Linq;
+using Rennerio.Classes;
+using Xunit;
+using Banco = Rennerio.API.DataAccess.DataAccess;
+
+namespace Rennerio.Web.Tests.Api014
+{
+    /// <summary>
+    /// The web back-office dashboard: the daily call SLA of a monitoring group, counted from the
+    /// closed call events of that day.
+    /// </summary>
+    [Collection("Api014")]
+    public class DashboardTests
+    {
+        private readonly Api014Fixture mFixture;
+
+        public DashboardTests(Api014Fixture pFixture)
+        {
+            mFixture = pFixture;
+        }
+
+        private static PRT_EventoFechadoDTO Ligacao(int pCliente, DateTime pChegada, int pSegundosAteAtender, string pObservacoes, string pInfoLOG = "")
+        {
+            return new PRT_EventoFechadoDTO { CodigoCliente = pCliente, ContactID = "L110", DataHoraChegada = pChegada, DataHoraAtendimento = pChegada.AddSeconds(pSegundosAteAtender), Observacoes = pObservacoes, InfoLOG = pInfoLOG };
+        }
+
+        [Fact]
+        public void SLADiarioPorGrupo_CountsTheDaysCallsOfTheGroupByTimeToAnswer()
+        {
+            var dia = new DateTime(2040, 1, 1).AddDays(mFixture.CodigoCliente % 3000);
+            var chegada = dia.AddHours(10);
+            using (var db = new Banco())
+            {
+                db.PRT_Cliente.Add(new PRT_ClienteDTO { Codigo = mFixture.CodigoCliente, RazaoSocial = "Cond. Teste", NomeFantasia = "Teste", CodigoGrupoDiurno = mFixture.CodigoCliente, GrupoDescricaoDiurno = "Grupo " + mFixture.CodigoCliente });
+                db.PRT_EventoFechado.Add(Ligacao(mFixture.CodigoCliente, chegada, 30, "LIGAÇÃO ATENDIDA"));
+                db.PRT_EventoFechado.Add(Ligacao(mFixture.CodigoCliente, chegada, 150, "LIGAÇÃO ATENDIDA"));
+                db.PRT_EventoFechado.Add(Ligacao(mFixture.CodigoCliente, chegada, 0, "LIGAÇÃO PERDIDA"));
+                db.PRT_EventoFechado.Add(Ligacao(mFixture.CodigoCliente, chegada, 10, "LIGAÇÃO ATENDIDA", "EVENTO FECHADO AUTOMATICAMENTE"));
+                db.SaveChanges();
+            }
+
+            var resposta = mFixture.Client.GetAsync($"/dashboard/RetornaSLADiarioPorGrupo/{Api014Fixture.TokenDashboard}/{dia:yyyy-MM-dd}/").Result;
+
+            Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
+            var grupo = JArray.Parse(resposta.Content.ReadAsStringAsync().Result).Single(g => (int)g["codigo"] == mFixture.CodigoCliente);
+            Assert.Equal(3, (int)grupo["quantidade"]);
+            Assert.Equal(1, (int)grupo["naoAtendido"]);
+            Assert.Equal(1, (int)grupo["tempoAntesDeAtender1"]);
+            Assert.Equal(1, (int)grupo["tempoAntesDeAtender3"]);
+        }
+
+        [Fact]
+        public void SLADiarioPorGrupo_WithAWrongToken_AnswersNothing()
+        {
+            var resposta = mFixture.Client.GetAsync("/dashboard/RetornaSLADiarioPorGrupo/OUTRO/2040-01-01/").Result;
+
+            Assert.Equal(HttpStatusCode.NoContent, resposta.StatusCode);
+        }
+    }
+}
