@@ -221,7 +221,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             grid.Columns.Clear();
             if (IsCheckSelect)
-                grid.Columns.Add(new DataGridViewCheckBoxColumn { Name = SelectColumnName, HeaderText = "", Width = 24, Frozen = true, SortMode = DataGridViewColumnSortMode.NotSortable });
+                grid.Columns.Add(new DataGridViewCheckBoxColumn { Name = SelectColumnName, HeaderText = "", Width = 24, AutoSizeMode = DataGridViewAutoSizeColumnMode.None, SortMode = DataGridViewColumnSortMode.NotSortable });
             foreach (GridColumn column in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
             {
                 Type type = FieldType(list, source, column.FieldName);

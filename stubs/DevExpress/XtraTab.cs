@@ -130,6 +130,7 @@ namespace DevExpress.XtraTab
             {
                 page.Owner = this;
                 if (!allPages.Contains(page)) allPages.Add(page);
+                if (!page.PageVisible) { TabPages.Remove(page); return; }
                 if (previous == null) previous = page;
             }
         }
