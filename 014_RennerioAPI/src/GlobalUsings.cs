@@ -8,3 +8,4 @@ global using Rennerio.Web.API.Classes.Vistoria;
 global using Rennerio.API.Classes.Auxiliares;
 global using Rennerio.API.Classes.Auxiliares.EnvioFacial;
 global using Rennerio.Web.API.Framework;
+global using Rennerio.Web.API.Controllers;
