@@ -29,8 +29,9 @@ namespace Rennerio.Web.Tests.Api018
             {
                 foreach (var comando in db.Database.GenerateCreateScript().Split(";" + Environment.NewLine).Select(s => s.Trim()))
                 {
-                    if (comando.StartsWith("CREATE TABLE ") || comando.StartsWith("CREATE INDEX "))
-                        db.Database.ExecuteSqlRaw(comando.Replace("CREATE TABLE ", "CREATE TABLE IF NOT EXISTS ").Replace("CREATE INDEX ", "CREATE INDEX IF NOT EXISTS "));
+                    // Tables only: one that the desktop's mappings made first may lack an indexed column.
+                    if (comando.StartsWith("CREATE TABLE "))
+                        db.Database.ExecuteSqlRaw(comando.Replace("CREATE TABLE ", "CREATE TABLE IF NOT EXISTS "));
                 }
             }
 
