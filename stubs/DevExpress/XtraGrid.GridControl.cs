@@ -38,6 +38,7 @@ namespace DevExpress.XtraGrid
         private readonly DataGridView grid;
         private readonly Label caption = new Label { Dock = DockStyle.Top, Visible = false, TextAlign = ContentAlignment.MiddleCenter, Height = 22, BackColor = SystemColors.ControlLight };
         private readonly TextBox findBox = new TextBox { Dock = DockStyle.Top, Visible = false };
+        private readonly Panel filterRow = new Panel { Dock = DockStyle.Top, Visible = false, Height = 22 };
         private readonly Label footer = new Label { Dock = DockStyle.Bottom, Visible = false, Height = 20, TextAlign = ContentAlignment.MiddleRight, BackColor = SystemColors.ControlLight };
         private object dataSource;
         private IBindingList boundList;
@@ -58,6 +59,7 @@ namespace DevExpress.XtraGrid
                 RowHeadersWidth = 24,
             };
             Controls.Add(grid);
+            Controls.Add(filterRow);
             Controls.Add(findBox);
             Controls.Add(caption);
             Controls.Add(footer);
@@ -72,6 +74,9 @@ namespace DevExpress.XtraGrid
             grid.MouseClick += (s, e) => OnMouseClick(e);
             grid.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
             grid.DataError += (s, e) => e.ThrowException = false;
+            grid.ColumnWidthChanged += (s, e) => PlaceFilterBoxes();
+            grid.Scroll += (s, e) => PlaceFilterBoxes();
+            grid.SizeChanged += (s, e) => PlaceFilterBoxes();
             ViewCollection = new ViewCollection();
             RepositoryItems = new RepositoryItemCollection();
             EmbeddedNavigator = new ControlNavigator();
@@ -137,6 +142,42 @@ namespace DevExpress.XtraGrid
         }
 
         internal void ShowFindPanel(bool visible) { if (visible) findBox.Visible = true; }
+
+        internal void ShowFilterRow(bool visible) { filterRow.Visible = visible; PlaceFilterBoxes(); }
+
+        /// <summary>One box above each column; typing in it filters the rows on that column.</summary>
+        internal void BuildFilterRow()
+        {
+            var view = mainView as ColumnView;
+            foreach (Control c in filterRow.Controls.Cast<Control>().ToList()) c.Dispose();
+            if (view == null) return;
+            foreach (DataGridViewColumn column in grid.Columns)
+            {
+                var gridColumn = column.Tag as GridColumn;
+                if (gridColumn == null || !gridColumn.OptionsFilter.AllowAutoFilter) continue;
+                var box = new TextBox { Tag = column, Text = view.GetAutoFilterText(gridColumn) };
+                box.TextChanged += (s, e) =>
+                {
+                    AutoFilterCondition condition = gridColumn.OptionsFilter.AutoFilterCondition;
+                    view.SetAutoFilterValue(gridColumn, box.Text, condition == AutoFilterCondition.Default ? AutoFilterCondition.Contains : condition);
+                };
+                filterRow.Controls.Add(box);
+            }
+            PlaceFilterBoxes();
+        }
+
+        private void PlaceFilterBoxes()
+        {
+            if (!filterRow.Visible) return;
+            foreach (TextBox box in filterRow.Controls.OfType<TextBox>())
+            {
+                var column = (DataGridViewColumn)box.Tag;
+                if (column.DataGridView != grid || column.Index < 0 || column.Index >= grid.Columns.Count) continue;
+                Rectangle r = grid.GetColumnDisplayRectangle(column.Index, false);
+                box.Visible = r.Width > 0;
+                box.SetBounds(r.X, 0, r.Width, filterRow.Height);
+            }
+        }
         internal void SetFindText(string text) { if (findBox.Text != (text ?? "")) findBox.Text = text ?? ""; }
 
         /// <summary>Shows the footer summaries (counts, or custom values from CustomSummaryCalculate).</summary>

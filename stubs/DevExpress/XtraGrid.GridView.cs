@@ -168,6 +168,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (Appearance.HeaderPanel.Font != null) grid.ColumnHeadersDefaultCellStyle.Font = Appearance.HeaderPanel.Font;
             GridControl.ShowCaption(OptionsView.ShowViewCaption ? ViewCaption : null, Appearance.ViewCaption.Font);
             GridControl.ShowFindPanel(OptionsFind.AlwaysVisible || !string.IsNullOrEmpty(FindFilterText));
+            GridControl.ShowFilterRow(OptionsView.ShowAutoFilterRow);
             GridControl.UpdateFooter();
         }
     }

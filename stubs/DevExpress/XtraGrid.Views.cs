@@ -117,7 +117,9 @@ namespace DevExpress.XtraGrid.Views.Base
         internal DataGridView Grid { get { return GridControl == null ? null : GridControl.Grid; } }
         protected bool CanBuild { get { return GridControl != null && GridControl.MainView == this && InitCount == 0 && GridControl.InitCount == 0 && !building; } }
 
-        internal void OnColumnsChanged() { if (CanBuild) RefreshData(); }
+        private bool columnsDirty = true;
+        private Type builtItemType;
+        internal void OnColumnsChanged() { columnsDirty = true; if (CanBuild) RefreshData(); }
         internal void OnSortChanged() { if (CanBuild) RefreshData(); }
         protected void OnOptionsChanged(object sender, EventArgs e) { if (CanBuild) ApplyOptions(); }
 
@@ -180,7 +182,14 @@ namespace DevExpress.XtraGrid.Views.Base
                     foreach (PropertyDescriptor pd in ListBindingHelper.GetListItemProperties(source))
                         Columns.Add(new GridColumn { FieldName = pd.Name, Caption = pd.DisplayName, VisibleIndex = i++ });
                 }
-                BuildColumns(grid, list, source);
+                Type itemType = ListBindingHelper.GetListItemType(source);
+                if (columnsDirty || itemType != builtItemType || grid.Columns.Count == 0)
+                {
+                    BuildColumns(grid, list, source);
+                    builtItemType = itemType;
+                    columnsDirty = false;
+                    GridControl.BuildFilterRow();
+                }
                 IEnumerable<object> items = list.Cast<object>().Where(Matches);
                 items = Sort(items);
                 var rows = new List<DataGridViewRow>();
@@ -432,7 +441,14 @@ namespace DevExpress.XtraGrid.Views.Base
             RefreshData();
         }
 
-        public void ClearColumnsFilter() { columnFilters.Clear(); RefreshData(); }
+        public void ClearColumnsFilter() { columnFilters.Clear(); RefreshData(); if (GridControl != null) GridControl.BuildFilterRow(); }
+
+        /// <summary>The filter text of a column (what its auto-filter box shows).</summary>
+        internal string GetAutoFilterText(GridColumn column)
+        {
+            KeyValuePair<object, AutoFilterCondition> filter;
+            return columnFilters.TryGetValue(column, out filter) ? Convert.ToString(filter.Key) : "";
+        }
 
         public string FindFilterText
         {
