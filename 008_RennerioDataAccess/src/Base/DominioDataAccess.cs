@@ -1,7 +1,5 @@
 using NHibernate;
-using NHibernate.Cfg;
 using Rennerio.Classes;
-using Rennerio.DataAccess.Config;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,75 +9,40 @@ using System.Windows.Forms;
 namespace Rennerio.DataAccess.Base
 {
     /// <summary>
-    /// Base dos DataAccess: uma fábrica de sessões para a aplicação e uma sessão por thread,
-    /// que FecharSessao só limpa (o DAO pode seguir usando a sessão que obteve).
+    /// Base dos DataAccess: consultas e gravações de <typeparamref name="T"/> na sessão da thread.
     /// </summary>
     public abstract class DominioDataAccess<T> : IDominioDataAccess<T> where T : class
     {
         #region Sessão
-        private static ISessionFactory _sessionFactory;
-        private static readonly object travaFabrica = new object();
-        [ThreadStatic]
-        private static ISession _sessao;
-
-        /// <summary>
-        /// Fábrica de sessões, criada no primeiro uso. Sem RENNERIO_DB vai ao SQL Server.
-        /// O hbm2ddl.auto=update cria no banco vazio as tabelas dos mapeamentos.
-        /// </summary>
         protected ISessionFactory SessaoMaster
         {
-            get
-            {
-                lock (travaFabrica)
-                {
-                    if (_sessionFactory == null)
-                    {
-                        Configuration cfg = new Configuration();
-                        cfg.Properties.Add("connection.provider", typeof(NHibernate.Connection.DriverConnectionProvider).AssemblyQualifiedName);
-                        cfg.Properties.Add("dialect", typeof(NHibernate.Dialect.MsSql2012Dialect).AssemblyQualifiedName);
-                        cfg.Properties.Add("connection.driver_class", typeof(NHibernate.Driver.SqlClientDriver).AssemblyQualifiedName);
-                        cfg.Properties.Add("connection.connection_string", "Data Source=localhost, 1433;Initial Catalog=RENNERIO;Integrated Security=True;Connection Timeout=30;");
-                        cfg.Properties.Add("command_timeout", "5000");
-                        cfg.Properties.Add("hbm2ddl.auto", "update");
-                        cfg.Properties.Add("connection.isolation", "ReadCommitted");
-                        ConfiguracaoBanco.MapearPorAtributos(cfg, typeof(ADM_UsuarioDTO).Assembly);
-                        ConfiguracaoBanco.ConfigurarMariaDB(cfg);
-
-                        _sessionFactory = cfg.BuildSessionFactory();
-                    }
-                    return _sessionFactory;
-                }
-            }
+            get { return GerenciadorDeSessaoNHibernate.Istancia.SessaoMaster; }
         }
 
         /// <summary>
-        /// Sessão da thread; abre outra quando não há ou foi fechada.
+        /// Sessão da thread (ver GerenciadorDeSessaoNHibernate).
         /// </summary>
-        protected ISession ObterSessao
+        public ISession ObterSessao
         {
-            get
-            {
-                if (_sessao == null || !_sessao.IsOpen)
-                    _sessao = SessaoMaster.OpenSession();
-                return _sessao;
-            }
+            get { return GerenciadorDeSessaoNHibernate.Istancia.ObterSessao(); }
         }
 
-        /// <summary>
-        /// Limpa a sessão da thread, sem fechá-la.
-        /// </summary>
         protected void FecharSessao()
         {
-            if (_sessao != null)
-                _sessao.Clear();
+            GerenciadorDeSessaoNHibernate.Istancia.FecharSessao();
         }
         #endregion
 
         #region Rotinas Principais
+        /// <summary>
+        /// Busca pela chave; aceita também o próprio objeto no lugar da chave (lê dele o identificador).
+        /// </summary>
         public virtual T RetornarPorCodigo(object pCodigo)
         {
             try
             {
+                if (pCodigo is T)
+                    pCodigo = SessaoMaster.GetClassMetadata(typeof(T)).GetIdentifier(pCodigo);
                 T objeto = ObterSessao.Get<T>(pCodigo);
                 FecharSessao();
                 return objeto;
@@ -155,6 +118,15 @@ namespace Rennerio.DataAccess.Base
 
             if (pGravarLog)
                 GravarLog(pUsuario, pNomeTela, "EXCLUIU", RetornaLogObjeto(pObjeto), "");
+        }
+
+        /// <summary>
+        /// Exclui os itens da lista, cada um como em Excluir(T).
+        /// </summary>
+        public virtual void Excluir(List<T> pLista, string pUsuario, bool pGravarLog, string pNomeTela = "")
+        {
+            foreach (T item in pLista)
+                Excluir(item, pUsuario, pGravarLog, pNomeTela);
         }
         #endregion
 

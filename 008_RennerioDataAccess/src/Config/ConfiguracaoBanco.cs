@@ -40,6 +40,8 @@ namespace Rennerio.DataAccess.Config
             cfg.Properties["connection.driver_class"] = typeof(MySqlConnectorDriver).AssemblyQualifiedName;
             cfg.Properties["connection.connection_string"] = ConexaoMariaDB;
             cfg.Properties["hbm2ddl.keywords"] = "auto-quote";
+            // Sem o schema o hbm2ddl tomaria por existentes as tabelas de mesmo nome em outro banco do servidor.
+            cfg.Properties["default_schema"] = new MySqlConnector.MySqlConnectionStringBuilder(ConexaoMariaDB).Database;
 
             foreach (NHibernate.Mapping.PersistentClass classe in cfg.ClassMappings)
                 foreach (NHibernate.Mapping.Column coluna in classe.Table.ColumnIterator)
@@ -53,6 +55,7 @@ namespace Rennerio.DataAccess.Config
         /// Mapeia as DTOs do assembly que ainda não têm mapeamento na configuração.
         /// Tabela: [Table] ou o nome da classe sem "DTO". Chave: as propriedades [Key] (por [Column(Order)]), ou Codigo.
         /// Colunas: propriedades públicas com get e set, e as privadas que têm [Column] (as "TMP" S/N);
+        /// [MaxLength]/[StringLength] dão o tamanho; [Column(TypeName = "text" ou "...(max)")] e byte[] sem tamanho, o maior;
         /// uma pública cujo nome é a coluna de uma privada não é mapeada.
         /// </summary>
         public static void MapearPorAtributos(Configuration cfg, Assembly assemblyDTOs)
@@ -70,7 +73,7 @@ namespace Rennerio.DataAccess.Config
 
                 List<PropertyInfo> colunas = RetornaColunas(tipo);
                 List<PropertyInfo> chaves = colunas.Where(p => p.GetCustomAttribute<KeyAttribute>() != null)
-                    .OrderBy(p => p.GetCustomAttribute<ColumnAttribute>()?.Order ?? 0).ToList();
+                    .OrderBy(OrdemColuna).ToList();
                 if (chaves.Count == 0)
                     chaves = colunas.Where(p => p.Name == "Codigo").ToList();
                 if (chaves.Count == 0)
@@ -108,8 +111,9 @@ namespace Rennerio.DataAccess.Config
 
             Type tipo = Nullable.GetUnderlyingType(propriedade.PropertyType) ?? propriedade.PropertyType;
             int tamanho = propriedade.GetCustomAttribute<MaxLengthAttribute>()?.Length ?? propriedade.GetCustomAttribute<StringLengthAttribute>()?.MaximumLength ?? 0;
-            if (tipo == typeof(byte[]) && tamanho <= 0)
-                tamanho = int.MaxValue;
+            string tipoSql = ((string)AtributoColuna(propriedade)?.NamedArguments.FirstOrDefault(n => n.MemberName == "TypeName").TypedValue.Value ?? "").ToLower();
+            if ((tipo == typeof(byte[]) && tamanho <= 0) || tipoSql == "text" || tipoSql.EndsWith("(max)"))
+                tamanho = 16777215; // maior tamanho que os dialetos MySQL e SQL Server conhecem (MEDIUMTEXT/BLOB, MAX)
             if (tamanho > 0)
                 coluna.Add(new XAttribute("length", tamanho));
             if (tipo.IsEnum)
@@ -117,9 +121,33 @@ namespace Rennerio.DataAccess.Config
             return coluna;
         }
 
+        /// <summary>
+        /// Nome dado por [Column], lido sem construir o atributo (um [Column("")] lançaria);
+        /// vazio leva ao nome da propriedade sem o sufixo TMP; sem [Column], null.
+        /// </summary>
+        private static CustomAttributeData AtributoColuna(PropertyInfo propriedade)
+        {
+            return propriedade.GetCustomAttributesData().FirstOrDefault(a => a.AttributeType == typeof(ColumnAttribute));
+        }
+
+        private static string ColunaDoAtributo(PropertyInfo propriedade)
+        {
+            CustomAttributeData coluna = AtributoColuna(propriedade);
+            if (coluna == null || coluna.ConstructorArguments.Count == 0)
+                return null;
+            string nome = (string)coluna.ConstructorArguments[0].Value;
+            return string.IsNullOrWhiteSpace(nome) && propriedade.Name.EndsWith("TMP") ? propriedade.Name.Substring(0, propriedade.Name.Length - 3) : nome;
+        }
+
+        private static int OrdemColuna(PropertyInfo propriedade)
+        {
+            CustomAttributeData coluna = AtributoColuna(propriedade);
+            return (int?)coluna?.NamedArguments.FirstOrDefault(n => n.MemberName == "Order").TypedValue.Value ?? 0;
+        }
+
         private static string NomeColuna(PropertyInfo propriedade)
         {
-            return propriedade.GetCustomAttribute<ColumnAttribute>()?.Name ?? propriedade.Name;
+            return ColunaDoAtributo(propriedade) ?? propriedade.Name;
         }
 
         private static List<PropertyInfo> RetornaColunas(Type tipo)
@@ -127,12 +155,13 @@ namespace Rennerio.DataAccess.Config
             List<PropertyInfo> propriedades = tipo.GetProperties(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
                 .Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && TipoSimples(p.PropertyType)
                     && p.GetCustomAttribute<NotMappedAttribute>() == null
-                    && (p.GetMethod.IsPublic || p.GetCustomAttribute<ColumnAttribute>()?.Name != null))
+                    && (p.GetMethod.IsPublic || ColunaDoAtributo(p) != null))
                 .ToList();
 
-            HashSet<string> colunasPrivadas = new HashSet<string>(propriedades.Where(p => !p.GetMethod.IsPublic).Select(NomeColuna));
+            // Nomes de coluna não distinguem maiúsculas no banco.
+            HashSet<string> colunasPrivadas = new HashSet<string>(propriedades.Where(p => !p.GetMethod.IsPublic).Select(NomeColuna), StringComparer.OrdinalIgnoreCase);
             return propriedades.Where(p => !p.GetMethod.IsPublic || !colunasPrivadas.Contains(p.Name))
-                .GroupBy(NomeColuna).Select(g => g.First()).ToList();
+                .GroupBy(NomeColuna, StringComparer.OrdinalIgnoreCase).Select(g => g.First()).ToList();
         }
 
         private static bool TipoSimples(Type tipo)

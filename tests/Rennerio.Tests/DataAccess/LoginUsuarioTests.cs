@@ -1,0 +1,40 @@
+using Rennerio.Classes;
+using Rennerio.Classes.Base;
+using Rennerio.DataAccess;
+using System;
+using Xunit;
+
+namespace Rennerio.Tests.DataAccess
+{
+    /// <summary>
+    /// A busca do usuário que o login faz, e a troca da senha antiga pelo hash que ele grava em seguida.
+    /// </summary>
+    public class LoginUsuarioTests
+    {
+        [Fact]
+        public void LoginAchaOUsuarioPeloNomeEGravaOHashDaSenha()
+        {
+            string nome = "OPERADOR" + new Random().Next(1000000);
+            ADM_UsuarioDAO usuarioDAO = new ADM_UsuarioDAO();
+            usuarioDAO.GravarOuAtualizar(new ADM_UsuarioDTO(nome) { NomeCompleto = "OPERADOR TESTE", Senha = "1234" });
+
+            Assert.True(usuarioDAO.ValidarNomeUsuario(nome));
+            Assert.False(usuarioDAO.ValidarNomeUsuario(nome + "X"));
+            Assert.Null(usuarioDAO.ValidarUsuarioSenha(nome + "X"));
+
+            ADM_UsuarioDTO usuario = usuarioDAO.ValidarUsuarioSenha(nome);
+            Assert.False(usuario.Hash);
+            Assert.Equal("1234", usuario.Senha);
+
+            usuario.SenhaHash = UtilClasses.GetHash(usuario.Senha);
+            usuario.Senha = "#DESCONTINUADO#";
+            usuario.Hash = true;
+            usuarioDAO.GravarOuAtualizar(usuario);
+
+            ADM_UsuarioDTO relido = usuarioDAO.ValidarUsuarioSenha(nome);
+            Assert.True(relido.Hash);
+            Assert.Equal("#DESCONTINUADO#", relido.Senha);
+            Assert.True(UtilClasses.VerifyHash("1234", relido.SenhaHash));
+        }
+    }
+}

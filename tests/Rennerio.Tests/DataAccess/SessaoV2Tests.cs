@@ -1,0 +1,28 @@
+using Rennerio.Classes;
+using System;
+using System.Linq;
+using Xunit;
+
+namespace Rennerio.Tests.DataAccess
+{
+    /// <summary>
+    /// A sessão do DataAccess V2 (ManagerSession, que a API usa) no MariaDB: seus Maps e as DTOs sem Map na mesma base do DataAccess.
+    /// </summary>
+    public class SessaoV2Tests
+    {
+        [Fact]
+        public void VeiculoGravadoPelaSessaoV2EhLidoPelasDuasSessoes()
+        {
+            int codigoCliente = new Random().Next(100000, int.MaxValue);
+            var apartamentoDAO = new Rennerio.DataAccess.V2.PRT_ApartamentoDAO();
+            apartamentoDAO.salvarOuAtualizar(new PRT_ApartamentoDTO { CodigoCliente = codigoCliente, NumeroApartamento = "12" });
+            Assert.Equal(new[] { "12" }, apartamentoDAO.RetornaApartamentoPorCliente(codigoCliente).Select(s => s.NumeroApartamento));
+
+            var veiculoDAO = new Rennerio.DataAccess.V2.PRT_VeiculoDAO();
+            veiculoDAO.salvarOuAtualizar(new PRT_VeiculoDTO { CodigoCliente = codigoCliente, NumeroApartamento = "12", Placa = "ABC1D23" });
+
+            Assert.Equal(new[] { "ABC1D23" }, veiculoDAO.retornaListaPorCodigoCliente(codigoCliente).Select(s => s.Placa));
+            Assert.Equal(new[] { "ABC1D23" }, new Rennerio.DataAccess.PRT_VeiculoDAO().RetornaListaPorClienteApartamento(codigoCliente, "12").Select(s => s.Placa));
+        }
+    }
+}
