@@ -224,17 +224,7 @@ namespace DevExpress.XtraEditors
 
         private void ShowPopup()
         {
-            var list = new CheckedListBox { CheckOnClick = true, BorderStyle = BorderStyle.None, Width = Math.Max(Width, 150), Height = Math.Min(20 * Math.Max(properties.Items.Count, 1) + 4, 300) };
-            foreach (CheckedListBoxItem item in properties.Items) list.Items.Add(item, item.CheckState);
-            list.ItemCheck += (s, e) =>
-            {
-                ((CheckedListBoxItem)list.Items[e.Index]).CheckState = e.NewValue;
-                BeginInvoke((Action)(() => { ShowText(); EditValueChanged?.Invoke(this, EventArgs.Empty); }));
-            };
-            var host = new ToolStripControlHost(list) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = list.Size };
-            var popup = new ToolStripDropDown { Padding = Padding.Empty };
-            popup.Items.Add(host);
-            popup.Show(this, new Point(0, Height));
+            CheckedPopup.Show(this, new Rectangle(0, 0, Width, Height), properties.Items, () => { ShowText(); EditValueChanged?.Invoke(this, EventArgs.Empty); }, null);
         }
 
         public object EditValue
@@ -262,6 +252,26 @@ namespace DevExpress.XtraEditors
         public string ToolTip { get { return toolTip; } set { toolTip = value; ToolTips.Set(this, toolTipTitle, toolTip); } }
         public string ToolTipTitle { get { return toolTipTitle; } set { toolTipTitle = value; ToolTips.Set(this, toolTipTitle, toolTip); } }
         public ToolTipIconType ToolTipIconType { get; set; }
+    }
+
+    /// <summary>A drop-down checked list under a rectangle of a control; the items' check states follow the user's clicks.</summary>
+    internal static class CheckedPopup
+    {
+        public static void Show(Control owner, Rectangle under, CheckedListBoxItemCollection items, Action changed, Action closed)
+        {
+            var list = new CheckedListBox { CheckOnClick = true, BorderStyle = BorderStyle.None, Width = Math.Max(under.Width, 150), Height = Math.Min(20 * Math.Max(items.Count, 1) + 4, 300) };
+            foreach (CheckedListBoxItem item in items) list.Items.Add(item, item.CheckState);
+            list.ItemCheck += (s, e) =>
+            {
+                ((CheckedListBoxItem)list.Items[e.Index]).CheckState = e.NewValue;
+                owner.BeginInvoke(changed);
+            };
+            var host = new ToolStripControlHost(list) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = list.Size };
+            var popup = new ToolStripDropDown { Padding = Padding.Empty };
+            popup.Items.Add(host);
+            if (closed != null) popup.Closed += (s, e) => closed();
+            popup.Show(owner, new Point(under.Left, under.Bottom));
+        }
     }
 
     /// <summary>A picture box that zooms its image.</summary>

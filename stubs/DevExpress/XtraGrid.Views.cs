@@ -511,6 +511,7 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.CellValueChanged += GridCellValueChanged;
             grid.CurrentCellDirtyStateChanged += GridDirtyStateChanged;
             grid.CellContentClick += GridCellContentClick;
+            grid.CellClick += GridCellClick;
             grid.Click += GridClick;
             grid.DoubleClick += GridDoubleClick;
         }
@@ -525,6 +526,7 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.CellValueChanged -= GridCellValueChanged;
             grid.CurrentCellDirtyStateChanged -= GridDirtyStateChanged;
             grid.CellContentClick -= GridCellContentClick;
+            grid.CellClick -= GridCellClick;
             grid.Click -= GridClick;
             grid.DoubleClick -= GridDoubleClick;
         }
@@ -561,6 +563,24 @@ namespace DevExpress.XtraGrid.Views.Base
                 EditorButton button = item.Buttons.Count > 0 ? item.Buttons[0] : new EditorButton();
                 item.RaiseButtonClick(this, new ButtonPressedEventArgs(button));
             }
+        }
+
+        /// <summary>A click on an editable checked-combo cell drops its checked list; the checked values go back into the row.</summary>
+        private void GridCellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0 || Grid.ReadOnly) return;
+            DataGridViewColumn dgvColumn = Grid.Columns[e.ColumnIndex];
+            if (dgvColumn.ReadOnly || !(dgvColumn.Tag is GridColumn column) || !(column.ColumnEdit is RepositoryItemCheckedComboBoxEdit item)) return;
+            int row = e.RowIndex;
+            var wanted = (Convert.ToString(GetRowCellValue(row, column)) ?? "").Split(item.SeparatorChar).Select(v => v.Trim()).ToList();
+            foreach (CheckedListBoxItem i in item.Items) i.CheckState = wanted.Contains(Convert.ToString(i.Value)) ? CheckState.Checked : CheckState.Unchecked;
+            Rectangle cell = Grid.GetCellDisplayRectangle(e.ColumnIndex, row, false);
+            DevExpress.XtraEditors.CheckedPopup.Show(Grid, cell, item.Items, () => { }, () =>
+            {
+                string value = string.Join(item.SeparatorChar + " ", item.Items.Cast<CheckedListBoxItem>().Where(i => i.CheckState == CheckState.Checked).Select(i => Convert.ToString(i.Value)));
+                try { SetRowCellValue(row, column, value); }
+                catch (Exception ex) when (ex is FormatException || ex is InvalidCastException) { }
+            });
         }
 
         private void GridCurrentCellChanged(object sender, EventArgs e)
