@@ -119,9 +119,10 @@ namespace Rennerio.Negocios.Monitoramento.Movimentacoes
 
         /// <summary>
         /// Status "A" puts the event back in the queue without an operator; any other status
-        /// gives it to the connected operator. The log and the attendance notes are kept with it.
+        /// gives it to the connected operator. The log and the attendance notes given are kept
+        /// with it (the older desk changes the status alone).
         /// </summary>
-        public bool AlterarStatusEvento(int pCodigoEvento, string pStatus, string pLog, string pVisitante, string pPrestador, string pEntregador, string pOutro, bool pLigacaoAtendida)
+        public bool AlterarStatusEvento(int pCodigoEvento, string pStatus, string pLog = null, string pVisitante = null, string pPrestador = null, string pEntregador = null, string pOutro = null, bool pLigacaoAtendida = false)
         {
             try
             {
@@ -135,11 +136,14 @@ namespace Rennerio.Negocios.Monitoramento.Movimentacoes
                 if (pLigacaoAtendida)
                     evento.StatusLigacao = "C";
                 evento.StatusEvento = pStatus;
-                evento.InfoLOG = pLog;
-                evento.TempVisitante = pVisitante;
-                evento.TempPrestador = pPrestador;
-                evento.TempEntregador = pEntregador;
-                evento.TempOutro = pOutro;
+                if (pLog != null)
+                {
+                    evento.InfoLOG = pLog;
+                    evento.TempVisitante = pVisitante;
+                    evento.TempPrestador = pPrestador;
+                    evento.TempEntregador = pEntregador;
+                    evento.TempOutro = pOutro;
+                }
                 eventoDAO.GravarOuAtualizar(evento, "", false);
                 return true;
             }
@@ -285,6 +289,26 @@ namespace Rennerio.Negocios.Monitoramento.Movimentacoes
             return new PRO_PassagemDAO().retornaUltimosAcessosPorClienteEData(pCodigoCliente, DataHoraBanco(), 50);
         }
 
+        /// <summary>
+        /// The older desk's history: the last closed events of the client, with the boards,
+        /// ContactIDs and users that describe them filled in when the lists come empty.
+        /// </summary>
+        public List<PRT_EventoFechadoDTO> RetornaHistoricoEventosPorCliente(int pCodigoCliente, ref List<PRO_PlacaDTO> pPlacas, ref List<ADM_ContactIDDTO> pContactIDs, ref List<ADM_UsuarioDTO> pUsuarios)
+        {
+            if (pPlacas == null || pPlacas.Count == 0)
+                pPlacas = new PRO_PlacaDAO().RetornarTodos();
+            if (pContactIDs == null || pContactIDs.Count == 0)
+                pContactIDs = new ADM_ContactIDDAO().RetornarTodos();
+            if (pUsuarios == null || pUsuarios.Count == 0)
+                pUsuarios = new ADM_UsuarioDAO().RetornarTodos();
+            return retorna50UltimosEventosFechadosPorCliente(pCodigoCliente);
+        }
+
+        public List<PRO_PassagemDTO> RetornaHistoricoAcessosPorCliente(int pCodigoCliente)
+        {
+            return retorna50UltimosAcessosPorCliente(pCodigoCliente);
+        }
+
         public List<ADM_CategoriaEventosDTO> RetornaCategorias()
         {
             return new ADM_CategoriaEventosDAO().RetornarTodos();
@@ -325,13 +349,15 @@ namespace Rennerio.Negocios.Monitoramento.Movimentacoes
         }
 
         /// <summary>
-        /// Ties the person attended to the event ("EVENTO", or "EVENTO IA" for an AI event) and
-        /// stores the photo, when one is given, in the person's image row.
+        /// Ties the person attended to the event ("EVENTO", or "EVENTO IA" for an AI event; the
+        /// selected one when none is given) and stores the photo, when one is given, in the
+        /// person's image row.
         /// </summary>
-        public bool SalvarOuAtualizarAtendido(PRT_VisitanteDTO pAtendido, Image pFoto, EventoPV pEvento)
+        public bool SalvarOuAtualizarAtendido(PRT_VisitanteDTO pAtendido, Image pFoto, EventoPV pEvento = null)
         {
             try
             {
+                pEvento = pEvento ?? View.EventoSelecionado;
                 pAtendido.CodigoCliente = pEvento.CodigoCliente;
                 pAtendido.CodigoReferencia = pEvento.CodigoEvento;
                 pAtendido.TipoReferencia = pEvento.EventoIA ? "EVENTO IA" : "EVENTO";
