@@ -121,10 +121,14 @@ namespace DevExpress.XtraGrid
         private void SourceListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorChanged || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted) return;
-            if (InvokeRequired) BeginInvoke((Action)RefreshDataSource); else RefreshDataSource();
+            RefreshDataSource();
         }
 
-        public void RefreshDataSource() { if (mainView != null && InitCount == 0) mainView.RefreshData(); }
+        public void RefreshDataSource()
+        {
+            if (InvokeRequired) { Invoke((Action)RefreshDataSource); return; }
+            if (mainView != null && InitCount == 0) mainView.RefreshData();
+        }
 
         public ViewCollection ViewCollection { get; private set; }
         public RepositoryItemCollection RepositoryItems { get; private set; }

@@ -168,6 +168,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public override void RefreshData()
         {
             if (!CanBuild) return;
+            if (GridControl.InvokeRequired) { GridControl.Invoke((Action)RefreshData); return; }
             DataGridView grid = Grid;
             building = true;
             try
