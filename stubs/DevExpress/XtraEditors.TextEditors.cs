@@ -54,6 +54,21 @@ namespace DevExpress.XtraEditors
         public bool EnterMoveNextControl { get; set; }
         protected override void OnKeyDown(KeyEventArgs e) { base.OnKeyDown(e); EditorHelper.EnterMovesNext(this, e, EnterMoveNextControl); }
 
+        /// <summary>A numeric mask takes digits (and, unless the mask is a whole-number one, a decimal separator).</summary>
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            var p = Properties;
+            bool numeric = p.Mask.MaskType == Mask.MaskType.Numeric || p.MaskSettings.Get("MaskManagerType") as Type == typeof(DevExpress.Data.Mask.NumericMaskManager);
+            if (numeric && !char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
+            {
+                string mask = (Convert.ToString(p.MaskSettings.Get("mask")) ?? p.Mask.EditMask ?? "").ToLowerInvariant();
+                bool whole = mask.StartsWith("d") || mask == "f0" || mask == "n0";
+                bool separator = e.KeyChar == ',' || e.KeyChar == '.';
+                if (whole || !(separator || (e.KeyChar == '-' && SelectionStart == 0))) e.Handled = true;
+            }
+            base.OnKeyPress(e);
+        }
+
         /// <summary>The box the text is typed in.</summary>
         public TextBox MaskBox { get { return this; } }
 
