@@ -218,58 +218,51 @@ namespace DevExpress.XtraGrid
         /// <summary>Previews the rows for printing.</summary>
         public void ShowPrintPreview()
         {
-            using (var document = GridPrinter.CreateDocument(this))
-            using (var dialog = new PrintPreviewDialog { Document = document, Width = 900, Height = 700 })
-                dialog.ShowDialog(FindForm());
+            using (var tool = new DevExpress.XtraPrinting.PrintTool(GridPrinter.CreateDocument(this))) tool.ShowPreviewDialog();
         }
 
         public void Print()
         {
-            using (var document = GridPrinter.CreateDocument(this)) document.Print();
+            using (var tool = new DevExpress.XtraPrinting.PrintTool(GridPrinter.CreateDocument(this))) tool.Print();
         }
     }
 
     /// <summary>Draws a grid's caption, headers and rows on printed pages.</summary>
     public static class GridPrinter
     {
-        public static PrintDocument CreateDocument(GridControl control) { return CreateDocument(control, null); }
+        public static DevExpress.XtraPrinting.PagedPrintDocument CreateDocument(GridControl control) { return CreateDocument(control, null); }
 
-        public static PrintDocument CreateDocument(GridControl control, string title)
+        public static DevExpress.XtraPrinting.PagedPrintDocument CreateDocument(GridControl control, string title)
         {
-            var document = new PrintDocument();
-            int nextRow = 0;
-            document.BeginPrint += (s, e) => nextRow = 0;
-            document.PrintPage += (s, e) => nextRow = PrintPage(control, title, e, nextRow);
-            return document;
+            return new DevExpress.XtraPrinting.PagedPrintDocument((g, bounds, firstRow) => PrintPage(control, title, g, bounds, firstRow));
         }
 
-        private static int PrintPage(GridControl control, string title, PrintPageEventArgs e, int firstRow)
+        /// <summary>Draws one page from firstRow on; answers the next row to print, or 0 when all are printed.</summary>
+        private static int PrintPage(GridControl control, string title, Graphics graphics, Rectangle bounds, int firstRow)
         {
             var view = control.MainView as ColumnView;
-            Rectangle bounds = e.MarginBounds;
             float y = bounds.Top;
             using (var font = new Font(FontFamily.GenericSansSerif, 8))
             using (var bold = new Font(font, FontStyle.Bold))
             {
                 string heading = title ?? (view as GridView)?.ViewCaption;
-                if (!string.IsNullOrEmpty(heading)) { e.Graphics.DrawString(heading, bold, Brushes.Black, bounds.Left, y); y += bold.GetHeight(e.Graphics) + 6; }
-                if (view == null) { e.HasMorePages = false; return 0; }
-                var columns = view.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
-                if (columns.Count == 0) { e.HasMorePages = false; return 0; }
+                if (!string.IsNullOrEmpty(heading)) { graphics.DrawString(heading, bold, Brushes.Black, bounds.Left, y); y += graphics.MeasureString(heading, bold).Height + 6; }
+                if (view == null) return 0;
+                var columns = view.Columns.Where(c => c.Visible && c.OptionsColumn.Printable != DevExpress.Utils.DefaultBoolean.False).OrderBy(c => c.VisibleIndex).ToList();
+                if (columns.Count == 0) return 0;
                 float width = bounds.Width / (float)columns.Count;
-                float lineHeight = font.GetHeight(e.Graphics) + 4;
-                for (int c = 0; c < columns.Count; c++) e.Graphics.DrawString(columns[c].Caption, bold, Brushes.Black, new RectangleF(bounds.Left + c * width, y, width, lineHeight));
+                float lineHeight = font.GetHeight(graphics) + 4;
+                for (int c = 0; c < columns.Count; c++) graphics.DrawString(columns[c].Caption, bold, Brushes.Black, new RectangleF(bounds.Left + c * width, y, width, lineHeight));
                 y += lineHeight;
-                e.Graphics.DrawLine(Pens.Black, bounds.Left, y, bounds.Right, y);
+                graphics.DrawLine(Pens.Black, bounds.Left, y, bounds.Right, y);
                 int row = firstRow;
                 for (; row < view.RowCount && y + lineHeight <= bounds.Bottom; row++)
                 {
                     for (int c = 0; c < columns.Count; c++)
-                        e.Graphics.DrawString(ColumnView.DisplayText(columns[c], view.GetRowCellValue(row, columns[c])), font, Brushes.Black, new RectangleF(bounds.Left + c * width, y, width, lineHeight));
+                        graphics.DrawString(ColumnView.DisplayText(columns[c], view.GetRowCellValue(row, columns[c])), font, Brushes.Black, new RectangleF(bounds.Left + c * width, y, width, lineHeight));
                     y += lineHeight;
                 }
-                e.HasMorePages = row < view.RowCount;
-                return e.HasMorePages ? row : 0;
+                return row < view.RowCount ? row : 0;
             }
         }
     }

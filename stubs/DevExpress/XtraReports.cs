@@ -73,19 +73,17 @@ namespace DevExpress.XtraReports.UI
         }
 
         /// <summary>A print document of the report.</summary>
-        public PrintDocument CreatePrintDocument()
+        public DevExpress.XtraPrinting.PagedPrintDocument CreatePrintDocument()
         {
             var controls = AllControls().ToList();
             string heading = string.Join(Environment.NewLine, controls.OfType<XRLabel>().Where(l => !string.IsNullOrEmpty(l.Text)).Select(l => l.Text));
             var grid = controls.OfType<WinControlContainer>().Select(c => c.WinControl).OfType<GridControl>().FirstOrDefault();
             if (grid != null) return GridPrinter.CreateDocument(grid, heading);
-            var document = new PrintDocument();
-            document.PrintPage += (s, e) =>
+            return new DevExpress.XtraPrinting.PagedPrintDocument((g, bounds, first) =>
             {
-                using (var font = new Font(FontFamily.GenericSansSerif, 10)) e.Graphics.DrawString(heading, font, Brushes.Black, e.MarginBounds);
-                e.HasMorePages = false;
-            };
-            return document;
+                using (var font = new Font(FontFamily.GenericSansSerif, 10)) g.DrawString(heading, font, Brushes.Black, bounds);
+                return 0;
+            });
         }
 
         public void ShowPreview() { new ReportPrintTool(this).ShowPreview(); }
@@ -104,20 +102,75 @@ namespace DevExpress.XtraReports.UI
 
 namespace DevExpress.XtraPrinting
 {
-    /// <summary>Shows a print document in a preview window, or prints it.</summary>
+    /// <summary>A print document drawn page by page; its pages can also be drawn on images for a preview without a printer.</summary>
+    public class PagedPrintDocument : PrintDocument
+    {
+        private readonly Func<Graphics, Rectangle, int, int> drawPage;
+        private int next;
+
+        /// <param name="drawPage">Draws the page that starts at the given position; answers the next position, or 0 at the end.</param>
+        public PagedPrintDocument(Func<Graphics, Rectangle, int, int> drawPage) { this.drawPage = drawPage; }
+
+        protected override void OnBeginPrint(PrintEventArgs e) { base.OnBeginPrint(e); next = 0; }
+
+        protected override void OnPrintPage(PrintPageEventArgs e)
+        {
+            base.OnPrintPage(e);
+            next = drawPage(e.Graphics, e.MarginBounds, next);
+            e.HasMorePages = next > 0;
+        }
+
+        /// <summary>The pages as A4 images at 100 dpi.</summary>
+        public List<Image> RenderPages()
+        {
+            var pages = new List<Image>();
+            int position = 0;
+            do
+            {
+                var page = new Bitmap(827, 1169);
+                using (var g = Graphics.FromImage(page))
+                {
+                    g.Clear(Color.White);
+                    position = drawPage(g, new Rectangle(60, 60, 707, 1049), position);
+                }
+                pages.Add(page);
+            } while (position > 0 && pages.Count < 500);
+            return pages;
+        }
+    }
+
+    /// <summary>Shows a document's pages in a preview window, from which they can be printed.</summary>
     public class PrintTool : IDisposable
     {
-        private readonly PrintDocument document;
-        public PrintTool(PrintDocument document) { this.document = document; }
+        private readonly PagedPrintDocument document;
+        public PrintTool(PagedPrintDocument document) { this.document = document; }
         public void ShowPreview() { ShowPreviewDialog(); }
+
         public void ShowPreviewDialog()
         {
-            using (var dialog = new PrintPreviewDialog { Document = document, Width = 900, Height = 700 }) dialog.ShowDialog();
+            using (var form = new Form { Text = "Visualizar impressão", Width = 900, Height = 700, StartPosition = FormStartPosition.CenterScreen })
+            {
+                var pages = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = Color.Gray };
+                foreach (var image in document.RenderPages())
+                    pages.Controls.Add(new PictureBox { Image = image, Size = image.Size, Margin = new Padding(10) });
+                var print = new Button { Text = "Imprimir", Dock = DockStyle.Top, Height = 28 };
+                print.Click += (s, e) => Print();
+                form.Controls.Add(pages);
+                form.Controls.Add(print);
+                form.ShowDialog();
+            }
         }
+
         public void ShowRibbonPreview() { ShowPreviewDialog(); }
         public void ShowRibbonPreview(UserLookAndFeel lookAndFeel) { ShowPreviewDialog(); }
         public void ShowRibbonPreviewDialog() { ShowPreviewDialog(); }
-        public void Print() { document.Print(); }
+
+        public void Print()
+        {
+            try { document.Print(); }
+            catch (InvalidPrinterException ex) { MessageBox.Show(ex.Message); }
+        }
+
         public void Dispose() { document.Dispose(); }
     }
 }
