@@ -41,7 +41,7 @@ namespace Rennerio.DataAccess.Base
                         ConfiguracaoBanco.MapearPorAtributos(cfg, typeof(ADM_UsuarioDTO).Assembly);
                         ConfiguracaoBanco.ConfigurarMariaDB(cfg);
 
-                        _sessionFactory = cfg.BuildSessionFactory();
+                        _sessionFactory = ConfiguracaoBanco.CriarFabrica(cfg);
                     }
                     return _sessionFactory;
                 }

@@ -1,3 +1,4 @@
+using NHibernate;
 using NHibernate.Cfg;
 using System;
 using System.Collections.Generic;
@@ -49,6 +50,17 @@ namespace Rennerio.DataAccess.Config
                         coluna.DefaultValue = "CURRENT_TIMESTAMP";
 
             return true;
+        }
+
+        private static readonly object travaEsquema = new object();
+
+        /// <summary>
+        /// Monta a fábrica de sessões, uma de cada vez: o hbm2ddl de uma sessão não se cruza com o da outra no banco vazio.
+        /// </summary>
+        public static ISessionFactory CriarFabrica(Configuration cfg)
+        {
+            lock (travaEsquema)
+                return cfg.BuildSessionFactory();
         }
 
         /// <summary>

@@ -144,7 +144,7 @@ namespace Rennerio.DataAccess.V2.Base
                 Rennerio.DataAccess.Config.ConfiguracaoBanco.MapearPorAtributos(cfg, typeof(Rennerio.Classes.PRT_VeiculoDTO).Assembly);
                 Rennerio.DataAccess.Config.ConfiguracaoBanco.ConfigurarMariaDB(cfg);
 
-                _sessionFactory = cfg.BuildSessionFactory();
+                _sessionFactory = Rennerio.DataAccess.Config.ConfiguracaoBanco.CriarFabrica(cfg);
             }
             catch (Exception e) { throw e; }
         }

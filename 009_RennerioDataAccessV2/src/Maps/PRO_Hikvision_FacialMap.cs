@@ -24,7 +24,7 @@ namespace Rennerio.DataAccess.V2.Maps
 			// YesNo stores the bool as 'Y' or 'N'; the default is quoted because it is a SQL
 			// literal.
 			Property(x => x.RecebeQRVisitante, p => { p.Column("RecebeQRVisitante"); p.Column(c => { c.Default("'N'"); }); p.NotNullable(true); p.Type(NHibernateUtil.YesNo); });
-			Property(x => x.HttpListenHabilitado, p => { p.Column("HttpListenHabilitado"); p.Column(c => { c.Default("'N'"); }); p.NotNullable(true); });
+			Property(x => x.HttpListenHabilitado, p => { p.Column("HttpListenHabilitado"); p.Column(c => { c.Default("'N'"); }); p.NotNullable(true); p.Type(NHibernateUtil.YesNo); });
 
             Table("PRO_Hikvision_Facial");
 			Lazy(false);
