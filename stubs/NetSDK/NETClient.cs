@@ -28,9 +28,11 @@ namespace NetSDKCS
     /// <summary>What a login learns about the device.</summary>
     public struct NET_DEVICEINFO_Ex
     {
+        /// <summary>Number of video channels of the device.</summary>
+        public int nChanNum;
     }
 
-    public static class NETClient
+    public static partial class NETClient
     {
         private const string SemDispositivo = "No device reached: the NetSDK is a stand-in on this machine";
         private static string _ultimoErro = "";

@@ -1,7 +1,6 @@
 using Rennerio.Classes;
-using Rennerio.Framework.Intelbras;
+using NetSDKCS;
 using Rennerio.Negocios.Base;
-using Rennerio.Negocios.SelbeLia.Importacao;
 using Rennerio.Negocios.SelbeLia.Movimentacoes;
 using Rennerio.View.SelbeLia.Movimentacoes;
 using DevExpress.XtraEditors;
@@ -89,7 +88,7 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
 
         private bool m_IsInSave = false;
 
-        private Framework.Intelbras.NET_DEVICEINFO_Ex m_DeviceInfo;
+        private NET_DEVICEINFO_Ex m_DeviceInfo;
 
         private HikivisionDVR.CHCNetSDK.NET_DVR_DEVICEINFO_V30 DeviceInfo;
         public HikivisionDVR.CHCNetSDK.NET_DVR_PTZPOS m_struPtzCfg;

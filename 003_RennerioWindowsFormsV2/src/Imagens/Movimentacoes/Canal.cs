@@ -1,4 +1,4 @@
-namespace Rennerio.WindowsForms.SelbeLia.Movimentacoes {
+namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes {
     /// <summary>
     /// Plain mutable holder; nothing validates or ties Numero to Descricao.
     /// </summary>
