@@ -115,6 +115,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public ViewDataController DataController { get; private set; }
 
         internal DataGridView Grid { get { return GridControl == null ? null : GridControl.Grid; } }
+        /// <summary>Only the main view of a grid shows its rows and answers its events.</summary>
+        private bool IsMainView { get { return GridControl != null && GridControl.MainView == this; } }
         protected bool CanBuild { get { return GridControl != null && GridControl.MainView == this && InitCount == 0 && GridControl.InitCount == 0 && !building; } }
 
         private bool columnsDirty = true;
@@ -532,11 +534,12 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.DoubleClick -= GridDoubleClick;
         }
 
-        private void GridClick(object sender, EventArgs e) { Click?.Invoke(this, e); }
-        private void GridDoubleClick(object sender, EventArgs e) { DoubleClick?.Invoke(this, e); }
+        private void GridClick(object sender, EventArgs e) { if (!IsMainView) return; Click?.Invoke(this, e); }
+        private void GridDoubleClick(object sender, EventArgs e) { if (!IsMainView) return; DoubleClick?.Invoke(this, e); }
 
         private void GridCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            if (!IsMainView) return;
             if (e.RowIndex < 0) return;
             if (FocusedRowHandle != e.RowIndex) SetFocusedRow(e.RowIndex);
             var args = new DXMouseEventArgs(e.Button, 1, e.X, e.Y, e.Delta);
@@ -547,6 +550,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private void GridCellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            if (!IsMainView) return;
             if (e.RowIndex < 0) return;
             var args = new DXMouseEventArgs(e.Button, 2, e.X, e.Y, e.Delta);
             RowClick?.Invoke(this, new RowClickEventArgs(args, e.RowIndex));
@@ -556,6 +560,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private void GridCellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (!IsMainView) return;
             if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             if (Grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn && Grid.Columns[e.ColumnIndex].Tag is GridColumn column && column.ColumnEdit is RepositoryItemButtonEdit item)
             {
@@ -569,6 +574,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>A click on an editable checked-combo cell drops its checked list; the checked values go back into the row.</summary>
         private void GridCellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (!IsMainView) return;
             if (e.RowIndex < 0 || e.ColumnIndex < 0 || Grid.ReadOnly) return;
             DataGridViewColumn dgvColumn = Grid.Columns[e.ColumnIndex];
             if (dgvColumn.ReadOnly || !(dgvColumn.Tag is GridColumn column) || !(column.ColumnEdit is RepositoryItemCheckedComboBoxEdit item)) return;
@@ -586,6 +592,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private void GridCurrentCellChanged(object sender, EventArgs e)
         {
+            if (!IsMainView) return;
             if (building || Grid.CurrentCell == null) return;
             int now = Grid.CurrentCell.RowIndex;
             if (now == lastFocused) return;
@@ -596,16 +603,19 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private void GridSelectionChanged(object sender, EventArgs e)
         {
+            if (!IsMainView) return;
             if (!building) SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
         }
 
         private void GridDirtyStateChanged(object sender, EventArgs e)
         {
+            if (!IsMainView) return;
             if (Grid.IsCurrentCellDirty && Grid.CurrentCell is DataGridViewCheckBoxCell) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
 
         private void GridCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
+            if (!IsMainView) return;
             if (building || e.RowIndex < 0 || e.ColumnIndex < 0) return;
             DataGridViewColumn dgvColumn = Grid.Columns[e.ColumnIndex];
             if (dgvColumn.Name == SelectColumnName) { SelectionChanged?.Invoke(this, new SelectionChangedEventArgs()); return; }
@@ -618,6 +628,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private void GridCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
+            if (!IsMainView) return;
             if (e.RowIndex < 0) return;
             GridColumn column = e.ColumnIndex >= 0 ? Grid.Columns[e.ColumnIndex].Tag as GridColumn : null;
             if (RowStyle != null)
