@@ -33,7 +33,7 @@ namespace Rennerio.Tests.Forms
             relogio.Start();
             object controle = pTela.GetType().GetField(pNome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pTela);
             if (controle is ToolStripItem item) item.PerformClick();
-            else ((Button)controle).PerformClick();
+            else typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(controle, new object[] { System.EventArgs.Empty });
             relogio.Stop();
             return abertas;
         }
