@@ -135,13 +135,12 @@ namespace DevExpress.XtraEditors
             foreach (var item in properties.Items) Items.Add(item);
             EndUpdate();
             if (selected != null && Items.Contains(selected)) SelectedItem = selected;
-            else if (DropDownStyle != ComboBoxStyle.DropDownList) Text = text;
+            else Text = text;
         }
 
         private void ApplyProperties()
         {
-            DropDownStyle = properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
-            if (properties.MaxLength > 0 && DropDownStyle != ComboBoxStyle.DropDownList) MaxLength = properties.MaxLength;
+            if (properties.MaxLength > 0) MaxLength = properties.MaxLength;
             Sorted = properties.Sorted;
             Enabled = Enabled;
             properties.Appearance.ApplyTo(this);
@@ -161,12 +160,11 @@ namespace DevExpress.XtraEditors
             get { return SelectedItem ?? (string.IsNullOrEmpty(Text) ? null : Text); }
             set
             {
-                if (value == null || value == DBNull.Value) { SelectedIndex = -1; if (DropDownStyle != ComboBoxStyle.DropDownList) Text = ""; return; }
+                if (value == null || value == DBNull.Value) { SelectedIndex = -1; Text = ""; return; }
                 int index = Items.IndexOf(value);
                 if (index < 0) for (int i = 0; i < Items.Count; i++) if (Convert.ToString(Items[i]) == Convert.ToString(value)) { index = i; break; }
                 if (index >= 0) SelectedIndex = index;
-                else if (DropDownStyle != ComboBoxStyle.DropDownList) Text = Convert.ToString(value);
-                else SelectedIndex = -1;
+                else { SelectedIndex = -1; Text = Convert.ToString(value); }
             }
         }
         public event EventHandler EditValueChanged;
@@ -174,9 +172,25 @@ namespace DevExpress.XtraEditors
         protected override void OnTextUpdate(EventArgs e) { base.OnTextUpdate(e); EditValueChanged?.Invoke(this, EventArgs.Empty); }
 
         public bool EnterMoveNextControl { get; set; }
-        protected override void OnKeyDown(KeyEventArgs e) { base.OnKeyDown(e); EditorHelper.EnterMovesNext(this, e, EnterMoveNextControl); }
+        /// <summary>Whether the text is only chosen from the list (DisableTextEditor/HideTextEditor), not typed.</summary>
+        private bool ListOnly { get { return properties.TextEditStyle != TextEditStyles.Standard || properties.ReadOnly; } }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (ListOnly && (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back || (e.Control && e.KeyCode == Keys.V) || (e.Control && e.KeyCode == Keys.X))) e.SuppressKeyPress = true;
+            base.OnKeyDown(e);
+            EditorHelper.EnterMovesNext(this, e, EnterMoveNextControl);
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            if (ListOnly && !properties.ReadOnly && !DroppedDown) DroppedDown = true;
+        }
+
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
+            if (ListOnly && !char.IsControl(e.KeyChar)) { e.Handled = true; return; }
             if (properties.CharacterCasing == CharacterCasing.Upper) e.KeyChar = char.ToUpper(e.KeyChar);
             else if (properties.CharacterCasing == CharacterCasing.Lower) e.KeyChar = char.ToLower(e.KeyChar);
             base.OnKeyPress(e);
