@@ -1,48 +1,67 @@
 using System;
 using System.Linq;
 using System.Net.Http;
+using System.Text.RegularExpressions;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.EntityFrameworkCore;
-using Banco = Rennerio.API.DataAccess.DataAccess;
+using MySqlConnector;
 using Xunit;
+using Banco = Rennerio.API.DataAccess.DataAccess;
+
+// The 014 fixture points RENNERIO_DB, which the apps read per context, at its own database while its
+// tests run; the collections therefore run one after the other.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Rennerio.Web.Tests.Api014
 {
     /// <summary>
-    /// Hosts 014 (Rennerio.API) in the test process on the MariaDB of RENNERIO_DB, after creating the
-    /// tables of its EF model that the database lacks. Each run works on a client code of its own.
+    /// Hosts 014 (Rennerio.API) in the test process on a database of its own on the MariaDB server of
+    /// RENNERIO_DB, holding the tables of 014's EF model. Their NOT NULL columns get the zero value as
+    /// default, so that NHibernate's inserts (009's maps leave some of them out) pass as well.
     /// </summary>
     public class Api014Fixture : IDisposable
     {
         public const string TokenMobileAPI = "YOUR_API_TOKEN";
         public const string TokenDashboard = "Dash2019";
 
-        public WebApplicationFactory<Rennerio.API.DataAccess.DataAccess> Factory { get; }
+        private readonly string mConexaoAnterior;
+
+        public WebApplicationFactory<Banco> Factory { get; }
         public HttpClient Client { get; }
         public int CodigoCliente { get; } = new Random().Next(100000, 999999);
 
         public Api014Fixture()
         {
-            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("RENNERIO_DB")))
-                Environment.SetEnvironmentVariable("RENNERIO_DB", "Server=127.0.0.1;Port=3306;Database=RENNERIO;User ID=rennerio;Password=rennerio");
+            mConexaoAnterior = Environment.GetEnvironmentVariable("RENNERIO_DB");
+            var servidor = new MySqlConnectionStringBuilder(mConexaoAnterior ?? "Server=127.0.0.1;Port=3306;Database=RENNERIO;User ID=rennerio;Password=rennerio") { Database = "" };
+            using (var conexao = new MySqlConnection(servidor.ConnectionString))
+            {
+                conexao.Open();
+                new MySqlCommand("DROP DATABASE IF EXISTS RENNERIO_API014; CREATE DATABASE RENNERIO_API014;", conexao).ExecuteNonQuery();
+            }
+            servidor.Database = "RENNERIO_API014";
+            Environment.SetEnvironmentVariable("RENNERIO_DB", servidor.ConnectionString);
 
             using (var db = new Banco())
             {
-                foreach (var comando in db.Database.GenerateCreateScript().Split(";" + Environment.NewLine).Select(s => s.Trim()))
-                {
-                    if (comando.StartsWith("CREATE TABLE ") || comando.StartsWith("CREATE INDEX "))
-                        db.Database.ExecuteSqlRaw(comando.Replace("CREATE TABLE ", "CREATE TABLE IF NOT EXISTS ").Replace("CREATE INDEX ", "CREATE INDEX IF NOT EXISTS "));
-                }
+                foreach (var comando in db.Database.GenerateCreateScript().Split(";" + Environment.NewLine).Select(s => s.Trim()).Where(s => s.StartsWith("CREATE TABLE ")))
+                    db.Database.ExecuteSqlRaw(Regex.Replace(comando, @"^(\s*`[^`]+` (\S+)[^\n]*? NOT NULL)(,?)$", m => m.Groups[1].Value + " DEFAULT " + ZeroDe(m.Groups[2].Value) + m.Groups[3].Value, RegexOptions.Multiline));
             }
 
-            Factory = new WebApplicationFactory<Rennerio.API.DataAccess.DataAccess>();
+            Factory = new WebApplicationFactory<Banco>();
             Client = Factory.CreateClient();
+        }
+
+        private static string ZeroDe(string pTipo)
+        {
+            return pTipo.StartsWith("datetime") ? "'1900-01-01'" : Regex.IsMatch(pTipo, "char|text|blob") ? "''" : "0";
         }
 
         public void Dispose()
         {
             Client.Dispose();
             Factory.Dispose();
+            Environment.SetEnvironmentVariable("RENNERIO_DB", mConexaoAnterior);
         }
     }
 

@@ -56,9 +56,11 @@ namespace Rennerio.API.Repository.Base
                 cfgPropertiesAdd(nhibernateConfig, "hbm2ddl.auto", "none");
                 cfgPropertiesAdd(nhibernateConfig, "connection.isolation", "ReadCommitted");
 
-                // The mappings are the by-code maps of Rennerio.DataAccess.V2 (no assembly holds
+                // The mappings are the by-code maps of Rennerio.DataAccess.V2 and, for the DTOs no
+                // map covers, Rennerio.DataAccess's mappings from their attributes (no assembly holds
                 // .hbm.xml files). With the RENNERIO_DB setting the session goes to MariaDB.
                 nhibernateConfig.AddMapping(retornaHbmMapping());
+                Rennerio.DataAccess.Config.ConfiguracaoBanco.MapearPorAtributos(nhibernateConfig, typeof(Rennerio.Classes.PRT_VeiculoDTO).Assembly);
                 Rennerio.DataAccess.Config.ConfiguracaoBanco.ConfigurarMariaDB(nhibernateConfig);
 
                 return nhibernateConfig.BuildSessionFactory();
