@@ -1,0 +1,148 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using MongoDB.Bson;
+using MongoDB.Driver;
+using Rennerio.Classes;
+using Rennerio.DataAccess;
+using Rennerio.Services.Processador;
+using Rennerio.Tests.Integracoes;
+using Xunit;
+
+namespace Rennerio.Tests.Services
+{
+    /// <summary>
+    /// The jobs of the 001 services, run through the method their timer calls (the schedule gate
+    /// aside), against MariaDB (RENNERIO_DB) and the MongoDB stand-in (RENNERIO_MONGO).
+    /// </summary>
+    [Collection("RENNERIO_DB")]
+    public class ProcessadorTests
+    {
+        static readonly int cliente = new Random().Next(500000, 900000);
+
+        static object Servico(string nome) =>
+            Activator.CreateInstance(typeof(GeradorRonda).Assembly.GetType("Rennerio.Services.Processador." + nome));
+
+        static object Chamar(object alvo, string metodo, params object[] args) =>
+            alvo.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(alvo, args);
+
+        static FieldInfo Campo(object alvo, string nome) =>
+            alvo.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic);
+
+        [Fact]
+        public void GeradorRonda_opens_a_patrol_event_for_each_associated_client()
+        {
+            new ADM_AssociaClienteRondaDAO().GravarOuAtualizar(new ADM_AssociaClienteRondaDTO { CodigoCliente = cliente, NomeFantasia = "RONDA", DataCadastro = DateTime.Now, UltimaRonda = DateTime.Now });
+            var servico = new GeradorRonda();
+            var negocios = (Rennerio.Negocios.Services.Processador.GeradorRondaNegocios)Campo(servico, "_negocios").GetValue(servico);
+
+            // As Timer_Elapsed does on the hour: the thread walks the clients of ListRondaPraHora.
+            var lista = negocios.ListRondaPraHora().Where(c => c.CodigoCliente == cliente).ToList();
+            var thread = new Thread(() => Chamar(servico, "ExecuteClientes", lista));
+            Campo(servico, "executionThread").SetValue(servico, thread);
+            thread.Start();
+            thread.Join();
+
+            var evento = new PRT_EventoDAO().ValidaExistenciaDoEventoEmAbertoSemLeitora(cliente, "R100");
+            Assert.NotNull(evento);
+            Assert.Equal("A", evento.StatusEvento);
+        }
+
+        [Fact]
+        public void MongoTransfer_moves_passages_older_than_15_days_to_mongo_and_deletes_them_from_sql()
+        {
+            var passagens = new PRO_PassagemDAO();
+            var velha = passagens.GravarOuAtualizar(new PRO_PassagemDTO { CodigoCliente = cliente, Evento = "PASSAGEM", DataHora = DateTime.Now.AddDays(-20), DataHoraGerou = DateTime.Now.AddDays(-20) });
+            var nova = passagens.GravarOuAtualizar(new PRO_PassagemDTO { CodigoCliente = cliente, Evento = "PASSAGEM", DataHora = DateTime.Now.AddDays(-1), DataHoraGerou = DateTime.Now.AddDays(-1) });
+
+            // As tmr_Elapsed does at 02:00: the client from RENNERIO_MONGO, then the transfer.
+            var servico = Servico("MongoTransfer");
+            var banco = new MongoClient(MongoClientSettings.FromConnectionString(Environment.GetEnvironmentVariable("RENNERIO_MONGO"))).GetDatabase("RENNERIO");
+            Campo(servico, "database").SetValue(servico, banco);
+            Chamar(servico, "TransferObjectsForMongo", new ADM_ParametroDTO());
+
+            var movidas = banco.GetCollection<BsonDocument>("PRO_Passagem").Find(new BsonDocument("CodigoCliente", cliente)).ToList();
+            Assert.Single(movidas);
+            Assert.Equal(velha.Codigo, movidas[0]["Codigo"].ToInt32());
+            var restantes = passagens.RetornaPassagemPorClienteData(cliente, DateTime.Now.AddDays(-30), DateTime.Now).Select(p => p.Codigo).ToList();
+            Assert.DoesNotContain(velha.Codigo, restantes);
+            Assert.Contains(nova.Codigo, restantes);
+        }
+
+        [Fact]
+        public void ConfiguradorControlID_sets_clock_and_event_server_and_stores_the_device_ids_of_terminals_and_antennas()
+        {
+            // A ControlID device on this machine: answers login, reports device id 4242, keeps each request.
+            var pedidos = new List<string>();
+            using (var dispositivo = new ServidorHttpTeste((pedido, corpo) =>
+            {
+                lock (pedidos) pedidos.Add(pedido.Url.AbsolutePath + " " + corpo);
+                return (200, pedido.Url.AbsolutePath == "/login.fcgi" ? "{\"session\":\"s1\"}"
+                    : pedido.Url.AbsolutePath == "/load_objects.fcgi" ? "{\"devices\":[{\"id\":4242}]}" : "{}", null);
+            }))
+            {
+                var terminal = new PRO_TerminalBiometricoDAO().GravarOuAtualizar(new PRO_TerminalBiometricoDTO { CodigoCliente = cliente, Descricao = "TERMINAL",
+                    Modelo = "CONTROL ID - IDACCESS", HostIP = "127.0.0.1", Porta = dispositivo.Porta.ToString(), Usuario = "admin", Senha = "admin" });
+                var antena = new PRO_AntenaUHFDAO().GravarOuAtualizar(new PRO_AntenaUHFDTO { CodigoCliente = cliente, Descricao = "ANTENA", Marca = "CONTROL ID",
+                    Host = "127.0.0.1", Porta = dispositivo.Porta.ToString(), DataCadastro = DateTime.Now, DataUltimoRecebimento = DateTime.Now });
+
+                Chamar(Servico("ConfiguradorControlID"), "Processo");
+
+                Assert.Equal("4242", new PRO_TerminalBiometricoDAO().RetornarPorCodigo(terminal.Codigo).DeviceIDControlID);
+                Assert.Equal("4242", new PRO_AntenaUHFDAO().RetornarPorCodigo(antena.Codigo).DeviceIDControlID);
+                Assert.Contains(pedidos, p => p.StartsWith("/set_system_time.fcgi"));
+                Assert.Contains(pedidos, p => p.StartsWith("/set_configuration.fcgi") && p.Contains("api/notification/biometrico/"));
+                Assert.Contains(pedidos, p => p.StartsWith("/set_configuration.fcgi") && p.Contains("api/notification/antena/"));
+            }
+        }
+
+        [Fact]
+        public void ConexaoNiceModuloGuaritaServer_stores_the_passage_a_board_sends_on_port_9050()
+        {
+            string mac = "MAC" + cliente;
+            var modulo = new PRO_ModuloGuaritaDAO().GravarOuAtualizar(new PRO_ModuloGuaritaDTO { CodigoCliente = cliente, Descricao = "GUARITA", MacAddress = mac, DataCadastro = DateTime.Now, UltimoRecebimento = DateTime.Now });
+            var servico = Servico("ConexaoNiceModuloGuaritaServer");
+            var negocios = (Rennerio.Negocios.Services.Processador.ConexaoNiceModuloGuaritaNegocios)Campo(servico, "_negocios").GetValue(servico);
+            negocios.Parametro.HostServidor = "127.0.0.1";
+            Chamar(servico, "OnStart", new object[] { new string[0] });
+            try
+            {
+                // A board: announces its MAC, then sends a valid passage of tag 001-00002 on
+                // tag receptor 1 (BCD date 15/01/24 10:20:30).
+                using (var placa = Conectar(9050))
+                {
+                    var s = placa.GetStream();
+                    s.Write(Encoding.ASCII.GetBytes("@" + mac), 0, mac.Length + 1);
+                    Thread.Sleep(500);
+                    var frame = new byte[20];
+                    frame[1] = 0x04;
+                    byte[] dados = { 0x00, 0x01, 0x00, 0x02, 0x10, 0x20, 0x30, 0x15, 0x01, 0x24, 0x60, 0, 0, 0, 0x00, 0 };
+                    Array.Copy(dados, 0, frame, 3, 16);
+                    s.Write(frame, 0, frame.Length);
+                    Thread.Sleep(2000);
+                }
+                var passagem = new PRO_PassagemDAO().RetornaPassagemPorClienteData(cliente, DateTime.Now.AddMinutes(-5), DateTime.Now.AddMinutes(1)).Single();
+                Assert.Equal(modulo.Codigo, passagem.CodigoEquipamento);
+                Assert.Equal("PASSAGEM", passagem.Evento);
+                Assert.Equal("001-00002", passagem.Serial);
+            }
+            finally
+            {
+                Chamar(servico, "OnStop");
+            }
+        }
+
+        static TcpClient Conectar(int porta)
+        {
+            for (int i = 0; ; i++)
+            {
+                try { return new TcpClient("127.0.0.1", porta); }
+                catch (SocketException) when (i < 50) { Thread.Sleep(100); }
+            }
+        }
+    }
+}
