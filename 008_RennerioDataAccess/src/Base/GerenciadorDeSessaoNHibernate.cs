@@ -1,8 +1,12 @@
 using NHibernate;
 using NHibernate.Cfg;
+using NHibernate.Cfg.MappingSchema;
+using NHibernate.Mapping.ByCode;
 using Rennerio.Classes;
 using Rennerio.DataAccess.Config;
 using System;
+using System.IO;
+using System.Reflection;
 
 namespace Rennerio.DataAccess.Base
 {
@@ -38,13 +42,30 @@ namespace Rennerio.DataAccess.Base
                         cfg.Properties.Add("command_timeout", "5000");
                         cfg.Properties.Add("hbm2ddl.auto", "update");
                         cfg.Properties.Add("connection.isolation", "ReadCommitted");
-                        ConfiguracaoBanco.MapearPorAtributos(cfg, typeof(ADM_UsuarioDTO).Assembly);
+                        ConfiguracaoBanco.MapearPorAtributos(cfg, typeof(ADM_UsuarioDTO).Assembly, MapasV2());
                         ConfiguracaoBanco.ConfigurarMariaDB(cfg);
 
                         _sessionFactory = ConfiguracaoBanco.CriarFabrica(cfg);
                     }
                     return _sessionFactory;
                 }
+            }
+        }
+
+        /// <summary>
+        /// Os Maps do DataAccess V2, quando o programa o traz junto (ver ConfiguracaoBanco.MapearPorAtributos).
+        /// </summary>
+        private static HbmMapping MapasV2()
+        {
+            try
+            {
+                ModelMapper mapper = new ModelMapper();
+                mapper.AddMappings(Assembly.Load("Rennerio.DataAccess.V2").GetExportedTypes());
+                return mapper.CompileMappingForAllExplicitlyAddedEntities();
+            }
+            catch (FileNotFoundException)
+            {
+                return null;
             }
         }
 

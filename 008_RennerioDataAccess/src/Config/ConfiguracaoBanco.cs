@@ -1,5 +1,6 @@
 using NHibernate;
 using NHibernate.Cfg;
+using NHibernate.Cfg.MappingSchema;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
@@ -70,8 +71,14 @@ namespace Rennerio.DataAccess.Config
         /// [MaxLength]/[StringLength] dão o tamanho; [Column(TypeName = "text" ou "...(max)")] e byte[] sem tamanho, o maior;
         /// uma pública cujo nome é a coluna de uma privada não é mapeada.
         /// </summary>
-        public static void MapearPorAtributos(Configuration cfg, Assembly assemblyDTOs)
+        /// <param name="mapasV2">Os Maps do DataAccess V2, quando há: um bool público que um Map também mapeia leva o tipo dele
+        /// (YesNo, S/N ou bit), para que as duas sessões leiam e gravem a mesma coluna do mesmo jeito.</param>
+        public static void MapearPorAtributos(Configuration cfg, Assembly assemblyDTOs, HbmMapping mapasV2 = null)
         {
+            Dictionary<string, string> tiposV2 = new Dictionary<string, string>();
+            foreach (HbmClass mapa in mapasV2?.RootClasses ?? new HbmClass[0])
+                foreach (HbmProperty propriedade in mapa.Properties.OfType<HbmProperty>())
+                    tiposV2[mapa.Name.Split(',')[0].Split('.').Last() + "." + propriedade.Name] = propriedade.type1 ?? propriedade.Type?.name;
             XNamespace ns = "urn:nhibernate-mapping-2.2";
             XElement raiz = new XElement(ns + "hibernate-mapping");
 
@@ -108,7 +115,14 @@ namespace Rennerio.DataAccess.Config
                 else
                     classe.Add(new XElement(ns + "composite-id", chaves.Select(c => Coluna(ns, "key-property", c))));
 
-                classe.Add(colunas.Except(chaves).Select(c => Coluna(ns, "property", c)));
+                classe.Add(colunas.Except(chaves).Select(c =>
+                {
+                    XElement coluna = Coluna(ns, "property", c);
+                    string tipoV2;
+                    if (c.PropertyType == typeof(bool) && tiposV2.TryGetValue(tipo.Name + "." + c.Name, out tipoV2) && tipoV2 != null)
+                        coluna.Add(new XAttribute("type", tipoV2));
+                    return coluna;
+                }));
                 raiz.Add(classe);
             }
 

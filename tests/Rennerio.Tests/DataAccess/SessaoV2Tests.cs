@@ -24,5 +24,21 @@ namespace Rennerio.Tests.DataAccess
             Assert.Equal(new[] { "ABC1D23" }, veiculoDAO.retornaListaPorCodigoCliente(codigoCliente).Select(s => s.Placa));
             Assert.Equal(new[] { "ABC1D23" }, new Rennerio.DataAccess.PRT_VeiculoDAO().RetornaListaPorClienteApartamento(codigoCliente, "12").Select(s => s.Placa));
         }
+
+        [Fact]
+        public void FlagGravadaPorUmaSessaoEhLidaPelaOutra()
+        {
+            int codigoCliente = new Random().Next(100000, int.MaxValue);
+            string modelo = "MODELO " + codigoCliente;
+            new Rennerio.DataAccess.PRO_TerminalBiometricoDAO().GravarOuAtualizar(new PRO_TerminalBiometricoDTO { CodigoCliente = codigoCliente, Modelo = modelo, StatusColeta = "", PontoDeColeta = true });
+
+            var terminalDAOV2 = new Rennerio.DataAccess.V2.PRO_TerminalBiometricoDAO();
+            PRO_TerminalBiometricoDTO terminal = terminalDAOV2.RetornarEquipamento(codigoCliente).Single();
+            Assert.True(terminal.PontoDeColeta);
+            terminal.PontoDeColeta = false;
+            terminalDAOV2.salvarOuAtualizar(terminal);
+
+            Assert.False(new Rennerio.DataAccess.PRO_TerminalBiometricoDAO().RetornaListaPorMarca(modelo).Single().PontoDeColeta);
+        }
     }
 }
