@@ -1,15 +1,15 @@
 using System;
-using System.Linq;
 using System.Net.Http;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.EntityFrameworkCore;
+using MySqlConnector;
 using Xunit;
 
 namespace Rennerio.Web.Tests.Api018
 {
     /// <summary>
-    /// Hosts 018 in the test process on the MariaDB of RENNERIO_DB, after creating the tables of
-    /// the web APIs' EF models that the database lacks. Each run works on a client code of its own.
+    /// Hosts 018 in the test process on the MariaDB server of RENNERIO_DB, in a database made from
+    /// its EF model. Each run works on a client code of its own.
     /// </summary>
     public class Api018Fixture : IDisposable
     {
@@ -20,37 +20,32 @@ namespace Rennerio.Web.Tests.Api018
         public HttpClient Client { get; }
         public int CodigoCliente { get; } = new Random().Next(100000, 999999);
 
+        private readonly string mConexaoOriginal = Environment.GetEnvironmentVariable("RENNERIO_DB");
+
         public Api018Fixture()
         {
-            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("RENNERIO_DB")))
-                Environment.SetEnvironmentVariable("RENNERIO_DB", "Server=127.0.0.1;Port=3306;Database=RENNERIO;User ID=rennerio;Password=rennerio");
+            // A database of its own on the server of RENNERIO_DB, made from 018's model: the tables
+            // that the desktop's mappings make in RENNERIO hold some flags as numbers.
+            var conexao = new MySqlConnectionStringBuilder(string.IsNullOrEmpty(mConexaoOriginal)
+                ? "Server=127.0.0.1;Port=3306;Database=RENNERIO;User ID=rennerio;Password=rennerio" : mConexaoOriginal);
+            conexao.Database = "RENNERIO_API018";
+            Environment.SetEnvironmentVariable("RENNERIO_DB", conexao.ConnectionString);
 
-            // 014 (the later version) shares the database and declares column defaults that 018 does
-            // not: its tables are made first, whichever API's tests start first.
-            CriaTabelas(new Rennerio.API.DataAccess.DataAccess());
-            CriaTabelas(new Rennerio.Web.API.DataAccess.DataAccess());
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                db.Database.EnsureDeleted();
+                db.Database.EnsureCreated();
+            }
 
             Factory = new WebApplicationFactory<Rennerio.Web.API.Program>();
             Client = Factory.CreateClient();
-        }
-
-        private static void CriaTabelas(DbContext pContexto)
-        {
-            using (pContexto)
-            {
-                foreach (var comando in pContexto.Database.GenerateCreateScript().Split(";" + Environment.NewLine).Select(s => s.Trim()))
-                {
-                    // Tables only: one that the desktop's mappings made first may lack an indexed column.
-                    if (comando.StartsWith("CREATE TABLE "))
-                        pContexto.Database.ExecuteSqlRaw(comando.Replace("CREATE TABLE ", "CREATE TABLE IF NOT EXISTS "));
-                }
-            }
         }
 
         public void Dispose()
         {
             Client.Dispose();
             Factory.Dispose();
+            Environment.SetEnvironmentVariable("RENNERIO_DB", mConexaoOriginal);
         }
     }
 
