@@ -69,7 +69,7 @@ namespace Rennerio.DataAccess.Config
         /// Tabela: [Table] ou o nome da classe sem "DTO". Chave: as propriedades [Key] (por [Column(Order)]), ou Codigo.
         /// Colunas: propriedades públicas com get e set, e as privadas que têm [Column] (as "TMP" S/N);
         /// [MaxLength]/[StringLength] dão o tamanho; [Column(TypeName = "text" ou "...(max)")] e byte[] sem tamanho, o maior;
-        /// uma pública cujo nome é a coluna de uma privada não é mapeada.
+        /// uma pública cujo nome ou coluna é a coluna de uma privada não é mapeada.
         /// </summary>
         /// <param name="mapasV2">Os Maps do DataAccess V2, quando há: um bool público que um Map também mapeia leva o tipo dele
         /// (YesNo, S/N ou bit), para que as duas sessões leiam e gravem a mesma coluna do mesmo jeito.</param>
@@ -186,7 +186,7 @@ namespace Rennerio.DataAccess.Config
 
             // Nomes de coluna não distinguem maiúsculas no banco.
             HashSet<string> colunasPrivadas = new HashSet<string>(propriedades.Where(p => !p.GetMethod.IsPublic).Select(NomeColuna), StringComparer.OrdinalIgnoreCase);
-            return propriedades.Where(p => !p.GetMethod.IsPublic || !colunasPrivadas.Contains(p.Name))
+            return propriedades.Where(p => !p.GetMethod.IsPublic || !(colunasPrivadas.Contains(p.Name) || colunasPrivadas.Contains(NomeColuna(p))))
                 .GroupBy(NomeColuna, StringComparer.OrdinalIgnoreCase).Select(g => g.First()).ToList();
         }
 
