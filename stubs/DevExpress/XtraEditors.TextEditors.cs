@@ -264,15 +264,15 @@ namespace DevExpress.XtraEditors
             return ListBindingHelper.GetList(source is BindingSource bs ? bs.List : source) as IList;
         }
 
+        /// <summary>Chooses the row whose ValueMember is the value; a value not (yet) in the list is kept and chosen when the list gets it.</summary>
         private void SetValue(object value)
         {
-            if (value == null || value == DBNull.Value || DataSource == null) { pendingValue = DataSource == null ? value : null; SelectedIndex = -1; return; }
-            pendingValue = null;
-            if (string.IsNullOrEmpty(ValueMember)) { SelectedItem = value; return; }
+            pendingValue = value == DBNull.Value ? null : value;
+            if (pendingValue == null || DataSource == null) { SelectedIndex = -1; return; }
             for (int i = 0; i < Items.Count; i++)
             {
-                object v = FilterItemOnProperty(Items[i], ValueMember);
-                if (Equals(v, value) || Convert.ToString(v) == Convert.ToString(value)) { SelectedIndex = i; return; }
+                object v = string.IsNullOrEmpty(ValueMember) ? Items[i] : FilterItemOnProperty(Items[i], ValueMember);
+                if (Equals(v, value) || Convert.ToString(v) == Convert.ToString(value)) { pendingValue = null; SelectedIndex = i; return; }
             }
             SelectedIndex = -1;
         }
@@ -288,7 +288,13 @@ namespace DevExpress.XtraEditors
         }
 
         public event EventHandler EditValueChanged;
-        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); if (!binding) EditValueChanged?.Invoke(this, EventArgs.Empty); }
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            if (binding) return;
+            if (SelectedIndex >= 0) pendingValue = null;
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+        }
 
         /// <summary>The data-source row of the chosen item.</summary>
         public object GetSelectedDataRow() { return SelectedIndex < 0 ? null : SelectedItem; }
