@@ -53,11 +53,14 @@ namespace Rennerio.Tests.Services
         }
 
         [Fact]
-        public void MongoTransfer_moves_passages_older_than_15_days_to_mongo_and_deletes_them_from_sql()
+        public void MongoTransfer_moves_passages_older_than_15_days_and_closed_events_older_than_90_to_mongo_and_deletes_them_from_sql()
         {
             var passagens = new PRO_PassagemDAO();
             var velha = passagens.GravarOuAtualizar(new PRO_PassagemDTO { CodigoCliente = cliente, Evento = "PASSAGEM", DataHora = DateTime.Now.AddDays(-20), DataHoraGerou = DateTime.Now.AddDays(-20) });
             var nova = passagens.GravarOuAtualizar(new PRO_PassagemDTO { CodigoCliente = cliente, Evento = "PASSAGEM", DataHora = DateTime.Now.AddDays(-1), DataHoraGerou = DateTime.Now.AddDays(-1) });
+            var eventos = new PRT_EventoFechadoDAO();
+            var eventoVelho = eventos.GravarOuAtualizar(new PRT_EventoFechadoDTO { CodigoCliente = cliente, ContactID = "R100", StatusEvento = "F", DataHoraChegada = DateTime.Now.AddDays(-100) });
+            var eventoRecente = eventos.GravarOuAtualizar(new PRT_EventoFechadoDTO { CodigoCliente = cliente, ContactID = "R100", StatusEvento = "F", DataHoraChegada = DateTime.Now.AddDays(-30) });
 
             // As tmr_Elapsed does at 02:00: the client from RENNERIO_MONGO, then the transfer.
             var servico = Servico("MongoTransfer");
@@ -71,6 +74,11 @@ namespace Rennerio.Tests.Services
             var restantes = passagens.RetornaPassagemPorClienteData(cliente, DateTime.Now.AddDays(-30), DateTime.Now).Select(p => p.Codigo).ToList();
             Assert.DoesNotContain(velha.Codigo, restantes);
             Assert.Contains(nova.Codigo, restantes);
+            // Closed events stay 90 days.
+            var eventosMovidos = banco.GetCollection<BsonDocument>("PRT_EventoFechado").Find(new BsonDocument("CodigoCliente", cliente)).ToList();
+            Assert.Equal(new[] { eventoVelho.Codigo }, eventosMovidos.Select(d => d["Codigo"].ToInt32()));
+            Assert.Null(eventos.RetornarPorCodigo(eventoVelho.Codigo));
+            Assert.NotNull(eventos.RetornarPorCodigo(eventoRecente.Codigo));
         }
 
         [Fact]
@@ -101,7 +109,34 @@ namespace Rennerio.Tests.Services
         }
 
         [Fact]
-        public void ConexaoNiceModuloGuaritaServer_stores_the_passage_a_board_sends_on_port_9050()
+        public void ConfiguradorHikVision_points_the_event_notifications_of_each_terminal_at_the_server()
+        {
+            string notificacao = null;
+            using (var terminal = new ServidorHttpTeste((pedido, corpo) =>
+            {
+                if (pedido.Headers["Authorization"] == null)
+                    return (401, "", "Digest realm=\"DS\", nonce=\"n1\", qop=\"auth\"");
+                if (pedido.HttpMethod == "PUT" && pedido.Url.AbsolutePath == "/ISAPI/Event/notification/httpHosts")
+                    notificacao = corpo;
+                return (200, "", null);
+            }))
+            {
+                new PRO_Hikvision_FacialDAO().GravarOuAtualizar(new PRO_Hikvision_FacialDTO { CodigoCliente = cliente, Descricao = "FACIAL", Host = "127.0.0.1",
+                    Porta = terminal.Porta.ToString(), Usuario = "admin", Senha = "admin", DataCadastro = DateTime.Now, UltimoRecebimento = DateTime.Now });
+                var servico = Servico("ConfiguradorHikVision");
+                var parametro = ((Rennerio.Negocios.Services.Processador.ConfiguradorHikvisionNegocios)Campo(servico, "_negocios").GetValue(servico)).Parametro;
+                parametro.HostServidor = "127.0.0.1";
+                parametro.PortaServidorWebAPI = "5000";
+
+                Chamar(servico, "Processo");
+            }
+
+            Assert.Contains("<ipAddress>127.0.0.1</ipAddress>", notificacao);
+            Assert.Contains("<portNo>5000</portNo>", notificacao);
+        }
+
+        [Fact]
+        public void ConexaoNiceModuloGuaritaServer_stores_the_passage_and_the_panic_event_a_board_sends_on_port_9050()
         {
             string mac = "MAC" + cliente;
             var modulo = new PRO_ModuloGuaritaDAO().GravarOuAtualizar(new PRO_ModuloGuaritaDTO { CodigoCliente = cliente, Descricao = "GUARITA", MacAddress = mac, DataCadastro = DateTime.Now, UltimoRecebimento = DateTime.Now });
@@ -123,12 +158,18 @@ namespace Rennerio.Tests.Services
                     byte[] dados = { 0x00, 0x01, 0x00, 0x02, 0x10, 0x20, 0x30, 0x15, 0x01, 0x24, 0x60, 0, 0, 0, 0x00, 0 };
                     Array.Copy(dados, 0, frame, 3, 16);
                     s.Write(frame, 0, frame.Length);
+                    Thread.Sleep(500);
+                    // The same tag's panic button.
+                    frame[3] = 0x90;
+                    s.Write(frame, 0, frame.Length);
                     Thread.Sleep(2000);
                 }
                 var passagem = new PRO_PassagemDAO().RetornaPassagemPorClienteData(cliente, DateTime.Now.AddMinutes(-5), DateTime.Now.AddMinutes(1)).Single();
                 Assert.Equal(modulo.Codigo, passagem.CodigoEquipamento);
                 Assert.Equal("PASSAGEM", passagem.Evento);
                 Assert.Equal("001-00002", passagem.Serial);
+                var panico = new PRT_EventoDAO().ValidaExistenciaDoEventoEmAbertoSemLeitora(cliente, "E130");
+                Assert.NotNull(panico);
             }
             finally
             {
