@@ -8,8 +8,9 @@ namespace Rennerio.DataAccess.Base
         /// <summary>
         /// O banco a que o DataAccess se conecta (o Processador o devolve a quem pede "DEFAULT").
         /// Vem de RENNERIO_DB; sem ela, null (o arquivo de conexão do SQL Server não é lido aqui).
+        /// Só vai em JSON, com os campos do BancoDeDados de quem o recebe.
         /// </summary>
-        public static BancoDeDados Banco
+        public static object Banco
         {
             get
             {
@@ -17,7 +18,7 @@ namespace Rennerio.DataAccess.Base
                     return null;
 
                 MySqlConnectionStringBuilder conexao = new MySqlConnectionStringBuilder(ConfiguracaoBanco.ConexaoMariaDB);
-                return new BancoDeDados { Host = conexao.Server, Porta = conexao.Port.ToString(), CatologoInicial = conexao.Database, Usuario = conexao.UserID, Senha = conexao.Password };
+                return new { Host = conexao.Server, Porta = conexao.Port.ToString(), CatologoInicial = conexao.Database, Usuario = conexao.UserID, Senha = conexao.Password };
             }
         }
     }
