@@ -157,14 +157,25 @@ namespace DevExpress.XtraGrid.Views.Base
             return current == DBNull.Value ? null : current;
         }
 
-        private static Type FieldType(IList list, object source, string fieldName)
+        private static Type FieldType(object source, string fieldName)
         {
             if (string.IsNullOrEmpty(fieldName) || fieldName.Contains(".")) return null;
             PropertyDescriptor pd = ListBindingHelper.GetListItemProperties(source)[fieldName];
             return pd == null ? null : Nullable.GetUnderlyingType(pd.PropertyType) ?? pd.PropertyType;
         }
 
-        private bool IsCheckSelect { get { return OptionsSelectionBase.MultiSelect && OptionsSelectionBase.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect; } }
+        private bool IsCheckSelect { get { return OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect; } }
+
+        /// <summary>A value shown in a check box column: a bool, or a number or text that reads as true.</summary>
+        private static bool IsTrue(object value)
+        {
+            if (value is bool b) return b;
+            if (value == null) return false;
+            bool parsed;
+            if (bool.TryParse(Convert.ToString(value), out parsed)) return parsed;
+            decimal number;
+            return decimal.TryParse(Convert.ToString(value), out number) && number != 0;
+        }
 
         /// <summary>Reads the data source again and shows its items.</summary>
         public override void RefreshData()
@@ -188,7 +199,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 Type itemType = ListBindingHelper.GetListItemType(source);
                 if (columnsDirty || itemType != builtItemType || grid.Columns.Count == 0)
                 {
-                    BuildColumns(grid, list, source);
+                    BuildColumns(grid, source);
                     builtItemType = itemType;
                     columnsDirty = false;
                     GridControl.BuildFilterRow();
@@ -207,11 +218,10 @@ namespace DevExpress.XtraGrid.Views.Base
                         object value = GetFieldValue(item, gridColumn.FieldName);
                         if (grid.Columns[c] is DataGridViewButtonColumn && value == null)
                             value = gridColumn.ColumnEdit is RepositoryItemButtonEdit be && be.Buttons.Count > 0 ? be.Buttons[0].DisplayText : "...";
-                        if (grid.Columns[c] is DataGridViewCheckBoxColumn) value = value != null && value is bool b ? b : value != null && Convert.ToBoolean(value);
+                        if (grid.Columns[c] is DataGridViewCheckBoxColumn) value = IsTrue(value);
                         row.Cells[c].Value = value;
                     }
                     row.Tag = item;
-                    if (OptionsView.RowAutoHeight) row.Height = Math.Max(row.Height, RowHeight);
                     rows.Add(row);
                 }
                 int oldCount = grid.Rows.Count;
@@ -229,14 +239,14 @@ namespace DevExpress.XtraGrid.Views.Base
             finally { building = false; }
         }
 
-        private void BuildColumns(DataGridView grid, IList list, object source)
+        private void BuildColumns(DataGridView grid, object source)
         {
             grid.Columns.Clear();
             if (IsCheckSelect)
                 grid.Columns.Add(new DataGridViewCheckBoxColumn { Name = SelectColumnName, HeaderText = "", Width = 24, AutoSizeMode = DataGridViewAutoSizeColumnMode.None, SortMode = DataGridViewColumnSortMode.NotSortable });
             foreach (GridColumn column in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
             {
-                Type type = FieldType(list, source, column.FieldName);
+                Type type = FieldType(source, column.FieldName);
                 DataGridViewColumn dgvColumn;
                 if (column.ColumnEdit is RepositoryItemButtonEdit && !(column.ColumnEdit is RepositoryItemLookUpEditBase) && !(column.ColumnEdit is RepositoryItemCheckedComboBoxEdit) && !(column.ColumnEdit is RepositoryItemDateEdit))
                     dgvColumn = new DataGridViewButtonColumn { FlatStyle = FlatStyle.Popup };
@@ -248,7 +258,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 dgvColumn.Tag = column;
                 dgvColumn.Width = Math.Max(column.Width, 20);
                 if (column.MinWidth > 0) dgvColumn.MinimumWidth = Math.Min(column.MinWidth, 1000);
-                dgvColumn.SortMode = DataGridViewColumnSortMode.Automatic;
+                dgvColumn.SortMode = dgvColumn is DataGridViewImageColumn ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;
                 dgvColumn.ReadOnly = column.OptionsColumn.ReadOnly || !column.OptionsColumn.AllowEdit || string.IsNullOrEmpty(column.FieldName);
                 if (!string.IsNullOrEmpty(column.DisplayFormat.FormatString) && column.DisplayFormat.FormatType != FormatType.None && !column.DisplayFormat.FormatString.Contains("{"))
                     dgvColumn.DefaultCellStyle.Format = column.DisplayFormat.FormatString;
@@ -384,7 +394,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     try
                     {
                         try { grid.CurrentCell = grid.Rows[rowHandle].Cells[first.Index]; } catch (InvalidOperationException) { }
-                        if (!OptionsSelectionBase.MultiSelect || !IsCheckSelect) { grid.ClearSelection(); grid.Rows[rowHandle].Selected = true; }
+                        if (!OptionsSelection.MultiSelect || !IsCheckSelect) { grid.ClearSelection(); grid.Rows[rowHandle].Selected = true; }
                     }
                     finally { building = false; }
                 }
@@ -401,7 +411,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (grid == null) return new int[0];
             if (IsCheckSelect)
                 return grid.Rows.Cast<DataGridViewRow>().Where(r => r.Cells[SelectColumnName].Value is bool b && b).Select(r => r.Index).ToArray();
-            if (!OptionsSelectionBase.MultiSelect) return FocusedRowHandle >= 0 ? new[] { FocusedRowHandle } : new int[0];
+            if (!OptionsSelection.MultiSelect) return FocusedRowHandle >= 0 ? new[] { FocusedRowHandle } : new int[0];
             return grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
         }
 
@@ -485,7 +495,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridOptionsFind OptionsFind { get; private set; }
         public GridOptionsFilter OptionsFilter { get; private set; }
         public GridViewAppearances Appearance { get; private set; }
-        private GridOptionsSelection OptionsSelectionBase { get { return OptionsSelection; } }
         #endregion
 
         #region Events
