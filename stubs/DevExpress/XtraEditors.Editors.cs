@@ -68,14 +68,24 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemDateEdit Properties { get { return properties; } }
 
+        /// <summary>The picker's custom format: the display format (a standard one spelled out), else the short date.</summary>
         private string DateFormat
         {
             get
             {
                 var f = properties.DisplayFormat;
-                if (f.FormatType != FormatType.None && !string.IsNullOrEmpty(f.FormatString)) return f.FormatString;
-                var m = properties.Mask.EditMask;
-                return string.IsNullOrEmpty(m) ? "dd/MM/yyyy" : m;
+                string format = f.FormatType != FormatType.None && !string.IsNullOrEmpty(f.FormatString) ? f.FormatString : properties.Mask.EditMask;
+                var patterns = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat;
+                switch (format)
+                {
+                    case null: case "": case "d": return patterns.ShortDatePattern;
+                    case "D": return patterns.LongDatePattern;
+                    case "g": return patterns.ShortDatePattern + " " + patterns.ShortTimePattern;
+                    case "G": return patterns.ShortDatePattern + " " + patterns.LongTimePattern;
+                    case "t": return patterns.ShortTimePattern;
+                    case "T": return patterns.LongTimePattern;
+                    default: return format;
+                }
             }
         }
 
@@ -92,7 +102,6 @@ namespace DevExpress.XtraEditors
                     Value = d;
                 }
                 else CustomFormat = " ";
-                Enabled = Enabled && true;
             }
             finally { setting = false; }
         }

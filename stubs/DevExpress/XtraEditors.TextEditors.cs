@@ -61,7 +61,7 @@ namespace DevExpress.XtraEditors
             bool numeric = p.Mask.MaskType == Mask.MaskType.Numeric || p.MaskSettings.Get("MaskManagerType") as Type == typeof(DevExpress.Data.Mask.NumericMaskManager);
             if (numeric && !char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
             {
-                string mask = (Convert.ToString(p.MaskSettings.Get("mask")) ?? p.Mask.EditMask ?? "").ToLowerInvariant();
+                string mask = (p.MaskSettings.Get("mask") as string ?? p.Mask.EditMask ?? "").ToLowerInvariant();
                 bool whole = mask.StartsWith("d") || mask == "f0" || mask == "n0";
                 bool separator = e.KeyChar == ',' || e.KeyChar == '.';
                 if (whole || !(separator || (e.KeyChar == '-' && SelectionStart == 0))) e.Handled = true;
