@@ -194,6 +194,7 @@ namespace DevExpress.XtraEditors
         private readonly RepositoryItemCheckedComboBoxEdit properties = new RepositoryItemCheckedComboBoxEdit();
         private readonly Button dropButton = new Button { Text = "v", Dock = DockStyle.Right, Width = 20, TabStop = false };
         private string toolTip, toolTipTitle;
+        private IBindingList boundList;
 
         public CheckedComboBoxEdit()
         {
@@ -206,8 +207,18 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemCheckedComboBoxEdit Properties { get { return properties; } }
 
+        protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); if (e.Button == MouseButtons.Left) ShowPopup(); }
+
+        /// <summary>Fills the items from Properties.DataSource, again whenever that list changes.</summary>
         private void LoadDataSourceItems()
         {
+            var source = ListBindingHelper.GetList(properties.DataSource) as IBindingList;
+            if (source != boundList)
+            {
+                if (boundList != null) boundList.ListChanged -= SourceListChanged;
+                boundList = source;
+                if (boundList != null) boundList.ListChanged += SourceListChanged;
+            }
             if (properties.DataSource == null) return;
             var list = ListBindingHelper.GetList(properties.DataSource is BindingSource bs ? bs.List : properties.DataSource) as IList;
             if (list == null) return;
@@ -219,6 +230,11 @@ namespace DevExpress.XtraEditors
                 object text = string.IsNullOrEmpty(properties.DisplayMember) ? row : TypeDescriptor.GetProperties(row)[properties.DisplayMember]?.GetValue(row);
                 properties.Items.Add(new CheckedListBoxItem(value, Convert.ToString(text), checkedValues.Contains(value) ? CheckState.Checked : CheckState.Unchecked));
             }
+        }
+
+        private void SourceListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType != ListChangedType.ItemChanged) LoadDataSourceItems();
         }
 
         private IEnumerable<object> CheckedValues()
