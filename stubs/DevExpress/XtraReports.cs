@@ -67,9 +67,11 @@ namespace DevExpress.XtraReports.UI
         {
             var bands = Bands.ToList();
             if (Detail != null && !bands.Contains(Detail)) bands.Add(Detail);
-            foreach (var field in GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
-                if (typeof(Band).IsAssignableFrom(field.FieldType) && field.GetValue(this) is Band b && !bands.Contains(b)) bands.Add(b);
-            return bands.SelectMany(b => b.Controls.Cast<XRControl>());
+            var fields = GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).Select(f => f.GetValue(this)).ToList();
+            bands.AddRange(fields.OfType<Band>().Where(b => !bands.Contains(b)));
+            var controls = bands.SelectMany(b => b.Controls.Cast<XRControl>()).ToList();
+            controls.AddRange(fields.OfType<XRControl>().Where(c => !controls.Contains(c)));
+            return controls;
         }
 
         /// <summary>A print document of the report.</summary>
