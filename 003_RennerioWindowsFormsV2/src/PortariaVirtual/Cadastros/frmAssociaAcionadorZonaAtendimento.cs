@@ -9,12 +9,9 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 
 using Rennerio.Classes;
-using Rennerio.Classes.Comuns;
-using Rennerio.Classes.Comuns.Ligacao;
 using Rennerio.View.V2.PortariaVirtual.Cadastros;
 using Rennerio.Negocios.V2.PortariaVirtual.Cadastros;
 using DevExpress.XtraEditors.Repository;

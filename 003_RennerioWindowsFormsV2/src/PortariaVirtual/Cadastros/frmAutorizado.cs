@@ -109,6 +109,8 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
             }
         }
 
+        public List<PRT_AutorizadoDTO> ListaAutorizadoOutros { get; set; }
+
         public PRT_ApartamentoDTO Unidade { get; set; }
 
         public List<PRO_RotaUniversalDTO> Rotas

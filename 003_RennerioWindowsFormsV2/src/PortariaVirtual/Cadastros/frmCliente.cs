@@ -11,7 +11,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Linq;
 using System.Windows.Forms;
-using Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes;
 
 namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
 {

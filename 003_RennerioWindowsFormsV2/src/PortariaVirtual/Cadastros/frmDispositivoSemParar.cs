@@ -9,8 +9,6 @@ using Rennerio.Negocios;
 using Newtonsoft.Json;
 using Rennerio.Integracoes;
 using Rennerio.Framework;
-using Rennerio.Framework.Object;
-using Rennerio.WindowsForms.V2.Controles.Componentes;
 using Rennerio.Negocios.V2.PortariaVirtual.Cadastros;
 using Rennerio.View.V2.PortariaVirtual.Cadastros;
 using DevExpress.XtraGrid.Views.Grid;

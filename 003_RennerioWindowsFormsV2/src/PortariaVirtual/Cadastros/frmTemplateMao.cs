@@ -1,6 +1,5 @@
 using Rennerio.Classes;
 using Rennerio.Framework.SDK;
-using Rennerio.Mongo.Access;
 using Rennerio.Negocios.V2.PortariaVirtual.Cadastros;
 using Rennerio.View.V2.PortariaVirtual.Cadastros;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Consultas;

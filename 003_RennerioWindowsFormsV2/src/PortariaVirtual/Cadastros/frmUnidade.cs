@@ -12,6 +12,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
         private  UnidadeNegocios _negocios;
         private PRT_ApartamentoDTO _unidade;
         public int CodigoCliente { get; set; }
+        public List<PRO_RotaUniversalDTO> ListaRotas { get; set; }
         public List<PRT_ApartamentoDTO> ListaUnidades { set { BSUnidadeDTO.Clear(); BSUnidadeDTO.DataSource = value; gvUnidades.BestFitColumns(); } }
         public PRT_ApartamentoDTO Unidade
         {

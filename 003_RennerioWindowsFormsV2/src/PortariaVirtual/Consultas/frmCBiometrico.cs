@@ -1,5 +1,4 @@
 using Rennerio.Classes;
-using Rennerio.Framework.Modelo;
 using Rennerio.Framework.Util;
 using Rennerio.Negocios.V2.PortariaVirtual.Consultas;
 using Rennerio.View.V2.PortariaVirtual.Consultas;

@@ -5,15 +5,12 @@ using DevExpress.XtraEditors;
 using Rennerio.Classes;
 using Rennerio.View.V2.PortariaVirtual.Consultas;
 using Rennerio.Negocios.V2.PortariaVirtual.Consultas;
-using DevExpress.Skins;
 using DevExpress.UserSkins;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Utils;
-using DevExpress.XtraGrid.Drawing;
 
 namespace Rennerio.WindowsForms.V2.PortariaVirtual.Consultas
 {

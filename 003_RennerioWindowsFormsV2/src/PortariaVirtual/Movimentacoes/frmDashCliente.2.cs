@@ -3,33 +3,23 @@ using System.Drawing;
 using System.Windows.Forms;
 using Rennerio.Classes;
 using Rennerio.Classes.Base;
-using Rennerio.Framework.View;
 using DevExpress.XtraEditors;
 using System.Security.Cryptography;
 using System.Diagnostics;
-using Rennerio.Classes.Helpers;
 using Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros;
-using DevExpress.XtraCharts;
-using Rennerio.Classes.Report;
-using DevExpress.XtraCharts.Designer;
 using Rennerio.Framework.Util;
 using DevExpress.XtraGrid.Columns;
 
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraLayout;
 using Rennerio.Negocios.V2.PortariaVirtual.Movimentacoes;
 using Rennerio.View.V2.PortariaVirtual.Movimentacoes;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Consultas;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros;
 using Rennerio.WindowsForms.V2.Processador.Movimentacoes;
 using Rennerio.WindowsForms.V2.Componentes;
-using Rennerio.Integracoes.HikCentral;
-using Rennerio.Integracoes.HikCentral.Entidades;
 using Rennerio.Integracoes.Hikvision;
 using Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes;
 
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraLayout.Utils;
 
 namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
 {

@@ -1,15 +1,8 @@
 using Rennerio.Classes;
-using Rennerio.Classes.Classes;
-using Rennerio.Classes.Classes.SuporteTecnico;
-using Rennerio.Classes.Integracao.Mesa_Webservice;
-using Rennerio.Classes.Util;
 using Rennerio.Negocios.Base;
-using Rennerio.Negocios.Base.PortariaVirtual;
 using Rennerio.Negocios.V2.PortariaVirtual.Movimentacoes;
-using Rennerio.Negocios.V2.PortariaVirtual.WebService;
 using Rennerio.View.Base;
 using Rennerio.View.V2.PortariaVirtual.Movimentacoes;
-using Rennerio.WindowsForms.Base;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Consultas;
 using Rennerio.WindowsForms.V2.Processador.Cadastros;

@@ -1,6 +1,5 @@
 using Rennerio.Classes;
 using Rennerio.WindowsForms.V2.Componentes;
-using Rennerio.WindowsForms.V2.Funcoes;
 using Rennerio.Negocios.V2.PortariaVirtual.Movimentacoes;
 using Rennerio.View.V2.PortariaVirtual.Movimentacoes;
 using System;

@@ -6,7 +6,6 @@ using Rennerio.Classes;
 using Rennerio.Integracoes;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.ButtonPanel;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
 {

@@ -8,13 +8,10 @@ using System.Collections.Generic;
 using System.Net.Http;
 using System.Net.Http.Headers;
 
-using Emgu.CV.UI;
 
-using AutoUpdaterDotNET;
 
 using Newtonsoft.Json.Linq;
 
-using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -24,7 +21,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Utils;
 using DevExpress.XtraTab;
 
@@ -33,9 +29,6 @@ using Rennerio.Framework;
 using Rennerio.Negocios;
 using Rennerio.View;
 using Rennerio.View.Monitoramento.Movimentacoes;
-using Rennerio.WindowsForms.Integracoes;
-using Rennerio.WindowsForms.V2.Aplicacao;
-using Rennerio.WindowsForms.V2.PortariaVirtual.Cadastro;
 
 namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
 {

@@ -1,7 +1,5 @@
 using Rennerio.Classes;
-using Rennerio.Integracoes.CrachaQRCode;
 using Rennerio.View.Monitoramento.Movimentacoes;
-using Rennerio.WindowsForms.V2.PortariaVirtual.ConfiguracoesAdmin;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using System;
@@ -16,7 +14,6 @@ using System.Threading.Tasks;
 using System.Text;
 using System.Windows.Forms;
 using Rennerio.Negocios;
-using AsterNET;
 
 namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
 {

@@ -1,19 +1,12 @@
 namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
 {
-    using AsterNET.Manager;
-    using AsterNET.Manager.Action;
     using Rennerio.Classes;
-    using Rennerio.Classes.Aplicacao;
-    using Rennerio.Classes.Aplicacao.Storage;
     using Rennerio.Framework;
     using Rennerio.Framework.Utils;
     using Rennerio.Negocios.V2;
-    using Rennerio.Negocios.V2.Servicos.Services;
     using Rennerio.View.Monitoramento.Movimentacoes;
     using Rennerio.WindowsForms.V2.Componentes;
-    using Rennerio.WindowsForms.V2.PortariaVirtual.ArmariosEntregas;
     using Rennerio.WindowsForms.V2.PortariaVirtual.Consultas;
-    using Rennerio.WindowsForms.V2.PortariaVirtual.Movimentos;
     using DevExpress.XtraEditors;
     using Newtonsoft.Json;
     using System;

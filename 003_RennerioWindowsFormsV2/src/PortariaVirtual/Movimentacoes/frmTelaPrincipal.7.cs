@@ -1,7 +1,6 @@
 using Rennerio.Framework.NORRIREN;
 using Rennerio.Framework.NORRIREN.Classes;
 using Rennerio.Classes.Base;
-using Rennerio.WindowsForms.Base;
 using DevExpress.XtraBars.Docking2010;
 using Emgu.CV;
 using Rennerio.View.Monitoramento.Movimentacoes;
@@ -14,18 +13,12 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraCharts.Native;
 using Rennerio.Classes;
-using DevExpress.Utils.Extensions;
-using DevExpress.XtraEditors.Filtering;
 using System.Diagnostics;
-using DevExpress.XtraReports.Design;
 using Rennerio.Negocios.Base;
 using DevExpress.Utils.Drawing;
 using System.Data.SqlTypes;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.DataProcessing.InMemoryDataProcessor;
-using AdvantechWise;
 using System.Runtime.Remoting.Messaging;
 using Microsoft.Win32;
 using Rennerio.Negocios.Processador;
@@ -33,10 +26,7 @@ using Rennerio.Integracoes.MeuCondominioWeb;
 using Rennerio.Integracoes.MeuCondominioWeb.Classes;
 using System.Linq.Expressions;
 using Newtonsoft.Json;
-using DevExpress.XtraReports.Expressions;
-using Rennerio.SoftPhone.Base;
 using RestSharp;
-using Rennerio.Classes.Monitoramento;
 
 namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
 {

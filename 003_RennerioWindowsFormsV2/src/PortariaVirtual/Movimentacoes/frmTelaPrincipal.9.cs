@@ -4,20 +4,16 @@ using Rennerio.Integracoes;
 using Rennerio.Negocios.Monitoramento.Movimentacoes;
 using Rennerio.View.Monitoramento.Movimentacoes;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros;
-using Rennerio.WindowsForms.V2.PortariaVirtual.Monitoramento.Operacao;
-using DevExpress.Data.Helpers;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking2010;
-using DevExpress.XtraBars.Ribbon.DragEngine;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraSplashScreen;
 using RestSharp;
@@ -25,7 +21,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using static Rennerio.Classes.Enumeradores.Enumerador;
 using Method = RestSharp.Method;
 
 

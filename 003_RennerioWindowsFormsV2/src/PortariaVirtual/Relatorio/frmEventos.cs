@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Rennerio.Classes;
 using Rennerio.Classes.Base;
-using Rennerio.Negocios.Enumeradores;
 using Rennerio.Negocios.Monitoramento.Relatorio;
 using Rennerio.View.Monitoramento.Relatorio;
 using Rennerio.WindowsForms.V2.Properties;

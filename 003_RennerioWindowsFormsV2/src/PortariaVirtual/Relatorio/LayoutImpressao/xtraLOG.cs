@@ -1,0 +1,13 @@
+namespace Rennerio.WindowsForms.V2.PortariaVirtual.Relatorio.LayoutImpressao
+{
+    /// <summary>
+    /// Layout de impressão do relatório: o de xtraGenerico com o seu título.
+    /// </summary>
+    public class xtraLOG : xtraGenerico
+    {
+        public xtraLOG()
+        {
+            this.xrLabel2.Text = "RELATÓRIO DE LOG";
+        }
+    }
+}
