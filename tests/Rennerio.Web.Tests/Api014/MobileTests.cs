@@ -1,0 +1,50 @@
+using System;
+using System.Net;
+using Newtonsoft.Json.Linq;
+using Rennerio.Classes;
+using Xunit;
+using Banco = Rennerio.API.DataAccess.DataAccess;
+
+namespace Rennerio.Web.Tests.Api014
+{
+    /// <summary>
+    /// The older resident app (Mobile/Login with the tokens in the route): the login answers the
+    /// user's key, made of the client code in hexadecimal and the unit.
+    /// </summary>
+    [Collection("Api014")]
+    public class MobileTests
+    {
+        private readonly Api014Fixture mFixture;
+
+        public MobileTests(Api014Fixture pFixture)
+        {
+            mFixture = pFixture;
+        }
+
+        private JObject Login(string pUsuario, string pSenha)
+        {
+            var resposta = mFixture.Client.GetAsync("/Mobile/Login/" + Uri.EscapeDataString("<MOBILE_TOKEN>") + "/" + pUsuario + "/" + pSenha + "/").Result;
+            Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
+            return JObject.Parse(resposta.Content.ReadAsStringAsync().Result);
+        }
+
+        [Fact]
+        public void Login_AnswersTheKeyOfTheUsersClientAndUnit()
+        {
+            int cliente = mFixture.CodigoCliente + 1;
+            string usuario = "m" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            using (var db = new Banco())
+            {
+                db.PRT_Cliente.Add(new PRT_ClienteDTO { Codigo = cliente, RazaoSocial = "Residencial Ipê", NomeFantasia = "Ipê" });
+                db.APT_Usuario.Add(new APT_UsuarioDTO { CodigoCliente = cliente, NumeroApartamento = "702", NomeUsuario = usuario, SenhaUsuario = "pw", Nome = "Rui" });
+                db.SaveChanges();
+            }
+
+            var retorno = Login(usuario, "pw");
+
+            Assert.Equal(cliente.ToString("X") + "$702", (string)retorno["chaveUsuario"]);
+            Assert.Equal("Residencial Ipê", (string)retorno["nomeCliente"]);
+            Assert.Equal("SENHA NÃO CONFERE.", (string)Login(usuario, "outra")["numeroApartamento"]);
+        }
+    }
+}
