@@ -7,6 +7,7 @@ using Rennerio.View.Administrador.Cadastros;
 using Rennerio.Classes;
 using Rennerio.Negocios.Base;
 using Rennerio.DataAccess.Base;
+using Rennerio.Framework.Util;
 
 namespace Rennerio.Negocios.Administrador.Cadastros
 {

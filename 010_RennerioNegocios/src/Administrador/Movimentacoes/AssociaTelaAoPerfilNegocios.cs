@@ -6,6 +6,7 @@ using Rennerio.View.Administrador.Movimentacoes;
 using Rennerio.Classes;
 using Rennerio.DataAccess.Base;
 using Rennerio.Negocios.Base;
+using Rennerio.Framework.Util;
 
 namespace Rennerio.Negocios.Administrador.Movimentacoes
 {

@@ -2,6 +2,7 @@ using System.Windows.Forms;
 using Rennerio.Classes;
 using Rennerio.DataAccess;
 using Rennerio.DataAccess.Base;
+using Rennerio.Framework.Util;
 using Rennerio.Negocios.Base;
 
 using Rennerio.View.Administrador.Movimentacoes;

@@ -1,6 +1,7 @@
 using Rennerio.DataAccess;
 using Rennerio.DataAccess.Base;
 using Rennerio.DataAccess.V2;
+using Rennerio.Framework.Util;
 using Rennerio.Negocios.Base;
 using RestSharp;
 using System;

@@ -1,6 +1,7 @@
 using Rennerio.Classes;
 using Rennerio.Classes.Base;
 using Rennerio.DataAccess;
+using Rennerio.Framework.Push;
 using Rennerio.Negocios.Base;
 using Rennerio.View.V2.PortariaVirtual.Cadastros;
 using System;

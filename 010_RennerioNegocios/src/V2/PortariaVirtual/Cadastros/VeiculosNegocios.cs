@@ -5,6 +5,7 @@ using Rennerio.Negocios.Base;
 using Rennerio.View.V2.PortariaVirtual.Cadastros;
 using System;
 using System.Drawing.Imaging;
+using Rennerio.Framework.Push;
 using System.Windows.Forms;
 
 namespace Rennerio.Negocios.V2.PortariaVirtual.Cadastros
