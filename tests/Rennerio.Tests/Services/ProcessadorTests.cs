@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
@@ -50,6 +51,45 @@ namespace Rennerio.Tests.Services
             var evento = new PRT_EventoDAO().ValidaExistenciaDoEventoEmAbertoSemLeitora(cliente, "R100");
             Assert.NotNull(evento);
             Assert.Equal("A", evento.StatusEvento);
+        }
+
+        [Fact]
+        public void BloqueioDispositivo_blocks_remote_controls_unused_for_90_days_deleting_them_from_the_gate_module_first()
+        {
+            var clientes = new PRT_ClienteDAO();
+            var comModulo = clientes.GravarOuAtualizar(new PRT_ClienteDTO { Codigo = cliente + 1, RazaoSocial = "BLOQUEIO", NomeFantasia = "BLOQUEIO" });
+            var semModulo = clientes.GravarOuAtualizar(new PRT_ClienteDTO { Codigo = cliente + 2, RazaoSocial = "BLOQUEIO SEM MODULO", NomeFantasia = "BLOQUEIO SEM MODULO" });
+            // The client's gate module: a board on this machine that keeps what it receives.
+            var placa = new TcpListener(IPAddress.Loopback, 0);
+            placa.Start();
+            new PRO_ModuloGuaritaDAO().GravarOuAtualizar(new PRO_ModuloGuaritaDTO { CodigoCliente = comModulo.Codigo, Descricao = "GUARITA", HostIP = "127.0.0.1",
+                ModoClient = true, PortaTCPUm = ((IPEndPoint)placa.LocalEndpoint).Port.ToString(), DataCadastro = DateTime.Now, UltimoRecebimento = DateTime.Now });
+            var recebido = new byte[43];
+            var leitura = placa.AcceptTcpClientAsync().ContinueWith(t => t.Result.GetStream().Read(recebido, 0, 43));
+
+            var dao = new PRT_DispositivoDAO();
+            PRT_DispositivoDTO Dispositivo(int codigoCliente, string code, int diasSemUso, bool modulo) =>
+                dao.GravarOuAtualizar(new PRT_DispositivoDTO { CodigoCliente = codigoCliente, Tipo = "CONTROLE REMOTO", Code = code, NumeroApartamento = "101",
+                    UtilizaModuloGuarita = modulo, UltimoUso = DateTime.Now.AddDays(-diasSemUso) });
+            var antigo = Dispositivo(comModulo.Codigo, "111", 100, false);
+            var recente = Dispositivo(comModulo.Codigo, "222", 10, false);
+            var naPlaca = Dispositivo(comModulo.Codigo, "ABC123", 100, true);
+            // Deleting the tag from a module cannot succeed for a client without one.
+            var falha = Dispositivo(semModulo.Codigo, "333", 100, true);
+
+            var servico = Servico("BloqueioDispositivo");
+            ((Rennerio.Negocios.Services.Processador.BloqueioDispositivoNegocios)Campo(servico, "_negocios").GetValue(servico)).BloqueiaDispositivos();
+
+            Assert.True(dao.RetornarPorCodigo(antigo.Codigo).Bloqueado);
+            Assert.False(dao.RetornarPorCodigo(recente.Codigo).Bloqueado);
+            Assert.True(dao.RetornarPorCodigo(naPlaca.Codigo).Bloqueado);
+            Assert.True(leitura.Wait(5000));
+            Assert.Equal(0x04, recebido[2]);
+            Assert.Equal(new byte[] { 0x10, 0xAB, 0xC1, 0x23 }, recebido.Skip(3).Take(4));
+            var naoBloqueado = dao.RetornarPorCodigo(falha.Codigo);
+            Assert.False(naoBloqueado.Bloqueado);
+            Assert.NotEqual(0, naoBloqueado.CodigoHistoricoBloqueio);
+            placa.Stop();
         }
 
         [Fact]
