@@ -1,11 +1,9 @@
 #region DIRETIVAS
 
-using Rennerio.Integracoes.UHDDGuardJava;
 using Rennerio.Negocios.Base;
 using Rennerio.Negocios.GerenciamentoCentral.Movimentacoes;
 using Rennerio.View.GerenciamentoCentral.Movimentacoes;
 using Rennerio.WindowsForms.V2.Administrador.Movimentacoes;
-using Rennerio.WindowsForms.V2.Base.Extensions.VS;
 using Rennerio.WindowsForms.V2.Imagens.Movimentacoes;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Relatorio;
@@ -15,7 +13,6 @@ using Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacao;
 using DevExpress.LookAndFeel;
 using DevExpress.UserSkins;
 using DevExpress.XtraEditors;
-using Emgu.CV.Features2D;
 using NetSDKCS;
 using System;
 using System.Windows.Forms;
@@ -261,7 +258,7 @@ namespace Rennerio.WindowsForms.V2.Gerenciador.Movimentacoes
         /// </summary>
         private void btnDeltaDGuard_Click(object sender, EventArgs e)
         {
-            imagens = new frmPrincipal();
+            imagens = new Imagens.Movimentacoes.frmPrincipal();
             imagens.Show();
         }
 
