@@ -10,6 +10,7 @@ namespace Rennerio.API.Classes.Maquina
     public class ADM_Maquina
     {
         [Key]
+        public int Codigo { get; set; }
         public int CodigoMaquina { get; set; }
         public int CodigoEmpresa { get; set; }
         public int CodigoCliente { get; set; }
