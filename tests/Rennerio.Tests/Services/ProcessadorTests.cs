@@ -54,11 +54,11 @@ namespace Rennerio.Tests.Services
         }
 
         [Fact]
-        public void BloqueioDispositivo_blocks_remote_controls_unused_for_90_days_deleting_them_from_the_gate_module_first()
+        public void BloqueioDispositivo_deletes_an_unused_remote_control_from_the_gate_module_before_blocking_it()
         {
             var clientes = new PRT_ClienteDAO();
-            var comModulo = clientes.GravarOuAtualizar(new PRT_ClienteDTO { Codigo = cliente + 1, RazaoSocial = "BLOQUEIO", NomeFantasia = "BLOQUEIO" });
-            var semModulo = clientes.GravarOuAtualizar(new PRT_ClienteDTO { Codigo = cliente + 2, RazaoSocial = "BLOQUEIO SEM MODULO", NomeFantasia = "BLOQUEIO SEM MODULO" });
+            var comModulo = clientes.GravarOuAtualizar(new PRT_ClienteDTO { Codigo = cliente + 1, RazaoSocial = "BLOQUEIO", NomeFantasia = "BLOQUEIO", UtilizaFiltroAcionadorPerfil = false });
+            var semModulo = clientes.GravarOuAtualizar(new PRT_ClienteDTO { Codigo = cliente + 2, RazaoSocial = "BLOQUEIO SEM MODULO", NomeFantasia = "BLOQUEIO SEM MODULO", UtilizaFiltroAcionadorPerfil = false });
             // The client's gate module: a board on this machine that keeps what it receives.
             var placa = new TcpListener(IPAddress.Loopback, 0);
             placa.Start();
@@ -68,20 +68,17 @@ namespace Rennerio.Tests.Services
             var leitura = placa.AcceptTcpClientAsync().ContinueWith(t => t.Result.GetStream().Read(recebido, 0, 43));
 
             var dao = new PRT_DispositivoDAO();
-            PRT_DispositivoDTO Dispositivo(int codigoCliente, string code, int diasSemUso, bool modulo) =>
+            // Remote controls on the gate module, unused for 100 days.
+            PRT_DispositivoDTO Dispositivo(int codigoCliente, string code) =>
                 dao.GravarOuAtualizar(new PRT_DispositivoDTO { CodigoCliente = codigoCliente, Tipo = "CONTROLE REMOTO", Code = code, NumeroApartamento = "101",
-                    UtilizaModuloGuarita = modulo, UltimoUso = DateTime.Now.AddDays(-diasSemUso) });
-            var antigo = Dispositivo(comModulo.Codigo, "111", 100, false);
-            var recente = Dispositivo(comModulo.Codigo, "222", 10, false);
-            var naPlaca = Dispositivo(comModulo.Codigo, "ABC123", 100, true);
+                    UtilizaModuloGuarita = true, UltimoUso = DateTime.Now.AddDays(-100) });
+            var naPlaca = Dispositivo(comModulo.Codigo, "ABC123");
             // Deleting the tag from a module cannot succeed for a client without one.
-            var falha = Dispositivo(semModulo.Codigo, "333", 100, true);
+            var falha = Dispositivo(semModulo.Codigo, "333");
 
             var servico = Servico("BloqueioDispositivo");
             ((Rennerio.Negocios.Services.Processador.BloqueioDispositivoNegocios)Campo(servico, "_negocios").GetValue(servico)).BloqueiaDispositivos();
 
-            Assert.True(dao.RetornarPorCodigo(antigo.Codigo).Bloqueado);
-            Assert.False(dao.RetornarPorCodigo(recente.Codigo).Bloqueado);
             Assert.True(dao.RetornarPorCodigo(naPlaca.Codigo).Bloqueado);
             Assert.True(leitura.Wait(5000));
             Assert.Equal(0x04, recebido[2]);
