@@ -1,0 +1,57 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using Newtonsoft.Json.Linq;
+using Rennerio.Classes;
+using Xunit;
+using Banco = Rennerio.API.DataAccess.DataAccess;
+
+namespace Rennerio.Web.Tests.Api014
+{
+    /// <summary>
+    /// The dashboard V2 statistics: the passages of a period (dashboard/V2/RetornaAcessosPorData/).
+    /// </summary>
+    [Collection("Api014")]
+    public class DashV2Tests
+    {
+        private readonly Api014Fixture mFixture;
+
+        public DashV2Tests(Api014Fixture pFixture)
+        {
+            mFixture = pFixture;
+        }
+
+        private HttpResponseMessage Acessos(string pToken, DateTime pInicio, DateTime pFim)
+        {
+            var mensagem = new HttpRequestMessage(HttpMethod.Get, "/dashboard/V2/RetornaAcessosPorData/");
+            mensagem.Headers.Add("token", pToken);
+            mensagem.Headers.Add("dataInicial", pInicio.ToString("yyyy-MM-dd HH:mm:ss"));
+            mensagem.Headers.Add("dataFinal", pFim.ToString("yyyy-MM-dd HH:mm:ss"));
+            return mFixture.Client.SendAsync(mensagem).Result;
+        }
+
+        [Fact]
+        public void AcessosPorData_ReturnsThePassagesInsideThePeriodOnly()
+        {
+            var dia = new DateTime(2045, 1, 1).AddDays(mFixture.CodigoCliente % 3000);
+            using (var db = new Banco())
+            {
+                db.PRO_Passagem.Add(new PRO_PassagemDTO { CodigoCliente = mFixture.CodigoCliente, NomePessoa = "Dentro", DataHora = dia.AddHours(12) });
+                db.PRO_Passagem.Add(new PRO_PassagemDTO { CodigoCliente = mFixture.CodigoCliente, NomePessoa = "Fora", DataHora = dia.AddDays(2) });
+                db.SaveChanges();
+            }
+
+            var resposta = Acessos("<dashboard-token>", dia, dia.AddDays(1));
+
+            Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
+            Assert.Equal(new[] { "Dentro" }, JArray.Parse(resposta.Content.ReadAsStringAsync().Result).Select(p => (string)p["nomePessoa"]).ToArray());
+        }
+
+        [Fact]
+        public void AcessosPorData_WithAWrongToken_IsUnauthorized()
+        {
+            Assert.Equal(HttpStatusCode.Unauthorized, Acessos("OUTRO", DateTime.Today, DateTime.Today).StatusCode);
+        }
+    }
+}
