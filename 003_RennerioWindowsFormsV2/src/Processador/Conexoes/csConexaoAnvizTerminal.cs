@@ -1,5 +1,5 @@
 using Rennerio.Classes;
-using Rennerio.Framework.SDK.AnvizTerminalBiometrico;
+using static Rennerio.Framework.SDK.AnvizTerminalBiometrico;
 using Rennerio.Negocios.V2.Processador.Conexoes;
 using Rennerio.View.V2.Processador.Conexoes;
 using System;

@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Rennerio.Classes;
-using Rennerio.Framework.ControlID.TerminalBiometrico.UtilControlID;
+using static Rennerio.Framework.ControlID.TerminalBiometrico.UtilControlID;
 using Rennerio.View.Processador.Conexoes;
 using Rennerio.View.V2.Processador.Conexoes;
 using Rennerio.WindowsForms.V2.Processador.Conexoes;

@@ -7,7 +7,7 @@ using System.Text;
 using Rennerio.Classes;
 using Rennerio.Negocios.V2.Processador.Conexoes;
 using Rennerio.View.V2.Processador.Conexoes;
-using Rennerio.Framework.SDK.ControlIDTerminalBiometrico;
+using static Rennerio.Framework.SDK.ControlIDTerminalBiometrico;
 using Newtonsoft.Json;
 
 namespace Rennerio.WindowsForms.V2.Processador.Conexoes

@@ -7,7 +7,7 @@ using System.Net.Sockets;
 using System.Threading;
 using Rennerio.Classes;
 using Rennerio.Classes.Base;
-using Rennerio.Framework.Linear.ModuloGuarita;
+using static Rennerio.Framework.Linear.ModuloGuarita;
 using Rennerio.Negocios.Processador.Conexoes;
 using Rennerio.View.Processador.Conexoes;
 using Rennerio.WindowsForms.V2.Processador.Movimentacoes;

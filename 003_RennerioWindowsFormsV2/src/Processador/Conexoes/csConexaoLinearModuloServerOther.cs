@@ -10,7 +10,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Rennerio.Classes;
 using Rennerio.Classes.Base;
-using Rennerio.Classes.CLP;
 using Rennerio.Integracoes.Nice.Classes;
 using Rennerio.Negocios;
 using Rennerio.Negocios.Services;

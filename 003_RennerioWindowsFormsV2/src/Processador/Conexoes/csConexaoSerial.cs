@@ -1,7 +1,6 @@
 using Rennerio.Classes;
 using Rennerio.Classes.Base;
 using Rennerio.Negocios.Processador.Conexoes;
-using Rennerio.Negocios.Suporte;
 using Rennerio.View.Processador.Conexoes;
 using System;
 using System.Linq;

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using WebSocketSharp;
-using Rennerio.Negocios.Suporte;
 using System.Windows.Forms;
 using System.Threading;
 using System.Linq;

@@ -8,7 +8,6 @@ using UCBioBSPCOMLib;
 using Rennerio.View.V2.Processador.Conexoes;
 using Rennerio.Negocios.V2.Processador.Conexoes;
 using Rennerio.Classes;
-using Rennerio.Framework.Terminal;
 using System.Threading;
 using System.Net.Sockets;
 using System.Net;

@@ -5,7 +5,6 @@ using Rennerio.Classes.Base;
 using Rennerio.View.Processador.Conexoes;
 using Rennerio.Negocios.Processador.Conexoes;
 using DevExpress.XtraEditors;
-using Rennerio.Framework.Intelbras;
 using System.Net.NetworkInformation;
 
 namespace Rennerio.WindowsForms.V2.Processador.Conexoes

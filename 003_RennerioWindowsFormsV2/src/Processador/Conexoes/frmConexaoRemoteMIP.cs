@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using Rennerio.Classes;
 using Rennerio.Classes.Base;
 using Rennerio.Framework;
-using Rennerio.Framework.Intelbras;
 using Rennerio.Negocios.Processador.Conexoes;
 using Rennerio.View.Processador.Conexoes;
 using DevExpress.XtraEditors;

@@ -2,7 +2,6 @@ using Rennerio.Classes;
 using Rennerio.Classes.Base;
 using Rennerio.Negocios.Base;
 using Rennerio.Negocios.Processador.Conexoes;
-using Rennerio.WindowsForms.Dialogos.Sistema;
 using Rennerio.WindowsForms.V2.Processador.Movimentacoes;
 using System;
 using System.Threading;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Rennerio.Classes;
 using Rennerio.WindowsForms.V2.Properties;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace Rennerio.WindowsForms.V2.Processador.Consultas
 {

@@ -1,9 +1,5 @@
 using System.Windows.Forms;
-using Rennerio.Classes.Processador.Interface.Monitorada.Config;
-using Rennerio.Classes.Processador.Movimentacao;
 using Rennerio.View.Processador.Movimentacoes;
-using Rennerio.View.Processador.Controllers;
-using Rennerio.WindowsForms.V2.Visao_Geral;
 
 namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 {

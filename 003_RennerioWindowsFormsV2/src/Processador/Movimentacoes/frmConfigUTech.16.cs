@@ -1,8 +1,6 @@
 #region Using directives
 
 
-using Rennerio.Classes.Processador;
-using Rennerio.Classes.Processador.Movimentacoes.Monitors;
 
 using Rennerio.View.Processador.Movimentacoes;
 using Rennerio.Negocios.Processador.Movimentacoes;
@@ -10,22 +8,13 @@ using Rennerio.Negocios.Processador.Movimentacoes;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
-using Rennerio.Classes.Cadastros;
-using Rennerio.Negocios.Comum.Cadastros;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
-using Rennerio.Classes.Processador.Movimentacoes;
 using DevExpress.XtraEditors.Controls;
 using Rennerio.WindowsForms.V2.Processador.Cadastros;
-using DevExpress.XtraEditors.CodedUISupport;
-using Rennerio.Classes.Seguranca;
 using DevExpress.XtraEditors.Repository;
-using Rennerio.Classes.Processador.Cadastros;
 using DevExpress.XtraEditors;
-using Rennerio.WindowsForms.V2.Comum.Botoes;
-using Rennerio.Integracoes.UTech.Entidades;
 using Rennerio.Negocios.Processador.Cadastros;
-using Rennerio.WindowsForms.V2.Comum.Auxiliares;
 
 
 #endregion

@@ -1,13 +1,8 @@
 using System;
 using System.Windows.Forms;
-using Rennerio.Controller;
 using Rennerio.View;
 using Rennerio.View.Processador.Movimentacoes;
-using Rennerio.WindowsForms.V2.Utils;
 using Rennerio.Framework.Utils;
-using Rennerio.Negocios.Processador.Movimentacao;
-using Rennerio.Classes.Processador.Movimentacao;
-using Rennerio.Framework.Extensions;
 
 namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 {

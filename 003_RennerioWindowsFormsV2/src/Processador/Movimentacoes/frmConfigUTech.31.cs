@@ -1,9 +1,7 @@
 using Rennerio.View.Processador.Movimentacoes;
-using Rennerio.WindowsForms.V2.UserControl;
 using System;
 using System.Windows.Forms;
 using Rennerio.WindowsForms.V2.Properties;
-using Rennerio.Framework.Base;
 using Rennerio.Negocios;
 
 namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes

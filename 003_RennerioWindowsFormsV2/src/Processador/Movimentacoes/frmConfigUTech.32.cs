@@ -1,5 +1,3 @@
-using Rennerio.Entities;
-using Rennerio.ModuloWindowsForms;
 using Rennerio.Negocios;
 using Rennerio.Negocios.Processador.Movimentacoes;
 using Rennerio.View.Processador.Movimentacoes;
@@ -8,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Rennerio.Support;
 
 namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 {

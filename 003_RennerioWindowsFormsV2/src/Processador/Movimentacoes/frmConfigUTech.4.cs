@@ -2,12 +2,9 @@ using System;
 using System.Windows.Forms;
 
 using Rennerio.View.Processador.Movimentacoes;
-using Rennerio.Classes.Processador.Movimentacoes;
 using DevExpress.XtraGrid;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using Rennerio.Negocios.ViewsPresenter.Processador.Movimentacoes;
-using Rennerio.View.Processador.Core;
 
 namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 {

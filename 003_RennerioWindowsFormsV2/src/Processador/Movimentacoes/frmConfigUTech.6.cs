@@ -1,6 +1,3 @@
-using Rennerio.Controller.Processador.Movimentacoes;
-using Rennerio.Model;
-using Rennerio.Processador.Catracas.MorphoAccess;
 using Rennerio.View;
 using Rennerio.View.Processador.Movimentacoes;
 using MACI;

@@ -1,10 +1,8 @@
 using Rennerio.Classes;
 using Rennerio.Framework;
 using Rennerio.Negocios;
-using Rennerio.Negocios.Configuracoes.Movimentacoes;
 using Rennerio.Negocios.Processador.Movimentacoes;
 using Rennerio.View.Processador.Movimentacoes;
-using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList;
 using Emgu.CV;
 using Emgu.CV.CvEnum;
@@ -19,14 +17,8 @@ using System.Drawing.Imaging;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using UCSAPICOMLib;
-using Rennerio.Integracoes.LPR;
-using DevExpress.XtraGrid.Views.Card.ViewInfo;
-using DevExpress.XtraGrid.Selection;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraTreeList.StyleFormatConditions;
 using DevExpress.Utils;
 using DevExpress.Data;
-using Rennerio.Herancas;
 using Rennerio.Integracoes;
 using System.Runtime.Remoting.Contexts;
 

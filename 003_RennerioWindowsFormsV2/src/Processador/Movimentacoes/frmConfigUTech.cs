@@ -1,5 +1,5 @@
-using Rennerio.Framework.Utech.UtechPorteiro;
-using Rennerio.Framework.Utech.UtechPorteiro.Classes;
+using static Rennerio.Framework.Utech.UtechPorteiro;
+using static Rennerio.Framework.Utech.UtechPorteiro.Classes;
 using Rennerio.Negocios.Processador.Movimentacoes;
 using System;
 using System.Windows.Forms;

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Rennerio.Classes.Processador.Movimentacoes;
 using Rennerio.View.Processador.Movimentacoes;
 using Rennerio.Framework;
 using DevExpress.XtraGrid.Columns;

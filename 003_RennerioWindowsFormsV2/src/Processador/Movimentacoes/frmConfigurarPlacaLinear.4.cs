@@ -1,7 +1,4 @@
 using Rennerio.Classes;
-using Rennerio.Framework.Base;
-using Rennerio.Framework.Exceptions;
-using Rennerio.Framework.Extensions;
 using Rennerio.Framework.Linear;
 using DevExpress.XtraEditors;
 using System;

@@ -1,7 +1,6 @@
 using Rennerio.Framework.Linear;
 using Rennerio.View.Processador.Movimentacoes;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System;
 using System.Windows.Forms;
 

@@ -1,9 +1,6 @@
 using AutoUpdaterDotNET;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraTreeList.Nodes;
 using System;
 using System.Collections.Generic;
 using System.IO.Ports;
@@ -28,16 +25,11 @@ using Rennerio.Framework.Linear;
 using Rennerio.View.Processador.Movimentacoes;
 using Rennerio.Negocios;
 using Rennerio.Negocios.Base;
-using Rennerio.Framework.Mongo;
 
 using static Rennerio.Negocios.Processador.Movimentacoes.ConfigurarPlacaLinearNegocios;
-using Rennerio.Classes.Enumerado;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
-using DevExpress.XtraEditors.DXErrorProvider;
 using static Rennerio.Framework.Linear.ControladoraLinear;
-using DevExpress.XtraPrinting.Native;
-using Rennerio.Framework.Comum.Mensagens;
 using System.Collections.Concurrent;
 using System.Drawing.Imaging;
 using Rennerio.Classes.Base;

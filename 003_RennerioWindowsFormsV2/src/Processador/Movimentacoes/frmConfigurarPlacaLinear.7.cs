@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DevExpress.Data;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Rennerio.Controller.Processador.Movimentacoes;
-using Rennerio.Utils;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.Utils;
 

@@ -1,11 +1,8 @@
 using Rennerio.Classes;
-using Rennerio.Framework.Interface;
 using Rennerio.Framework.Utils;
-using Rennerio.Integracoes.Controlede_Acesso;
 using Rennerio.Integracoes.ControlID;
 using Rennerio.Integracoes.ControlID.Classes;
 using Rennerio.Integracoes.Intelbras;
-using Rennerio.Negocios.Autenticadores;
 using Rennerio.Negocios.Processador.Movimentacoes;
 using Rennerio.View.Processador.Movimentacoes;
 using Rennerio.WindowsForms.V2.Processador.Conexoes;

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using System;
@@ -12,8 +11,6 @@ using Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros;
 using Rennerio.View.Processador.Movimentacoes;
 
 using Rennerio.Framework.Utils;
-using Rennerio.Framework.Estruturas.Utilitarios;
-using Rennerio.WindowsForms.V2.PortariaVirtual.Relatorios;
 using Rennerio.Classes;
 using Rennerio.Negocios.Processador.Movimentacoes;
 

@@ -1,7 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using Emgu.CV;
-using Emgu.CV.Structure;
 using Rennerio.Classes;
 using Rennerio.Framework;
 using Rennerio.Integracoes;
@@ -10,9 +8,7 @@ using Rennerio.View.Processador.Movimentacoes;
 using Rennerio.WindowsForms.V2.Sistema;
 using NetSDKCS;
 using Newtonsoft.Json;
-using PlaySDKCS;
 using RestSharp;
-using AutoUpdaterDotNET;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

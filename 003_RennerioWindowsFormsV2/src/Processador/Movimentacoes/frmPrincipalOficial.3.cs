@@ -1,17 +1,12 @@
-using AutoUpdaterDotNET;
 using Rennerio.Classes;
 using Rennerio.DataAccess.Base;
 using Rennerio.Framework;
 using Rennerio.Framework.Utils;
-using Rennerio.Framework.ZK;
 using Rennerio.Negocios.Processador.Movimentacoes;
 using Rennerio.WindowsForms.V2.Processador.Conexoes;
-using Rennerio.WindowsForms.V2.Processador.Devices;
-using Rennerio.WindowsForms.V2.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using Newtonsoft.Json;
-using Rennerio.DataAccess.Repositorios;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -31,15 +26,6 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
     public partial class frmPrincipalOficial : Form, IPrincipalView
     {
         PrincipalNegocios _negocios;
-        Socket serverSocket;
-        frmVirdiServer virdiServer;
-        GridColumn Codigo;
-        GridColumn CodigoCliente;
-        List<AuxExecucao> ListaEquipamentos = null;
-        public List<PRO_SocketDTO> Sockets { set; get; }
-        private byte[] buffer = new byte[1024];
-        List<AuxExecucao> TerminaisZK;
-        static List<ConexoesAtivas> ConexoesAtivasRemoteMIP = new List<ConexoesAtivas>();
 
         void ReceiveCallbackUDP(IAsyncResult result)
         {

@@ -1,6 +1,5 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraTreeList.Nodes;
 using System;
 using System.Windows.Forms;
 

@@ -1,28 +1,14 @@
 using Rennerio.Classes;
-using Rennerio.Data.DataAccess;
 using Rennerio.Framework;
 using Rennerio.Framework.Anviz;
-using Rennerio.Framework.ControllerBiometricFacial;
-using Rennerio.Framework.Enumeradores;
-using Rennerio.Framework.Login;
 using Rennerio.Framework.Utils;
-using Rennerio.Framework.ZK;
-using Rennerio.Integracoes.Hikvision.DS_K1T320EF_X;
 using Rennerio.Negocios.Processador.Movimentacoes;
-using Rennerio.Sdk.VirdiServer_SDK;
-using Rennerio.SfotPhone;
 using Rennerio.View.Processador.Movimentacoes;
-using Rennerio.WindowsForms.V2.Processador.Componentes;
 using Rennerio.WindowsForms.V2.Processador.Conexoes;
-using Rennerio.WindowsForms.V2.Processador.Configuracao;
-using Rennerio.WindowsForms.V2.Processador.Helpers;
-using Rennerio.WindowsForms.V2.Processador.Monitoramento;
 using Rennerio.WindowsForms.V2.Sistema;
-using Rennerio.WindowsForms.V2.WebServices;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Newtonsoft.Json;
 using RestSharp;
 using System;
@@ -35,8 +21,6 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using UCBioBSPCOMLib;
-using UCSAPICOMLib;
 
 namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 {

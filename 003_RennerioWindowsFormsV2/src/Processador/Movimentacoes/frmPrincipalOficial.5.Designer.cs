@@ -4,10 +4,6 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 {
     partial class frmPrincipalOficial
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         #region Windows Form Designer generated code
 
@@ -684,50 +680,5 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 
         #endregion
 
-        private DevExpress.XtraGrid.Columns.GridColumn colCodigoEquipamento;
-        private DevExpress.XtraGrid.Columns.GridColumn colDescricaoEquipamento;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView13;
-        private DevExpress.XtraTab.XtraTabPage xtpEventosPorteiros;
-        private DevExpress.XtraGrid.GridControl gcEventosPorteiroUTech;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvEventosPorteiroUTech;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView12;
-        private DevExpress.XtraTab.XtraTabPage xtpEventosSockets;
-        private DevExpress.XtraGrid.GridControl gcEventosSockets;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvEventosSockets;
-        private DevExpress.XtraGrid.Columns.GridColumn colDataHoraEvento;
-        private DevExpress.XtraGrid.Columns.GridColumn colDataHoraChegou;
-        private DevExpress.XtraGrid.Columns.GridColumn colCodigoCliente10;
-        private DevExpress.XtraGrid.Columns.GridColumn colNomeFantasia2;
-        private DevExpress.XtraGrid.Columns.GridColumn colDescricaoSocket;
-        private DevExpress.XtraGrid.Columns.GridColumn colContactID1;
-        private DevExpress.XtraGrid.Columns.GridColumn colSetor1;
-        private DevExpress.XtraGrid.Columns.GridColumn colZona;
-        private DevExpress.XtraGrid.Columns.GridColumn colParticao;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView11;
-        private DevExpress.XtraTab.XtraTabControl xtcPrincipal;
-        private DevExpress.XtraTab.XtraTabPage xtpSerial;
-        private DevExpress.XtraEditors.SimpleButton btnSerialCadastrar;
-        private DevExpress.XtraGrid.GridControl gcSerials;
-        private System.Windows.Forms.BindingSource BSSerialDTO;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvSerials;
-        private DevExpress.XtraGrid.Columns.GridColumn colCodigo11;
-        private DevExpress.XtraGrid.Columns.GridColumn colDescricao9;
-        private DevExpress.XtraGrid.Columns.GridColumn colCom;
-        private DevExpress.XtraGrid.Columns.GridColumn colLinguagem1;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView17;
-        private DevExpress.XtraRichEdit.RichEditControl rtxtLogSerial;
-        private TableLayoutPanel tableLayoutPanel1;
-        private ContextMenuStrip cmsEquipPlacasLinearEthernet;
-        private ToolStripMenuItem tsmEditarCadPlacaLinear;
-        private ToolStripMenuItem tsmConfigPlacaLinearEthernet;
-        private ToolStripMenuItem tsmEquipPlacaLinearWeb;
-        private ContextMenuStrip cmsEquipTermControlID;
-        private ToolStripMenuItem tsmEquipTermControlIDConfig;
-        private ToolStripMenuItem tsmEquipTermControlIDWeb;
-        private ToolStripMenuItem toolStripMenuItem2;
-        private ContextMenuStrip cmsEquipFacialIntelbras;
-        private ToolStripMenuItem tsmEquipFacialIntelbras;
-        private ToolStripMenuItem tsmEquipFacialControlIDConfig;
-        private ContextMenuStrip cmsEquipFacialControlID;
     }
 }

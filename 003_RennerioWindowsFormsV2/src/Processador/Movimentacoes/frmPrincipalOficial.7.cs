@@ -5,29 +5,17 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 	using Rennerio.Classes;
 	using Rennerio.Framework.ControlID.TerminalBiometrico;
 	using Rennerio.Framework.Utils;
-	using Rennerio.Negocios.Coletor;
-	using Rennerio.Negocios.DataExport;
-	using Rennerio.Negocios.Exportacao;
 	using Rennerio.Negocios.Processador.Movimentacoes;
-	using Rennerio.View.Acesso.Principal;
 	using Rennerio.View.Processador.Movimentacoes;
 	using Rennerio.WindowsForms.V2;
-	using Rennerio.WindowsForms.V2.Imagens.Cadastros;
 	using Rennerio.WindowsForms.V2.Processador.Cadastros;
 	using Rennerio.WindowsForms.V2.Processador.Conexoes;
 	using Rennerio.WindowsForms.V2.Processador.Consultas;
-	using Rennerio.WindowsForms.V2.Processador.Dados;
-	using Rennerio.WindowsForms.V2.Processador.Indicadores;
-	using Rennerio.WindowsForms.V2.Processador.Modelos;
-	using Rennerio.WindowsForms.V2.Processador.Relatorios;
-	using Rennerio.WindowsForms.V2.Processador.Util;
 	using Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros;
 	using Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes;
-	using Rennerio.WindowsForms.V2.SuporteTecnico.Relatorios;
 	using DevExpress.XtraEditors;
 	using DevExpress.XtraGrid.Columns;
 	using DevExpress.XtraGrid.Views.Base;
-	using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 	using Newtonsoft.Json;
 	using RestSharp;
 	using System;
@@ -44,7 +32,6 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 	using System.Net.Sockets;
 	using System.Threading;
 	using System.Windows.Forms;
-	using ZXing;
 
 	public partial class frmPrincipalOficial : Form, IPrincipalView
 	{

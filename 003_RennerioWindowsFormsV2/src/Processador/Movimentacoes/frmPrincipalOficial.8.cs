@@ -1,24 +1,12 @@
 using Rennerio.Classes;
-using Rennerio.Classes.Paginacao;
-using Rennerio.Framework.Database;
 using Rennerio.Integracoes;
 using Rennerio.Integracoes.ControlID;
-using Rennerio.Integracoes.D8P;
-using Rennerio.Integracoes.ImportadorOutros;
 using Rennerio.Integracoes.Intelbras;
-using Rennerio.Integracoes.SenharIplogger;
-using Rennerio.Integracoes.Zkteco;
-using Rennerio.MDIPrincipal;
 using Rennerio.Negocios.Processador.Movimentacoes;
 using Rennerio.Negocios.V2.Processador.Movimentacoes;
-using Rennerio.Negocios.V2.Processador.Movimentacoes.Platinumlab;
-using Rennerio.Utils;
 using Rennerio.View.Processador.Movimentacoes;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros;
-using Rennerio.WindowsForms.V2.PortariaVirtual.Pacotes;
-using Rennerio.WindowsForms.V2.PortariaVirtual.Relatorios;
 using Rennerio.WindowsForms.V2.Processador.Cadastros;
-using Rennerio.WindowsForms.V2.Processador.Relatorios;
 using Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacao;
 using Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes;
 using DevExpress.Utils;
@@ -37,7 +25,6 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using static Rennerio.Classes.Enumeradores;
 
 namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 {

@@ -9,16 +9,10 @@ using DevExpress.XtraTab;
 using Rennerio.Classes;
 using Rennerio.Negocios;
 using System.Drawing;
-using Rennerio.WindowsForms.V2.ControlesDeUsuario;
 using Rennerio.View.Processador.Movimentacoes;
 using DevExpress.XtraGrid.Columns;
-using Rennerio.WindowsForms.V2.Classes;
-using Rennerio.WindowsForms.V2.ControlesDeUsuario.ConfiguraPlacasControladoras;
 using Rennerio.Negocios.V2;
-using Rennerio.Mongo.Entity;
-using Rennerio.Classes.Configurador;
 using DevExpress.XtraEditors;
-using DevExpress.XtraPrinting.Native;
 using System.Drawing.Text;
 using DevExpress.XtraGrid.Views.Layout;
 

@@ -1,18 +1,7 @@
 using Rennerio.Classes;
-using Rennerio.Classes.Geral;
-using Rennerio.Classes.Relatorios;
-using Rennerio.Framework.Classes;
-using Rennerio.Framework.ComponentesBasicos;
-using Rennerio.Framework.Telefonia;
-using Rennerio.Integracoes.Asterisk;
-using Rennerio.Integracoes.Utech;
 using Rennerio.Negocios.Processador.Movimentacoes;
 using Rennerio.View.Processador.Movimentacoes;
 using Rennerio.WindowsForms.V2.Processador.Cadastros;
-using Rennerio.WindowsForms.V2.Processador.Geral;
-using Rennerio.WindowsForms.V2.Processador.RTF;
-using Rennerio.WindowsForms.V2.Processador.Equipamentos.TermBiometricos;
-using Rennerio.WindowsForms.V2.Processador.Equipamentos.VirdiServerWeb;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -27,11 +16,6 @@ using System.Security.Cryptography;
 using System.ServiceProcess;
 using System.Threading;
 using System.Windows.Forms;
-using Rennerio.WindowsForms.V2.Processador.Equipamentos.FacialControlID;
-using Rennerio.WindowsForms.V2.Processador.Geral.ResetControlID;
-using Rennerio.WindowsForms.V2.Processador.Equipamentos.FacialIntelbras;
-using Rennerio.WindowsForms.V2.Processador.Equipamentos.FacialHikvision;
-using Rennerio.WindowsForms.V2.Processador.Equipamentos.DVRs;
 
 namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 {
@@ -45,11 +29,6 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
         /// </summary>
         System.Threading.Thread threadValidaLicenca;
         
-        /// <summary>
-        /// Created when the form is constructed, so one business object serves every handler on
-        /// this form.
-        /// </summary>
-        PrincipalNegocios _negocios = new PrincipalNegocios();
 
         /// <summary>
         /// Starts as an empty list rather than null, so code that enumerates the client list before

@@ -19,7 +19,6 @@ using System.Net.NetworkInformation;
 using DevExpress.XtraGrid.Views;
 using System.Drawing.Imaging;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Amazon.Rekognition;
 using Amazon.Rekognition.Model;
 using Rennerio.Framework.Utils;
