@@ -1,0 +1,95 @@
+using System.Linq;
+using DevExpress.XtraEditors;
+using Rennerio.Classes;
+using Rennerio.DataAccess;
+using Rennerio.Tests.Forms;
+using Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros;
+using Xunit;
+
+namespace Rennerio.Tests.PortariaVirtual
+{
+    /// <summary>
+    /// The client dashboard's registrations: a client, then a block, a unit of that block and a
+    /// resident of that unit, each through its screen; an empty required field is refused.
+    /// </summary>
+    [Collection("RENNERIO_DB")]
+    public class CadastrosTests
+    {
+        [Fact]
+        public void Cadastra_um_cliente_e_recusa_sem_nome_fantasia()
+        {
+            const int codigo = 99801;
+            var dao = new PRT_ClienteDAO();
+            try
+            {
+                using (var tela = new frmCliente())
+                {
+                    tela.Show();
+                    Tela.Controle<TextEdit>(tela, "txtCodigoCliente").Text = codigo.ToString();
+                    Assert.Empty(Tela.Clicar(tela, "btnConfirmar"));
+                    Assert.EndsWith(":Atenção", Tela.Clicar(tela, "btnSalvar").Single());
+                    Assert.Null(dao.RetornarPorCodigo(codigo));
+
+                    Tela.Controle<TextEdit>(tela, "txtNomeFantasia").Text = "CONDOMINIO TESTE PV";
+                    Assert.EndsWith(":Sucesso", Tela.Clicar(tela, "btnSalvar").Single());
+                }
+                Assert.Equal("CONDOMINIO TESTE PV", dao.RetornarPorCodigo(codigo).NomeFantasia);
+            }
+            finally
+            {
+                var cliente = dao.RetornarPorCodigo(codigo);
+                if (cliente != null) dao.Excluir(cliente);
+            }
+        }
+
+        [Fact]
+        public void Cadastra_bloco_unidade_e_residente_do_cliente()
+        {
+            const int cliente = 99802;
+            var blocoDAO = new PRT_BlocoDAO();
+            var unidadeDAO = new PRT_ApartamentoDAO();
+            var residenteDAO = new PRT_ResidenteDAO();
+            try
+            {
+                using (var tela = new frmBloco(cliente, false))
+                {
+                    tela.Show();
+                    Assert.EndsWith(":Atenção", Tela.Clicar(tela, "btnSalvar").Single());
+                    Assert.Empty(blocoDAO.RetornaListaPorCodigoCliente(cliente));
+                    Tela.Controle<TextEdit>(tela, "txtBloco").Text = "BLOCO A";
+                    Tela.Clicar(tela, "btnSalvar");
+                }
+                PRT_BlocoDTO bloco = blocoDAO.RetornaListaPorCodigoCliente(cliente).Single();
+                Assert.Equal("BLOCO A", bloco.Bloco);
+
+                using (var tela = new frmUnidade(cliente))
+                {
+                    tela.Show();
+                    Tela.Controle<TextEdit>(tela, "txtUnidade").Text = "101";
+                    Assert.Empty(Tela.Clicar(tela, "btnConfirmar"));
+                    Tela.Controle<LookUpEdit>(tela, "luBloco").EditValue = bloco.Codigo;
+                    Tela.Controle<TextEdit>(tela, "txtNomeProprietario").Text = "PROPRIETARIO TESTE";
+                    Tela.Clicar(tela, "btnSalvar");
+                }
+                PRT_ApartamentoDTO unidade = unidadeDAO.RetornarListaPorCodigoCliente(cliente).Single();
+                Assert.Equal("101", unidade.NumeroApartamento);
+                Assert.Equal(bloco.Codigo, unidade.CodigoBloco);
+
+                using (var tela = new frmResidente(unidade))
+                {
+                    tela.Show();
+                    Assert.EndsWith(":Atenção", Tela.Clicar(tela, "btnSalvar").Single());
+                    Tela.Controle<TextEdit>(tela, "txtNome").Text = "MORADOR TESTE";
+                    Assert.EndsWith(":Sucesso", Tela.Clicar(tela, "btnSalvar").Single());
+                }
+                Assert.Equal("MORADOR TESTE", residenteDAO.RetornaListaPorClienteApartamento(cliente, "101").Single().Nome);
+            }
+            finally
+            {
+                foreach (var r in residenteDAO.RetornaListaPorClienteApartamento(cliente, "101")) residenteDAO.Excluir(r);
+                foreach (var u in unidadeDAO.RetornarListaPorCodigoCliente(cliente)) unidadeDAO.Excluir(u);
+                foreach (var b in blocoDAO.RetornaListaPorCodigoCliente(cliente)) blocoDAO.Excluir(b);
+            }
+        }
+    }
+}
