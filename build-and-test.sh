@@ -42,7 +42,7 @@ dotnet build Rennerio.sln -nologo -v:q
 export RENNERIO_MONGO="${RENNERIO_MONGO:-mongodb://127.0.0.1:27017}"
 dotnet stubs/MongoServer/bin/Debug/net10.0/MongoServer.dll "${RENNERIO_MONGO##*:}" > /tmp/mongo-stand-in.log 2>&1 &
 mongo=$!
-trap 'kill $mongo 2>/dev/null' EXIT
+trap 'kill $mongo 2>/dev/null || true' EXIT
 
 log=$(mktemp)
 status=0
