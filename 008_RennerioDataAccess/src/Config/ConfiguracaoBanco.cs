@@ -29,8 +29,8 @@ namespace Rennerio.DataAccess.Config
         }
 
         /// <summary>
-        /// Com RENNERIO_DB, aponta a configuração para o MariaDB (dialeto MySQL e driver MySqlConnector),
-        /// e troca o padrão getDate() do SQL Server pelo CURRENT_TIMESTAMP. Sem ela nada muda.
+        /// Com RENNERIO_DB, aponta a configuração para o MariaDB (DialetoMariaDB e driver MySqlConnector),
+        /// troca o padrão getDate() do SQL Server pelo CURRENT_TIMESTAMP e cria as colunas fora da chave aceitando nulo. Sem ela nada muda.
         /// Chamar depois de adicionar os mapeamentos.
         /// </summary>
         public static bool ConfigurarMariaDB(Configuration cfg)
@@ -38,7 +38,7 @@ namespace Rennerio.DataAccess.Config
             if (ConexaoMariaDB.Length == 0)
                 return false;
 
-            cfg.Properties["dialect"] = typeof(NHibernate.Dialect.MySQL57Dialect).AssemblyQualifiedName;
+            cfg.Properties["dialect"] = typeof(DialetoMariaDB).AssemblyQualifiedName;
             cfg.Properties["connection.driver_class"] = typeof(MySqlConnectorDriver).AssemblyQualifiedName;
             cfg.Properties["connection.connection_string"] = ConexaoMariaDB;
             cfg.Properties["hbm2ddl.keywords"] = "auto-quote";
@@ -47,13 +47,30 @@ namespace Rennerio.DataAccess.Config
 
             foreach (NHibernate.Mapping.PersistentClass classe in cfg.ClassMappings)
                 foreach (NHibernate.Mapping.Column coluna in classe.Table.ColumnIterator)
+                {
                     if (string.Equals(coluna.DefaultValue, "getDate()", StringComparison.OrdinalIgnoreCase))
                         coluna.DefaultValue = "CURRENT_TIMESTAMP";
+                    // As duas sessões gravam as mesmas tabelas e só uma delas as cria: um NOT NULL dos Maps barraria o insert da outra.
+                    if (!classe.Table.PrimaryKey.Columns.Contains(coluna))
+                        coluna.IsNullable = true;
+                    else if (coluna.Value.Type.ReturnedClass == typeof(string))
+                        coluna.SqlType = "VARCHAR(" + coluna.Length + ")"; // chave não pode ser TEXT (ver DialetoMariaDB)
+                }
 
             return true;
         }
 
         private static readonly object travaEsquema = new object();
+
+        /// <summary>
+        /// Flags bool sem "TMP" nem Map que os contextos EF das APIs (014/018) gravam como uma letra Y/N:
+        /// aqui também, para que desktop e APIs leiam a mesma coluna.
+        /// </summary>
+        private static readonly HashSet<string> FlagsYesNoDasAPIs = new HashSet<string>
+        {
+            "PRO_AssociaRotaEquipamentoDTO.Leitora1", "PRO_AssociaRotaEquipamentoDTO.Leitora2", "PRO_AssociaRotaEquipamentoDTO.Leitora3", "PRO_AssociaRotaEquipamentoDTO.Leitora4",
+            "PRO_LinkDTO.Primario", "PRO_LinkDTO.Secundario", "PRO_LinkDTO.Outros", "PRT_TemplateDTO.Panico", "PRT_TemplateMaoDTO.Panico"
+        };
 
         /// <summary>
         /// Monta a fábrica de sessões, uma de cada vez: o hbm2ddl de uma sessão não se cruza com o da outra no banco vazio.
@@ -72,7 +89,8 @@ namespace Rennerio.DataAccess.Config
         /// uma pública cujo nome ou coluna é a coluna de uma privada não é mapeada.
         /// </summary>
         /// <param name="mapasV2">Os Maps do DataAccess V2, quando há: um bool público que um Map também mapeia leva o tipo dele
-        /// (YesNo, S/N ou bit), para que as duas sessões leiam e gravem a mesma coluna do mesmo jeito.</param>
+        /// (YesNo, S/N ou bit), para que as duas sessões leiam e gravem a mesma coluna do mesmo jeito; um [Column(TypeName = "yes no ...")]
+        /// ou uma flag de FlagsYesNoDasAPIs, YesNo.</param>
         public static void MapearPorAtributos(Configuration cfg, Assembly assemblyDTOs, HbmMapping mapasV2 = null)
         {
             Dictionary<string, string> tiposV2 = new Dictionary<string, string>();
@@ -121,6 +139,8 @@ namespace Rennerio.DataAccess.Config
                     string tipoV2;
                     if (c.PropertyType == typeof(bool) && tiposV2.TryGetValue(tipo.Name + "." + c.Name, out tipoV2) && tipoV2 != null)
                         coluna.Add(new XAttribute("type", tipoV2));
+                    else if (c.PropertyType == typeof(bool) && (FlagsYesNoDasAPIs.Contains(tipo.Name + "." + c.Name) || (TipoSql(c) ?? "").StartsWith("yes no")))
+                        coluna.Add(new XAttribute("type", "YesNo"));
                     return coluna;
                 }));
                 raiz.Add(classe);
@@ -137,7 +157,7 @@ namespace Rennerio.DataAccess.Config
 
             Type tipo = Nullable.GetUnderlyingType(propriedade.PropertyType) ?? propriedade.PropertyType;
             int tamanho = propriedade.GetCustomAttribute<MaxLengthAttribute>()?.Length ?? propriedade.GetCustomAttribute<StringLengthAttribute>()?.MaximumLength ?? 0;
-            string tipoSql = ((string)AtributoColuna(propriedade)?.NamedArguments.FirstOrDefault(n => n.MemberName == "TypeName").TypedValue.Value ?? "").ToLower();
+            string tipoSql = (TipoSql(propriedade) ?? "").ToLower();
             if ((tipo == typeof(byte[]) && tamanho <= 0) || tipoSql == "text" || tipoSql.EndsWith("(max)"))
                 tamanho = 16777215; // maior tamanho que os dialetos MySQL e SQL Server conhecem (MEDIUMTEXT/BLOB, MAX)
             if (tamanho > 0)
@@ -163,6 +183,11 @@ namespace Rennerio.DataAccess.Config
                 return null;
             string nome = (string)coluna.ConstructorArguments[0].Value;
             return string.IsNullOrWhiteSpace(nome) && propriedade.Name.EndsWith("TMP") ? propriedade.Name.Substring(0, propriedade.Name.Length - 3) : nome;
+        }
+
+        private static string TipoSql(PropertyInfo propriedade)
+        {
+            return (string)AtributoColuna(propriedade)?.NamedArguments.FirstOrDefault(n => n.MemberName == "TypeName").TypedValue.Value;
         }
 
         private static int OrdemColuna(PropertyInfo propriedade)
