@@ -9,7 +9,6 @@ using Rennerio.Classes.Base;
 using DevExpress.XtraEditors;
 using Emgu.CV;
 using Emgu.CV.CvEnum;
-using Emgu.CV.Ocl;
 using Emgu.CV.Structure;
 using System;
 using System.Collections.Generic;
