@@ -1,0 +1,42 @@
+using System;
+using System.Linq;
+using System.Net.Http;
+using Newtonsoft.Json.Linq;
+using Rennerio.Classes;
+using Xunit;
+using Banco = Rennerio.API.DataAccess.DataAccess;
+
+namespace Rennerio.Web.Tests.Api014
+{
+    /// <summary>
+    /// The clients the desk looks up by part of their corporate name (clientes/razao/).
+    /// </summary>
+    [Collection("Api014")]
+    public class DefaultTests
+    {
+        private readonly Api014Fixture mFixture;
+
+        public DefaultTests(Api014Fixture pFixture)
+        {
+            mFixture = pFixture;
+        }
+
+        [Fact]
+        public void ClientesPorRazao_ListsTheClientsWhoseNameHoldsTheText()
+        {
+            string marca = Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var db = new Banco())
+            {
+                db.PRT_Cliente.Add(new PRT_ClienteDTO { Codigo = mFixture.CodigoCliente + 4, RazaoSocial = "Residencial " + marca + " Norte", NomeFantasia = "Norte" });
+                db.PRT_Cliente.Add(new PRT_ClienteDTO { Codigo = mFixture.CodigoCliente + 5, RazaoSocial = "Edifício Sul", NomeFantasia = "Sul" });
+                db.SaveChanges();
+            }
+            var mensagem = new HttpRequestMessage(HttpMethod.Get, "/clientes/razao/");
+            mensagem.Headers.Add("pRazao", marca);
+
+            var clientes = JArray.Parse(mFixture.Client.SendAsync(mensagem).Result.Content.ReadAsStringAsync().Result);
+
+            Assert.Equal(new[] { mFixture.CodigoCliente + 4 }, clientes.Select(c => (int)c["codigo"]).ToArray());
+        }
+    }
+}
