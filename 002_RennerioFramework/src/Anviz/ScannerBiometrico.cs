@@ -16,6 +16,7 @@ namespace Rennerio.Framework.Anviz
         public static byte[] gpFeatureA = new byte[256];
         public static byte[] gpFeatureB = new byte[256];
         public static byte[] gpFeatureBuf1 = new byte[512];
+        public static byte[] gpFeatureBuf2 = new byte[512];
 
         [DllImport(Biblioteca)]
         public static extern int AvzFindDevice(byte[] pNomesDispositivos);

@@ -876,10 +876,10 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
 
                     case 178:
                         // The device ID is assembled big-endian from bytes 1 to 4.
-                        pDevice.DeviceID |= (uint)buffer[4];
-                        pDevice.DeviceID |= (uint)(buffer[3] << 8);
-                        pDevice.DeviceID |= (uint)(buffer[2] << 16);
-                        pDevice.DeviceID |= (uint)(buffer[1] << 24);
+                        pDevice.DeviceID |= (int)buffer[4];
+                        pDevice.DeviceID |= (int)(buffer[3] << 8);
+                        pDevice.DeviceID |= (int)(buffer[2] << 16);
+                        pDevice.DeviceID |= (int)(buffer[1] << 24);
                         break;
 
                     default:
