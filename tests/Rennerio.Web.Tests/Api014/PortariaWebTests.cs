@@ -1,0 +1,54 @@
+using System;
+using System.Net;
+using System.Net.Http;
+using Newtonsoft.Json.Linq;
+using Rennerio.Classes;
+using Xunit;
+using Banco = Rennerio.API.DataAccess.DataAccess;
+
+namespace Rennerio.Web.Tests.Api014
+{
+    /// <summary>
+    /// The web desk's last access of the user's client (PortariaWEB/UltimoAcesso/), the user known by
+    /// its token.
+    /// </summary>
+    [Collection("Api014")]
+    public class PortariaWebTests
+    {
+        private readonly Api014Fixture mFixture;
+
+        public PortariaWebTests(Api014Fixture pFixture)
+        {
+            mFixture = pFixture;
+        }
+
+        private HttpResponseMessage UltimoAcesso(string pToken)
+        {
+            var mensagem = new HttpRequestMessage(HttpMethod.Get, "/PortariaWEB/UltimoAcesso/");
+            mensagem.Headers.Add("pToken", pToken);
+            return mFixture.Client.SendAsync(mensagem).Result;
+        }
+
+        [Fact]
+        public void UltimoAcesso_IsTheClientsLatestPassage()
+        {
+            int cliente = mFixture.CodigoCliente + 6;
+            string token = Guid.NewGuid().ToString("N");
+            using (var db = new Banco())
+            {
+                db.APT_Usuario.Add(new APT_UsuarioDTO { CodigoCliente = cliente, NumeroApartamento = "1", NomeUsuario = token, SenhaUsuario = "x", Token = token });
+                db.PRO_Passagem.Add(new PRO_PassagemDTO { CodigoCliente = cliente, NomePessoa = "Primeiro", NumeroApartamento = "21", DataHora = DateTime.Now.AddHours(-1) });
+                db.PRO_Passagem.Add(new PRO_PassagemDTO { CodigoCliente = cliente, NomePessoa = "Último", NumeroApartamento = "22", DataHora = DateTime.Now });
+                db.SaveChanges();
+            }
+
+            var resposta = UltimoAcesso(token);
+
+            Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
+            var acesso = JObject.Parse(resposta.Content.ReadAsStringAsync().Result);
+            Assert.Equal("Último", (string)acesso["nomePessoa"]);
+            Assert.Equal("22", (string)acesso["unidade"]);
+            Assert.Equal(HttpStatusCode.BadRequest, UltimoAcesso("desconhecido").StatusCode);
+        }
+    }
+}
