@@ -87,6 +87,7 @@ namespace Rennerio.DataAccess.Config
         /// Colunas: propriedades públicas com get e set, e as privadas que têm [Column] (as "TMP" S/N);
         /// [MaxLength]/[StringLength] dão o tamanho; [Column(TypeName = "text" ou "...(max)")] e byte[] sem tamanho, o maior;
         /// uma pública cujo nome ou coluna é a coluna de uma privada não é mapeada.
+        /// Relações: ver o laço das propriedades de outra DTO.
         /// </summary>
         /// <param name="mapasV2">Os Maps do DataAccess V2, quando há: um bool público que um Map também mapeia leva o tipo dele
         /// (YesNo, S/N ou bit), para que as duas sessões leiam e gravem a mesma coluna do mesmo jeito; um [Column(TypeName = "yes no ...")]
@@ -109,10 +110,7 @@ namespace Rennerio.DataAccess.Config
                     continue;
 
                 List<PropertyInfo> colunas = RetornaColunas(tipo);
-                List<PropertyInfo> chaves = colunas.Where(p => p.GetCustomAttribute<KeyAttribute>() != null)
-                    .OrderBy(OrdemColuna).ToList();
-                if (chaves.Count == 0)
-                    chaves = colunas.Where(p => p.Name == "Codigo").ToList();
+                List<PropertyInfo> chaves = RetornaChaves(tipo);
                 if (chaves.Count == 0)
                     continue;
 
@@ -143,10 +141,36 @@ namespace Rennerio.DataAccess.Config
                         coluna.Add(new XAttribute("type", "YesNo"));
                     return coluna;
                 }));
+
+                // Outra DTO: many-to-one pela coluna da chave dela; IList de uma DTO que aponta de volta: bag gravado em cascata.
+                foreach (PropertyInfo relacao in tipo.GetProperties().Where(p => p.CanWrite && p.GetCustomAttribute<NotMappedAttribute>() == null))
+                {
+                    bool lista = relacao.PropertyType.IsGenericType && relacao.PropertyType.GetGenericTypeDefinition() == typeof(IList<>);
+                    Type alvo = lista ? relacao.PropertyType.GetGenericArguments()[0] : relacao.PropertyType;
+                    if (alvo.Namespace != "Rennerio.Classes" || !alvo.IsClass || RetornaChaves(alvo).Count != 1)
+                        continue;
+                    string nomeAlvo = alvo.FullName + ", " + alvo.Assembly.GetName().Name;
+                    if (!lista)
+                        classe.Add(new XElement(ns + "many-to-one", new XAttribute("name", relacao.Name), new XAttribute("class", nomeAlvo),
+                            new XAttribute("column", NomeColuna(RetornaChaves(alvo)[0])), new XAttribute("lazy", "false")));
+                    else if (chaves.Count == 1 && alvo.GetProperties().Any(p => p.PropertyType == tipo))
+                        classe.Add(new XElement(ns + "bag", new XAttribute("name", relacao.Name), new XAttribute("inverse", "true"), new XAttribute("cascade", "all"), new XAttribute("lazy", "false"),
+                            new XElement(ns + "key", new XAttribute("column", NomeColuna(chaves[0]))), new XElement(ns + "one-to-many", new XAttribute("class", nomeAlvo))));
+                }
                 raiz.Add(classe);
             }
 
             cfg.AddXml(raiz.ToString());
+        }
+
+        /// <summary>
+        /// As propriedades [Key] (por [Column(Order)]), ou Codigo; nenhuma quando a classe não tem chave.
+        /// </summary>
+        private static List<PropertyInfo> RetornaChaves(Type tipo)
+        {
+            List<PropertyInfo> colunas = RetornaColunas(tipo);
+            List<PropertyInfo> chaves = colunas.Where(p => p.GetCustomAttribute<KeyAttribute>() != null).OrderBy(OrdemColuna).ToList();
+            return chaves.Count > 0 ? chaves : colunas.Where(p => p.Name == "Codigo").ToList();
         }
 
         private static XElement Coluna(XNamespace ns, string elemento, PropertyInfo propriedade)
