@@ -1,0 +1,195 @@
+using Rennerio.Classes;
+using Rennerio.DataAccess;
+using Rennerio.Negocios.Processador.Movimentacoes;
+using Rennerio.View.Processador.Movimentacoes;
+using Rennerio.WindowsForms.V2.Processador.Conexoes;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using Xunit;
+
+namespace Rennerio.Tests.Processador
+{
+    /// <summary>
+    /// The Processador console's jobs through its presenter (PrincipalNegocios, as the console
+    /// frmPrincipalOficial joins it) and its Anviz terminal connection, on MariaDB.
+    /// </summary>
+    [Collection("RENNERIO_DB")]
+    public class ConsoleProcessadorTests
+    {
+        private class Console : IPrincipalView
+        {
+            public List<PRO_PlacaDTO> PlacasControladoras { get; set; }
+            public List<PRO_ModuloGuaritaDTO> PlacasGuaritas { get; set; }
+            public List<PRO_TerminalBiometricoDTO> TermBiometricoAnviz { get; set; }
+            public List<PRO_TerminalBiometricoDTO> TermBiometricoVirdi { get; set; }
+            public List<PRO_TerminalBiometricoDTO> TermBiometricoControlID { get; set; }
+            public List<PRO_TerminalBiometricoDTO> TermBiometricoZK { get; set; }
+            public List<PRO_PorteiroUTechDTO> PorteirosUTech { get; set; }
+            public List<PRT_DVRDTO> DVRs { get; set; }
+            public List<PRO_SerialDTO> Seriais { get; set; }
+            public List<PRO_SocketDTO> Sockets { get; set; }
+            public List<PRT_ClienteDTO> Clientes { get; set; }
+            public List<PRO_Int_Remote_MipDTO> RemotesMIP { get; set; }
+            public List<PRO_ControlID_FacialDTO> FacialControlID { get; set; }
+            public List<PRO_Intelbras_FacialDTO> FacialIntelbras { get; set; }
+            public List<PRO_Hikvision_FacialDTO> FacialHik { get; set; }
+        }
+
+        private const int Cliente = 990901;
+
+        private static void GravarCliente()
+        {
+            var dao = new PRT_ClienteDAO();
+            if (dao.RetornaPorCodigoCliente(Cliente) == null)
+                dao.GravarOuAtualizar(new PRT_ClienteDTO { Codigo = Cliente, RazaoSocial = "CONDOMINIO PROCESSADOR", NomeFantasia = "PROCESSADOR", UtilizaFiltroAcionadorPerfil = false });
+        }
+
+        [Fact]
+        public void A_lista_de_clientes_do_console_traz_o_cliente_cadastrado()
+        {
+            GravarCliente();
+            var console = new Console();
+
+            new PrincipalNegocios(console).RecarregaClientes();
+
+            Assert.Contains(console.Clientes, c => c.Codigo == Cliente && c.NomeFantasia == "PROCESSADOR");
+        }
+
+        [Fact]
+        public void Terminal_placa_e_porteiro_cadastrados_aparecem_cada_um_na_sua_aba()
+        {
+            GravarCliente();
+            var anviz = new PRO_TerminalBiometricoDAO().GravarOuAtualizar(new PRO_TerminalBiometricoDTO { CodigoCliente = Cliente, Descricao = "ANVIZ PORTARIA", Modelo = "ANVIZ - T5", HostIP = "127.0.0.1", Porta = "5010", StatusColeta = "" });
+            var zk = new PRO_TerminalBiometricoDAO().GravarOuAtualizar(new PRO_TerminalBiometricoDTO { CodigoCliente = Cliente, Descricao = "ZK GARAGEM", Modelo = "ZK - F18", HostIP = "127.0.0.1", Porta = "4370", StatusColeta = "" });
+            var placa = new PRO_PlacaDAO().GravarOuAtualizar(new PRO_PlacaDTO { CodigoCliente = Cliente, Descricao = "LINEAR GARAGEM", HostIP = "127.0.0.1", PortaTCPUm = "9000" });
+            var porteiro = new PRO_PorteiroUTechDAO().GravarOuAtualizar(new PRO_PorteiroUTechDTO { CodigoCliente = Cliente, Descricao = "UTECH HALL", IP = "127.0.0.1", Porta = "80", DataCadastro = DateTime.Now, UltimoRecebimento = DateTime.Now });
+            var console = new Console();
+            var negocios = new PrincipalNegocios(console);
+
+            negocios.RecarregaTermBiometricos();
+            var placas = negocios.RecarregaPlacasLinear();
+            negocios.RecarregaPorteiros();
+
+            // Terminals go to the tab of the brand their model names.
+            Assert.Contains(console.TermBiometricoAnviz, t => t.Codigo == anviz.Codigo);
+            Assert.DoesNotContain(console.TermBiometricoAnviz, t => t.Codigo == zk.Codigo);
+            Assert.Contains(console.TermBiometricoZK, t => t.Codigo == zk.Codigo);
+            Assert.DoesNotContain(console.TermBiometricoVirdi, t => t.Codigo == anviz.Codigo || t.Codigo == zk.Codigo);
+            Assert.Contains(console.PlacasControladoras, p => p.Codigo == placa.Codigo);
+            Assert.Same(placas, console.PlacasControladoras);
+            Assert.NotNull(console.PlacasGuaritas);
+            Assert.Contains(console.PorteirosUTech, p => p.Codigo == porteiro.Codigo && p.Descricao == "UTECH HALL");
+        }
+
+        /// <summary>
+        /// An Anviz terminal on this machine: answers each enrollment pass (0x5C) with 0xDC and
+        /// status 0, the template download (0x44) with 0xC4 and a 338-byte template, and keeps
+        /// every frame it receives.
+        /// </summary>
+        private static Thread TerminalAnviz(TcpListener escuta, byte[] template, List<byte[]> recebidos)
+        {
+            var t = new Thread(() =>
+            {
+                using (var cliente = escuta.AcceptTcpClient())
+                {
+                    var fluxo = cliente.GetStream();
+                    var buffer = new byte[1024];
+                    int lidos;
+                    try
+                    {
+                        while ((lidos = fluxo.Read(buffer, 0, buffer.Length)) > 0)
+                        {
+                            var quadro = buffer.Take(lidos).ToArray();
+                            lock (recebidos) recebidos.Add(quadro);
+                            byte comando = quadro[5];
+                            if (comando == 0x5C)
+                                fluxo.Write(new byte[] { 0xA5, 0, 0, 0, 1, 0xDC, 0x00, 0x00, 0x00, 0, 0 }, 0, 11);
+                            else if (comando == 0x44)
+                            {
+                                var resposta = new byte[9 + 338 + 2];
+                                resposta[0] = 0xA5; resposta[4] = 1; resposta[5] = 0xC4; resposta[6] = 0; resposta[7] = 0x01; resposta[8] = 0x52;
+                                Array.Copy(template, 0, resposta, 9, 338);
+                                fluxo.Write(resposta, 0, resposta.Length);
+                            }
+                            else if (comando == 0x4C)
+                                break;
+                        }
+                    }
+                    catch (System.IO.IOException) { }
+                }
+            }) { IsBackground = true };
+            t.Start();
+            return t;
+        }
+
+        [Fact]
+        public void A_conexao_do_terminal_Anviz_coleta_a_digital_em_dois_passos_baixa_o_template_e_o_apaga_do_terminal()
+        {
+            var escuta = new TcpListener(IPAddress.Loopback, 0);
+            escuta.Start();
+            var template = Enumerable.Range(0, 338).Select(i => (byte)(i * 7)).ToArray();
+            var recebidos = new List<byte[]>();
+            var terminal = TerminalAnviz(escuta, template, recebidos);
+            try
+            {
+                var conexao = new csConexaoAnvizTerminal(1)
+                {
+                    Terminal = new PRO_TerminalBiometricoDTO { HostIP = "127.0.0.1", Porta = ((IPEndPoint)escuta.LocalEndpoint).Port.ToString(), Modelo = "ANVIZ" }
+                };
+                var status = new List<string>();
+                byte[] coletado = null;
+                conexao.ColetaStatus += (s, e) => status.Add((string)s);
+                conexao.ColetaFinalizada += (s, e) => coletado = (byte[])s;
+
+                Assert.True(conexao.IniciaConexaoSemTimer());
+                conexao.ColetaBiometria(42, 0);
+                terminal.Join(5000);
+
+                Assert.Equal(new[] { "COLETANDO 1/2", "COLETANDO 2/2", "COLETADO COM SUCESSO" }, status);
+                Assert.Equal(template, coletado);
+                Assert.Equal(new byte[] { 0x5C, 0x5C, 0x44, 0x4C }, recebidos.Select(q => q[5]).ToArray());
+                // Machine 1, person 42, backup 0, then the first and the second enrollment pass.
+                Assert.Equal(new byte[] { 0xA5, 0, 0, 0, 1, 0x5C, 0x00, 0x07, 0, 0, 0, 0, 42, 0, 0 }, recebidos[0].Take(15).ToArray());
+                Assert.Equal(1, recebidos[1][14]);
+                var crc = new Rennerio.Framework.Anviz.Comandos().calcCRC(recebidos[0], (ushort)15);
+                Assert.Equal(new[] { (byte)(crc >> 8), (byte)crc }, recebidos[0].Skip(15).Take(2).ToArray());
+            }
+            finally
+            {
+                escuta.Stop();
+            }
+        }
+
+        [Fact]
+        public void Sem_resposta_do_terminal_a_coleta_termina_como_nao_coletada()
+        {
+            var escuta = new TcpListener(IPAddress.Loopback, 0);
+            escuta.Start();
+            try
+            {
+                var conexao = new csConexaoAnvizTerminal(1)
+                {
+                    Terminal = new PRO_TerminalBiometricoDTO { HostIP = "127.0.0.1", Porta = ((IPEndPoint)escuta.LocalEndpoint).Port.ToString(), Modelo = "ANVIZ" }
+                };
+                var status = new List<string>();
+                bool finalizada = false;
+                conexao.ColetaStatus += (s, e) => status.Add((string)s);
+                conexao.ColetaFinalizada += (s, e) => finalizada = true;
+
+                Assert.True(conexao.IniciaConexaoSemTimer());
+                conexao.ColetaBiometria(42, 0);
+
+                Assert.Equal(new[] { "COLETANDO 1/2", "NÃO COLETADO" }, status);
+                Assert.False(finalizada);
+            }
+            finally
+            {
+                escuta.Stop();
+            }
+        }
+    }
+}
