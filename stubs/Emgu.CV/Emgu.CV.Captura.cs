@@ -37,6 +37,11 @@ namespace Emgu.CV
             return new Image<TColor, TDepth>(Size.Width, Size.Height);
         }
 
+        public Bitmap ToBitmap()
+        {
+            return new Bitmap(Math.Max(Size.Width, 1), Math.Max(Size.Height, 1));
+        }
+
         public void Dispose()
         {
         }

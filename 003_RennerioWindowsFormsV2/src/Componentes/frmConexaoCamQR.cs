@@ -1,4 +1,3 @@
-using Rennerio.View.KioskTelasHotel;
 using Emgu.CV;
 using Emgu.CV.CvEnum;
 using RestSharp;
