@@ -86,7 +86,7 @@ namespace Rennerio.DataAccess.Config
         /// Tabela: [Table] ou o nome da classe sem "DTO". Chave: as propriedades [Key] (por [Column(Order)]), ou Codigo.
         /// Colunas: propriedades públicas com get e set, e as privadas que têm [Column] (as "TMP" S/N);
         /// [MaxLength]/[StringLength] dão o tamanho; [Column(TypeName = "text" ou "...(max)")] e byte[] sem tamanho, o maior;
-        /// uma pública cujo nome ou coluna é a coluna de uma privada não é mapeada.
+        /// uma pública cujo nome ou coluna é a coluna de uma privada, ou cujo nome + "TMP" é uma privada, não é mapeada.
         /// Relações: ver o laço das propriedades de outra DTO.
         /// </summary>
         /// <param name="mapasV2">Os Maps do DataAccess V2, quando há: um bool público que um Map também mapeia leva o tipo dele
@@ -235,6 +235,7 @@ namespace Rennerio.DataAccess.Config
 
             // Nomes de coluna não distinguem maiúsculas no banco.
             HashSet<string> colunasPrivadas = new HashSet<string>(propriedades.Where(p => !p.GetMethod.IsPublic).Select(NomeColuna), StringComparer.OrdinalIgnoreCase);
+            colunasPrivadas.UnionWith(propriedades.Where(p => !p.GetMethod.IsPublic && p.Name.EndsWith("TMP")).Select(p => p.Name.Substring(0, p.Name.Length - 3)));
             return propriedades.Where(p => !p.GetMethod.IsPublic || !(colunasPrivadas.Contains(p.Name) || colunasPrivadas.Contains(NomeColuna(p))))
                 .GroupBy(NomeColuna, StringComparer.OrdinalIgnoreCase).Select(g => g.First()).ToList();
         }
