@@ -204,9 +204,7 @@ namespace Rennerio.API.Negocios
                 var img = _imagensRepository.retornaPorCodigo(codigo);
                 if (img != null)
                 {
-                    // The backslash is a directory separator only on Windows. The other readers
-                    // use '/'.
-                    var imagePath = string.Format(@"{0}\{1}.jpg", _imageFolder, img.Codigo);
+                    var imagePath = string.Format(@"{0}/{1}.jpg", _imageFolder, img.Codigo);
                     if (System.IO.File.Exists(imagePath))
                         return System.IO.File.ReadAllBytes(imagePath);
                     else if (img.Imagem != null && img.Imagem.Length > 0)
