@@ -506,7 +506,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
             {
                 if(pImageDTO.Imagem != null && pImageDTO.Imagem.Length > 0)
                 {
-                    var img = UtilClasses.ConverteArrayEmImagem(pImageDTO.Imagem).ToImage<Gray, byte>();
+                    var img = ((System.Drawing.Bitmap)UtilClasses.ConverteArrayEmImagem(pImageDTO.Imagem)).ToImage<Gray, byte>();
                     using (CascadeClassifier faceCascadeClassifier = new CascadeClassifier(@"haarcascade_frontalface_default.xml"))
                     {
                         // The scale factor of 1.2 grows the search window by 20% at each step. A

@@ -17,6 +17,8 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
+using ZXing;
+using ZXing.Common;
 
 namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
 {
