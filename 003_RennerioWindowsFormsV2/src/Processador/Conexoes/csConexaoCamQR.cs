@@ -11,7 +11,6 @@ using System.Net;
 using System.Xml.Serialization;
 using Emgu.CV;
 using Emgu.CV.Structure;
-using Emgu.CV.OCR;
 
 
 
@@ -31,7 +30,6 @@ using Rennerio.Framework.Linear;
 using Rennerio.Framework.Virdi;
 using Newtonsoft.Json;
 using ZXing;
-using static Rennerio.Framework.Portaria.ImagenPlaca;
 
 namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 {

@@ -13,7 +13,6 @@ using Amazon.Rekognition;
 using Amazon.Rekognition.Model;
 using Emgu.CV;
 using Emgu.CV.CvEnum;
-using Emgu.CV.Util;
 using Emgu.CV.Structure;
 using System.Net.Http;
 using RestSharp;
@@ -21,7 +20,6 @@ using System.IO;
 using System.Threading;
 using System.Text.RegularExpressions;
 using System.Net.NetworkInformation;
-using Emgu.CV.Cuda;
 
 namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes;
 
