@@ -97,7 +97,7 @@ namespace Rennerio.DataAccess.Base
             }
 
             if (pGravarLog)
-                GravarLog(pUsuario, pNomeTela, pLogAntes.Length > 0 ? "ATUALIZOU" : "SALVOU", pLogAntes, RetornaLogObjeto(pObjeto));
+                GravarLog(pUsuario, pNomeTela, null, pLogAntes, RetornaLogObjeto(pObjeto));
 
             return pObjeto;
         }
@@ -144,10 +144,14 @@ namespace Rennerio.DataAccess.Base
             sessao.Clear();
         }
 
+        /// <summary>
+        /// Sem pAcao, ATUALIZOU quando há pAntes e SALVOU quando está vazio; pAntes nulo deixa de gravar o log, como qualquer falha aqui.
+        /// </summary>
         private void GravarLog(string pUsuario, string pNomeTela, string pAcao, string pAntes, string pDepois)
         {
             try
             {
+                pAcao = pAcao ?? (pAntes.Length > 0 ? "ATUALIZOU" : "SALVOU");
                 ADM_LOGDTO logDTO = new ADM_LOGDTO();
                 logDTO.Codigo = 0;
                 logDTO.Modulo = Application.ProductName;
