@@ -49,6 +49,17 @@ namespace Rennerio.WindowsForms.V2.Gerenciador.Movimentacoes
                 Recarregar();
         }
 
+        /// <summary>A double-clicked order opens its details (items, freight, tracking code).</summary>
+        private void gvPedidos_DoubleClick(object sender, EventArgs e)
+        {
+            if (gvPedidos.GetFocusedRow() is PTL_PedidoDTO pedido)
+            {
+                using (var tela = new frmExibirDetalhesWeb(pedido))
+                    tela.ShowDialog(this);
+                Recarregar();
+            }
+        }
+
         private void Recarregar()
         {
             try
@@ -68,6 +79,7 @@ namespace Rennerio.WindowsForms.V2.Gerenciador.Movimentacoes
 
         private TabControl tabWeb;
         private GridControl gcPedidos;
+        private GridView gvPedidos;
         private GridControl gcUsuarios;
         private GridControl gcMural;
         private GridControl gcChamados;
@@ -86,6 +98,8 @@ namespace Rennerio.WindowsForms.V2.Gerenciador.Movimentacoes
         {
             tabWeb = new TabControl { Dock = DockStyle.Fill };
             gcPedidos = NovaAba("PEDIDOS");
+            gvPedidos = (GridView)gcPedidos.MainView;
+            gvPedidos.DoubleClick += gvPedidos_DoubleClick;
             gcUsuarios = NovaAba("USUÁRIOS DO APLICATIVO");
             gcMural = NovaAba("MURAL");
             gcChamados = NovaAba("CHAMADOS");
