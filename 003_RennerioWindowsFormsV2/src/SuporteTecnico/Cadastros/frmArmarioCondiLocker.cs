@@ -3,7 +3,6 @@ using Rennerio.Integracoes.MeuCondominioWeb.Classes;
 using Rennerio.Negocios;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using RestSharp;
 using System;
 using System.Windows.Forms;

@@ -1,5 +1,4 @@
 using Rennerio.Classes;
-using Rennerio.Framework.Enumeradores;
 using Rennerio.Negocios.V2.SuporteTecnico.Cadastros;
 using Rennerio.View.V2.SuporteTecnico.Cadastros;
 using DevExpress.XtraEditors;

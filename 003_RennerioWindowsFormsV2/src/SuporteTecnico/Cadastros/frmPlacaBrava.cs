@@ -110,16 +110,16 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
                 var placaATualizar = this.Placa;
                 if (_negocios.SalvarOuAtualizar())
                 {
-                    salvarAuditoriaSalvar(placaATualizar, string.Format(WindowsForms.V2.Componentes.ResourceStrings.Tela_SuporteTecnico_Cadastros_PlacaBrava, this.CodigoCliente), isCadastroBasico: true);
+                    salvarAuditoriaSalvar(placaATualizar, string.Format(WindowsForms.V2.Componentes.ResourceStrings.Tela_SuporteTecnico_Cadastros_PlacaBrava, this.CodigoCliente));
                 }
                 else
                 {
-                    salvarAuditoriaSalvarErro(placaATualizar, string.Format(WindowsForms.V2.Componentes.ResourceStrings.Tela_SuporteTecnico_Cadastros_PlacaBrava, this.CodigoCliente), isCadastroBasico: true);
+                    salvarAuditoriaSalvarErro(placaATualizar, string.Format(WindowsForms.V2.Componentes.ResourceStrings.Tela_SuporteTecnico_Cadastros_PlacaBrava, this.CodigoCliente));
                 }
             }
             catch (Exception ex)
             {
-                AuditoriaErroFormat(ex.Message, string.Format(WindowsForms.V2.Componentes.ResourceStrings.Tela_SuporteTecnico_Cadastros_PlacaBrava, this.CodigoCliente), ex, isCadastroBasico: true);
+                AuditoriaErroFormat(ex.Message, string.Format(WindowsForms.V2.Componentes.ResourceStrings.Tela_SuporteTecnico_Cadastros_PlacaBrava, this.CodigoCliente), ex);
             }
         }
 
@@ -136,16 +136,16 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
                 var placaATualizar = this.Placa;
                 if (_negocios.Excluir())
                 {
-                    excluirAuditoriaErroSucesso(placaATualizar, string.Format(WindowsForms.V2.Componentes.ResourceStrings.Tela_SuporteTecnico_Cadastros_PlacaBrava, this.CodigoCliente), isCadastroBasico: true);
+                    excluirAuditoriaErroSucesso(placaATualizar, string.Format(WindowsForms.V2.Componentes.ResourceStrings.Tela_SuporteTecnico_Cadastros_PlacaBrava, this.CodigoCliente));
                 }
                 else
                 {
-                    excluirAuditoriaErroFalha(placaATualizar, string.Format(WindowsForms.V2.Componentes.ResourceStrings.Tela_SuporteTecnico_Cadastros_PlacaBrava, this.CodigoCliente), isCadastroBasico: true);
+                    excluirAuditoriaErroFalha(placaATualizar, string.Format(WindowsForms.V2.Componentes.ResourceStrings.Tela_SuporteTecnico_Cadastros_PlacaBrava, this.CodigoCliente));
                 }
             }
             catch (Exception ex)
             {
-                AuditoriaErroFormat(ex.Message, string.Format(WindowsForms.V2.Componentes.ResourceStrings.Tela_SuporteTecnico_Cadastros_PlacaBrava, this.CodigoCliente), ex, isCadastroBasico: true);
+                AuditoriaErroFormat(ex.Message, string.Format(WindowsForms.V2.Componentes.ResourceStrings.Tela_SuporteTecnico_Cadastros_PlacaBrava, this.CodigoCliente), ex);
             }
         }
 
@@ -172,7 +172,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
             }
             catch (Exception ex)
             {
-                AuditoriaErroFormat(ex.Message, string.Format(WindowsForms.V2.Componentes.ResourceStrings.Tela_SuporteTecnico_Cadastros_PlacaBrava, this.CodigoCliente), ex, isCadastroBasico: true);
+                AuditoriaErroFormat(ex.Message, string.Format(WindowsForms.V2.Componentes.ResourceStrings.Tela_SuporteTecnico_Cadastros_PlacaBrava, this.CodigoCliente), ex);
             }
         }
 
@@ -191,7 +191,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
             }
             else
             {
-                AuditoriaErroFormat("Salve a placa primeiro", string.Format(WindowsForms.V2.Componentes.ResourceStrings.Tela_SuporteTecnico_Cadastros_PlacaBrava, this.CodigoCliente), "Salve a placa primeiro", isCadastroBasico: true);
+                AuditoriaErroFormat("Salve a placa primeiro", string.Format(WindowsForms.V2.Componentes.ResourceStrings.Tela_SuporteTecnico_Cadastros_PlacaBrava, this.CodigoCliente), "Salve a placa primeiro");
             }
         } 
         #endregion

@@ -1,8 +1,6 @@
 #region usings
 
 using Rennerio.Classes;
-using Rennerio.Framework.Models.Messages.Rules;
-using Rennerio.Framework.Rules;
 using Rennerio.Negocios.V2.SuporteTecnico.Cadastros;
 using Rennerio.View.V2.SuporteTecnico.Cadastros;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros;

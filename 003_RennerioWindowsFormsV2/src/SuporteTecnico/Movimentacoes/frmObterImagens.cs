@@ -40,7 +40,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
               {
                   // The terminal answers with the user list as JSON in ultimoContent, read only
                   // when the command reports success.
-                  bool sucesso = control.comandosSO(EnumComandos.load_objects, "users");
+                  bool sucesso = control.comandosSO(EnumComandos.LoadObjects, "users");
                   if (sucesso)
                   {
                       Users users = JsonConvert.DeserializeObject<Users>(control.ultimoContent);
@@ -133,7 +133,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
                             {
                                 // Downloads the photo again by terminal id; a null result reports
                                 // the failure for that person and moves on to the next row.
-                                byte[] fotoRetorno = control.ObterFotoUsuario(EnumComandos.user_get_image, rowData.ID.ToString());
+                                byte[] fotoRetorno = control.ObterFotoUsuario(EnumComandos.UserGetImage, rowData.ID.ToString());
                                 if (fotoRetorno != null)
                                 {
                                     PRT_ImagemDTO image = new PRT_ImagemDTO();

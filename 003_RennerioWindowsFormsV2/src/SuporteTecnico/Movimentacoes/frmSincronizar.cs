@@ -2,17 +2,14 @@ using Rennerio.Classes;
 using Rennerio.Framework;
 using Rennerio.Framework.Utils;
 using Rennerio.Integracoes;
-using Rennerio.Integracoes.AnvizSDK;
 using Rennerio.Integracoes.ControlID;
 using Rennerio.Integracoes.ControlID.Classes;
 using Rennerio.Negocios.V2.SuporteTecnico.Movimentacoes;
 using Rennerio.View.V2.PortariaVirtual.Movimentacoes;
 using Rennerio.View.V2.SuporteTecnico.Movimentacoes;
-using Rennerio.WindowsForms.V2.Interno.Processador.Conexoes;
 using Rennerio.WindowsForms.V2.Processador.Conexoes;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using Integracoes;
 using Morpho.MorphoAccess.Maci;
 using Newtonsoft.Json;
 using RestSharp;
@@ -553,17 +550,17 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
                 // The person codes are used directly as the device user ids, for deletes and for
                 // every later send.
                 long[] listaDePessoas = pPessoas.Select(s => (long)s.CodigoPessoa).ToArray();
-                bool RetTabela = Conexao.ExcluirObjetoLista(EnumObjetos.groups, "user_id", listaDePessoas);
+                bool RetTabela = Conexao.ExcluirObjetoLista(EnumObjetos.Groups, "user_id", listaDePessoas);
                 if (RetTabela) { }
-                RetTabela = Conexao.ExcluirObjetoLista(EnumObjetos.user_rules, "user_id", listaDePessoas);
+                RetTabela = Conexao.ExcluirObjetoLista(EnumObjetos.UserRoles, "user_id", listaDePessoas);
                 if (RetTabela) { }
-                RetTabela = Conexao.ExcluirObjetoLista(EnumObjetos.user_access_rules, "user_id", listaDePessoas);
+                RetTabela = Conexao.ExcluirObjetoLista(EnumObjetos.UserAccessRules, "user_id", listaDePessoas);
                 if (RetTabela) { }
-                RetTabela = Conexao.ExcluirObjetoLista(EnumObjetos.user_groups, "user_id", listaDePessoas);
+                RetTabela = Conexao.ExcluirObjetoLista(EnumObjetos.UserGroups, "user_id", listaDePessoas);
                 if (RetTabela) { }
-                RetTabela = Conexao.ExcluirObjetoLista(EnumObjetos.users, "id", listaDePessoas);
+                RetTabela = Conexao.ExcluirObjetoLista(EnumObjetos.Users, "id", listaDePessoas);
                 if (RetTabela) { }
-                RetTabela = Conexao.ExcluirObjetoLista(EnumObjetos.cards, "user_id", listaDePessoas);
+                RetTabela = Conexao.ExcluirObjetoLista(EnumObjetos.Cards, "user_id", listaDePessoas);
                 if (RetTabela) { }
 
                 foreach (PRT_PessoaDTO item in pPessoas)
@@ -661,7 +658,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
                                 if (img != null)
                                 {
                                     int timestamp = (int)DateTime.UtcNow.Subtract(new DateTime(1970, 1, 1)).TotalSeconds;
-                                    var aux = Conexao.enviarImagens(img, timestamp, item);
+                                    var aux = Conexao.enviarImagens(img, timestamp, item).isSuccessful;
                                     if (aux) retorno += " - Enviado Imagem" + Environment.NewLine;
                                     else retorno += " - Não Enviado Imagem" + Environment.NewLine;
                                 }
@@ -984,11 +981,11 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
                         try
                         {
 
-                            Conexao.excluirObjeto(EnumObjetos.user_rules, "user_id", itemPessoa.CodigoPessoa);
-                            Conexao.excluirObjeto(EnumObjetos.user_access_rules, "user_id", itemPessoa.CodigoPessoa);
-                            Conexao.excluirObjeto(EnumObjetos.user_groups, "user_id", itemPessoa.CodigoPessoa);
-                            Conexao.excluirObjeto(EnumObjetos.cards, "user_id", itemPessoa.CodigoPessoa);
-                            Conexao.excluirObjeto(EnumObjetos.users, "id", itemPessoa.CodigoPessoa);
+                            Conexao.excluirObjeto(EnumObjetos.UserRoles, "user_id", itemPessoa.CodigoPessoa);
+                            Conexao.excluirObjeto(EnumObjetos.UserAccessRules, "user_id", itemPessoa.CodigoPessoa);
+                            Conexao.excluirObjeto(EnumObjetos.UserGroups, "user_id", itemPessoa.CodigoPessoa);
+                            Conexao.excluirObjeto(EnumObjetos.Cards, "user_id", itemPessoa.CodigoPessoa);
+                            Conexao.excluirObjeto(EnumObjetos.Users, "id", itemPessoa.CodigoPessoa);
 
 
                             if (itemPessoa.Bloqueio != "S")
@@ -1005,7 +1002,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
 
                                     PRT_ImagemDTO imagem = _negocios.RetornarImagemPorCodigo(itemPessoa.CodigoImagem);
                                     int timestamp = (int)DateTime.UtcNow.Subtract(new DateTime(1970, 1, 1)).TotalSeconds;
-                                    bool aux = Conexao.enviarImagens(imagem, timestamp, itemPessoa);
+                                    bool aux = Conexao.enviarImagens(imagem, timestamp, itemPessoa).isSuccessful;
 
                                     List<PRT_DispositivoDTO> listaDisp = _negocios.RetornaDispositivosPorPessoa(itemPessoa.CodigoPessoa);
                                     if (listaDisp != null && listaDisp.Count > 0)
@@ -1038,11 +1035,11 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
                     {
                         try
                         {
-                            Conexao.excluirObjeto(EnumObjetos.user_rules, "user_id", itemPessoa.CodigoPessoa);
-                            Conexao.excluirObjeto(EnumObjetos.user_access_rules, "user_id", itemPessoa.CodigoPessoa);
-                            Conexao.excluirObjeto(EnumObjetos.user_groups, "user_id", itemPessoa.CodigoPessoa);
-                            Conexao.excluirObjeto(EnumObjetos.cards, "user_id", itemPessoa.CodigoPessoa);
-                            bool Retorno = Conexao.excluirObjeto(EnumObjetos.users, "id", itemPessoa.CodigoPessoa);
+                            Conexao.excluirObjeto(EnumObjetos.UserRoles, "user_id", itemPessoa.CodigoPessoa);
+                            Conexao.excluirObjeto(EnumObjetos.UserAccessRules, "user_id", itemPessoa.CodigoPessoa);
+                            Conexao.excluirObjeto(EnumObjetos.UserGroups, "user_id", itemPessoa.CodigoPessoa);
+                            Conexao.excluirObjeto(EnumObjetos.Cards, "user_id", itemPessoa.CodigoPessoa);
+                            bool Retorno = Conexao.excluirObjeto(EnumObjetos.Users, "id", itemPessoa.CodigoPessoa);
                             if (Retorno)
                             {
                             }
@@ -1372,12 +1369,12 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
                         pbItem.Refresh();
                         EnvioUsuario?.Invoke(new EnvioUsuarioVeiculo(pAntena, item), null);
 
-                        bool Retorno = Conexao.excluirObjeto(EnumObjetos.groups, "user_id", item.Codigo);
-                        Retorno = Conexao.excluirObjeto(EnumObjetos.user_rules, "user_id", item.Codigo);
-                        Retorno = Conexao.excluirObjeto(EnumObjetos.user_access_rules, "user_id", item.Codigo);
-                        Retorno = Conexao.excluirObjeto(EnumObjetos.user_groups, "user_id", item.Codigo);
-                        Retorno = Conexao.excluirObjeto(EnumObjetos.cards, "user_id", item.Codigo);
-                        Retorno = Conexao.excluirObjeto(EnumObjetos.users, "id", item.Codigo);
+                        bool Retorno = Conexao.excluirObjeto(EnumObjetos.Groups, "user_id", item.Codigo);
+                        Retorno = Conexao.excluirObjeto(EnumObjetos.UserRoles, "user_id", item.Codigo);
+                        Retorno = Conexao.excluirObjeto(EnumObjetos.UserAccessRules, "user_id", item.Codigo);
+                        Retorno = Conexao.excluirObjeto(EnumObjetos.UserGroups, "user_id", item.Codigo);
+                        Retorno = Conexao.excluirObjeto(EnumObjetos.Cards, "user_id", item.Codigo);
+                        Retorno = Conexao.excluirObjeto(EnumObjetos.Users, "id", item.Codigo);
 
                         if (!pExclusao)
                         {

@@ -3,16 +3,6 @@ using Rennerio.Classes;
 using System.Collections.Generic;
 using Rennerio.Negocios;
 using Rennerio.Integracoes;
-using Rennerio.Framework.Extensoes;
-using Rennerio.WindowsForms.V2.SuporteTecnico.ControlID;
-using Rennerio.Classes.TRANSACAO;
-using Emgu.CV.Stitching;
-using Rennerio.Classes.REFLEXAO;
-using Rennerio.Framework.Filtros;
-using Rennerio.View.DTO.FILTROS;
-using Rennerio.Classes.FILTROS;
-using Rennerio.WindowsForms.V2.Controles.Principal.Entradas_e_Saidas;
-using Rennerio.WindowsForms.V2.FORMS;
 
 
 namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
