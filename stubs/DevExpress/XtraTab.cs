@@ -116,7 +116,18 @@ namespace DevExpress.XtraTab
             }
         }
 
-        public XtraTabPage SelectedTabPage { get { return SelectedTab as XtraTabPage; } set { if (value != null && TabPages.Contains(value)) SelectedTab = value; } }
+        private XtraTabPage pendingSelection;
+
+        /// <summary>The shown page; one chosen before it is added is shown once it is.</summary>
+        public XtraTabPage SelectedTabPage
+        {
+            get { return SelectedTab as XtraTabPage; }
+            set
+            {
+                if (value != null && TabPages.Contains(value)) { pendingSelection = null; SelectedTab = value; }
+                else pendingSelection = value;
+            }
+        }
         public int SelectedTabPageIndex { get { return SelectedIndex; } set { SelectedIndex = value; } }
 
         public event TabPageChangedEventHandler SelectedPageChanged;
@@ -132,6 +143,7 @@ namespace DevExpress.XtraTab
                 if (!allPages.Contains(page)) allPages.Add(page);
                 if (!page.PageVisible) { TabPages.Remove(page); return; }
                 if (previous == null) previous = page;
+                if (page == pendingSelection) { pendingSelection = null; SelectedTab = page; }
             }
         }
 
