@@ -10,6 +10,7 @@ namespace Rennerio.Tests.DataAccess
     /// <summary>
     /// O usuário Control iD do cadastro: gravado com seus templates de uma vez (UsuarioControlIDNegocios) e lido pelos DAOs.
     /// </summary>
+    [Collection("Banco")]
     public class BiometriaControlIDTests
     {
         [Fact]

@@ -10,6 +10,7 @@ namespace Rennerio.Tests.DataAccess
     /// <summary>
     /// Cadastro de cliente, unidades e moradores pelos DAOs, como o ClienteNegocios os chama (MariaDB de RENNERIO_DB).
     /// </summary>
+    [Collection("Banco")]
     public class CadastroClienteTests
     {
         private static readonly Random sorteio = new Random();

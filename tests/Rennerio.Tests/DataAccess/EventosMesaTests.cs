@@ -9,6 +9,7 @@ namespace Rennerio.Tests.DataAccess
     /// <summary>
     /// As consultas de eventos da mesa do operador (TelaPrincipalNegocios e os serviços que abrem eventos).
     /// </summary>
+    [Collection("Banco")]
     public class EventosMesaTests
     {
         private readonly int codigoCliente = new Random().Next(100000, int.MaxValue);

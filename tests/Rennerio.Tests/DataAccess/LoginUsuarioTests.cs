@@ -9,6 +9,7 @@ namespace Rennerio.Tests.DataAccess
     /// <summary>
     /// A busca do usuário que o login faz, e a troca da senha antiga pelo hash que ele grava em seguida.
     /// </summary>
+    [Collection("Banco")]
     public class LoginUsuarioTests
     {
         [Fact]

@@ -8,6 +8,7 @@ namespace Rennerio.Tests.DataAccess
     /// <summary>
     /// A sessão do DataAccess V2 (ManagerSession, que a API usa) no MariaDB: seus Maps e as DTOs sem Map na mesma base do DataAccess.
     /// </summary>
+    [Collection("Banco")]
     public class SessaoV2Tests
     {
         [Fact]

@@ -11,6 +11,7 @@ namespace Rennerio.Tests.DataAccess
     /// <summary>
     /// O banco vazio recebe as tabelas dos mapeamentos no primeiro uso, com o nome exato; e os DAOs escritos a partir dos chamadores.
     /// </summary>
+    [Collection("Banco")]
     public class TabelasEDaosNovosTests
     {
         [Fact]
