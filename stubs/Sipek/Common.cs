@@ -1,7 +1,9 @@
 // Stand-in for the Sipek SIP softphone library (Sipek.Common), which no registry serves.
-// It holds only the types the project names; it places no calls and registers with no server.
+// It holds only the types the project names; CallControl.cs has the call manager and registrar.
 namespace Sipek.Common
 {
+    using System.Collections.Generic;
+
     /// <summary>A SIP account, as a softphone configuration lists it.</summary>
     public interface IAccount
     {
@@ -10,6 +12,7 @@ namespace Sipek.Common
     /// <summary>The softphone's configuration, handed to the call manager.</summary>
     public interface IConfiguratorInterface
     {
+        List<IAccount> Accounts { get; }
     }
 
     public enum ETransportMode
