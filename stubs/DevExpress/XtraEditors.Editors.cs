@@ -373,8 +373,13 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemRadioGroup Properties { get { return properties; } }
 
+        private object pendingValue;
+
+        /// <summary>One radio button per item; a value set before its item existed is chosen now.</summary>
         private void BuildButtons()
         {
+            if (pendingValue != null)
+                for (int i = 0; i < properties.Items.Count; i++) if (Equals(properties.Items[i].Value, pendingValue)) { selectedIndex = i; pendingValue = null; break; }
             SuspendLayout();
             Controls.Clear();
             int count = properties.Items.Count;
@@ -413,6 +418,7 @@ namespace DevExpress.XtraEditors
             {
                 int found = -1;
                 for (int i = 0; i < properties.Items.Count; i++) if (Equals(properties.Items[i].Value, value)) { found = i; break; }
+                pendingValue = found < 0 ? value : null;
                 SelectedIndex = found;
             }
         }

@@ -135,7 +135,7 @@ namespace DevExpress.XtraEditors
             foreach (var item in properties.Items) Items.Add(item);
             EndUpdate();
             if (selected != null && Items.Contains(selected)) SelectedItem = selected;
-            else Text = text;
+            else EditValue = string.IsNullOrEmpty(text) ? null : text;
         }
 
         private void ApplyProperties()
