@@ -165,6 +165,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.AutoSizeRowsMode = OptionsView.RowAutoHeight ? DataGridViewAutoSizeRowsMode.AllCells : DataGridViewAutoSizeRowsMode.None;
             if (RowHeight > 0) grid.RowTemplate.Height = RowHeight;
             if (Appearance.Row.Font != null) grid.DefaultCellStyle.Font = Appearance.Row.Font;
+            bool showFocus = OptionsSelection.EnableAppearanceFocusedRow || OptionsSelection.MultiSelect;
+            grid.DefaultCellStyle.SelectionBackColor = showFocus ? SystemColors.Highlight : SystemColors.Window;
+            grid.DefaultCellStyle.SelectionForeColor = showFocus ? SystemColors.HighlightText : SystemColors.WindowText;
             if (Appearance.HeaderPanel.Font != null) grid.ColumnHeadersDefaultCellStyle.Font = Appearance.HeaderPanel.Font;
             GridControl.ShowCaption(OptionsView.ShowViewCaption ? ViewCaption : null, Appearance.ViewCaption.Font);
             GridControl.ShowFindPanel(OptionsFind.AlwaysVisible || !string.IsNullOrEmpty(FindFilterText));
