@@ -187,7 +187,18 @@ namespace DevExpress.XtraEditors
     /// <summary>A split container whose SplitterPosition is the splitter distance.</summary>
     public class SplitContainerControl : SplitContainer
     {
-        public int SplitterPosition { get { return SplitterDistance; } set { if (value > 0) SplitterDistance = value; } }
+        private int wantedPosition;
+        public int SplitterPosition { get { return SplitterDistance; } set { wantedPosition = value; PlaceSplitter(); } }
+
+        /// <summary>Puts the splitter where asked once the control is large enough for it.</summary>
+        private void PlaceSplitter()
+        {
+            if (wantedPosition <= 0) return;
+            int room = (Orientation == Orientation.Vertical ? Width : Height) - Panel2MinSize - SplitterWidth;
+            if (wantedPosition >= Panel1MinSize && wantedPosition <= room) { SplitterDistance = wantedPosition; wantedPosition = 0; }
+        }
+
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); PlaceSplitter(); }
     }
 
     public class StepProgressBarAppearances
