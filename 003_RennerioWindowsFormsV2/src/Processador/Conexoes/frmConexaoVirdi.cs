@@ -599,6 +599,12 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
         {
         }
 
+        private void frmConexaoVirdi_Load(object sender, EventArgs e)
+        {
+            InitListview();
+            InitCommandList();
+        }
+
         private void frmConexaoVirdi_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (ucsAPI != null) ucsAPI.ServerStop();

@@ -1,5 +1,6 @@
 using Rennerio.Classes;
 using Rennerio.Framework.Virdi;
+using Virdi = Rennerio.Framework.Virdi;
 using Rennerio.Negocios.Processador.Movimentacoes;
 using Rennerio.View.Processador.Movimentacoes;
 using DevExpress.Data;

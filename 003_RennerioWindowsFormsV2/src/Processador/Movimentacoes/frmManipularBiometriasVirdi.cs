@@ -8,6 +8,7 @@ using System.Windows.Forms;
 
 using Rennerio.WindowsForms.V2.PortariaVirtual.Consultas;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros;
+using Rennerio.WindowsForms.V2.Monitoramento.Consultas;
 using Rennerio.View.Processador.Movimentacoes;
 
 using Rennerio.Framework.Utils;
@@ -24,6 +25,14 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
         RetornoVirdi itemSelecioando;
         PRT_ResidenteDTO Residente;
         private bool Panico = false;
+
+        public frmManipularBiometriasVirdi(frmVirdiServer pVirdiServer, PRO_TerminalBiometricoDTO pTerminal)
+        {
+            InitializeComponent();
+            _VirdiServer = pVirdiServer;
+            _Terminal = pTerminal;
+            _negocios = new ManipularBiometriasVirdiNegocios(this);
+        }
         /// <summary>
         /// Handles the user data that GetUserDataFromTerminal requests in btnDescarregar_Click. It
         /// saves only when both itemSelecioando and Residente are set, and btnDescarregar_Click
