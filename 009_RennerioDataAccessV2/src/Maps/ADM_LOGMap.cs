@@ -11,7 +11,7 @@ namespace Rennerio.DataAccess.V2.Maps
     {
         public ADM_LOGMap()
         {
-            Id(key => key.Codigo, key => key.Generator(Generators.Native));
+            Id(key => key.Codigo, key => { key.Column("CodigoLog"); key.Generator(Generators.Native); });
 
             Property(p => p.NomeUsuario, p => { p.Length(50); });
             Property(p => p.NomeTela, p => { p.Length(50); });

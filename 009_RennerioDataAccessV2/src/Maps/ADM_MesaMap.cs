@@ -13,7 +13,7 @@ namespace Rennerio.DataAccess.V2.Maps
 		{
 			// With no column given, the key maps to a column named Codigo; Native lets the
 			// database dialect choose identity or sequence.
-			Id(key => key.Codigo, key => { key.Generator(Generators.Native); });
+			Id(key => key.Codigo, key => { key.Column("CodigoMesa"); key.Generator(Generators.Native); });
 			Property(p => p.NomePC, p => { p.Length(50); });
 			Property(p => p.Descricao, p => { p.Length(50); });
 			Property(p => p.RamalRennerio, p => { p.Length(500); });

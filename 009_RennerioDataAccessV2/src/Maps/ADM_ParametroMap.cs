@@ -77,11 +77,13 @@ namespace Rennerio.DataAccess.V2.Maps
             // every saved row must hold a value, and a generated schema gives the column NOT NULL.
             this.Property(x => x.UtilizaIntegracaoLigacaoAsterisk, p =>
             {
+                p.Column("UtilizaIntegracaoAsterisk");
                 p.Type<BooleanStringType>();
                 p.NotNullable(true);
             });
             this.Property(x => x.UtilizaIntegracaoLigacaoUtech, p =>
             {
+                p.Column("UtilizaIntegracaoUtech");
                 p.Type<BooleanStringType>();
                 p.NotNullable(true);
             });

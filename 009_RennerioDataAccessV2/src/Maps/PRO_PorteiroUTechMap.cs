@@ -91,7 +91,7 @@ namespace Rennerio.DataAccess.V2.Maps
                 p.NotNullable(true);
                 p.Type<BooleanStringType>();
                 // Quoted because the default is written out as a raw SQL literal.
-                p.Column(c => c.Default("'N'"));
+                p.Column(c => { c.Name("RecebeQRVisitante"); c.Default("'N'"); });
             });
 
             Table("PRO_PorteiroUTech");
