@@ -19,6 +19,17 @@ namespace Rennerio.Tests.Forms
 
         public static List<string> Clicar(Form pTela, string pNome)
         {
+            return Fechando(pTela, () =>
+            {
+                object controle = pTela.GetType().GetField(pNome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pTela);
+                if (controle is ToolStripItem item) item.PerformClick();
+                else typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(controle, new object[] { System.EventArgs.Empty });
+            });
+        }
+
+        /// <summary>Runs pAcao, closing the dialogs it opens over pTela (or over nothing).</summary>
+        public static List<string> Fechando(Form pTela, System.Action pAcao)
+        {
             var abertas = new List<string>();
             var relogio = new Timer { Interval = 300 };
             relogio.Tick += (s, e) =>
@@ -31,9 +42,7 @@ namespace Rennerio.Tests.Forms
                     }
             };
             relogio.Start();
-            object controle = pTela.GetType().GetField(pNome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pTela);
-            if (controle is ToolStripItem item) item.PerformClick();
-            else typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(controle, new object[] { System.EventArgs.Empty });
+            pAcao();
             relogio.Stop();
             return abertas;
         }
