@@ -475,6 +475,37 @@ namespace DevExpress.XtraGrid.Views.Base
         #endregion
 
         #region Layout
+        /// <summary>Writes each column's field, place and width (as the user left them in the grid), one line each.</summary>
+        public override void SaveLayoutToStream(Stream stream)
+        {
+            if (Grid != null)
+            {
+                var shown = Grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Tag is GridColumn).OrderBy(c => c.DisplayIndex).Select(c => new { Column = (GridColumn)c.Tag, c.Width }).ToList();
+                for (int i = 0; i < shown.Count; i++) { shown[i].Column.Width = shown[i].Width; shown[i].Column.VisibleIndex = i; }
+            }
+            using (var writer = new StreamWriter(stream, new System.Text.UTF8Encoding(false), 1024, true))
+                foreach (GridColumn column in Columns)
+                    writer.WriteLine(string.Join("\t", column.FieldName, column.VisibleIndex, column.Width));
+        }
+
+        /// <summary>Puts back the places and widths that SaveLayoutToStream wrote.</summary>
+        public override void RestoreLayoutFromStream(Stream stream)
+        {
+            using (var reader = new StreamReader(stream, System.Text.Encoding.UTF8, false, 1024, true))
+            {
+                string line;
+                while ((line = reader.ReadLine()) != null)
+                {
+                    string[] parts = line.Split('\t');
+                    int index, width;
+                    GridColumn column = parts.Length == 3 ? Columns.ColumnByFieldName(parts[0]) : null;
+                    if (column == null || !int.TryParse(parts[1], out index) || !int.TryParse(parts[2], out width)) continue;
+                    column.VisibleIndex = index;
+                    column.Width = width;
+                }
+            }
+        }
+
         public virtual int RowHeight { get; set; }
         public void BestFitColumns() { BestFitColumns(false); }
         public void BestFitColumns(bool fast)
