@@ -10,3 +10,5 @@ global using Rennerio.Web.API.Classes.Auxiliares.Mobile;
 global using Rennerio.Web.API.Classes.Vistoria;
 global using Rennerio.Web.API.Controllers;
 global using Rennerio.Web.API.Framework;
+// One access-log class under two names (014's and 018's): the ControlID replies of the shared classes carry 018's.
+global using ControlIDAcessLogs = Rennerio.Web.API.Classes.Auxiliares.ControlID.ControlIDAcessLogs;
