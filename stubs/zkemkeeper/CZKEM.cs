@@ -12,6 +12,7 @@ namespace zkemkeeper
         public bool RefreshData(int dwMachineNumber) => false;
         public bool StartIdentify() => false;
         public bool StartEnrollEx(string UserID, int FingerID, int Flag) => false;
+        public bool SetDeviceTime2(int dwMachineNumber, int dwYear, int dwMonth, int dwDay, int dwHour, int dwMinute, int dwSecond) => false;
         public bool GetDeviceStatus(int dwMachineNumber, int dwStatus, ref int dwValue) => false;
         public bool GetSysOption(int dwMachineNumber, string Option, out string Value) { Value = ""; return false; }
         public bool ReadAllUserID(int dwMachineNumber) => false;
