@@ -41,5 +41,17 @@ namespace Rennerio.Tests.DataAccess
 
             Assert.False(new Rennerio.DataAccess.PRO_TerminalBiometricoDAO().RetornaListaPorMarca(modelo).Single().PontoDeColeta);
         }
+
+        [Fact]
+        public void LogGravadoPelasDuasSessoesCaiNaMesmaTabela()
+        {
+            string usuario = "LOG" + new Random().Next(1000000);
+            Assert.True(new Rennerio.DataAccess.V2.ADM_LOGDAO().SalvarLog("API", usuario, DateTime.Now, "TELA V2", "GRAVADO PELA V2"));
+            new Rennerio.DataAccess.ADM_LOGDAO().SalvarLog("DESKTOP", usuario, DateTime.Now, "TELA", "GRAVADO PELO DESKTOP");
+
+            var logs = new Rennerio.DataAccess.ADM_LOGDAO().RetornarListaLOGsPorData(DateTime.Now.AddDays(-1), DateTime.Now.AddDays(1)).Where(w => w.NomeUsuario == usuario).ToList();
+            Assert.Equal(new[] { "API", "DESKTOP" }, logs.Select(s => s.Modulo).OrderBy(o => o));
+            Assert.Equal(2, logs.Select(s => s.Codigo).Distinct().Count());
+        }
     }
 }
