@@ -50,6 +50,11 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             InicializaComRetorno();
         }
 
+        public bool InicializaComRetorno()
+        {
+            return _sdk.Connect_Net(Terminal.HostIP, Convert.ToInt32(Terminal.Porta));
+        }
+
         public bool Acionar(int pSegundos = 5)
         {
             return _sdk.ACUnlock(NumeroMaquina, pSegundos);
