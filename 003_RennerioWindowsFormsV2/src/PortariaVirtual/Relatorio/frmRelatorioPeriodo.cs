@@ -36,7 +36,9 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Relatorio
 
             var pnlFiltros = new Panel { Dock = DockStyle.Top, Height = 44 };
             dtInicial.Location = new Point(12, 12);
+            dtInicial.Size = new Size(150, 22);
             dtFinal.Location = new Point(170, 12);
+            dtFinal.Size = new Size(150, 22);
             luCliente.Location = new Point(328, 12);
             luCliente.Size = new Size(300, 22);
             luCliente.Properties.DisplayMember = "NomeFantasia";
