@@ -22,7 +22,7 @@ namespace Rennerio.Negocios.V2.SuporteTecnico.Cadastros
 
         public bool SalvarOuAtualizarModulo()
         {
-            return CadastroSuporte.Salvar(this, moduloDAO, View.Modulo, View.Modulo?.Codigo ?? 0, "CADASTRAR - BRAVA MODULO", Recarregar);
+            return CadastroSuporte.Salvar(this, moduloDAO, View.Modulo, View.Modulo?.CodigoModulo ?? 0, "CADASTRAR - BRAVA MODULO", Recarregar);
         }
 
         public bool ExcluirModulo()
