@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Threading;
-using AsterNET;
 using AsterNET.Manager;
 using AsterNET.Manager.Action;
 using AsterNET.Manager.Event;
