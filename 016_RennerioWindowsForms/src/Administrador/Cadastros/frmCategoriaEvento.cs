@@ -3,7 +3,7 @@ namespace Rennerio.WindowsForms.Administrador.Cadastros
     using Rennerio.Classes;
     using Rennerio.Negocios.Administrador.Cadastros;
     using Rennerio.View.Administrador.Cadastros;
-    using Rennerio.WindowsForms.Componentes;
+    using Rennerio.WindowsForms.V2.Componentes;
     using Rennerio.WindowsForms.Properties;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Views.Grid;

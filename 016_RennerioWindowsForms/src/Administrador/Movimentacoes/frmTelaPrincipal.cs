@@ -42,7 +42,7 @@ namespace Rennerio.WindowsForms.Administrador.Movimentacoes
             }
             catch (Exception exc)
             {
-                Componentes.MBoxUtil.Abrir("ERRO", exc.Message, this.Text, erro: true);
+                V2.Componentes.MBoxUtil.Abrir("ERRO", exc.Message, this.Text, erro: true);
             }
         }
 
@@ -63,7 +63,7 @@ namespace Rennerio.WindowsForms.Administrador.Movimentacoes
             }
             catch (Exception exc)
             {
-                Componentes.MBoxUtil.Abrir("ERRO", exc.Message, this.Text, erro: true);
+                V2.Componentes.MBoxUtil.Abrir("ERRO", exc.Message, this.Text, erro: true);
             }
         }
 
@@ -83,7 +83,7 @@ namespace Rennerio.WindowsForms.Administrador.Movimentacoes
             }
             catch (Exception exc)
             {
-                Componentes.MBoxUtil.Abrir("ERRO", exc.Message, this.Text, erro: true);
+                V2.Componentes.MBoxUtil.Abrir("ERRO", exc.Message, this.Text, erro: true);
             }
         }
 
@@ -103,7 +103,7 @@ namespace Rennerio.WindowsForms.Administrador.Movimentacoes
             }
             catch (Exception exc)
             {
-                Componentes.MBoxUtil.Abrir("ERRO", exc.Message, this.Text, erro: true);
+                V2.Componentes.MBoxUtil.Abrir("ERRO", exc.Message, this.Text, erro: true);
             }
         }
 
@@ -123,7 +123,7 @@ namespace Rennerio.WindowsForms.Administrador.Movimentacoes
             }
             catch (Exception exc)
             {
-                Componentes.MBoxUtil.Abrir("ERRO", exc.Message, this.Text, erro: true);
+                V2.Componentes.MBoxUtil.Abrir("ERRO", exc.Message, this.Text, erro: true);
             }
         }
 
@@ -158,7 +158,7 @@ namespace Rennerio.WindowsForms.Administrador.Movimentacoes
             }
             catch (Exception exc)
             {
-                Componentes.MBoxUtil.Abrir("ERRO", exc.Message, this.Text, erro: true);
+                V2.Componentes.MBoxUtil.Abrir("ERRO", exc.Message, this.Text, erro: true);
             }
         }
 
@@ -178,7 +178,7 @@ namespace Rennerio.WindowsForms.Administrador.Movimentacoes
             }
             catch (Exception exc)
             {
-                Componentes.MBoxUtil.Abrir("ERRO", exc.Message, this.Text, erro: true);
+                V2.Componentes.MBoxUtil.Abrir("ERRO", exc.Message, this.Text, erro: true);
             }
         }
 
@@ -202,7 +202,7 @@ namespace Rennerio.WindowsForms.Administrador.Movimentacoes
             }
             catch (Exception exc)
             {
-                Componentes.MBoxUtil.Abrir("ERRO", exc.Message, this.Text, erro: true);
+                V2.Componentes.MBoxUtil.Abrir("ERRO", exc.Message, this.Text, erro: true);
             }
         }
 

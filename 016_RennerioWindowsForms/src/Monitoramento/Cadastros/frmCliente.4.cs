@@ -12,7 +12,7 @@ using Rennerio.Framework.Masks;
 using Rennerio.Framework.Utils;
 using Rennerio.Negocios.Monitoramento.Cadastros;
 using Rennerio.View.Monitoramento.Cadastros;
-using Rennerio.WindowsForms.Componentes;
+using Rennerio.WindowsForms.V2.Componentes;
 using System.Drawing.Drawing2D;
 using Rennerio.Framework;
 using Rennerio.Framework.Griffon;

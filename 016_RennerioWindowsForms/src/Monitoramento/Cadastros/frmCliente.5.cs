@@ -2,7 +2,7 @@ using Rennerio.Classes;
 using Rennerio.Negocios;
 using Rennerio.View;
 using Rennerio.View.Monitoramento.Cadastros;
-using Rennerio.WindowsForms.Componentes;
+using Rennerio.WindowsForms.V2.Componentes;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using System;

@@ -7,7 +7,7 @@ using Rennerio.Classes;
 using Rennerio.View.Monitoramento.Cadastros;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
-using Rennerio.WindowsForms.Componentes;
+using Rennerio.WindowsForms.V2.Componentes;
 using System.Globalization;
 
 
@@ -80,16 +80,16 @@ namespace Rennerio.WindowsForms.Monitoramento.Cadastros
                             new frmProcessaEnvioDadosPlaca(true, false, "R", bufferHabilitacao, placasCliente, null, null);
                         }
 
-                        Componentes.MBoxUtil.Abrir("SUCESSO", "SALVO COM SUCESSO.", Text, false, false, false);
+                        V2.Componentes.MBoxUtil.Abrir("SUCESSO", "SALVO COM SUCESSO.", Text, false, false, false);
                     }
 
                 }
                 catch (Exception erro)
                 {
-                    Componentes.MBoxUtil.Abrir("ERRO", erro.Message, Text, false, false, true);
+                    V2.Componentes.MBoxUtil.Abrir("ERRO", erro.Message, Text, false, false, true);
                 }
             }
-            else Componentes.MBoxUtil.Abrir("ATENÇÃO", "O USUÁRIO NÃO TEM PERMISSÃO PARA " + ((SimpleButton)(sender)).Text, Text, false, false, false);
+            else V2.Componentes.MBoxUtil.Abrir("ATENÇÃO", "O USUÁRIO NÃO TEM PERMISSÃO PARA " + ((SimpleButton)(sender)).Text, Text, false, false, false);
         }
 
         private void RetornarStringRota(Control.ControlCollection pCollection, int pBaseHabilitacao, ref byte[] pBufferHabilitacao, ref StringBuilder pRotaStringBuilder)
@@ -127,7 +127,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Cadastros
             {
                 // An error in one group is shown here and swallowed, so the remaining groups are
                 // still processed and the route is still saved.
-                Componentes.MBoxUtil.Abrir("ERRO", erro.Message, Text, false, false, true);
+                V2.Componentes.MBoxUtil.Abrir("ERRO", erro.Message, Text, false, false, true);
             }
 
         }
@@ -194,7 +194,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Cadastros
 
                     // Sending to the boards is attempted next whether or not the save reported
                     // success; only the success message depends on it.
-                    if (_negocios.GravarTurnoUniversal(turnoFormaDeLeitura)) Componentes.MBoxUtil.Abrir("SUCESSO", "SALVO COM SUCESSO.", Text, false, false, false);
+                    if (_negocios.GravarTurnoUniversal(turnoFormaDeLeitura)) V2.Componentes.MBoxUtil.Abrir("SUCESSO", "SALVO COM SUCESSO.", Text, false, false, false);
 
                     //************ENVIANDO TURNOS PARA A PLACA*******************
 
@@ -249,25 +249,25 @@ namespace Rennerio.WindowsForms.Monitoramento.Cadastros
                         // ShowDialog blocks until the send form closes; only an OK result shows
                         // the sent message.
                         if (processa.ShowDialog().Equals(DialogResult.OK))
-                            Componentes.MBoxUtil.Abrir("SUCESSO", "ENVIADO COM SUCESSO.", Text, false, false, false);
+                            V2.Componentes.MBoxUtil.Abrir("SUCESSO", "ENVIADO COM SUCESSO.", Text, false, false, false);
                     }
                     catch (Exception erro)
                     {
                         // Send errors are caught here so a failed send does not hide the outcome
                         // of the database save.
-                        Componentes.MBoxUtil.Abrir("ERRO", erro.Message, Text, false, false, true);
+                        V2.Componentes.MBoxUtil.Abrir("ERRO", erro.Message, Text, false, false, true);
                     }
 
                     //************ENVIANDO TURNOS PARA A PLACA*******************
                 }
                 catch (Exception erro)
                 {
-                    Componentes.MBoxUtil.Abrir("ERRO", erro.Message, Text, false, false, true);
+                    V2.Componentes.MBoxUtil.Abrir("ERRO", erro.Message, Text, false, false, true);
                 }
 
 
             }
-            else Componentes.MBoxUtil.Abrir("ATENÇÃO", "O USUÁRIO NÃO TEM PERMISSÃO PARA " + ((SimpleButton)(sender)).Text, Text, false, false, false);
+            else V2.Componentes.MBoxUtil.Abrir("ATENÇÃO", "O USUÁRIO NÃO TEM PERMISSÃO PARA " + ((SimpleButton)(sender)).Text, Text, false, false, false);
         }
 
         private void pgcbxCodigoTurno_SelectedIndexChanged(object sender, EventArgs e)
@@ -316,7 +316,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Cadastros
             }
             catch (Exception erro)
             {
-                Componentes.MBoxUtil.Abrir("ERRO", erro.Message, Text, false, false, true);
+                V2.Componentes.MBoxUtil.Abrir("ERRO", erro.Message, Text, false, false, true);
             }
         }
 
@@ -382,7 +382,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Cadastros
             }
             catch (Exception erro)
             {
-                Componentes.MBoxUtil.Abrir("ERRO", erro.Message, Text, false, false, true);
+                V2.Componentes.MBoxUtil.Abrir("ERRO", erro.Message, Text, false, false, true);
             }
         }
     }

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Rennerio.Classes;
 using Rennerio.Negocios.Monitoramento.Cadastros;
 using Rennerio.View.Monitoramento.Cadastros;
-using Rennerio.WindowsForms.Componentes;
+using Rennerio.WindowsForms.V2.Componentes;
 using Rennerio.Framework.Linear;
 using DevExpress.XtraEditors;
 

@@ -2,7 +2,7 @@ using Rennerio.Classes;
 using Rennerio.Framework;
 using Rennerio.Framework.Utils;
 using Rennerio.View.Monitoramento.Cadastros;
-using Rennerio.WindowsForms.Componentes;
+using Rennerio.WindowsForms.V2.Componentes;
 using Rennerio.WindowsForms.Processador.Cadastros;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;

@@ -1,6 +1,6 @@
 using Rennerio.Framework.Utils;
 using Rennerio.View.Monitoramento.Cadastros;
-using Rennerio.WindowsForms.Componentes;
+using Rennerio.WindowsForms.V2.Componentes;
 using Rennerio.WindowsForms.Comum.Consultas;
 using Rennerio.WindowsForms.V2.Monitoramento.Consultas;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros;

@@ -22,7 +22,7 @@ using Rennerio.Framework.Utils;
 using Rennerio.SoftPhone;
 using Rennerio.View.Monitoramento.Movimentacoes;
 using Rennerio.WindowsForms.Cadastros.TabelasBasicas;
-using Rennerio.WindowsForms.Componentes;
+using Rennerio.WindowsForms.V2.Componentes;
 using Rennerio.WindowsForms.Eventos;
 using Rennerio.WindowsForms.Exportar;
 using Rennerio.Zeus;

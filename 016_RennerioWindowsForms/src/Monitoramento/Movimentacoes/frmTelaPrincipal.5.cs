@@ -4,7 +4,7 @@ using Rennerio.Framework.Utils;
 using Rennerio.Negocios.Monitoramento.Movimentacoes;
 using Rennerio.View.Entregas;
 using Rennerio.View.Monitoramento.Movimentacoes;
-using Rennerio.WindowsForms.Componentes;
+using Rennerio.WindowsForms.V2.Componentes;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;

@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Rennerio.View.Monitoramento.Relatorio;
-using Rennerio.WindowsForms.Monitoramento.Relatorio.LayoutImpressao;
+using Rennerio.WindowsForms.V2.PortariaVirtual.Relatorio.LayoutImpressao;
 
 namespace Rennerio.WindowsForms.Monitoramento.Relatorio
 {
@@ -29,6 +29,9 @@ namespace Rennerio.WindowsForms.Monitoramento.Relatorio
                 }
             }
         }
+
+        // The older report has no client filter: what the presenter hands in is kept for it.
+        public List<Rennerio.Classes.PRT_ClienteSimplificadoDTO> ClientesSimplificado { private get; set; }
 
         public frmEventoDaPlaca()
         {

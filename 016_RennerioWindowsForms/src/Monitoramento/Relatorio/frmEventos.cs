@@ -2,8 +2,8 @@ using Rennerio.Classes;
 using Rennerio.Classes.Base;
 using Rennerio.Negocios.Monitoramento.Relatorio;
 using Rennerio.View.Monitoramento.Relatorio;
-using Rennerio.WindowsForms.Componentes;
-using Rennerio.WindowsForms.Monitoramento.Relatorio.LayoutImpressao;
+using Rennerio.WindowsForms.V2.Componentes;
+using Rennerio.WindowsForms.V2.PortariaVirtual.Relatorio.LayoutImpressao;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -93,6 +93,15 @@ namespace Rennerio.WindowsForms.Monitoramento.Relatorio
 
             }
         }
+
+        // The older report has no client filter: what the presenter hands in is kept for it.
+        public List<PRT_ClienteDTO> ListaCliente { private get; set; }
+
+        public PRT_ClienteDTO Cliente { get; set; }
+
+        public List<PRT_ClienteSimplificadoDTO> ClientesSimplificado { private get; set; }
+
+        public List<PRT_TelefonesDTO> ListaTelefones { private get; set; }
 
         private void btnConsultarEventos_Click(object sender, EventArgs e)
         {
@@ -212,7 +221,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Relatorio
 
                             if (visitante != null && visitante.Count > 0)
                             {
-                                Rennerio.WindowsForms.Monitoramento.Relatorio.frmFichaVisitante tela = new Monitoramento.Relatorio.frmFichaVisitante(visitante);
+                                Rennerio.WindowsForms.V2.PortariaVirtual.Relatorio.frmFichaVisitante tela = new V2.PortariaVirtual.Relatorio.frmFichaVisitante(visitante);
                                 tela.ShowDialog();
 
                                 // A form shown with ShowDialog is not disposed when it closes, so

@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using DevExpress.LookAndFeel;
 using Rennerio.Classes;
-using Rennerio.DataAccess.Seguranca;
 using DevExpress.XtraGrid.Columns;
 
 namespace Rennerio.WindowsForms.Monitoramento.Relatorio
@@ -208,7 +207,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Relatorio
         {
             // Builds the report from the live grid control, so the printout shows the grid as it
             // stands, including current column widths and any auto-filter row values.
-            LayoutImpressao.xtraGenerico layout = new LayoutImpressao.xtraGenerico();
+            V2.PortariaVirtual.Relatorio.LayoutImpressao.xtraGenerico layout = new V2.PortariaVirtual.Relatorio.LayoutImpressao.xtraGenerico();
             WinControlContainer wcgenerico = new WinControlContainer();
             wcgenerico.WinControl = gcGenerico;
             // The grid is hosted in the report's Detail band through a WinControlContainer.

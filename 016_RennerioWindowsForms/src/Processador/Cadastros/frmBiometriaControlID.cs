@@ -4,7 +4,7 @@ using System.Linq;
 using Rennerio.View;
 using Rennerio.Classes;
 using Rennerio.Negocios;
-using Rennerio.WindowsForms.Componentes;
+using Rennerio.WindowsForms.V2.Componentes;
 using Newtonsoft.Json;
 using static Rennerio.Framework.ControlID.TerminalBiometrico.UtilControlID;
 using System.Windows.Forms;
@@ -174,7 +174,7 @@ namespace Rennerio.WindowsForms.Processador.Cadastros
                                     if (iTemp == null)
                                     {
                                         iTemp = new PRT_TemplatesControlIDDTO();
-                                        iTemp.CodigoBiometria = _user.Codigo;
+                                        iTemp.Biometria = _user;
                                         iTemp.CodigoCliente = _terminal.CodigoCliente;
                                         iTemp.FingerPosition = i.finger_position;
                                         iTemp.FingerType = i.finger_type;

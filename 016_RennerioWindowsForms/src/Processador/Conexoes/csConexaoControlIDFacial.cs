@@ -6,7 +6,7 @@ using RestSharp;
 using Newtonsoft.Json;
 using Rennerio.Classes;
 using Rennerio.View.Processador.Conexoes;
-using Rennerio.Framework.ControlID.TerminalBiometrico.UtilControlID;
+using static Rennerio.Framework.ControlID.TerminalBiometrico.UtilControlID;
 
 namespace Rennerio.WindowsForms.Processador.Conexoes
 {
@@ -29,10 +29,10 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
             try
             {
                 var client = new RestClient(_enderecoHttp + "login.fcgi");
-                var request = new RestRequest(Method.POST);
+                var request = new RestRequest("", Method.Post);
                 request.AddHeader("content-type", "application/json");
                 request.AddParameter("application/json", "{\"login\": \"" + _facial.Usuario + "\", \"password\": \"" + _facial.Senha + "\"}", ParameterType.RequestBody);
-                IRestResponse response = client.Execute(request);
+                RestResponse response = client.Execute(request);
                 var session = JsonConvert.DeserializeObject<Session>(response.Content);
                 if (session != null)
                     _sessao = session.session;
@@ -50,9 +50,9 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
             try
             {
                 var client = new RestClient(_enderecoHttp + "session_is_valid.fcgi?session=" + _sessao);
-                var request = new RestRequest(Method.POST);
+                var request = new RestRequest("", Method.Post);
                 request.AddHeader("content-type", "application/json");
-                IRestResponse response = client.Execute(request);
+                RestResponse response = client.Execute(request);
                 ReturnSessionIsValid resultado = JsonConvert.DeserializeObject<ReturnSessionIsValid>(response.Content);
                 if (resultado != null)
                     return resultado.session_is_valid;
@@ -76,11 +76,11 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                 }
 
                 var client = new RestClient(_enderecoHttp + "user_list_Images.fcgi?get_timestamp=1&session=" + _sessao);
-                var request = new RestRequest(Method.POST);
+                var request = new RestRequest("", Method.Post);
                 request.AddHeader("content-type", "application/json");
                 string body = "{\"object\":\"templates\",\"where\":{\"templates\":{\"user_id\":[" + pUserID + "]}}}";
                 request.AddParameter("application/json", body, ParameterType.RequestBody);
-                IRestResponse response = client.Execute(request);
+                RestResponse response = client.Execute(request);
                 Templates result = JsonConvert.DeserializeObject<Templates>(response.Content);
                 Console.WriteLine(response.Content);
                 if (result != null && result.templates != null && result.templates.ToList().Count > 0)
@@ -104,7 +104,7 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                         return false;
                 }
                 var client = new RestClient(_enderecoHttp + "create_objects.fcgi?session=" + _sessao);
-                var request = new RestRequest(Method.POST);
+                var request = new RestRequest("", Method.Post);
                 request.AddHeader("content-type", "application/json");
                 if (!UsuarioExiste(pPRT_BiometriaControlIDDTO.CodigoPessoa, false))
                 {
@@ -119,7 +119,7 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                     string obj = JsonConvert.SerializeObject(pessoa);
                     string body = "{\"object\":\"users\",\"fields\":[\"id\", \"name\", \"registration\", \"password\", \"salt\"],\"values\":[" + obj + "]}";
                     request.AddParameter("application/json", body, ParameterType.RequestBody);
-                    IRestResponse response = client.Execute(request);
+                    RestResponse response = client.Execute(request);
                     Console.WriteLine(response.StatusCode == HttpStatusCode.OK);
                     if (response.StatusCode == HttpStatusCode.OK)
                     {
@@ -147,7 +147,7 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                         return false;
                 }
                 var client = new RestClient(_enderecoHttp + "create_objects.fcgi?session=" + _sessao);
-                var request = new RestRequest(Method.POST);
+                var request = new RestRequest("", Method.Post);
                 request.AddHeader("content-type", "application/json");
                 UserGroup usrGrup = new UserGroup()
                 {
@@ -157,7 +157,7 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                 string obj = JsonConvert.SerializeObject(usrGrup);
                 string body = "{\"object\":\"user_groups\",\"fields\":[\"user_id\", \"group_id\"],\"values\":[" + obj + "]}";
                 request.AddParameter("application/json", body, ParameterType.RequestBody);
-                IRestResponse response = client.Execute(request);
+                RestResponse response = client.Execute(request);
                 Console.WriteLine(response.StatusCode == HttpStatusCode.OK);
                 return response.StatusCode == HttpStatusCode.OK;
             }
@@ -182,9 +182,9 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                 {
                     var timestamp = (int)DateTime.UtcNow.Subtract(new DateTime(1970, 1, 1)).TotalSeconds;
                     var client = new RestClient(_enderecoHttp + "user_set_image.fcgi?session=" + _sessao + "&user_id=" + codPessoa + "&timestamp=" + timestamp + "&match=0");
-                    var request = new RestRequest(Method.POST);
+                    var request = new RestRequest("", Method.Post);
                     request.AddParameter("application/octet-stream", imgDTO.Imagem, ParameterType.RequestBody);
-                    IRestResponse response = client.Execute(request, Method.POST);
+                    RestResponse response = client.Execute(request, Method.Post);
                     if (response.StatusCode == HttpStatusCode.OK)
                     {
                         return "OK";
@@ -217,10 +217,10 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                         return false;
                 }
                 var client = new RestClient(_enderecoHttp + "load_objects.fcgi?session=" + _sessao);
-                var request = new RestRequest(Method.POST);
+                var request = new RestRequest("", Method.Post);
                 string body = "{\"object\":\"users\",\"where\": {\"users\":{\"id\":" + id.ToString() + "}}}";
                 request.AddParameter("application/json", body, ParameterType.RequestBody);
-                IRestResponse response = client.Execute(request, Method.POST);
+                RestResponse response = client.Execute(request, Method.Post);
 
                 if (response.StatusCode == HttpStatusCode.OK)
                 {
@@ -255,15 +255,15 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                         return false;
                 }
                 var client = new RestClient(_enderecoHttp + "destroy_objects.fcgi?session=" + _sessao);
-                var request = new RestRequest(Method.POST);
+                var request = new RestRequest("", Method.Post);
                 string body = "{\"object\":\"user_groups\",\"where\": {\"users\":{\"id\":" + id.ToString() + "}}}";
                 request.AddParameter("application/json", body, ParameterType.RequestBody);
-                IRestResponse response = client.Execute(request, Method.POST);
+                RestResponse response = client.Execute(request, Method.Post);
 
-                request = new RestRequest(Method.POST);
+                request = new RestRequest("", Method.Post);
                 body = "{\"object\":\"users\",\"where\": {\"users\":{\"id\":" + id.ToString() + "}}}";
                 request.AddParameter("application/json", body, ParameterType.RequestBody);
-                response = client.Execute(request, Method.POST);
+                response = client.Execute(request, Method.Post);
 
                 if (response.StatusCode == HttpStatusCode.OK)
                 {

@@ -51,9 +51,8 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
             try
             {
                 // Atualiza Usuario
-                client = new RestClient(HostPorta + "ISAPI/AccessControl/UserInfo/SetUp?format=json");
-                request = new RestRequest(Method.PUT);
-                request.Credentials = ccUser;
+                client = new RestClient(new RestClientOptions(HostPorta + "ISAPI/AccessControl/UserInfo/SetUp?format=json") { Credentials = ccUser });
+                request = new RestRequest("", Method.Put);
 
                 var objEnviaPessoa = new
                 {
@@ -76,7 +75,7 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                 };
 
                 request.AddJsonBody(objEnviaPessoa);
-                IRestResponse resposta = client.Execute(request);
+                RestResponse resposta = client.Execute(request);
                 if (resposta.StatusCode == HttpStatusCode.OK)
                 {
                     try
@@ -90,9 +89,8 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                             FPID = pPessoa.CodigoPessoa.ToString(),
                             name = pPessoa.Nome
                         };
-                        client = new RestClient(HostPorta + "ISAPI/Intelligent/FDLib/FDSetUp?format=json");
-                        request = new RestRequest(Method.PUT);
-                        request.Credentials = ccUser;
+                        client = new RestClient(new RestClientOptions(HostPorta + "ISAPI/Intelligent/FDLib/FDSetUp?format=json") { Credentials = ccUser });
+                        request = new RestRequest("", Method.Put);
                         request.AddJsonBody(objEnviaFoto);
                         resposta = client.Execute(request);
                     }
@@ -115,9 +113,8 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
             try
             {
                 //Deleta Imagem...
-                client = new RestClient(HostPorta + "ISAPI/Intelligent/FDLib/FDSearch/Delete?format=json&FDID=1&faceLibType=blackFD");
-                request = new RestRequest(Method.PUT);
-                request.Credentials = ccUser;
+                client = new RestClient(new RestClientOptions(HostPorta + "ISAPI/Intelligent/FDLib/FDSearch/Delete?format=json&FDID=1&faceLibType=blackFD") { Credentials = ccUser });
+                request = new RestRequest("", Method.Put);
 
                 var objEnviaFoto = new
                 {
@@ -125,12 +122,11 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                 };
 
                 request.AddJsonBody(objEnviaFoto);
-                IRestResponse resposta = client.Execute(request);
+                RestResponse resposta = client.Execute(request);
 
                 // Deleta Cada Pessoa
-                client = new RestClient(HostPorta + "ISAPI/AccessControl/UserInfo/Delete?format=json");
-                request = new RestRequest(Method.PUT);
-                request.Credentials = ccUser;
+                client = new RestClient(new RestClientOptions(HostPorta + "ISAPI/AccessControl/UserInfo/Delete?format=json") { Credentials = ccUser });
+                request = new RestRequest("", Method.Put);
 
                 var objEnviaDelete = new
                 {

@@ -1,6 +1,5 @@
 using Rennerio.Classes;
-using Rennerio.Framework.ControlID.TerminalBiometrico.UtilControlID;
-using Rennerio.Framework.Diagnostico;
+using static Rennerio.Framework.ControlID.TerminalBiometrico.UtilControlID;
 using Rennerio.Negocios.Processador.Movimentacoes;
 using Rennerio.View.Processador.Movimentacoes;
 using Emgu.CV;

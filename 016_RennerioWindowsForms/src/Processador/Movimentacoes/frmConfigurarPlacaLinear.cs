@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Rennerio.Classes.DTO;
 using Rennerio.Framework.Linear;
 using Rennerio.View.Base;
 using Rennerio.View.Processador.Movimentacoes;

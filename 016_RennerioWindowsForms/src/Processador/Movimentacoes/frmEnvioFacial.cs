@@ -18,7 +18,6 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using NReco.VideoConverter;
 using System.Diagnostics;
-using Rennerio.Zeus.Models;
 using System.IO;
 
 namespace Rennerio.WindowsForms.Processador.Movimentacoes

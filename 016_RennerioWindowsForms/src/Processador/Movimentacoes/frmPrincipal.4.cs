@@ -4,7 +4,7 @@ using Rennerio.Framework.ZK;
 using Rennerio.Negocios.Base;
 using Rennerio.Negocios.Processador.Movimentacoes;
 using Rennerio.View.Processador.Movimentacoes;
-using Rennerio.WindowsForms.Componentes;
+using Rennerio.WindowsForms.V2.Componentes;
 using Rennerio.WindowsForms.Processador.AuxForms;
 using Rennerio.WindowsForms.Processador.Conexoes;
 using DevExpress.Utils.Menu;

@@ -1,7 +1,7 @@
 using Rennerio.Classes;
 using Rennerio.Framework.Prop;
 using Rennerio.View.Processador.Movimentacoes;
-using Rennerio.WindowsForms.Componentes;
+using Rennerio.WindowsForms.V2.Componentes;
 using DevExpress.XtraReports.UI;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,6 @@
 using Rennerio.Classes;
 using Rennerio.View.Processador.Movimentacoes;
-using Rennerio.WindowsForms.Componentes;
+using Rennerio.WindowsForms.V2.Componentes;
 using Rennerio.WindowsForms.Processador.Movimentacoes;
 using System;
 using System.Windows.Forms;

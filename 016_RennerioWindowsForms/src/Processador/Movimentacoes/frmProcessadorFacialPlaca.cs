@@ -18,12 +18,9 @@ using Emgu.CV;
 using System.IO;
 using Console = System.Console;
 using System.Threading;
-using Rennerio.View.Painel.Movimentacoes;
 using System.Text.RegularExpressions;
 using System.Net.NetworkInformation;
 using Rennerio.Negocios;
-using Rennerio.Negocios.Inteligencias;
-using Rennerio.Negocios.Painel;
 using Emgu.CV.Structure;
 using Rennerio.Classes.Base;
 

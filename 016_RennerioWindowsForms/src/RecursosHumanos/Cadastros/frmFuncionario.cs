@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Rennerio.Classes;
 using Rennerio.Negocios.RecursosHumanos.Cadastros;
 using Rennerio.View.RecursosHumanos.Cadastros;
-using Rennerio.WindowsForms.RecursosHumanos.Consultas;
 using System.IO;
 using System.Text;
 using System.Net;

@@ -1,7 +1,6 @@
 using Rennerio.Classes;
 using Rennerio.Negocios;
 using Rennerio.Negocios.SuporteTecnico.Movimentacao;
-using Rennerio.View.PortariaVirtual.Cadastros;
 using Rennerio.View.SuporteTecnico.Movimentacao;
 using DevExpress.Data;
 using Rennerio.WindowsForms.Monitoramento.Consultas;
