@@ -4,6 +4,8 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Rennerio.Classes;
 using Rennerio.Framework.SoftPhone;
+using Rennerio.Negocios.Componentes;
+using Rennerio.View.Componentes;
 using Sipek.Common.CallControl;
 using Sipek.Sip;
 
@@ -11,10 +13,12 @@ namespace Rennerio.SoftPhone
 {
     /// <summary>
     /// Softphone da mesa: registra o ramal no PABX (SIP), liga, atende e desliga. A tela principal
-    /// o cria na partida e o mostra dentro do seu painel de telefones.
+    /// o cria na partida e o mostra dentro do seu painel de telefones. Ao atender, o evento da
+    /// ligação daquele número passa para o operador.
     /// </summary>
-    public class frmPhone : Form
+    public class frmPhone : Form, ISoftPhoneView
     {
+        private readonly SoftPhoneNegocios _negocios;
         private readonly LabelControl lblRamal = new LabelControl();
         private readonly LabelControl lblStatus = new LabelControl();
         private readonly TextEdit txtNumero = new TextEdit();
@@ -24,6 +28,8 @@ namespace Rennerio.SoftPhone
         private IStateMachine _chamada;
 
         public int PortaRtp { get; private set; }
+
+        public ADM_ParametroDTO Parametro { get; set; }
 
         private CCallManager GerenciadorRamal { get { return CCallManager.Instance; } }
 
@@ -54,6 +60,7 @@ namespace Rennerio.SoftPhone
             Controls.AddRange(new Control[] { lblRamal, lblStatus, txtNumero, btnLigar, btnAtender, btnDesligar });
 
             PortaRtp = pPortaRtp;
+            _negocios = new SoftPhoneNegocios(this);
             ConfigPABX config = new ConfigPABX();
             config.SIPPort = pPortaUsuario;
             config.Accounts.Clear();
@@ -99,6 +106,7 @@ namespace Rennerio.SoftPhone
             if (entrante == null) return;
             _chamada = entrante;
             GerenciadorRamal.OnUserAnswer(entrante.Session);
+            _negocios.AlterarStatusEvento(_negocios.RetornaEventoPorNumeroDeTelefone(entrante.CallingNumber), "T", true);
         }
 
         public void desligar()

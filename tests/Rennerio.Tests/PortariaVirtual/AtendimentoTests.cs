@@ -82,6 +82,21 @@ namespace Rennerio.Tests.PortariaVirtual
             }
         }
 
+        [Fact]
+        public void O_softphone_da_mesa_liga_e_desliga_sem_PABX_registrado()
+        {
+            using (var fone = new Rennerio.SoftPhone.frmPhone("127.0.0.1", 5060, 10000, 25000, "230", "senha", true))
+            {
+                fone.Show();
+                Assert.Equal("NÃO REGISTRADO", Tela.Controle<LabelControl>(fone, "lblStatus").Text);
+                Assert.False(fone.inCall());
+                fone.criarChamada(new PRT_TelefonesDTO { Telefone = "1133334444" });
+                Assert.True(fone.inCall());
+                fone.desligar();
+                Assert.False(fone.inCall());
+            }
+        }
+
         /// <summary>The operator clicks the category with this description (none when null).</summary>
         private static void Focar(GridView pGrid, string pDescricao)
         {

@@ -201,7 +201,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
         /// </summary>
         private void tsmPausa_Click(object sender, EventArgs e)
         {
-            using (frmPausa fla = new frmPausa())
+            using (Componentes.frmEmPausa fla = new Componentes.frmEmPausa())
             {
                 if (_softPhone != null) _softPhone.desregistraPhoneLine();
                 _negocios.GravarStatusUsuario("ENTROU EM PAUSA");
