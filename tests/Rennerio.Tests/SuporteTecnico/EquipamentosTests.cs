@@ -1,0 +1,93 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Rennerio.Classes;
+using Rennerio.DataAccess;
+using Rennerio.Tests.Forms;
+using Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros;
+using Xunit;
+
+namespace Rennerio.Tests.SuporteTecnico
+{
+    /// <summary>
+    /// The client dashboard's equipment registrations (CONFIGURAÇÕES > EQUIPAMENTOS): a device of
+    /// each kind, typed into its screen through the screen's view property and saved with SALVAR,
+    /// is read back from its table by the client's code.
+    /// </summary>
+    [Collection("RENNERIO_DB")]
+    public class EquipamentosTests
+    {
+        private static readonly string[] Tipos =
+        {
+            "BIOMETRICO CONTROL ID", "FACIAL CONTROL ID", "DVR", "LINK", "VPN", "PABX", "FXO", "MIR", "FILTRO",
+            "INCENDIO", "GUARITA", "MORPHO", "LPR", "MIP", "UTECH", "MULTIACIONAMENTO"
+        };
+
+        public static IEnumerable<object[]> Telas => Tipos.Select(t => new object[] { t });
+
+        [Theory]
+        [MemberData(nameof(Telas))]
+        public void Equipamento_cadastrado_pela_tela_volta_pelo_cliente(string pTipo)
+        {
+            int cliente = 99900 + Array.IndexOf(Tipos, pTipo);
+            var (tela, propriedade, dto, dao, lista) = Monta(pTipo, cliente);
+            string descricao = "EQUIP " + pTipo;
+            Preenche(dto, cliente, descricao);
+            try
+            {
+                using (tela)
+                {
+                    tela.Show();
+                    tela.GetType().GetProperty(propriedade).SetValue(tela, dto);
+                    var dialogos = Tela.Clicar(tela, "btnSalvar");
+                    Assert.True(!dialogos.Any(d => d.EndsWith(":Atenção") || d.EndsWith(":Erro")), string.Join(" | ", dialogos));
+                }
+                var salvos = ((IEnumerable)dao.GetType().GetMethod(lista).Invoke(dao, new object[] { cliente })).Cast<object>().ToList();
+                Assert.Equal(descricao, (string)salvos.Single().GetType().GetProperty(pTipo == "VPN" ? "RangeIP" : "Descricao").GetValue(salvos.Single()));
+            }
+            finally
+            {
+                foreach (object salvo in ((IEnumerable)dao.GetType().GetMethod(lista).Invoke(dao, new object[] { cliente })).Cast<object>().ToList())
+                    dao.GetType().GetMethod("Excluir", new[] { salvo.GetType(), typeof(string), typeof(bool), typeof(string) }).Invoke(dao, new[] { salvo, "", false, "" });
+            }
+        }
+
+        private static (Form, string, object, object, string) Monta(string pTipo, int c)
+        {
+            switch (pTipo)
+            {
+                case "BIOMETRICO CONTROL ID": return (new frmBiometrico(c, "CONTROL ID"), "Terminal", new PRO_TerminalBiometricoDTO(), new PRO_TerminalBiometricoDAO(), "RetornaListaPorCliente");
+                case "FACIAL CONTROL ID": return (new frmFacial(c, "CONTROLID"), "CFacial", new PRO_ControlID_FacialDTO(), new PRO_ControlIDFacialDAO(), "RetornaListaFacialControlIDPorCliente");
+                case "DVR": return (new frmDVR(c, "INTELBRAS"), "DVR", new PRT_DVRDTO(), new PRT_DVRDAO(), "RetornaListaDeDVRsPorCodigoCliente");
+                case "LINK": return (new frmLinkInternet(c), "Link", new PRO_LinkDTO(), new PRO_LinkDAO(), "RetornarListaPorCliente");
+                case "VPN": return (new frmVPN(c), "VPN", new PRO_VPNDTO(), new PRO_VPNDAO(), "RetornarListaPorCliente");
+                case "PABX": return (new frmPABX(c), "Pabx", new PRO_PABXDTO(), new PRO_PABXDAO(), "RetornarListaPorCliente");
+                case "FXO": return (new frmFXO(c), "Fxo", new PRO_FXODTO(), new PRO_FXODAO(), "RetornarListaPorCliente");
+                case "MIR": return (new frmMir(c), "Mir", new PRO_MirDTO(), new PRO_MirDAO(), "RetornarListaMirPorCliente");
+                case "FILTRO": return (new frmFiltroDeLinha(c), "FiltroDeLinha", new PRO_FiltroDeLinhaDTO(), new PRO_FiltroDeLinhaDAO(), "RetornarListaFiltroDeLinhaPorCliente");
+                case "INCENDIO": return (new frmCentralDeIncendio(c), "Central", new PRO_CentralDeIncendioDTO(), new PRO_CentralDeIncendioDAO(), "RetornarListaPorCliente");
+                case "GUARITA": return (new frmLinearGuarita(c), "Guarita", new PRO_ModuloGuaritaDTO(), new PRO_ModuloGuaritaDAO(), "RetornaListaPorCodigoCliente");
+                case "MORPHO": return (new frmMorphoBiometrico(c), "Morpho", new PRO_IdemiaMorphoDTO(), new PRO_IdemiaMorphoDAO(), "RetornaListaPorCodigoCliente");
+                case "LPR": return (new frmAlphaDigLPR(c), "LPR", new PRO_AlphaLPRDTO(), new PRO_AlphaLPRDAO(), "RetornaListaPorCliente");
+                case "MIP": return (new frmIntelbrasMipRemote(c), "RemoteMip", new PRO_Int_Remote_MipDTO(), new PRO_Int_Remote_MipDAO(), "RetornaListaPorCodigoCliente");
+                case "UTECH": return (new frmUtechPorteiro(c), "UPorteiro", new PRO_PorteiroUTechDTO(), new PRO_PorteiroUTechDAO(), "RetornaListaPorCliente");
+                default: return (new frmPlacaMultiAcionamento(c), "Placa", new PRO_PlacaMultiAcionamentoDTO(), new PRO_PlacaMultiAcionamentoDAO(), "RetornaListaPlacaPorCliente");
+            }
+        }
+
+        /// <summary>What an operator types into a device's registration: its name, address, port and login.</summary>
+        private static void Preenche(object pDto, int pCliente, string pDescricao)
+        {
+            foreach (var p in pDto.GetType().GetProperties().Where(p => p.CanWrite))
+            {
+                if (p.Name == "CodigoCliente") p.SetValue(pDto, pCliente);
+                else if (p.Name == "Descricao" || p.Name == "RangeIP") p.SetValue(pDto, pDescricao);
+                else if (p.Name == "Porta") p.SetValue(pDto, p.PropertyType == typeof(int) ? (object)8080 : "8080");
+                else if (new[] { "Host", "HostIP", "IP", "HostOrIP" }.Contains(p.Name)) p.SetValue(pDto, "127.0.0.1");
+                else if (p.Name == "Usuario" || p.Name == "Senha") p.SetValue(pDto, "admin");
+            }
+        }
+    }
+}
