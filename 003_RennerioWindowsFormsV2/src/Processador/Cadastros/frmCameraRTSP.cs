@@ -72,8 +72,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
 
                 // Button caption and delete availability follow Codigo, so a DTO that was never
                 // saved cannot be deleted from here.
-                btnSalvar.Text = value.Codigo.SalvarOuAtualizarTexto();
-                btnExcluir.Enabled = value.Codigo.HabilitaBotaoExcluir();
+                btnSalvar.Text = UtilForms.SalvarOuAtualizarTexto(value.Codigo);
+                btnExcluir.Enabled = UtilForms.HabilitaBotaoExcluir(value.Codigo);
             }
         }
 
@@ -215,7 +215,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
                 if (txtEnderecoRTSP.Text.Trim().Length > 0)
                 {
                     // Abrir tela de capturar foto                    
-                    using (frmCapturarFoto tela = new frmCapturarFoto(txtEnderecoRTSP.Text.Trim(), "", false))
+                    using (SuporteTecnico.Cadastros.frmCapturarFoto tela = new SuporteTecnico.Cadastros.frmCapturarFoto("RTSP", txtEnderecoRTSP.Text.Trim(), false))
                     {
                         tela.ShowDialog();
                     }
