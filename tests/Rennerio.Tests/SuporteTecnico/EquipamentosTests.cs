@@ -22,7 +22,7 @@ namespace Rennerio.Tests.SuporteTecnico
         private static readonly string[] Tipos =
         {
             "BIOMETRICO CONTROL ID", "FACIAL CONTROL ID", "DVR", "LINK", "VPN", "PABX", "FXO", "MIR", "FILTRO",
-            "INCENDIO", "GUARITA", "MORPHO", "LPR", "MIP", "UTECH", "MULTIACIONAMENTO"
+            "INCENDIO", "GUARITA", "MORPHO", "LPR", "MIP", "UTECH", "MULTIACIONAMENTO", "BRAVA"
         };
 
         public static IEnumerable<object[]> Telas => Tipos.Select(t => new object[] { t });
@@ -54,6 +54,30 @@ namespace Rennerio.Tests.SuporteTecnico
             }
         }
 
+        [Fact]
+        public void Modulo_da_placa_Brava_e_salvo_na_placa_e_recusado_sem_descricao()
+        {
+            const int cliente = 99949, placa = 77;
+            var dao = new PRO_PlacaBravasModuloDAO();
+            try
+            {
+                using (var tela = new frmPlacaBravasModulo(cliente, placa))
+                {
+                    tela.Show();
+                    Assert.EndsWith(":Atenção", Tela.Clicar(tela, "btnSalvar").Single());
+                    tela.Modulo = new PRO_PlacaBravasModuloDTO { Descricao = "MODULO PORTAO", TipoModulo = "RELE" };
+                    Tela.Clicar(tela, "btnSalvar");
+                }
+                PRO_PlacaBravasModuloDTO salvo = dao.RetornaListaPorClientePlaca(cliente, placa).Single();
+                Assert.Equal("MODULO PORTAO", salvo.Descricao);
+                Assert.Equal("RELE", salvo.TipoModulo);
+            }
+            finally
+            {
+                foreach (var m in dao.RetornaListaPorClientePlaca(cliente, placa)) dao.Excluir(m);
+            }
+        }
+
         private static (Form, string, object, object, string) Monta(string pTipo, int c)
         {
             switch (pTipo)
@@ -73,6 +97,7 @@ namespace Rennerio.Tests.SuporteTecnico
                 case "LPR": return (new frmAlphaDigLPR(c), "LPR", new PRO_AlphaLPRDTO(), new PRO_AlphaLPRDAO(), "RetornaListaPorCliente");
                 case "MIP": return (new frmIntelbrasMipRemote(c), "RemoteMip", new PRO_Int_Remote_MipDTO(), new PRO_Int_Remote_MipDAO(), "RetornaListaPorCodigoCliente");
                 case "UTECH": return (new frmUtechPorteiro(c), "UPorteiro", new PRO_PorteiroUTechDTO(), new PRO_PorteiroUTechDAO(), "RetornaListaPorCliente");
+                case "BRAVA": return (new frmPlacaBrava(c), "Placa", new PRO_PlacaBravaDTO(), new PRO_PlacaBravaDAO(), "RetornaListaPorCliente");
                 default: return (new frmPlacaMultiAcionamento(c), "Placa", new PRO_PlacaMultiAcionamentoDTO(), new PRO_PlacaMultiAcionamentoDAO(), "RetornaListaPlacaPorCliente");
             }
         }
