@@ -62,7 +62,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Relatorio
                 // The old rows are cleared before rebinding so results from a previous query never
                 // mix with new ones.
                 BSEventoPlacaDTO.Clear();
-                BSEventoPlacaDTO.DataSource = _negocios.RetornaListaAcessos(lDataHoraInicial, lDataHoraFinal, lCondominioInicial, lCondominioFinal);
+                BSEventoPlacaDTO.DataSource = _negocios.RetornaListaAcessos(lDataHoraInicial, lDataHoraFinal, null, "TODOS", null).FindAll(p => p.CodigoCliente >= lCondominioInicial && p.CodigoCliente <= lCondominioFinal);
                 gvAcessos.BestFitColumns();
             }
             catch (Exception ex)

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Rennerio.WindowsForms.V2.PortariaVirtual.Relatorio;
 
 namespace Rennerio.WindowsForms.Monitoramento.Relatorio
 {
