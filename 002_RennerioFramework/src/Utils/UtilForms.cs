@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 namespace Rennerio.Framework.Utils
 {
-    public class UtilForms
+    public static class UtilForms
     {
         public const string IPServidor = "192.168.0.210";
 
@@ -837,7 +837,7 @@ namespace Rennerio.Framework.Utils
         /// </summary>
         /// <param name="pString"></param>
         /// <returns></returns>
-        public static Image ConvertStringInImage(string pString)
+        public static Image ConvertStringInImage(this string pString)
         {
             var bytes = Convert.FromBase64String(pString);
             // The stream is left open because GDI+ needs it for as long as the Image exists.

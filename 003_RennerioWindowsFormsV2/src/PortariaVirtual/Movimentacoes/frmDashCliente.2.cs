@@ -14,6 +14,7 @@ using DevExpress.XtraReports.UI;
 using Rennerio.Negocios.V2.PortariaVirtual.Movimentacoes;
 using Rennerio.View.V2.PortariaVirtual.Movimentacoes;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Consultas;
+using Rennerio.WindowsForms.V2.Monitoramento.Consultas;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros;
 using Rennerio.WindowsForms.V2.Processador.Movimentacoes;
 using Rennerio.WindowsForms.V2.Componentes;
@@ -427,7 +428,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                                     }
                                     break;
                                 case "ZK":
-                                    using (frmConfigZK frm = new frmConfigZK((PRO_TerminalBiometricoDTO)E.Item))
+                                    using (SuporteTecnico.Movimentacoes.frmConfigZK frm = new SuporteTecnico.Movimentacoes.frmConfigZK((PRO_TerminalBiometricoDTO)E.Item))
                                     {
                                         frm.ShowDialog();
                                     }

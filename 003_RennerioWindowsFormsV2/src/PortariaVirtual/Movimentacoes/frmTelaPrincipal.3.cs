@@ -14,6 +14,7 @@ using System.Threading.Tasks;
 using System.Text;
 using System.Windows.Forms;
 using Rennerio.Negocios;
+using RestSharp;
 
 namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
 {
@@ -575,7 +576,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
 
         private void SetEmpresas()
         {
-            List<ADM_EmpresaDTO> empresas = _negocios.RetornaListaDeEmpresas();
+            List<PRT_EmpresaDTO> empresas = _negocios.RetornaListaDeEmpresas();
             BSEmpresaDTO.Clear();
             BSEmpresaDTO.DataSource = empresas;
 
