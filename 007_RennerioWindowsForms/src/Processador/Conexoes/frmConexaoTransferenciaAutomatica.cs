@@ -1,5 +1,4 @@
 using Rennerio.Classes;
-using Rennerio.Framework.Criptografia;
 using Rennerio.Negocios.Processador.Conexoes;
 using Rennerio.View.Processador.Conexoes;
 using Rennerio.View.Processador.Movimentacoes;
