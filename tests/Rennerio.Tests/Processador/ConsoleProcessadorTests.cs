@@ -8,7 +8,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using System.Threading;
+using WebSocketSharp;
+using WebSocketSharp.Server;
 using Xunit;
 
 namespace Rennerio.Tests.Processador
@@ -189,6 +192,66 @@ namespace Rennerio.Tests.Processador
             finally
             {
                 escuta.Stop();
+            }
+        }
+            /// <summary>
+        /// A UTech PABX on this machine: keeps every message and, on a DIAL, reports the call
+        /// from the dialling device to the dialled number as established.
+        /// </summary>
+        private class PabxUtech : WebSocketBehavior
+        {
+            public static readonly List<string> Recebidas = new List<string>();
+
+            protected override void OnMessage(MessageEventArgs e)
+            {
+                var texto = Encoding.ASCII.GetString(e.RawData);
+                lock (Recebidas) Recebidas.Add(texto);
+                if (texto.StartsWith("DIAL"))
+                {
+                    var partes = texto.Trim().Split(' ');
+                    Send("OCALL CALLID:7 CALLING:" + partes[1].Split(':')[1] + " CALLED:" + partes[2].Split(':')[1] + " STATE:established\r\n\r\n");
+                }
+            }
+        }
+
+        [Fact]
+        public void A_integracao_UTech_entra_no_PABX_e_a_transferencia_discada_so_segue_quando_o_PABX_a_estabelece()
+        {
+            var escuta = new TcpListener(IPAddress.Loopback, 0);
+            escuta.Start();
+            int porta = ((IPEndPoint)escuta.LocalEndpoint).Port;
+            escuta.Stop();
+            var pabx = new WebSocketServer(IPAddress.Loopback, porta);
+            pabx.AddWebSocketService<PabxUtech>("/", b => b.Protocol = "websocket-protocol");
+            pabx.Start();
+            var parametro = new PrincipalNegocios(new Console()).Parametro;
+            var anterior = new[] { parametro.UtechIntegHost, parametro.UtechIntegPorta, parametro.UtechIntegUsuario, parametro.UtechIntegSenha };
+            parametro.UtechIntegHost = "127.0.0.1";
+            parametro.UtechIntegPorta = porta.ToString();
+            parametro.UtechIntegUsuario = "portaria";
+            parametro.UtechIntegSenha = "1234";
+            try
+            {
+                lock (PabxUtech.Recebidas) PabxUtech.Recebidas.Clear();
+                var conexao = new csConexaoUtech();
+                Thread.Sleep(500);
+
+                conexao.RealizarLigacao("100", "200#15");
+
+                Assert.True(csConexaoUtech.mre.WaitOne(TimeSpan.FromSeconds(5)));
+                lock (PabxUtech.Recebidas)
+                {
+                    Assert.Equal("LOGIN USER:portaria PASSWORD:1234\r\n\r\n", PabxUtech.Recebidas[0]);
+                    Assert.Contains("DIAL DEV:100 TO:200\r\n\r\n", PabxUtech.Recebidas);
+                }
+            }
+            finally
+            {
+                parametro.UtechIntegHost = anterior[0];
+                parametro.UtechIntegPorta = anterior[1];
+                parametro.UtechIntegUsuario = anterior[2];
+                parametro.UtechIntegSenha = anterior[3];
+                pabx.Stop();
             }
         }
     }
