@@ -43,6 +43,32 @@ namespace Rennerio.Tests.PortariaVirtual
         }
 
         [Fact]
+        public void Cadastra_uma_area_comum_e_recusa_sem_descricao()
+        {
+            const int cliente = 99805;
+            var dao = new APT_AreaComumDAO();
+            try
+            {
+                using (var tela = new frmAreaComum(cliente, false))
+                {
+                    tela.Show();
+                    Assert.EndsWith(":Atenção", Tela.Clicar(tela, "btnSalvar").Single());
+                    Assert.Empty(dao.RetornaListaPorCliente(cliente));
+                    Tela.Controle<TextEdit>(tela, "txtDescricao").Text = "SALAO DE FESTAS";
+                    Tela.Controle<TextEdit>(tela, "txtHorarioInicial").Text = "08:00";
+                    Tela.Clicar(tela, "btnSalvar");
+                }
+                var area = dao.RetornaListaPorCliente(cliente).Single();
+                Assert.Equal("SALAO DE FESTAS", area.Descricao);
+                Assert.Equal("08:00", area.HorarioInicial);
+            }
+            finally
+            {
+                foreach (var a in dao.RetornaListaPorCliente(cliente)) dao.Excluir(a);
+            }
+        }
+
+        [Fact]
         public void Cadastra_bloco_unidade_e_residente_do_cliente()
         {
             const int cliente = 99802;
