@@ -1,8 +1,10 @@
 using Rennerio.Framework.Anviz;
+using PERSONINFOEX = Rennerio.Framework.SDK.AnvizTerminalBiometrico.PERSONINFOEX;
 using Rennerio.Classes;
 using Rennerio.Negocios.Processador;
 using Rennerio.Negocios.Processador.Conexoes;
 using Rennerio.View.Processador.Conexoes;
+using AsterNET.Manager.Action;
 using System;
 using System.Diagnostics;
 using System.Linq;
