@@ -39,7 +39,22 @@ namespace DevExpress.XtraEditors
             if (p.Appearance.Options.UseTextOptions)
                 TextAlign = p.Appearance.TextOptions.HAlignment == HorzAlignment.Center ? HorizontalAlignment.Center
                     : p.Appearance.TextOptions.HAlignment == HorzAlignment.Far ? HorizontalAlignment.Right : HorizontalAlignment.Left;
+            ShowZeroForNull();
         }
+
+        private bool NumericMask
+        {
+            get { return Properties.Mask.MaskType == Mask.MaskType.Numeric || Properties.MaskSettings.Get("MaskManagerType") as Type == typeof(DevExpress.Data.Mask.NumericMaskManager); }
+        }
+
+        /// <summary>A numeric mask whose settings say "allowNull=False" shows 0 rather than nothing.</summary>
+        private void ShowZeroForNull()
+        {
+            string signature = Properties.MaskSettings.Get("MaskManagerSignature") as string ?? "";
+            if (NumericMask && signature.Replace(" ", "").IndexOf("allowNull=False", StringComparison.OrdinalIgnoreCase) >= 0 && Text.Trim().Length == 0) Text = "0";
+        }
+
+        protected override void OnLeave(EventArgs e) { ShowZeroForNull(); base.OnLeave(e); }
 
         protected override void OnCreateControl() { base.OnCreateControl(); ApplyProperties(); }
 
@@ -58,8 +73,7 @@ namespace DevExpress.XtraEditors
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             var p = Properties;
-            bool numeric = p.Mask.MaskType == Mask.MaskType.Numeric || p.MaskSettings.Get("MaskManagerType") as Type == typeof(DevExpress.Data.Mask.NumericMaskManager);
-            if (numeric && !char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
+            if (NumericMask && !char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
             {
                 string mask = (p.MaskSettings.Get("mask") as string ?? p.Mask.EditMask ?? "").ToLowerInvariant();
                 bool whole = mask.StartsWith("d") || mask == "f0" || mask == "n0";
