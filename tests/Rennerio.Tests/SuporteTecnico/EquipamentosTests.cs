@@ -22,7 +22,7 @@ namespace Rennerio.Tests.SuporteTecnico
         private static readonly string[] Tipos =
         {
             "BIOMETRICO CONTROL ID", "FACIAL CONTROL ID", "DVR", "LINK", "VPN", "PABX", "FXO", "MIR", "FILTRO",
-            "INCENDIO", "GUARITA", "MORPHO", "LPR", "MIP", "UTECH", "MULTIACIONAMENTO", "BRAVA"
+            "INCENDIO", "GUARITA", "MORPHO", "LPR", "MIP", "UTECH", "MULTIACIONAMENTO", "BRAVA", "CAMERA RTSP", "ZONA"
         };
 
         public static IEnumerable<object[]> Telas => Tipos.Select(t => new object[] { t });
@@ -97,6 +97,8 @@ namespace Rennerio.Tests.SuporteTecnico
                 case "LPR": return (new frmAlphaDigLPR(c), "LPR", new PRO_AlphaLPRDTO(), new PRO_AlphaLPRDAO(), "RetornaListaPorCliente");
                 case "MIP": return (new frmIntelbrasMipRemote(c), "RemoteMip", new PRO_Int_Remote_MipDTO(), new PRO_Int_Remote_MipDAO(), "RetornaListaPorCodigoCliente");
                 case "UTECH": return (new frmUtechPorteiro(c), "UPorteiro", new PRO_PorteiroUTechDTO(), new PRO_PorteiroUTechDAO(), "RetornaListaPorCliente");
+                case "CAMERA RTSP": return (new frmCameraRTSP(c), "Camera", new PRT_CameraRTSPDTO(), new PRT_CameraRTSPDAO(), "RetornaListaCamerasPorCliente");
+                case "ZONA": return (new frmZonaAtendimento(c), "Zona", new PRT_ZonaAtendimentoDTO(), new PRT_ZonaAtendimentoDAO(), "RetornaListaZonasDeAtendimentoPorCliente");
                 case "BRAVA": return (new frmPlacaBrava(c), "Placa", new PRO_PlacaBravaDTO(), new PRO_PlacaBravaDAO(), "RetornaListaPorCliente");
                 default: return (new frmPlacaMultiAcionamento(c), "Placa", new PRO_PlacaMultiAcionamentoDTO(), new PRO_PlacaMultiAcionamentoDAO(), "RetornaListaPlacaPorCliente");
             }
@@ -112,6 +114,7 @@ namespace Rennerio.Tests.SuporteTecnico
                 else if (p.Name == "Porta") p.SetValue(pDto, p.PropertyType == typeof(int) ? (object)8080 : "8080");
                 else if (new[] { "Host", "HostIP", "IP", "HostOrIP" }.Contains(p.Name)) p.SetValue(pDto, "127.0.0.1");
                 else if (p.Name == "Usuario" || p.Name == "Senha") p.SetValue(pDto, "admin");
+                else if (p.Name == "EnderecoRTSP") p.SetValue(pDto, "rtsp://127.0.0.1/1");
             }
         }
     }
