@@ -8,6 +8,7 @@ using Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Consultas;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Relatorio;
 using Rennerio.WindowsForms.V2.Processador.Movimentacoes;
+using Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
