@@ -22,7 +22,7 @@ namespace Rennerio.Tests.SuporteTecnico
         private static readonly string[] Tipos =
         {
             "BIOMETRICO CONTROL ID", "FACIAL CONTROL ID", "DVR", "LINK", "VPN", "PABX", "FXO", "MIR", "FILTRO",
-            "INCENDIO", "GUARITA", "MORPHO", "LPR", "MIP", "UTECH", "MULTIACIONAMENTO", "BRAVA", "CAMERA RTSP", "ZONA"
+            "INCENDIO", "GUARITA", "MORPHO", "LPR", "MIP", "UTECH", "MULTIACIONAMENTO", "BRAVA", "CAMERA RTSP", "ZONA", "LPR DELTA"
         };
 
         public static IEnumerable<object[]> Telas => Tipos.Select(t => new object[] { t });
@@ -99,6 +99,7 @@ namespace Rennerio.Tests.SuporteTecnico
                 case "UTECH": return (new frmUtechPorteiro(c), "UPorteiro", new PRO_PorteiroUTechDTO(), new PRO_PorteiroUTechDAO(), "RetornaListaPorCliente");
                 case "CAMERA RTSP": return (new frmCameraRTSP(c), "Camera", new PRT_CameraRTSPDTO(), new PRT_CameraRTSPDAO(), "RetornaListaCamerasPorCliente");
                 case "ZONA": return (new frmZonaAtendimento(c), "Zona", new PRT_ZonaAtendimentoDTO(), new PRT_ZonaAtendimentoDAO(), "RetornaListaZonasDeAtendimentoPorCliente");
+                case "LPR DELTA": return (new frmFacialLPRDelta(c, "PLACA"), "Leitor", new PRO_LeitorFacialPlacaDTO(), new PRO_LeitorFacialPlacaDAO(), "RetornaListaPorCodigoCliente");
                 case "BRAVA": return (new frmPlacaBrava(c), "Placa", new PRO_PlacaBravaDTO(), new PRO_PlacaBravaDAO(), "RetornaListaPorCliente");
                 default: return (new frmPlacaMultiAcionamento(c), "Placa", new PRO_PlacaMultiAcionamentoDTO(), new PRO_PlacaMultiAcionamentoDAO(), "RetornaListaPlacaPorCliente");
             }
