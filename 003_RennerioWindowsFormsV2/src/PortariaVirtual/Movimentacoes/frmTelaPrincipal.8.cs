@@ -475,7 +475,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
         {
             try
             {
-                using (frmObservacoes fObservacoes = new frmObservacoes("ENTREGADOR"))
+                using (frmFrases fObservacoes = new frmFrases("ENTREGADOR"))
                 {
                     fObservacoes.ShowDialog();
                 }
@@ -492,7 +492,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
         {
             try
             {
-                using (frmObservacoes fObservacoes = new frmObservacoes("PRESTADOR"))
+                using (frmFrases fObservacoes = new frmFrases("PRESTADOR"))
                 {
                     fObservacoes.ShowDialog();
                 }
@@ -508,7 +508,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
         {
             try
             {
-                using (frmObservacoes fObservacoes = new frmObservacoes("VISITANTE"))
+                using (frmFrases fObservacoes = new frmFrases("VISITANTE"))
                 {
                     fObservacoes.ShowDialog();
                 }
