@@ -12,33 +12,25 @@ using System.Net.Sockets;
 using System.Threading;
 using System.Collections.Generic;
 using System.Linq;
-using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.LookAndFeel;
 using ZXing;
 using ZXing.Common;
 using DevExpress.Utils;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraEditors;
-using Rennerio.Classes.Monitoramento.IntegraSIC.WebSocket;
 using DevExpress.XtraGrid.Views.Layout.Events;
 using System.Diagnostics.Contracts;
 using DevExpress.XtraGrid.Views.Base;
 using System.Timers;
 using Rennerio.WindowsForms.Monitoramento.Movimentacoes;
 using Rennerio.SoftPhone;
-using static Rennerio.SoftPhone.SoftPhone;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes;
 using Emgu.CV;
 using Emgu.CV.CvEnum;
 using Rennerio.WindowsForms.V2;
-using Rennerio.WindowsForms.Utilidades;
 using System.ComponentModel.Design;
-using Rennerio.View.PortariaVirtual.ReservaEventos;
-using Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes.ReservaEventos;
 using Newtonsoft.Json;
 using Rennerio.DataAccess;
-using Rennerio.Classes.PortariaVirtual.TelaPricipalEmergencia;
 using System.Collections.Concurrent;
 
 namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
@@ -401,7 +393,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                         XtraMessageBox.Show("Usuário não tem para manuteção.", "Atenção");
                     else
                     {
-                        using (Rennerio.WindowsForms.SuporteTecnico.Movimentacao.frmManutencao Frm = new SuporteTecnico.Movimentacao.frmManutencao())
+                        using (Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacao.frmManutencao Frm = new V2.SuporteTecnico.Movimentacao.frmManutencao())
                         {
                             if (Frm.ShowDialog() == DialogResult.OK)
                             {
@@ -716,8 +708,6 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
         ADM_MesaDTO mesa = null;
         AutoCompleteStringCollection autoCompleteNomeAutorizado = new AutoCompleteStringCollection();
         AutoCompleteStringCollection autoCompleteDocAutorizado = new AutoCompleteStringCollection();
-        PRT_VisitanteDTO _visitante = null;
-        PRT_VisitanteDTO _pretador = null;
         PRT_VisitanteDTO _entregador = null;
         PRT_VisitanteDTO _outro = null;
         int _codigoClienteFiltro = 0;

@@ -1,12 +1,10 @@
 #define DEBUG
 
 using Rennerio.Classes;
-using Rennerio.Classes.Monitoramento;
 using Rennerio.Negocios.Monitoramento.Movimentacoes;
 using Rennerio.View.Monitoramento.Movimentacoes;
-using Rennerio.WindowsForms.Administrador.Movimentacoes;
+using Rennerio.WindowsForms.V2.Administrador.Movimentacoes;
 using Rennerio.WindowsForms.Monitoramento.Consultas;
-using Rennerio.WindowsForms.Monitoramento.Cadastros;
 using Rennerio.WindowsForms.Monitoramento.Relatorio;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Consultas;
@@ -21,7 +19,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
-using static Rennerio.Negocios.Base.Enumeradores;
 using Rennerio.SoftPhone;
 
 namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
@@ -194,11 +191,11 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                                 // parameters and ends with the trigger's code. The connected
                                 // user's name and password are sent as headers with the token.
                                 var restClient = new RestClient($"http://{_negocios.Parametro.HostServidor}:{_negocios.Parametro.PortaServidorWebAPI}/WebAPI/Open/Acionador/{acionador.Codigo}");
-                                var request = new RestRequest(Method.GET);
+                                var request = new RestRequest("", Method.Get);
                                 request.AddHeader("pTokenAPI", "<API_TOKEN>");
                                 request.AddHeader("pUser", _negocios.UsuarioConectado.NomeUsuario);
                                 request.AddHeader("pPassword", _negocios.UsuarioConectado.Senha);
-                                IRestResponse response = restClient.Execute(request);
+                                RestResponse response = restClient.Execute(request);
                                 // Only the HTTP outcome is checked here. The response body is not
                                 // read.
                                 if(response.IsSuccessful)

@@ -1,11 +1,10 @@
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Helpers;
 using DevExpress.XtraGrid.Views.Grid;
 using NetSDKCS;
 using RestSharp;
+using Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -16,19 +15,12 @@ using System.Net.NetworkInformation;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Rennerio.Classes;
-using Rennerio.Framework.Mensagens;
-using Rennerio.Framework.Transporte;
 using Rennerio.Framework.Utils;
 using Rennerio.SoftPhone;
 using Rennerio.View.Monitoramento.Movimentacoes;
-using Rennerio.WindowsForms.Cadastros.TabelasBasicas;
 using Rennerio.WindowsForms.V2.Componentes;
-using Rennerio.WindowsForms.Eventos;
-using Rennerio.WindowsForms.Exportar;
 using Rennerio.Zeus;
 using Newtonsoft.Json;
-using E_FormShowState = Rennerio.Framework.Mensagens.E_FormShowState;
-using Menu = DevExpress.XtraBars.Menu;
 
 namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
 {
@@ -507,7 +499,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                                 // includes the configured port. The grid handler below uses only
                                 // the host.
                                 var client = new RestClient("http://" + _negocios.Mesa.Host + ":" + _negocios.Mesa.Porta + "/");
-                                var request = new RestRequest("cgi-bin/api-make_call", Method.GET);
+                                var request = new RestRequest("cgi-bin/api-make_call", Method.Get);
                                 request.AddQueryParameter("phonenumber", Convert.ToString(f.NumeroEdicao));
                                 request.AddQueryParameter("account", Convert.ToString(_negocios.Mesa.Account));
                                 request.AddQueryParameter("password", Convert.ToString(_negocios.Mesa.Password));
@@ -540,7 +532,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                                         {
                                             originate = false;
                                             var asteriskClient = new RestClient("http://" + asteriskIP + "/");
-                                            var restRequest = new RestRequest("api/originate", Method.GET);
+                                            var restRequest = new RestRequest("api/originate", Method.Get);
                                             restRequest.AddQueryParameter("token", Convert.ToString(asteriskAuth));
                                             restRequest.AddQueryParameter("src", Convert.ToString(_negocios.Mesa.RamalMesa));
                                             restRequest.AddQueryParameter("dst", Convert.ToString(f.NumeroEdicao));
@@ -612,7 +604,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                             if (_negocios.Mesa.UtilizaGrandStream)
                             {
                                 var client = new RestClient("http://" + _negocios.Mesa.Host + "/");
-                                var request = new RestRequest("/cgi-bin/api-make_call", Method.GET);
+                                var request = new RestRequest("/cgi-bin/api-make_call", Method.Get);
                                 request.AddQueryParameter("phonenumber", Convert.ToString(f.NumeroEdicao));
                                 request.AddQueryParameter("account", Convert.ToString(_negocios.Mesa.Account));
                                 request.AddQueryParameter("password", Convert.ToString(_negocios.Mesa.Password));
@@ -637,7 +629,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                                     {
                                         originate = false;
                                         var asteriskClient = new RestClient("http://" + asteriskIP + "/");
-                                        var restRequest = new RestRequest("api/originate", Method.GET);
+                                        var restRequest = new RestRequest("api/originate", Method.Get);
                                         restRequest.AddQueryParameter("token", Convert.ToString(asteriskAuth));
                                         restRequest.AddQueryParameter("src", Convert.ToString(_negocios.Mesa.RamalMesa));
                                         restRequest.AddQueryParameter("dst", Convert.ToString(f.NumeroEdicao));
@@ -710,7 +702,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                     {
                         // A parse or connection failure for the desk softphone is swallowed,
                         // leaving _softPhone unset while the phone panel stays visible.
-                        _softPhone = new frmPhone(_negocios.Parametro.HostPABX, int.Parse(_negocios.Parametro.PortaPABX), 10000, 25000, mesa.RamalRennerio, mesa.SenhaRennerio);
+                        _softPhone = new frmPhone(_negocios.Parametro.HostPABX, int.Parse(_negocios.Parametro.PortaPABX), 10000, 25000, mesa.RamalRennerio, mesa.SenhaRennerio, true);
                         _softPhone.TopLevel = false;
                         _softPhone.Parent = mdiTelefones;
                         _softPhone.Show();
@@ -724,7 +716,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                 {
                     if (_negocios.UsuarioConectado != null && _negocios.UsuarioConectado.UsuarioPABX.Trim() != string.Empty && _negocios.UsuarioConectado.SenhaPABX.Trim() != string.Empty)
                     {
-                        _softPhone = new frmPhone(_negocios.Parametro.HostPABX, int.Parse(_negocios.Parametro.PortaPABX), 10000, 23000, _negocios.UsuarioConectado.UsuarioPABX.Trim(), _negocios.UsuarioConectado.SenhaPABX.Trim());
+                        _softPhone = new frmPhone(_negocios.Parametro.HostPABX, int.Parse(_negocios.Parametro.PortaPABX), 10000, 23000, _negocios.UsuarioConectado.UsuarioPABX.Trim(), _negocios.UsuarioConectado.SenhaPABX.Trim(), true);
                         _softPhone.TopLevel = false;
                         _softPhone.Parent = mdiTelefones;
                         _softPhone.Show();

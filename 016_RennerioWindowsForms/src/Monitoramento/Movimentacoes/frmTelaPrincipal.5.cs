@@ -1,13 +1,10 @@
 using Rennerio.Classes;
-using Rennerio.Framework.Extensions;
 using Rennerio.Framework.Utils;
 using Rennerio.Negocios.Monitoramento.Movimentacoes;
-using Rennerio.View.Entregas;
 using Rennerio.View.Monitoramento.Movimentacoes;
 using Rennerio.WindowsForms.V2.Componentes;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Layout;
 using Newtonsoft.Json;
@@ -160,7 +157,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                     // phrases.
                     if (EventoSelecionado != null && EventoSelecionado.CodigoEvento > 0 && EventoSelecionado.StatusEvento == "T")
                     {
-                        using (Rennerio.WindowsForms.Monitoramento.Consultas.frmCFrase fLF = new Rennerio.WindowsForms.Monitoramento.Consultas.frmCFrase(0))
+                        using (Rennerio.WindowsForms.V2.PortariaVirtual.Consultas.frmCFrase fLF = new Rennerio.WindowsForms.V2.PortariaVirtual.Consultas.frmCFrase(0))
                         {
                             if (fLF.ShowDialog() == DialogResult.OK)
                                 txtLOGEvento.Text = txtLOGEvento.Text + " (" + _negocios.DataHoraBanco().ToString() + " " + _negocios.UsuarioConectado.NomeCompleto + ") - " + fLF.FraseSelecionada.Descricao;

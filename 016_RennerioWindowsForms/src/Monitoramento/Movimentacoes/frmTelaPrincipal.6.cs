@@ -123,7 +123,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
         {
             try
             {
-                using (V2.Administador.Cadastros.frmEmpresas frm = new V2.Administador.Cadastros.frmEmpresas())
+                using (V2.Administrador.Cadastros.frmEmpresas frm = new V2.Administrador.Cadastros.frmEmpresas())
                 {
                     frm.ShowDialog();
                 }
@@ -146,7 +146,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                 {
                     // The visitor is saved before the parcel. The parcel is saved only when a
                     // locker door is selected.
-                    _negocios.SalvarOuAtualizarAtendido(Entregador);
+                    _negocios.SalvarOuAtualizarAtendido(Entregador, null, null);
                     if (luePortasArmarioInteligente.EditValue != null)
                         _negocios.SalvarEncomenda((PRT_PortasArmarioInteligenteDTO)luePortasArmarioInteligente.GetSelectedDataRow(), Encomenda);
                     // The form is cleared first, then the visitor list is refreshed, then the
@@ -290,7 +290,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
             {
                 // Camera selection comes first. Recognition starts only when a camera was
                 // confirmed and is not null.
-                using (Processador.Consultas.frmCCameraRTSP f = new Processador.Consultas.frmCCameraRTSP(EventoSelecionado.CodigoCliente))
+                using (V2.Processador.Consultas.frmCCameraRTSP f = new V2.Processador.Consultas.frmCCameraRTSP(EventoSelecionado.CodigoCliente))
                 {
                     if (f.ShowDialog() == DialogResult.OK)
                     {
@@ -456,7 +456,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                         PRT_VeiculoDTO veiculo = (PRT_VeiculoDTO)gvVeiculos.GetRow(e.RowHandle);
                         if (veiculo != null)
                         {
-                            using (frmCFichaVeiculo frm = new frmCFichaVeiculo( string.Format("http://{0}:{1}/MobileAPI/User/FileImage/{2}/V?TA=YOUR_APP_TOKEN&TU=YOUR_USER_TOKEN", _negocios.Parametro.HostServidor, _negocios.Parametro.PortaServidorWebAPI, veiculo.CodigoImagem) ))
+                            using (V2.PortariaVirtual.Consultas.frmCFichaVeiculo frm = new V2.PortariaVirtual.Consultas.frmCFichaVeiculo( string.Format("http://{0}:{1}/MobileAPI/User/FileImage/{2}/V?TA=YOUR_APP_TOKEN&TU=YOUR_USER_TOKEN", _negocios.Parametro.HostServidor, _negocios.Parametro.PortaServidorWebAPI, veiculo.CodigoImagem) ))
                             {
                                 frm.ShowDialog();
                             }

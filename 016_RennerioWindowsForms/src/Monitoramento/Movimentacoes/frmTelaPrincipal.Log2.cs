@@ -1,4 +1,3 @@
-using DevExpress.XtraNavBar;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -14,11 +13,9 @@ using DevExpress.XtraGrid.Columns;
 using System.Net.Http;
 using Rennerio.WindowsForms.Monitoramento.Movimentacoes;
 using System.Drawing.Imaging;
-using Rennerio.WindowsForms.DataProvider;
 using RestSharp;
 using Newtonsoft.Json;
 using Rennerio.WindowsForms.V2;
-using Rennerio.Presenter.Monitoramento.Movimentacoes;
 using Emgu.CV;
 using Emgu.CV.Structure;
 using DevExpress.XtraPrinting;

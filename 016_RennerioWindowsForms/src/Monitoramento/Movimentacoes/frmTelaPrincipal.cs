@@ -1,4 +1,3 @@
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraSplashScreen;
 using System.Collections.Generic;
 using System.IO.Compression;
@@ -15,30 +14,14 @@ using Rennerio.View.Monitoramento;
 using Rennerio.View.Monitoramento.Movimentacoes;
 using NetSDKCS;
 using NReco.VideoConverter;
-using DevExpress.XtraGrid.Scrolling;
-using static Rennerio.Framework.Auxiliares.enumDominios;
 using System.Net.NetworkInformation;
 using System.Security.Policy;
-using Rennerio.Classes.Fotonica.Dominios;
-using Rennerio.WindowsForms.SincronizacaoBases;
-using Rennerio.Classes.Fotonica;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Layout;
-using static Rennerio.WindowsForms.Monitoramento.Movimentacoes.BiometricoUsuario;
 using Rennerio.Negocios;
 using RestSharp;
-using Rennerio.Classes.Fotonica.Independentes;
-using Rennerio.Classes.Fotonica.Integracao;
 using Newtonsoft.Json;
-using Rennerio.Framework.Auxiliares.Email;
-using Rennerio.Classes.Fotonica.Integracao.Portarias_Virtuais;
-using Rennerio.WindowsForms.Cadastros;
 using RestSharp.Authenticators;
-using TipoCargaBateria = Rennerio.Framework.Auxiliares.enumDominios.TipoCargaBateria;
-using RespostaCargaBateria = Rennerio.Framework.Auxiliares.enumDominios.RespostaCargaBateria;
-using DevExpress.XtraGrid.Views.Card;
-using DevExpress.XtraGrid.Views.Card.ViewInfo;
-using static Rennerio.WindowsForms.Monitoramento.Movimentacoes.frmTelaPrincipal;
 
 namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
 {

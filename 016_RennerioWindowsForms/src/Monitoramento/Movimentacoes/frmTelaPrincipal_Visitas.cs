@@ -8,6 +8,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Rennerio.View.Monitoramento.Movimentacoes;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes;
+using RestSharp;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 
@@ -176,11 +177,11 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                                         try
                                         {
                                             var client = new RestSharp.RestClient($"http://{_negocios.Parametro.HostServidor}:{_negocios.Parametro.PortaServidorWebAPI}/WebAPI/Open/Acionador/{item.CodigoAcionador}");
-                                            var request = new RestSharp.RestRequest(RestSharp.Method.GET);
+                                            var request = new RestSharp.RestRequest("", RestSharp.Method.Get);
                                             request.AddHeader("pTokenAPI", "YOUR_API_TOKEN");
                                             request.AddHeader("pUser", _negocios.UsuarioConectado.NomeUsuario);
                                             request.AddHeader("pPassword", _negocios.UsuarioConectado.Senha);
-                                            RestSharp.IRestResponse rAcionamento = client.Execute(request);
+                                            RestSharp.RestResponse rAcionamento = client.Execute(request);
                                         }
                                         catch (Exception ex) { Debug.Print(ex.Message); }
                                         spbTrilha.SelectedItemIndex++;
@@ -277,15 +278,15 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
         {
             try
             {
-                var client = new RestSharp.RestClient($"http://{_negocios.Parametro.HostServidor}:{_negocios.Parametro.PortaServidorWebAPI}/WebAPI/Open/Acionador/{item.CodigoAcionador}")
+                var client = new RestSharp.RestClient(new RestSharp.RestClientOptions($"http://{_negocios.Parametro.HostServidor}:{_negocios.Parametro.PortaServidorWebAPI}/WebAPI/Open/Acionador/{item.CodigoAcionador}")
                 {
-                    Timeout = 15000
-                };
-                var request = new RestSharp.RestRequest(RestSharp.Method.GET);
+                    Timeout = TimeSpan.FromMilliseconds(15000)
+                });
+                var request = new RestSharp.RestRequest("", RestSharp.Method.Get);
                 request.AddHeader("pTokenAPI", "YOUR_API_TOKEN");
                 request.AddHeader("pUser", _negocios.UsuarioConectado.NomeUsuario);
                 request.AddHeader("pPassword", _negocios.UsuarioConectado.Senha);
-                RestSharp.IRestResponse rAcionamento = await client.ExecuteAsync(request);
+                RestSharp.RestResponse rAcionamento = await client.ExecuteAsync(request);
                 return rAcionamento.IsSuccessful;
             }
             catch (Exception ex)
@@ -307,7 +308,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
         {
             try
             {
-                using (var f = new V2.Administador.Cadastros.frmObservacoes("ENTREGADOR"))
+                using (var f = new V2.Administrador.Cadastros.frmObservacoes("ENTREGADOR"))
                 {
                     f.ShowDialog();
                 }
@@ -323,7 +324,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
         {
             try
             {
-                using (var f = new V2.Administador.Cadastros.frmObservacoes("PRESTADOR"))
+                using (var f = new V2.Administrador.Cadastros.frmObservacoes("PRESTADOR"))
                 {
                     f.ShowDialog();
                 }
@@ -339,7 +340,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
         {
             try
             {
-                using (var f = new V2.Administador.Cadastros.frmObservacoes("VISITANTE"))
+                using (var f = new V2.Administrador.Cadastros.frmObservacoes("VISITANTE"))
                 {
                     f.ShowDialog();
                 }
