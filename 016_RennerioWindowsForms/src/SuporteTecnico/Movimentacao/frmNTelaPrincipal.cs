@@ -9,6 +9,7 @@ using System;
 using System.Diagnostics;
 using System.Windows.Forms;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros;
+using Rennerio.WindowsForms.V2.Monitoramento.Consultas;
 
 namespace Rennerio.WindowsForms.SuporteTecnico.Movimentacao
 {
@@ -101,7 +102,7 @@ namespace Rennerio.WindowsForms.SuporteTecnico.Movimentacao
         {
             // The using block disposes the modal dialog after it closes, because ShowDialog does
             // not dispose the form itself.
-            using (frmBloco frm = new frmBloco(CodigoCliente))
+            using (frmBloco frm = new frmBloco(CodigoCliente, false))
                 frm.ShowDialog();
         }
 
