@@ -2,6 +2,9 @@ using Rennerio.Classes;
 using Rennerio.DataAccess;
 using Rennerio.Negocios.Processador.Movimentacoes;
 using Rennerio.View.Processador.Movimentacoes;
+using DevExpress.XtraEditors;
+using Rennerio.Tests.Forms;
+using Rennerio.WindowsForms.V2.Processador.Cadastros;
 using Rennerio.WindowsForms.V2.Processador.Conexoes;
 using System;
 using System.Collections.Generic;
@@ -194,7 +197,30 @@ namespace Rennerio.Tests.Processador
                 escuta.Stop();
             }
         }
-            /// <summary>
+            [Fact]
+        public void A_camera_RTSP_do_cliente_so_e_gravada_com_descricao()
+        {
+            GravarCliente();
+            var dao = new PRT_CameraRTSPDAO();
+            foreach (var antiga in dao.RetornaListaCamerasPorCliente(Cliente))
+                dao.Excluir(antiga);
+            using (var tela = new frmCameraRTSP(Cliente))
+            {
+                tela.Show();
+                Tela.Controle<TextEdit>(tela, "txtEnderecoRTSP").Text = "rtsp://127.0.0.1:8554/portao";
+                Assert.EndsWith(":ATENÇÃO", Tela.Clicar(tela, "btnSalvar").Single());
+                Assert.Empty(dao.RetornaListaCamerasPorCliente(Cliente));
+
+                Tela.Controle<TextEdit>(tela, "txtDescricao").Text = "PORTAO SOCIAL";
+                Assert.EndsWith(":SUCESSO", Tela.Clicar(tela, "btnSalvar").Single());
+            }
+            var camera = dao.RetornaListaCamerasPorCliente(Cliente).Single();
+            Assert.Equal("PORTAO SOCIAL", camera.Descricao);
+            Assert.Equal("rtsp://127.0.0.1:8554/portao", camera.EnderecoRTSP);
+            Assert.Equal(30, camera.TempoSegAcionar2);
+        }
+
+        /// <summary>
         /// A UTech PABX on this machine: keeps every message and, on a DIAL, reports the call
         /// from the dialling device to the dialled number as established.
         /// </summary>
