@@ -70,15 +70,22 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
         /// <summary>Um campo de texto do registro; o primeiro é o obrigatório.</summary>
         protected TextEdit Campo(string pRotulo)
         {
-            var campo = new TextEdit { Dock = DockStyle.Fill };
-            tlpCampos.Controls.Add(new LabelControl { Text = pRotulo + ":", Anchor = AnchorStyles.Left });
-            tlpCampos.Controls.Add(campo);
+            var campo = Campo(pRotulo, new TextEdit());
             if (campoObrigatorio == null)
             {
                 campoObrigatorio = campo;
                 nomeObrigatorio = pRotulo.ToLower();
             }
             return campo;
+        }
+
+        /// <summary>Um campo do registro com o editor dado (uma lista, por exemplo).</summary>
+        protected T Campo<T>(string pRotulo, T pEditor) where T : Control
+        {
+            pEditor.Dock = DockStyle.Fill;
+            tlpCampos.Controls.Add(new LabelControl { Text = pRotulo + ":", Anchor = AnchorStyles.Left });
+            tlpCampos.Controls.Add(pEditor);
+            return pEditor;
         }
 
         /// <summary>Mostra o registro escolhido (null: um novo) e acerta os botões.</summary>
