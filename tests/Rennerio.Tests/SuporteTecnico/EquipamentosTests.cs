@@ -22,7 +22,7 @@ namespace Rennerio.Tests.SuporteTecnico
         private static readonly string[] Tipos =
         {
             "BIOMETRICO CONTROL ID", "FACIAL CONTROL ID", "DVR", "LINK", "VPN", "PABX", "FXO", "MIR", "FILTRO",
-            "INCENDIO", "GUARITA", "MORPHO", "LPR", "MIP", "UTECH", "MULTIACIONAMENTO", "BRAVA", "CAMERA RTSP", "ZONA", "LPR DELTA"
+            "INCENDIO", "GUARITA", "MORPHO", "LPR", "MIP", "UTECH", "MULTIACIONAMENTO", "BRAVA", "CAMERA RTSP", "ZONA", "LPR DELTA", "BANCO BATERIA", "CENTRAL ALARME", "LINEAR CONTROLADORA", "NUC", "LPR INTELBRAS", "ANTENA UHF"
         };
 
         public static IEnumerable<object[]> Telas => Tipos.Select(t => new object[] { t });
@@ -44,12 +44,12 @@ namespace Rennerio.Tests.SuporteTecnico
                     var dialogos = Tela.Clicar(tela, "btnSalvar");
                     Assert.True(!dialogos.Any(d => d.EndsWith(":Atenção") || d.EndsWith(":Erro")), string.Join(" | ", dialogos));
                 }
-                var salvos = ((IEnumerable)dao.GetType().GetMethod(lista).Invoke(dao, new object[] { cliente })).Cast<object>().ToList();
+                var salvos = Salvos(dao, lista, cliente);
                 Assert.Equal(descricao, (string)salvos.Single().GetType().GetProperty(pTipo == "VPN" ? "RangeIP" : "Descricao").GetValue(salvos.Single()));
             }
             finally
             {
-                foreach (object salvo in ((IEnumerable)dao.GetType().GetMethod(lista).Invoke(dao, new object[] { cliente })).Cast<object>().ToList())
+                foreach (object salvo in Salvos(dao, lista, cliente))
                     dao.GetType().GetMethod("Excluir", new[] { salvo.GetType(), typeof(string), typeof(bool), typeof(string) }).Invoke(dao, new[] { salvo, "", false, "" });
             }
         }
@@ -100,9 +100,23 @@ namespace Rennerio.Tests.SuporteTecnico
                 case "CAMERA RTSP": return (new frmCameraRTSP(c), "Camera", new PRT_CameraRTSPDTO(), new PRT_CameraRTSPDAO(), "RetornaListaCamerasPorCliente");
                 case "ZONA": return (new frmZonaAtendimento(c), "Zona", new PRT_ZonaAtendimentoDTO(), new PRT_ZonaAtendimentoDAO(), "RetornaListaZonasDeAtendimentoPorCliente");
                 case "LPR DELTA": return (new frmFacialLPRDelta(c, "PLACA"), "Leitor", new PRO_LeitorFacialPlacaDTO(), new PRO_LeitorFacialPlacaDAO(), "RetornaListaPorCodigoCliente");
+                case "BANCO BATERIA": return (new frmBancoBateria(c, false), "Banco", new PRO_BancoBateriaDTO(), new PRO_BancoBateriaDAO(), "RetornarListaNoBreaksPorCliente");
+                case "CENTRAL ALARME": return (new frmCentralAlarme(c, false), "Central", new PRO_CentralDeAlarmeDTO(), new PRO_CentralDeAlarmeDAO(), "RetornarListaPorCliente");
+                case "LINEAR CONTROLADORA": return (new frmLinearControladora(c, false), "Controladora", new PRO_PlacaDTO(), new PRO_PlacaDAO(), "RetornaListaPorCliente");
+                case "NUC": return (new frmNUCSemParar(c, false), "NUC", new PRO_NUCSemPararDTO(), new PRO_NUCSemPararDAO(), "RetornaListaPorCliente");
+                case "LPR INTELBRAS": return (new frmIntelbrasLPR(c, false), "LPR", new PRO_IntelbrasLPRDTO(), new PRO_IntelbrasLPRDAO(), "RetornaListaPorCliente");
+                case "ANTENA UHF": return (new frmAntenaUHF(c, "CONTROL ID", false), "Antena", new PRO_AntenaUHFDTO(), new PRO_AntenaUHFDAO(), "RetornaListaPorClienteMarca");
                 case "BRAVA": return (new frmPlacaBrava(c), "Placa", new PRO_PlacaBravaDTO(), new PRO_PlacaBravaDAO(), "RetornaListaPorCliente");
                 default: return (new frmPlacaMultiAcionamento(c), "Placa", new PRO_PlacaMultiAcionamentoDTO(), new PRO_PlacaMultiAcionamentoDAO(), "RetornaListaPlacaPorCliente");
             }
+        }
+
+        /// <summary>The client's devices of the kind, as its table holds them (the antennas of the menu's brand).</summary>
+        private static List<object> Salvos(object pDao, string pLista, int pCliente)
+        {
+            var metodo = pDao.GetType().GetMethod(pLista);
+            object[] argumentos = metodo.GetParameters().Length == 2 ? new object[] { pCliente, "CONTROL ID" } : new object[] { pCliente };
+            return ((IEnumerable)metodo.Invoke(pDao, argumentos)).Cast<object>().ToList();
         }
 
         /// <summary>What an operator types into a device's registration: its name, address, port and login.</summary>
