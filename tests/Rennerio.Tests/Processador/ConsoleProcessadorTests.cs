@@ -71,7 +71,19 @@ namespace Rennerio.Tests.Processador
             GravarCliente();
             var anviz = new PRO_TerminalBiometricoDAO().GravarOuAtualizar(new PRO_TerminalBiometricoDTO { CodigoCliente = Cliente, Descricao = "ANVIZ PORTARIA", Modelo = "ANVIZ - T5", HostIP = "127.0.0.1", Porta = "5010", StatusColeta = "" });
             var zk = new PRO_TerminalBiometricoDAO().GravarOuAtualizar(new PRO_TerminalBiometricoDTO { CodigoCliente = Cliente, Descricao = "ZK GARAGEM", Modelo = "ZK - F18", HostIP = "127.0.0.1", Porta = "4370", StatusColeta = "" });
-            var placa = new PRO_PlacaDAO().GravarOuAtualizar(new PRO_PlacaDTO { CodigoCliente = Cliente, Descricao = "LINEAR GARAGEM", HostIP = "127.0.0.1", PortaTCPUm = "9000" });
+            foreach (var antiga in new PRO_PlacaDAO().RetornaListaPorCliente(Cliente))
+                new PRO_PlacaDAO().Excluir(antiga);
+            // The Linear board through its registration screen (the console's EDITAR CADASTRO): refused without an IP.
+            using (var tela = new frmPlacaLinear(Cliente, null))
+            {
+                tela.Show();
+                tela.Placa.Descricao = "LINEAR GARAGEM";
+                Assert.EndsWith(":Atenção", Tela.Clicar(tela, "btnSalvar").Single());
+                tela.Placa.HostIP = "127.0.0.1";
+                tela.Placa.PortaTCPUm = "9000";
+                Assert.EndsWith(":Sucesso", Tela.Clicar(tela, "btnSalvar").Single());
+            }
+            var placa = new PRO_PlacaDAO().RetornaListaPorCliente(Cliente).Single(p => p.Descricao == "LINEAR GARAGEM");
             var porteiro = new PRO_PorteiroUTechDAO().GravarOuAtualizar(new PRO_PorteiroUTechDTO { CodigoCliente = Cliente, Descricao = "UTECH HALL", IP = "127.0.0.1", Porta = "80", DataCadastro = DateTime.Now, UltimoRecebimento = DateTime.Now });
             var console = new Console();
             var negocios = new PrincipalNegocios(console);
