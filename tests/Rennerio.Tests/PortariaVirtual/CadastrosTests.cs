@@ -69,6 +69,32 @@ namespace Rennerio.Tests.PortariaVirtual
         }
 
         [Fact]
+        public void Cadastra_um_acionador_do_cliente()
+        {
+            const int cliente = 99806;
+            var dao = new PRT_AcionadorDAO();
+            try
+            {
+                using (var tela = new frmAcionadores(cliente, false))
+                {
+                    tela.Show();
+                    Tela.Controle<TextEdit>(tela, "txtDescricao").Text = "PORTAO SOCIAL";
+                    Tela.Controle<ComboBoxEdit>(tela, "cbxModelo").Text = "MIR";
+                    Tela.Controle<TextEdit>(tela, "txtRele").Text = "2";
+                    Tela.Clicar(tela, "btnSalvar");
+                }
+                var acionador = dao.RetornaListaPorCliente(cliente).Single();
+                Assert.Equal("PORTAO SOCIAL", acionador.Descricao);
+                Assert.Equal("MIR", acionador.Modelo);
+                Assert.Equal(2, acionador.Rele);
+            }
+            finally
+            {
+                foreach (var a in dao.RetornaListaPorCliente(cliente)) dao.Excluir(a);
+            }
+        }
+
+        [Fact]
         public void Cadastra_bloco_unidade_e_residente_do_cliente()
         {
             const int cliente = 99802;
