@@ -13,6 +13,8 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
     {
         private readonly BancoBateriaNegocios _negocios;
 
+        public frmBancoBateria(int pCodigoCliente) : this(pCodigoCliente, false) { }
+
         public frmBancoBateria(int pCodigoCliente, bool pCancelado) : base("BANCO DE BATERIA", pCancelado)
         {
             CodigoCliente = pCodigoCliente;

@@ -13,6 +13,8 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
     {
         private readonly CentralAlarmeNegocios _negocios;
 
+        public frmCentralAlarme(int pCodigoCliente) : this(pCodigoCliente, false) { }
+
         public frmCentralAlarme(int pCodigoCliente, bool pCancelado) : base("CENTRAL DE ALARME", pCancelado)
         {
             CodigoCliente = pCodigoCliente;

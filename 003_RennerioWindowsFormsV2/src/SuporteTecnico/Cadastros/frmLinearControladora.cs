@@ -13,6 +13,8 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
     {
         private readonly LinearControladoraNegocios _negocios;
 
+        public frmLinearControladora(int pCodigoCliente) : this(pCodigoCliente, false) { }
+
         public frmLinearControladora(int pCodigoCliente, bool pCancelado) : base("LINEAR - CONTROLADORA", pCancelado)
         {
             CodigoCliente = pCodigoCliente;

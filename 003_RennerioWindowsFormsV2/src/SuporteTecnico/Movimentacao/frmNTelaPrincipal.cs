@@ -4,6 +4,7 @@ using System;
 using System.Windows.Forms;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Consultas;
+using Rennerio.WindowsForms.V2.Monitoramento.Consultas;
 using DevExpress.XtraEditors;
 using Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros;
 using Rennerio.Classes;
@@ -104,7 +105,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacao
         {
             // Dialogs are modal and disposed on close. Exceptions from this dialog are not caught
             // here, unlike the equipment entries.
-            using (var frm = new frmBloco(this.CodigoCliente))
+            using (var frm = new frmBloco(this.CodigoCliente, false))
             {
                 frm.ShowDialog();
             }
