@@ -210,6 +210,26 @@ namespace Rennerio.Tests.Processador
             }
         }
             [Fact]
+        public void O_socket_cadastrado_pela_tela_aparece_na_aba_de_sockets_do_console()
+        {
+            var descricao = "SOCKET " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var tela = new frmSocket())
+            {
+                tela.Show();
+                tela.Socket.Descricao = descricao;
+                Assert.EndsWith(":Atenção", Tela.Clicar(tela, "btnSalvar").Single());
+                tela.Socket.HostIP = "127.0.0.1";
+                tela.Socket.Porta = "9100";
+                Assert.EndsWith(":Sucesso", Tela.Clicar(tela, "btnSalvar").Single());
+            }
+            var console = new Console();
+
+            new PrincipalNegocios(console).RecarregaSockets();
+
+            Assert.Contains(console.Sockets, s => s.Descricao == descricao && s.HostIP == "127.0.0.1" && s.Porta == "9100");
+        }
+
+        [Fact]
         public void A_camera_RTSP_do_cliente_so_e_gravada_com_descricao()
         {
             GravarCliente();
