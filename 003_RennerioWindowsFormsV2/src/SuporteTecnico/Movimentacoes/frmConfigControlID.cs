@@ -54,7 +54,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
             {
                 using (var conexao = new ConexaoControlIDStandAPI(Terminal))
                 {
-                    UsuariosTerminal = conexao.comandosSO(EnumComandos.LoadObjects, new { @object = "users" })
+                    UsuariosTerminal = conexao.comandosSO(EnumComandos.LoadObjects, new ReturnObject("users"))
                         ? JsonConvert.DeserializeObject<Users>(conexao.ultimoContent)?.users?.ToList() ?? new List<User>()
                         : new List<User>();
                 }

@@ -40,7 +40,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
               {
                   // The terminal answers with the user list as JSON in ultimoContent, read only
                   // when the command reports success.
-                  bool sucesso = control.comandosSO(EnumComandos.LoadObjects, "users");
+                  bool sucesso = control.comandosSO(EnumComandos.LoadObjects, new ReturnObject("users"));
                   if (sucesso)
                   {
                       Users users = JsonConvert.DeserializeObject<Users>(control.ultimoContent);
