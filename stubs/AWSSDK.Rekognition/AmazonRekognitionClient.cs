@@ -24,6 +24,16 @@ namespace Amazon.Rekognition
             throw new AmazonServiceException("AWS Rekognition is not reachable from this machine (stand-in).", ErrorType.Receiver, "ServiceUnavailable", "", HttpStatusCode.ServiceUnavailable);
         }
 
+        public CompareFacesResponse CompareFaces(CompareFacesRequest request)
+        {
+            throw new AmazonServiceException("AWS Rekognition is not reachable from this machine (stand-in).", ErrorType.Receiver, "ServiceUnavailable", "", HttpStatusCode.ServiceUnavailable);
+        }
+
+        public DetectTextResponse DetectText(DetectTextRequest request)
+        {
+            throw new AmazonServiceException("AWS Rekognition is not reachable from this machine (stand-in).", ErrorType.Receiver, "ServiceUnavailable", "", HttpStatusCode.ServiceUnavailable);
+        }
+
         public void Dispose()
         {
         }
@@ -58,5 +68,38 @@ namespace Amazon.Rekognition.Model
     public class SearchFacesByImageResponse : AmazonWebServiceResponse
     {
         public List<FaceMatch> FaceMatches { get; set; } = new List<FaceMatch>();
+    }
+
+    public class CompareFacesRequest : AmazonWebServiceRequest
+    {
+        public Image SourceImage { get; set; }
+        public Image TargetImage { get; set; }
+        public float SimilarityThreshold { get; set; }
+    }
+
+    public class CompareFacesMatch
+    {
+        public float Similarity { get; set; }
+    }
+
+    public class CompareFacesResponse : AmazonWebServiceResponse
+    {
+        public List<CompareFacesMatch> FaceMatches { get; set; } = new List<CompareFacesMatch>();
+    }
+
+    public class DetectTextRequest : AmazonWebServiceRequest
+    {
+        public Image Image { get; set; }
+    }
+
+    public class TextDetection
+    {
+        public string DetectedText { get; set; }
+        public float Confidence { get; set; }
+    }
+
+    public class DetectTextResponse : AmazonWebServiceResponse
+    {
+        public List<TextDetection> TextDetections { get; set; } = new List<TextDetection>();
     }
 }

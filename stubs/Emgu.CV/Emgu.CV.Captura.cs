@@ -83,6 +83,10 @@ namespace Emgu.CV
 
         public Mat QuerySmallFrame() => null;
 
+        public Mat QueryFrame() => null;
+
+        public bool Read(Mat frame) => false;
+
         public void Start()
         {
         }

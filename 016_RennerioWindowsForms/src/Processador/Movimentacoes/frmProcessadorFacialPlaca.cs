@@ -556,7 +556,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                 if(pAcionador != null)
                 {
                     client = new RestClient("http://" + UrlWS + ":1610/Mobile/Acionar/MOBILE_PASSWORD_PLACEHOLDER/" + chaveAcionador + "/" + pAcionador.Codigo + "/");
-                    request = new RestRequest(Method.POST);
+                    request = new RestRequest("", Method.Post);
                     request.AddJsonBody(pAcionador);
 
                     client.Execute(request);
@@ -573,7 +573,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
             try
             {
                 client = new RestClient("http://" + UrlWS + ":1610/Mobile/AlterarLogoControlID/MOBILE_PASSWORD_PLACEHOLDER/"+ pCodigoEquipamento + "/" + pLogo + "/");
-                request = new RestRequest(Method.GET);
+                request = new RestRequest("", Method.Get);
                 client.Execute(request);
                
             }
