@@ -204,7 +204,7 @@ namespace Rennerio.WindowsForms.Processador.Cadastros
             {
                 // Passes the getter's result, so the receivers screen gets the edited field values
                 // rather than the last loaded row. This includes any unsaved edits.
-                using (frmGuaritaReceptor frm = new frmGuaritaReceptor(ModuloGuarita))
+                using (V2.SuporteTecnico.Cadastros.frmLinearGuaritaReceptor frm = new V2.SuporteTecnico.Cadastros.frmLinearGuaritaReceptor(ModuloGuarita))
                 {
                     frm.ShowDialog();
                 }
