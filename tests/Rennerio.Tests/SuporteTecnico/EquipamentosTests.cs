@@ -22,7 +22,7 @@ namespace Rennerio.Tests.SuporteTecnico
         private static readonly string[] Tipos =
         {
             "BIOMETRICO CONTROL ID", "FACIAL CONTROL ID", "DVR", "LINK", "VPN", "PABX", "FXO", "MIR", "FILTRO",
-            "INCENDIO", "GUARITA", "MORPHO", "LPR", "MIP", "UTECH", "MULTIACIONAMENTO", "BRAVA", "CAMERA RTSP", "ZONA", "LPR DELTA", "BANCO BATERIA", "CENTRAL ALARME", "LINEAR CONTROLADORA", "NUC", "LPR INTELBRAS", "ANTENA UHF"
+            "INCENDIO", "GUARITA", "MORPHO", "LPR", "MIP", "UTECH", "MULTIACIONAMENTO", "BRAVA", "CAMERA RTSP", "ZONA", "LPR DELTA", "BANCO BATERIA", "CENTRAL ALARME", "LINEAR CONTROLADORA", "NUC", "LPR INTELBRAS", "ANTENA UHF", "VNC", "PORTEIRO INTELBRAS"
         };
 
         public static IEnumerable<object[]> Telas => Tipos.Select(t => new object[] { t });
@@ -106,6 +106,8 @@ namespace Rennerio.Tests.SuporteTecnico
                 case "NUC": return (new frmNUCSemParar(c, false), "NUC", new PRO_NUCSemPararDTO(), new PRO_NUCSemPararDAO(), "RetornaListaPorCliente");
                 case "LPR INTELBRAS": return (new frmIntelbrasLPR(c, false), "LPR", new PRO_IntelbrasLPRDTO(), new PRO_IntelbrasLPRDAO(), "RetornaListaPorCliente");
                 case "ANTENA UHF": return (new frmAntenaUHF(c, "CONTROL ID", false), "Antena", new PRO_AntenaUHFDTO(), new PRO_AntenaUHFDAO(), "RetornaListaPorClienteMarca");
+                case "VNC": return (new frmVNC(c, false), "VNC", new PRO_VNCDTO(), new PRO_VNCDAO(), "RetornaListaPorCliente");
+                case "PORTEIRO INTELBRAS": return (new frmIntelbrasPorteiro(c, false), "IPorteiro", new PRO_Int_PorteiroDTO(), new PRO_Int_PorteiroDAO(), "RetornaListaPorCodigoCliente");
                 case "BRAVA": return (new frmPlacaBrava(c), "Placa", new PRO_PlacaBravaDTO(), new PRO_PlacaBravaDAO(), "RetornaListaPorCliente");
                 default: return (new frmPlacaMultiAcionamento(c), "Placa", new PRO_PlacaMultiAcionamentoDTO(), new PRO_PlacaMultiAcionamentoDAO(), "RetornaListaPlacaPorCliente");
             }
