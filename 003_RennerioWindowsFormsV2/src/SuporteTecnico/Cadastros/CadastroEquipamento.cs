@@ -73,7 +73,8 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
             try
             {
                 var item = Item;
-                if (string.IsNullOrWhiteSpace(typeof(T).GetProperty("Descricao")?.GetValue(item) as string))
+                var descricao = typeof(T).GetProperty("Descricao");
+                if (descricao != null && string.IsNullOrWhiteSpace(descricao.GetValue(item) as string))
                 {
                     XtraMessageBox.Show("Preencha a descrição.", "Atenção");
                     return;
