@@ -234,7 +234,8 @@ namespace DevExpress.XtraEditors
 
         private void SourceListChanged(object sender, ListChangedEventArgs e)
         {
-            if (e.ListChangedType != ListChangedType.ItemChanged) LoadDataSourceItems();
+            if (e.ListChangedType == ListChangedType.ItemChanged) return;
+            if (InvokeRequired) Invoke((Action)LoadDataSourceItems); else LoadDataSourceItems();
         }
 
         private IEnumerable<object> CheckedValues()

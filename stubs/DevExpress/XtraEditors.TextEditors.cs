@@ -249,7 +249,8 @@ namespace DevExpress.XtraEditors
 
         private void SourceListChanged(object sender, ListChangedEventArgs e)
         {
-            if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.ItemDeleted) Rebind();
+            if (e.ListChangedType != ListChangedType.Reset && e.ListChangedType != ListChangedType.ItemAdded && e.ListChangedType != ListChangedType.ItemDeleted) return;
+            if (InvokeRequired) Invoke((Action)Rebind); else Rebind();
         }
 
         private void Rebind()
