@@ -68,6 +68,9 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
 
         protected List<T> Lista { set { lstItens.DataSource = value; lstItens.ClearSelected(); } }
 
+        /// <summary>The field the list shows of each device (its description unless said otherwise).</summary>
+        protected string CampoExibido { set { lstItens.DisplayMember = value; } }
+
         private void btnSalvar_Click(object sender, EventArgs e)
         {
             try
