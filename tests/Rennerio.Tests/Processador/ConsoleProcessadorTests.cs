@@ -69,11 +69,21 @@ namespace Rennerio.Tests.Processador
         public void Terminal_placa_e_porteiro_cadastrados_aparecem_cada_um_na_sua_aba()
         {
             GravarCliente();
-            var anviz = new PRO_TerminalBiometricoDAO().GravarOuAtualizar(new PRO_TerminalBiometricoDTO { CodigoCliente = Cliente, Descricao = "ANVIZ PORTARIA", Modelo = "ANVIZ - T5", HostIP = "127.0.0.1", Porta = "5010", StatusColeta = "" });
-            var zk = new PRO_TerminalBiometricoDAO().GravarOuAtualizar(new PRO_TerminalBiometricoDTO { CodigoCliente = Cliente, Descricao = "ZK GARAGEM", Modelo = "ZK - F18", HostIP = "127.0.0.1", Porta = "4370", StatusColeta = "" });
+            foreach (var antigo in new PRO_TerminalBiometricoDAO().RetornaListaPorCliente(Cliente))
+                new PRO_TerminalBiometricoDAO().Excluir(antigo);
             foreach (var antiga in new PRO_PlacaDAO().RetornaListaPorCliente(Cliente))
                 new PRO_PlacaDAO().Excluir(antiga);
-            // The Linear board through its registration screen (the console's EDITAR CADASTRO): refused without an IP.
+            foreach (var antigo in new PRO_PorteiroUTechDAO().RetornaListaDePorteirosPorListaCodigoCliente(new[] { Cliente }))
+                new PRO_PorteiroUTechDAO().Excluir(antigo);
+            // Each through its registration screen; the board is refused without an IP.
+            using (var tela = new frmTermAnviz(Cliente))
+            {
+                tela.Show();
+                tela.TerminalBiometrico.Descricao = "ANVIZ PORTARIA";
+                tela.TerminalBiometrico.HostIP = "127.0.0.1";
+                tela.TerminalBiometrico.Porta = "5010";
+                Assert.EndsWith(":Sucesso", Tela.Clicar(tela, "btnSalvar").Single());
+            }
             using (var tela = new frmPlacaLinear(Cliente, null))
             {
                 tela.Show();
@@ -83,8 +93,18 @@ namespace Rennerio.Tests.Processador
                 tela.Placa.PortaTCPUm = "9000";
                 Assert.EndsWith(":Sucesso", Tela.Clicar(tela, "btnSalvar").Single());
             }
-            var placa = new PRO_PlacaDAO().RetornaListaPorCliente(Cliente).Single(p => p.Descricao == "LINEAR GARAGEM");
-            var porteiro = new PRO_PorteiroUTechDAO().GravarOuAtualizar(new PRO_PorteiroUTechDTO { CodigoCliente = Cliente, Descricao = "UTECH HALL", IP = "127.0.0.1", Porta = "80", DataCadastro = DateTime.Now, UltimoRecebimento = DateTime.Now });
+            using (var tela = new frmPorteiroUTech(Cliente))
+            {
+                tela.Show();
+                tela.Porteiro.Descricao = "UTECH HALL";
+                tela.Porteiro.IP = "127.0.0.1";
+                tela.Porteiro.Porta = "80";
+                Assert.EndsWith(":Sucesso", Tela.Clicar(tela, "btnSalvar").Single());
+            }
+            var anviz = new PRO_TerminalBiometricoDAO().RetornaListaPorCliente(Cliente).Single();
+            var zk = new PRO_TerminalBiometricoDAO().GravarOuAtualizar(new PRO_TerminalBiometricoDTO { CodigoCliente = Cliente, Descricao = "ZK GARAGEM", Modelo = "ZK - F18", HostIP = "127.0.0.1", Porta = "4370", StatusColeta = "" });
+            var placa = new PRO_PlacaDAO().RetornaListaPorCliente(Cliente).Single();
+            var porteiro = new PRO_PorteiroUTechDAO().RetornaListaDePorteirosPorListaCodigoCliente(new[] { Cliente }).Single();
             var console = new Console();
             var negocios = new PrincipalNegocios(console);
 
