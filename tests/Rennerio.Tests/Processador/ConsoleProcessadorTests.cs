@@ -236,6 +236,7 @@ namespace Rennerio.Tests.Processador
             using (var tela = new frmSocket())
             {
                 tela.Show();
+                Assert.Empty(Tela.Clicar(tela, "btnNovo"));
                 tela.Socket.Descricao = descricao;
                 Assert.EndsWith(":Atenção", Tela.Clicar(tela, "btnSalvar").Single());
                 tela.Socket.HostIP = "127.0.0.1";
