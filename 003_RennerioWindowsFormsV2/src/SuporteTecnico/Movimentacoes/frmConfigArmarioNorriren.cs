@@ -3,6 +3,7 @@ using Rennerio.Framework.NORRIREN;
 using Rennerio.Negocios.V2.SuporteTecnico.Movimentacoes;
 using Rennerio.View.V2.SuporteTecnico.Movimentacoes;
 using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -23,6 +24,11 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
         private readonly ListBox lstUnidades = new ListBox { Dock = DockStyle.Fill, DisplayMember = "NumeroApartamento" };
         private readonly SimpleButton btnEnviarUnidades = new SimpleButton { Text = "ENVIAR UNIDADES AO ARMÁRIO", Dock = DockStyle.Bottom, Height = 36 };
         private List<PRT_ApartamentoDTO> _unidades = new List<PRT_ApartamentoDTO>();
+        /// <summary>Pages of the screen: the units, and the locker's doors (the desk's ARMÁRIO button opens this one).</summary>
+        public readonly XtraTabControl xtraTabControl1 = new XtraTabControl { Dock = DockStyle.Fill };
+        public readonly XtraTabPage xtpUnidades = new XtraTabPage { Text = "UNIDADES" };
+        public readonly XtraTabPage xtpPortas = new XtraTabPage { Text = "PORTAS" };
+        private readonly ListBox lstPortas = new ListBox { Dock = DockStyle.Fill };
 
         public int CodigoCliente { get; set; }
         public List<PRT_ApartamentoDTO> ListaUnidades { set { _unidades = value ?? new List<PRT_ApartamentoDTO>(); lstUnidades.DataSource = _unidades; } }
@@ -35,10 +41,31 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
             Text = "ARMÁRIO NORRIREN - " + pArmario.Descricao;
             Size = new Size(420, 480);
             StartPosition = FormStartPosition.CenterParent;
-            Controls.Add(lstUnidades);
-            Controls.Add(btnEnviarUnidades);
+            xtpUnidades.Controls.Add(lstUnidades);
+            xtpUnidades.Controls.Add(btnEnviarUnidades);
+            xtpPortas.Controls.Add(lstPortas);
+            xtraTabControl1.TabPages.Add(xtpUnidades);
+            xtraTabControl1.TabPages.Add(xtpPortas);
+            xtraTabControl1.SelectedIndexChanged += (s, e) => { if (xtraTabControl1.SelectedTab == xtpPortas) CarregaPortas(); };
+            Shown += (s, e) => { if (xtraTabControl1.SelectedTab == xtpPortas) CarregaPortas(); };
+            Controls.Add(xtraTabControl1);
             btnEnviarUnidades.Click += btnEnviarUnidades_Click;
             _negocios.RetornaListaUnidades();
+        }
+
+        /// <summary>The locker's doors, with the unit and state of each, as the locker reports them.</summary>
+        private void CarregaPortas()
+        {
+            try
+            {
+                using (var armario = new NorrirenArmario(_armario))
+                    lstPortas.DataSource = (armario.RetornaPortas() ?? new List<Rennerio.Framework.NORRIREN.Classes.UtilNorriren.AuxPorta>())
+                        .Select(p => p.NumeroPorta + " - " + p.Unidade + " - " + p.Estado).ToList();
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message, "Atenção");
+            }
         }
 
         private void btnEnviarUnidades_Click(object sender, EventArgs e)
