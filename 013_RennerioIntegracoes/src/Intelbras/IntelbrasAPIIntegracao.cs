@@ -20,7 +20,7 @@ namespace Rennerio.Integracoes.Intelbras
     {
         readonly PRO_TerminalBiometricoDTO biometricoDTO;
         readonly PRO_Intelbras_FacialDTO facialDTO;
-        readonly RestClient restClient;
+        protected readonly RestClient restClient;
         RestRequest restRequest;
 
         public IntelbrasAPIIntegracao(PRO_TerminalBiometricoDTO biometricoDTO)
