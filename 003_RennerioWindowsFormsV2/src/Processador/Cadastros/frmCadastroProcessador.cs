@@ -50,6 +50,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
         private void frmCadastroProcessador_Load(object sender, EventArgs e)
         {
             Recarregar();
+            // A new item is made again, for the client the caller may have set after construction.
+            if (Item == null || !Existe(Item))
+                Item = null;
         }
 
         private void gvItens_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
