@@ -556,7 +556,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                             {
                                 System.Threading.Thread.Sleep(500);
 
-                                retorno = conexao.comandosSO(EnumComandos.get_remote_enroll_state);
+                                retorno = conexao.comandosSO(EnumComandos.EnrollerState);
 
                                 if (retorno)
                                 {
@@ -587,7 +587,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                                                         // local database.
                                                         TemplateObj _template = templateLista.templates.LastOrDefault();
 
-                                                        conexao.excluirObjeto(EnumObjetos.templates, "id", _template.id);
+                                                        conexao.excluirObjeto(EnumObjetos.Templates, "id", _template.id);
 
                                                         status = "COLETADO COM SUCESSO";
                                                         PRT_TemplateDTO template = Template;
