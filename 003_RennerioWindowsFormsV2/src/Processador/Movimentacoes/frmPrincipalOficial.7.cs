@@ -343,7 +343,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 			try
 			{
 				if (ClienteSelecionado != null)
-					new frmDVR(ClienteSelecionado.Codigo).ShowDialog();
+					new Imagens.Cadastros.frmDVR(ClienteSelecionado.Codigo).ShowDialog();
 			}
 			catch (Exception ex)
 			{
@@ -412,7 +412,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 			try
 			{
 				if (ClienteSelecionado != null)
-					new frmCameraRTSP(ClienteSelecionado.Codigo).Show();
+					new Cadastros.frmCameraRTSP(ClienteSelecionado.Codigo).Show();
 			}
 			catch (Exception ex)
 			{
