@@ -59,6 +59,9 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes {
         public Int32 CodigoCliente { get; set; }
         public List<PRO_Intelbras_FacialDTO> ListaFacial { get; set; }
         public PRO_Intelbras_FacialDTO Facial { get; set; }
+        // This screen lists the reader's own users: the client's devices and people the presenter hands in are kept.
+        public List<PRT_DispositivoDTO> ListaDispositivos { private get; set; }
+        public List<PRT_PessoaDTO> ListaPessoas { private get; set; }
 
         #endregion
 
@@ -92,14 +95,12 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes {
                 // dialogs.
                 for (int i = 0; i < 2; i++)
                 {
-                   var Client = new RestClient(Url[i]);
-
-                   var Request = new RestRequest(Method.GET);
-
                     // Authenticates with the terminal's own login, sent on every request.
-                    Request.Credentials = new NetworkCredential(Facial.Usuario, Facial.Senha);
+                   var Client = new RestClient(new RestClientOptions(Url[i]) { Credentials = new NetworkCredential(Facial.Usuario, Facial.Senha) });
 
-                    IRestResponse resposta = Client.Execute(Request);
+                   var Request = new RestRequest("", Method.Get);
+
+                    RestResponse resposta = Client.Execute(Request);
 
                     Debug.Print(resposta.Content);
 
