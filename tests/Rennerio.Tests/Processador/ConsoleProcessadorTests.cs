@@ -6,6 +6,7 @@ using DevExpress.XtraEditors;
 using Rennerio.Tests.Forms;
 using Rennerio.WindowsForms.V2.Processador.Cadastros;
 using Rennerio.WindowsForms.V2.Processador.Conexoes;
+using Rennerio.WindowsForms.V2.Processador.Movimentacoes;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -13,6 +14,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
+using System.Windows.Forms;
 using WebSocketSharp;
 using WebSocketSharp.Server;
 using Xunit;
@@ -248,6 +250,24 @@ namespace Rennerio.Tests.Processador
             new PrincipalNegocios(console).RecarregaSockets();
 
             Assert.Contains(console.Sockets, s => s.Descricao == descricao && s.HostIP == "127.0.0.1" && s.Porta == "9100");
+        }
+
+        [Fact]
+        public void A_instalacao_inicial_grava_os_parametros_e_so_entao_responde_OK()
+        {
+            using (var tela = new frmInstalacaoInicial())
+            {
+                tela.Show();
+                var anterior = tela.Parametro.HostDDNS;
+                tela.Parametro.HostDDNS = "portaria.example";
+                Assert.Empty(Tela.Clicar(tela, "btnSalvar"));
+                Assert.Equal(DialogResult.OK, tela.DialogResult);
+                Assert.Equal("portaria.example", new ADM_ParametroDAO().RetornarTodos().First().HostDDNS);
+
+                var negocios = new PrincipalNegocios(new Console());
+                negocios.Parametro.HostDDNS = anterior;
+                negocios.GravarParametro();
+            }
         }
 
         [Fact]
