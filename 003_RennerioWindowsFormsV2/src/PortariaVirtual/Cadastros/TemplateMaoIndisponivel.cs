@@ -1,6 +1,5 @@
 using Rennerio.Classes;
-using System.Drawing;
-using System.Windows.Forms;
+using Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes;
 
 namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
 {
@@ -9,15 +8,9 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
     /// (frmTemplateMao*.cs) is out of the build: it captures through the Morpho connection csConexaoIdemiaMorpho, whose
     /// MACI terminal SDK is not in the Morpho stand-in. It tells the operator so and captures nothing.
     /// </summary>
-    public class frmTemplateMao : Form
+    public class frmTemplateMao : TelaIndisponivel
     {
         public frmTemplateMao(PRT_PessoaDTO pPessoa, bool pCancelado)
-        {
-            Text = "TEMPLATE DA MÃO - " + pPessoa?.Nome;
-            Size = new Size(420, 160);
-            StartPosition = FormStartPosition.CenterParent;
-            Controls.Add(new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter,
-                Text = "A COLETA DE TEMPLATE DA MÃO (MORPHO) NÃO ESTÁ DISPONÍVEL NESTA VERSÃO." });
-        }
+            : base("TEMPLATE DA MÃO - " + pPessoa?.Nome, "A COLETA DE TEMPLATE DA MÃO (MORPHO) NÃO ESTÁ DISPONÍVEL NESTA VERSÃO.") { }
     }
 }

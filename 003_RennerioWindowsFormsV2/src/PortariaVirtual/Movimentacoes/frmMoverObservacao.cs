@@ -1,19 +1,11 @@
-using System.Drawing;
-using System.Windows.Forms;
-
 namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
 {
     /// <summary>
     /// Plain stand-in for the dialog the desk's OBSERVAÇÕES "Subir" button opens. Its only caller hands it nothing and
     /// no presenter or view of it is in the tree, so what it moves cannot be worked out: it opens empty and closes.
     /// </summary>
-    public class frmMoverObservacao : Form
+    public class frmMoverObservacao : TelaIndisponivel
     {
-        public frmMoverObservacao()
-        {
-            Text = "MOVER OBSERVAÇÃO";
-            Size = new Size(360, 160);
-            StartPosition = FormStartPosition.CenterParent;
-        }
+        public frmMoverObservacao() : base("MOVER OBSERVAÇÃO") { }
     }
 }

@@ -1,5 +1,4 @@
-using System.Drawing;
-using System.Windows.Forms;
+using Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes;
 
 namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
 {
@@ -7,13 +6,8 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
     /// Plain stand-in for the MIP Intelbras profiles screen: only an unwired handler of the client dashboard opens it
     /// (with the client alone), and no presenter, view, DTO or table of MIP profiles is in the tree.
     /// </summary>
-    public class frmPerfilIntelbrasMIP : Form
+    public class frmPerfilIntelbrasMIP : TelaIndisponivel
     {
-        public frmPerfilIntelbrasMIP(int pCodigoCliente)
-        {
-            Text = "PERFIL MIP INTELBRAS";
-            Size = new Size(360, 160);
-            StartPosition = FormStartPosition.CenterParent;
-        }
+        public frmPerfilIntelbrasMIP(int pCodigoCliente) : base("PERFIL MIP INTELBRAS") { }
     }
 }
