@@ -611,7 +611,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
 
         private void tsmPausa_Click(object sender, EventArgs e)
         {
-            using (frmPausa frmPausa = new frmPausa())
+            using (V2.Componentes.frmEmPausa frmPausa = new V2.Componentes.frmEmPausa())
             {
                 // Unregisters the phone line and records the pause before the modal opens. The
                 // return is recorded and the line registered again only after the modal closes,

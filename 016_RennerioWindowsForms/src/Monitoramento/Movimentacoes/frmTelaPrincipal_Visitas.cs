@@ -308,7 +308,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
         {
             try
             {
-                using (var f = new V2.Administrador.Cadastros.frmObservacoes("ENTREGADOR"))
+                using (var f = new V2.Administrador.Cadastros.frmFrases("ENTREGADOR"))
                 {
                     f.ShowDialog();
                 }
@@ -324,7 +324,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
         {
             try
             {
-                using (var f = new V2.Administrador.Cadastros.frmObservacoes("PRESTADOR"))
+                using (var f = new V2.Administrador.Cadastros.frmFrases("PRESTADOR"))
                 {
                     f.ShowDialog();
                 }
@@ -340,7 +340,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
         {
             try
             {
-                using (var f = new V2.Administrador.Cadastros.frmObservacoes("VISITANTE"))
+                using (var f = new V2.Administrador.Cadastros.frmFrases("VISITANTE"))
                 {
                     f.ShowDialog();
                 }
