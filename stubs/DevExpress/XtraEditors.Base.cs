@@ -13,7 +13,7 @@ namespace DevExpress.XtraEditors
     public enum ContextImageAlignment { Near, Far }
 
     /// <summary>What every stand-in editor answers: its value and its change event.</summary>
-    public interface BaseEdit
+    public interface BaseEdit : BaseControl
     {
         object EditValue { get; set; }
         event EventHandler EditValueChanged;
@@ -30,7 +30,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A control with an Appearance.</summary>
-    public interface BaseStyleControl
+    public interface BaseStyleControl : BaseControl
     {
         AppearanceObject Appearance { get; }
     }

@@ -75,6 +75,10 @@ namespace DevExpress.XtraEditors
     {
         public void BeginInit() { }
         public void EndInit() { }
+        private string toolTip, toolTipTitle;
+        public string ToolTip { get { return toolTip; } set { toolTip = value; ToolTips.Set(this, toolTipTitle, toolTip); } }
+        public string ToolTipTitle { get { return toolTipTitle; } set { toolTipTitle = value; ToolTips.Set(this, toolTipTitle, toolTip); } }
+        public ToolTipIconType ToolTipIconType { get; set; }
         private LabelAutoSizeMode autoSizeMode;
         public LabelControl()
         {
@@ -101,6 +105,10 @@ namespace DevExpress.XtraEditors
     {
         public void BeginInit() { }
         public void EndInit() { }
+        private string toolTip, toolTipTitle;
+        public string ToolTip { get { return toolTip; } set { toolTip = value; ToolTips.Set(this, toolTipTitle, toolTip); } }
+        public string ToolTipTitle { get { return toolTipTitle; } set { toolTipTitle = value; ToolTips.Set(this, toolTipTitle, toolTip); } }
+        public ToolTipIconType ToolTipIconType { get; set; }
         private readonly FlowLayoutPanel headerButtons = new FlowLayoutPanel { AutoSize = true, WrapContents = false, Padding = Padding.Empty, Margin = Padding.Empty, BackColor = Color.Transparent };
         private bool showCaption = true;
         private string caption = "";
@@ -154,6 +162,10 @@ namespace DevExpress.XtraEditors
     {
         public void BeginInit() { }
         public void EndInit() { }
+        private string toolTip, toolTipTitle;
+        public string ToolTip { get { return toolTip; } set { toolTip = value; ToolTips.Set(this, toolTipTitle, toolTip); } }
+        public string ToolTipTitle { get { return toolTipTitle; } set { toolTipTitle = value; ToolTips.Set(this, toolTipTitle, toolTip); } }
+        public ToolTipIconType ToolTipIconType { get; set; }
         private DevExpress.XtraEditors.Controls.BorderStyles borderStyle;
         public PanelControl()
         {

@@ -56,6 +56,10 @@ namespace DevExpress.XtraEditors
     {
         public void BeginInit() { }
         public void EndInit() { }
+        private string toolTip, toolTipTitle;
+        public string ToolTip { get { return toolTip; } set { toolTip = value; ToolTips.Set(this, toolTipTitle, toolTip); } }
+        public string ToolTipTitle { get { return toolTipTitle; } set { toolTipTitle = value; ToolTips.Set(this, toolTipTitle, toolTip); } }
+        public ToolTipIconType ToolTipIconType { get; set; }
         private readonly RepositoryItemDateEdit properties = new RepositoryItemDateEdit();
         private object editValue;
         private bool setting;
@@ -152,6 +156,10 @@ namespace DevExpress.XtraEditors
     {
         public void BeginInit() { }
         public void EndInit() { }
+        private string toolTip, toolTipTitle;
+        public string ToolTip { get { return toolTip; } set { toolTip = value; ToolTips.Set(this, toolTipTitle, toolTip); } }
+        public string ToolTipTitle { get { return toolTipTitle; } set { toolTipTitle = value; ToolTips.Set(this, toolTipTitle, toolTip); } }
+        public ToolTipIconType ToolTipIconType { get; set; }
         private readonly RepositoryItemTimeEdit properties = new RepositoryItemTimeEdit();
         public TimeEdit() { Format = DateTimePickerFormat.Time; ShowUpDown = true; }
         public RepositoryItemTimeEdit Properties { get { return properties; } }
@@ -177,6 +185,10 @@ namespace DevExpress.XtraEditors
     /// <summary>A numeric up-down.</summary>
     public class SpinEdit : NumericUpDown, BaseEdit
     {
+        private string toolTip, toolTipTitle;
+        public string ToolTip { get { return toolTip; } set { toolTip = value; ToolTips.Set(this, toolTipTitle, toolTip); } }
+        public string ToolTipTitle { get { return toolTipTitle; } set { toolTipTitle = value; ToolTips.Set(this, toolTipTitle, toolTip); } }
+        public ToolTipIconType ToolTipIconType { get; set; }
         private readonly RepositoryItemSpinEdit properties = new RepositoryItemSpinEdit();
         public SpinEdit() { Maximum = decimal.MaxValue; Minimum = decimal.MinValue; }
         public RepositoryItemSpinEdit Properties { get { return properties; } }
@@ -303,6 +315,10 @@ namespace DevExpress.XtraEditors
     /// <summary>A picture box that zooms its image.</summary>
     public class PictureEdit : PictureBox, BaseEdit
     {
+        private string toolTip, toolTipTitle;
+        public string ToolTip { get { return toolTip; } set { toolTip = value; ToolTips.Set(this, toolTipTitle, toolTip); } }
+        public string ToolTipTitle { get { return toolTipTitle; } set { toolTipTitle = value; ToolTips.Set(this, toolTipTitle, toolTip); } }
+        public ToolTipIconType ToolTipIconType { get; set; }
         private readonly RepositoryItemPictureEdit properties = new RepositoryItemPictureEdit();
         public PictureEdit() { SizeMode = PictureBoxSizeMode.Zoom; }
         public RepositoryItemPictureEdit Properties { get { return properties; } }
@@ -332,7 +348,9 @@ namespace DevExpress.XtraEditors
         public event EventHandler EditValueChanged;
         public bool EnterMoveNextControl { get; set; }
         public bool ShowProgressInTaskBar { get; set; }
-        public string ToolTip { get { return toolTip; } set { toolTip = value; ToolTips.Set(this, null, value); } }
+        public string ToolTip { get { return toolTip; } set { toolTip = value; ToolTips.Set(this, ToolTipTitle, value); } }
+        public string ToolTipTitle { get; set; }
+        public ToolTipIconType ToolTipIconType { get; set; }
     }
 
     /// <summary>A running (marquee) progress bar.</summary>
@@ -349,6 +367,10 @@ namespace DevExpress.XtraEditors
     /// <summary>A track bar whose maximum is Properties.Maximum.</summary>
     public class TrackBarControl : TrackBar, BaseEdit
     {
+        private string toolTip, toolTipTitle;
+        public string ToolTip { get { return toolTip; } set { toolTip = value; ToolTips.Set(this, toolTipTitle, toolTip); } }
+        public string ToolTipTitle { get { return toolTipTitle; } set { toolTipTitle = value; ToolTips.Set(this, toolTipTitle, toolTip); } }
+        public ToolTipIconType ToolTipIconType { get; set; }
         private readonly RepositoryItemTrackBar properties = new RepositoryItemTrackBar();
         public TrackBarControl() { properties.PropertiesChanged += (s, e) => Maximum = properties.Maximum; }
         public RepositoryItemTrackBar Properties { get { return properties; } }
@@ -363,6 +385,10 @@ namespace DevExpress.XtraEditors
     {
         public void BeginInit() { }
         public void EndInit() { }
+        private string toolTip, toolTipTitle;
+        public string ToolTip { get { return toolTip; } set { toolTip = value; ToolTips.Set(this, toolTipTitle, toolTip); } }
+        public string ToolTipTitle { get { return toolTipTitle; } set { toolTipTitle = value; ToolTips.Set(this, toolTipTitle, toolTip); } }
+        public ToolTipIconType ToolTipIconType { get; set; }
         private readonly RepositoryItemRadioGroup properties = new RepositoryItemRadioGroup();
         private int selectedIndex = -1;
 
