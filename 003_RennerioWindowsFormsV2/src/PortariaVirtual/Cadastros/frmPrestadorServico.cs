@@ -2,7 +2,6 @@ using Rennerio.Classes;
 using Rennerio.DataAccess;
 using Rennerio.Negocios.Base;
 using Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros;
-using System;
 
 namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
 {
@@ -30,7 +29,6 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
             if (string.IsNullOrWhiteSpace(prestador.Nome))
                 return false;
             prestador.CodigosCliente = CodigoCliente.ToString();
-            if (prestador.DataCadastro == DateTime.MinValue) prestador.DataCadastro = DateTime.Now;
             _prestadoresDAO.GravarOuAtualizar(prestador, Logado._usuarioConectado?.NomeUsuario, true, "CADASTRAR - PRESTADOR");
             Recarrega();
             return true;

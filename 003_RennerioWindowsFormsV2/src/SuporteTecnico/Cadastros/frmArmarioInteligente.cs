@@ -2,7 +2,6 @@ using Rennerio.Classes;
 using Rennerio.DataAccess;
 using Rennerio.Negocios.Base;
 using Rennerio.View.V2.SuporteTecnico.Cadastros;
-using System;
 using System.Collections.Generic;
 
 namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
@@ -24,8 +23,6 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
             {
                 PRO_ArmarioInteligenteDTO armario = Armario;
                 armario.Marca = Marca;
-                if (armario.DataCadastro == DateTime.MinValue) armario.DataCadastro = DateTime.Now;
-                if (armario.UltimoRecebimento == DateTime.MinValue) armario.UltimoRecebimento = DateTime.Now;
                 _armarioDAO.GravarOuAtualizar(armario, Logado._usuarioConectado?.NomeUsuario, true, "CADASTRAR - ARMARIO INTELIGENTE");
                 Recarrega();
                 return true;
