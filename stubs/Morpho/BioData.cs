@@ -22,21 +22,4 @@ namespace Morpho.MorphoAccess.Maci
         PURE_MSO,
         Ansi
     }
-
-    public enum Hand
-    {
-        Left,
-        Right
-    }
-
-    public static class HandExtensions
-    {
-        /// <summary>The four fingers a contactless (wave) reader captures from one hand.</summary>
-        public static BioDataIdentifier[] GetWaveHandIdentifiers(this Hand hand)
-        {
-            return hand == Hand.Left
-                ? new[] { BioDataIdentifier.ID_LEFT_INDEX, BioDataIdentifier.ID_LEFT_MIDDLE, BioDataIdentifier.ID_LEFT_RING, BioDataIdentifier.ID_LEFT_LITTLE }
-                : new[] { BioDataIdentifier.ID_RIGHT_INDEX, BioDataIdentifier.ID_RIGHT_MIDDLE, BioDataIdentifier.ID_RIGHT_RING, BioDataIdentifier.ID_RIGHT_LITTLE };
-        }
-    }
 }

@@ -11,5 +11,17 @@ namespace Rennerio.Framework.SDK
         public string Status { get; set; }
         public string UserId { get; set; }
         public string Date { get; set; }
+
+        public static LocalLogEntry FromMaciLogEntry(Morpho.MorphoAccess.Maci.ILogEntry pEntrada)
+        {
+            return new LocalLogEntry
+            {
+                Id = pEntrada.GetField("id"),
+                Action = pEntrada.GetField("action"),
+                Status = pEntrada.GetField("status"),
+                UserId = pEntrada.GetField("user_id"),
+                Date = pEntrada.GetField("date")
+            };
+        }
     }
 }
