@@ -9,6 +9,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Rennerio.Classes;
+using Rennerio.Framework.Intelbras;
 using Rennerio.Classes.Base;
 using Rennerio.Framework;
 using Rennerio.Negocios.Processador.Conexoes;

@@ -1,4 +1,5 @@
 using Rennerio.Classes;
+using Rennerio.Framework.Intelbras;
 using Rennerio.Negocios.Processador.Movimentacoes;
 using Rennerio.View.Processador.Movimentacoes;
 using DevExpress.XtraEditors;
