@@ -75,6 +75,11 @@ namespace NetSDK
         public NET_ETHERNET[] stEtherNet;
     }
 
+    /// <summary>What a login learns about the device; no device is reached, so it stays empty.</summary>
+    public struct NET_DEVICEINFO
+    {
+    }
+
     /// <summary>Code and text of the last failed call.</summary>
     public struct OPERATION_INFO
     {
@@ -95,6 +100,21 @@ namespace NetSDK
             LastOperationInfo = SemDispositivo;
             return false;
         }
+
+        public static bool NETInit(fDisConnect cbDisConnect, IntPtr dwUser) => true;
+
+        /// <summary>Fails as a login to an unreachable device does: handle 0 and the error code.</summary>
+        public static int NETLogin(string pchDVRIP, ushort wDVRPort, string pchUserName, string pchPassword, out NET_DEVICEINFO lpDeviceInfo, out int error)
+        {
+            lpDeviceInfo = new NET_DEVICEINFO();
+            Falha();
+            error = 1;
+            return 0;
+        }
+
+        public static bool NETSetupDeviceTime(int lLoginID, DateTime dataHora) => Falha();
+
+        public static bool NETLogout(int lLoginID) => Falha();
 
         public static bool NETGetDevConfig(int lLoginID, ref NETDEV_SYSTEM_ATTR_CFG cfg) => Falha();
 

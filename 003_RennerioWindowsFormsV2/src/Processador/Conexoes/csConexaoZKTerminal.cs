@@ -16,7 +16,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
         private PRO_TerminalBiometricoDTO _terminal;
         private bool _coleta = false;
         public CZKEM _sdk = new CZKEM();
-        private Int32 NumeroMaquina = 1;
+        protected Int32 NumeroMaquina = 1;
 
         #region "--> função ZK  <--"
         private SupportBiometricType tiposSuportadosPelaBiometria = new SupportBiometricType();

@@ -1,5 +1,6 @@
 using Rennerio.Classes;
 using Rennerio.Classes.Base;
+using Rennerio.Framework.ZK;
 using Rennerio.Negocios.Processador.Movimentacoes;
 using Rennerio.View.Processador.Movimentacoes;
 using Rennerio.WindowsForms.V2.Processador.Cadastros;
