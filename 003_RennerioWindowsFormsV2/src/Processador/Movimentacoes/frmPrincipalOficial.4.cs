@@ -331,7 +331,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
         {
             try
             {
-                clientRest = new RestClient("http://" + (_negocios.Parametro.HostServidor != "192.168.0.210" ? "203.0.113.10" : "192.168.0.210") + ":1610/ValidaLicensaPV/");
+                // The setting RENNERIO_LICENCA (host:port) points the check at this installation's licence server.
+                string servidorLicenca = Environment.GetEnvironmentVariable("RENNERIO_LICENCA") ?? (_negocios.Parametro.HostServidor != "192.168.0.210" ? "203.0.113.10" : "192.168.0.210") + ":1610";
+                clientRest = new RestClient("http://" + servidorLicenca + "/ValidaLicensaPV/");
                 requestRest = new RestRequest("", Method.Post);
                 requestRest.AddHeader("Serial", UtilForms.GetIDHardDriveDisk().Trim());
                 responseRest = clientRest.Execute(requestRest);

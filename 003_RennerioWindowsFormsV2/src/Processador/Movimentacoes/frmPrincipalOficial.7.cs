@@ -615,7 +615,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 			try
 			{
 				PRO_TerminalBiometricoDTO data = (PRO_TerminalBiometricoDTO)gvEquipTermControlID.GetFocusedRow();
-				frmConfigTerminalControlID form = new frmConfigTerminalControlID(data);
+				frmConfigControlID form = new frmConfigControlID(data);
 				// ShowDialog does not dispose the form, so it is disposed here explicitly after it
 				// returns.
 				form.ShowDialog();
@@ -660,7 +660,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 			try
 			{
 				PRO_Intelbras_FacialDTO data = (PRO_Intelbras_FacialDTO)gvEquipFacialIntelbras.GetFocusedRow();
-				frmConfigFacialIntelbras form = new frmConfigFacialIntelbras(data);
+				frmConfigIntelbrasFacial form = new frmConfigIntelbrasFacial(data);
 				form.ShowDialog();
 				form.Close();
 				form.Dispose();

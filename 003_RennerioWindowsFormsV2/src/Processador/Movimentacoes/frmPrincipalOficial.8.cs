@@ -416,7 +416,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                     PRO_Intelbras_FacialDTO row = (PRO_Intelbras_FacialDTO)gvEquipFacialIntelbras.GetFocusedRow();
                     if (e.Button == MouseButtons.Left && e.Clicks == 2)
                     {
-                        frmConfigFacialIntelbras frm = new frmConfigFacialIntelbras(row);
+                        frmConfigIntelbrasFacial frm = new frmConfigIntelbrasFacial(row);
                         frm.ShowDialog();
                         frm.Close();
                         frm.Dispose();
