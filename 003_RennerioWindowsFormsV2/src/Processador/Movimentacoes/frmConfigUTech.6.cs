@@ -1,6 +1,5 @@
 using Rennerio.View;
 using Rennerio.View.Processador.Movimentacoes;
-using MACI;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.Net.WebSockets;
