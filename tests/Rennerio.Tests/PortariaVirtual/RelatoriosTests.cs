@@ -1,11 +1,14 @@
 using System.Linq;
+using System.Windows.Forms;
+using Rennerio.Classes;
+using Rennerio.DataAccess;
 using Rennerio.Tests.Forms;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Relatorio;
 using Xunit;
 
 namespace Rennerio.Tests.PortariaVirtual
 {
-    /// <summary>The reports menu opens each report as a tab, once; a period report refuses an end before its start.</summary>
+    /// <summary>The reports menu opens each report as a tab, once, and a report lists its rows of the period; a period report refuses an end before its start.</summary>
     [Collection("RENNERIO_DB")]
     public class RelatoriosTests
     {
@@ -19,6 +22,20 @@ namespace Rennerio.Tests.PortariaVirtual
                     Tela.Clicar(menu, item);
                 Assert.Equal(new[] { "frmEventos", "frmRecados", "FrmRelatorioUnidade", "frmRelatorioLigacoes", "frmLigacoesCompartilhadas", "frmHistoricoBloqueioDispositivo", "frmLOG" },
                     menu.MdiChildren.Select(f => f.GetType().Name).ToArray());
+            }
+        }
+
+        [Fact]
+        public void O_relatorio_de_recados_do_menu_lista_os_recados_do_periodo()
+        {
+            var recado = new PRT_RecadoDAO().GravarOuAtualizar(new PRT_RecadoDTO { CodigoCliente = 990971, Titulo = "RECADO DO RELATORIO", Descricao = "PORTAO" });
+            using (var menu = new frmMenuRelatorio())
+            {
+                menu.Show();
+                Tela.Clicar(menu, "tsmRecados");
+                var relatorio = menu.MdiChildren.OfType<frmRecados>().Single();
+                Tela.Clicar(relatorio, "btnConsultar");
+                Assert.Contains(Tela.Controle<BindingSource>(relatorio, "BSRelatorio").Cast<PRT_RecadoDTO>(), r => r.Codigo == recado.Codigo && r.Titulo == "RECADO DO RELATORIO");
             }
         }
 
