@@ -243,7 +243,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             // 
             // BSDipositivosCadastrados
             // 
-            this.BSDipositivosCadastrados.DataSource = typeof(Rennerio.Framework.Linear.RetornoDispositivos);
+            this.BSDipositivosCadastrados.DataSource = typeof(Rennerio.View.Processador.Movimentacoes.RetornoCadastradosPlaca);
             // 
             // pcgvCadastrados
             // 

@@ -11,7 +11,6 @@ using System.ServiceProcess;
 using NetSDKCS;
 using System.Collections.Concurrent;
 using System.Data;
-using AutoUpdaterDotNET;
 using Rennerio.Framework.Linear;
 using Rennerio.Classes;
 using Rennerio.View.Processador.Movimentacoes;

@@ -1,4 +1,3 @@
-using AutoUpdaterDotNET;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using System;
@@ -9,7 +8,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
-using WindowsFormsApplication1;
 
 using Rennerio.DataAccess;
 using Rennerio.Negocios.Processador;
@@ -35,7 +33,6 @@ using System.Drawing.Imaging;
 using Rennerio.Classes.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using ComboBox = System.Windows.Forms.ComboBox;
-using WEBCLASSES_2019;
 
 namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 {
@@ -576,7 +573,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                 // the label must read like "Quantidade: 12". With 12 stored devices, 13 requests
                 // are sent; the extra one is meant to return the end-of-list record.
                 int total = Convert.ToInt32(lblQuantidade.Text.Substring(lblQuantidade.Text.IndexOf(":") + 2)) + 1;
-                ListaDispositivos = new List<RetornoDispositivos>();
+                ListaDispositivos = new List<RetornoCadastradosPlaca>();
 
                 // The same progressive-read packet is reused for every request; the board is
                 // expected to advance its own position on each call.
@@ -616,7 +613,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                 byte tipo = pBuf[3];
                 Boolean fim_de_lista = false;
 
-                RetornoDispositivos PRT_dispositivo = new RetornoDispositivos();
+                RetornoCadastradosPlaca PRT_dispositivo = new RetornoCadastradosPlaca();
                 switch (tipo)
                 {
                     case 1: PRT_dispositivo.Tipo = "CONTROLE REMOTO"; break;

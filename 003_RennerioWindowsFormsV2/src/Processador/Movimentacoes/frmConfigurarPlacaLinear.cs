@@ -1,4 +1,3 @@
-using AutoUpdaterDotNET;
 using Rennerio.Classes;
 using Rennerio.Framework;
 using Rennerio.Framework.Linear;
@@ -45,7 +44,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
         /// stays open.
         /// </summary>
         private NetworkStream _networkStream;
-        private List<RetornoDispositivos> ListaDispositivos;
+        private List<RetornoCadastradosPlaca> ListaDispositivos;
 
         /// <summary>
         /// The main tab control holds one page for each area of the screen: devices, biometrics,

@@ -178,7 +178,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
                 // exactly "00", "72" otherwise, including when it is null.
                 if (lBiometria.Observacao != "00") lStatus = "72";
 
-                var lPersonInfoEx = new Rennerio.Framework.Anviz.PERSONINFOEX[1];
+                var lPersonInfoEx = new Rennerio.Framework.SDK.AnvizTerminalBiometrico.PERSONINFOEX[1];
                 // Each field is forced to a fixed width before the terminal string is built.
                 // PersonID is left-padded to 8 digits, so 42 becomes "00000042". Password is
                 // left-padded with 'F' to 4 characters and cut to 4, so "12" becomes "FF12".
