@@ -7,45 +7,78 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json;
 using Rennerio.Classes;
+using Rennerio.Framework.ControlID.TerminalBiometrico;
 using Rennerio.Integracoes.ControlID;
 using Rennerio.Integracoes.ControlID.Classes;
-using Rennerio.Framework.ControlID.TerminalBiometrico;
+using Rennerio.Negocios.Processador.Movimentacoes;
+using Rennerio.View.Processador.Movimentacoes;
 
 namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 {
     /// <summary>
-    /// Setup of a ControlID face reader (the console's CONFIGURAÇÕES and double click on the FACIAL CONTROL ID tab):
-    /// the users the reader holds, as UserGrid rows with their cards and face; a double click on one imports it into a
-    /// person of the client (fmrImportarFacialControlID, which then removes it from the reader). Written from its
-    /// callers (new with the reader, ShowDialog), UserGrid and the import screen it opens.
+    /// Setup of a ControlID face reader (the console's CONFIGURAÇÕES and double click on the FACIAL CONTROL ID tab): the
+    /// reader's DeviceID read from it and saved (refused when another reader holds it), its clock set, the client's
+    /// tags sent to it, and the users it holds listed as UserGrid rows with their cards and face; a double click on one
+    /// imports it into a person of the client (fmrImportarFacialControlID, which then removes it from the reader).
+    /// Written from its callers (new with the reader, ShowDialog), its presenter ConfigurarFacialControlIDNegocios,
+    /// UserGrid and the import screen it opens.
     /// </summary>
-    public class frmConfigFacialControlID : Form
+    public class frmConfigFacialControlID : frmConfigEquipamento, IConfigurarFacialControlIDView
     {
+        private readonly ConfigurarFacialControlIDNegocios _negocios;
         private readonly PRO_ControlID_FacialDTO _leitor;
 
-        public frmConfigFacialControlID(PRO_ControlID_FacialDTO pLeitor)
+        public frmConfigFacialControlID(PRO_ControlID_FacialDTO pLeitor) : base("CONFIGURAÇÃO FACIAL CONTROL ID - " + pLeitor.Descricao)
         {
             InitializeComponent();
             _leitor = pLeitor;
-            Text = "CONFIGURAÇÃO FACIAL CONTROL ID - " + pLeitor.Descricao;
+            _negocios = new ConfigurarFacialControlIDNegocios(this);
+            AdicionarAcao("btnDeviceID", "GRAVAR DEVICE ID", GravarDeviceID);
+            AdicionarAcao("btnDataHora", "ATUALIZAR DATA E HORA", () => Conectar(c => c.setDataHora(DateTime.Now)) ? "enviada" : "o leitor recusou");
+            AdicionarAcao("btnCartoes", "ENVIAR CARTÕES", EnviarCartoes);
+            AdicionarAcao("btnUsuarios", "CARREGAR USUÁRIOS", CarregarUsuarios);
         }
+
+        public UtilControlID.TimesSpan TempoSpan { get; set; }
 
         /// <summary>The reader's users, with their cards and face, as the grid shows them.</summary>
         public List<UserGrid> Usuarios { get; private set; } = new List<UserGrid>();
 
-        public void CarregarUsuarios()
+        private T Conectar<T>(Func<ConexaoControlIDStandAPI, T> pAcao)
         {
-            Usuarios = new List<UserGrid>();
             using (var conexao = new ConexaoControlIDStandAPI(_leitor))
+                return pAcao(conexao);
+        }
+
+        public string GravarDeviceID()
+        {
+            string deviceID = Conectar(c => c.retornaDeviceID());
+            if (string.IsNullOrEmpty(deviceID))
+                return "o leitor não informou o DeviceID";
+            _leitor.DeviceIDControlID = deviceID;
+            _negocios.AtulizaIDControlID(_leitor);
+            return "DeviceID " + deviceID + " gravado";
+        }
+
+        public string EnviarCartoes()
+        {
+            var cartoes = _negocios.RetornaListaDispositivosPorCliente(_leitor.CodigoCliente);
+            int enviados = Conectar(c => cartoes.FindAll(d => c.enviarCardsDispositivo(d)).Count);
+            return enviados + " de " + cartoes.Count + " cartões enviados";
+        }
+
+        public string CarregarUsuarios()
+        {
+            Usuarios = Conectar(conexao =>
             {
                 if (!conexao.comandosSO(EnumComandos.LoadObjects, new ReturnObject("users")))
-                    throw new Exception("O leitor não respondeu.");
+                    throw new Exception("o leitor não listou os usuários");
                 Users users = JsonConvert.DeserializeObject<Users>(conexao.ultimoContent);
                 List<UtilControlID.Card> cartoes = conexao.comandosSO(EnumComandos.LoadObjects, new ReturnObject("cards"))
                     ? JsonConvert.DeserializeObject<UtilControlID.Cards>(conexao.ultimoContent)?.cards?.ToList() ?? new List<UtilControlID.Card>()
                     : new List<UtilControlID.Card>();
 
-                foreach (var user in users?.users ?? new User[0])
+                return (users?.users ?? new User[0]).Select(user =>
                 {
                     var usuario = new UserGrid
                     {
@@ -60,22 +93,11 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                         usuario.FaceOBJ = new UtilControlID.Face { id = user.id, image = Convert.ToBase64String(foto) };
                         usuario.Faces = 1;
                     }
-                    Usuarios.Add(usuario);
-                }
-            }
+                    return usuario;
+                }).ToList();
+            });
             gcUsuarios.DataSource = Usuarios;
-        }
-
-        private void btnCarregar_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                CarregarUsuarios();
-            }
-            catch (Exception ex)
-            {
-                XtraMessageBox.Show(ex.Message, "Atenção");
-            }
+            return Usuarios.Count + " usuários no leitor";
         }
 
         private void gvUsuarios_RowClick(object sender, RowClickEventArgs e)
@@ -90,30 +112,23 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             }
             using (var importar = new fmrImportarFacialControlID(usuario, _leitor))
                 importar.ShowDialog();
-            btnCarregar_Click(sender, e);
+            Resultados.Add(CarregarUsuarios());
         }
 
         #region COMPONENTES
 
         private GridControl gcUsuarios;
         private GridView gvUsuarios;
-        private SimpleButton btnCarregar;
 
         private void InitializeComponent()
         {
             gcUsuarios = new GridControl();
             gvUsuarios = new GridView(gcUsuarios);
-            btnCarregar = new SimpleButton { Text = "CARREGAR USUÁRIOS DO LEITOR", Dock = DockStyle.Top, Height = 35 };
-
             gcUsuarios.MainView = gvUsuarios;
             gcUsuarios.Dock = DockStyle.Fill;
             gvUsuarios.RowClick += gvUsuarios_RowClick;
-            btnCarregar.Click += btnCarregar_Click;
-
             Controls.Add(gcUsuarios);
-            Controls.Add(btnCarregar);
-            ClientSize = new System.Drawing.Size(900, 550);
-            StartPosition = FormStartPosition.CenterParent;
+            gcUsuarios.BringToFront();
         }
 
         #endregion

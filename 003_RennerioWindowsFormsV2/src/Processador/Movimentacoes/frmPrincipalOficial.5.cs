@@ -218,7 +218,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                     {
                         // A form shown with ShowDialog is not disposed when it closes, so it is
                         // disposed here explicitly.
-                        SuporteTecnico.Movimentacoes.frmConfigControlID frm = new SuporteTecnico.Movimentacoes.frmConfigControlID(relogio);
+                        frmConfigTerminalControlID frm = new frmConfigTerminalControlID(relogio);
                         frm.ShowDialog();
                         frm.Close();
                         frm.Dispose();

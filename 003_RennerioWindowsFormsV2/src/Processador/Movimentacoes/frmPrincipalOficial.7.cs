@@ -615,7 +615,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 			try
 			{
 				PRO_TerminalBiometricoDTO data = (PRO_TerminalBiometricoDTO)gvEquipTermControlID.GetFocusedRow();
-				frmConfigControlID form = new frmConfigControlID(data);
+				frmConfigTerminalControlID form = new frmConfigTerminalControlID(data);
 				// ShowDialog does not dispose the form, so it is disposed here explicitly after it
 				// returns.
 				form.ShowDialog();

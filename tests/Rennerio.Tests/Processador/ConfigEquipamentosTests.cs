@@ -1,0 +1,63 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Rennerio.Classes;
+using Rennerio.DataAccess;
+using Rennerio.Tests.Integracoes;
+using Rennerio.WindowsForms.V2.Processador.Movimentacoes;
+using Xunit;
+
+namespace Rennerio.Tests.Processador
+{
+    /// <summary>
+    /// The console's device settings screens against a ControlID stand-in on 127.0.0.1, on MariaDB.
+    /// </summary>
+    [Collection("RENNERIO_DB")]
+    public class ConfigEquipamentosTests
+    {
+        private const int Cliente = 990909;
+
+        [Fact]
+        public void O_DeviceID_do_terminal_ControlID_e_gravado_e_recusado_em_outro_terminal()
+        {
+            var dao = new PRO_TerminalBiometricoDAO();
+            string deviceID = (DateTime.Now.Ticks % 1000000000).ToString();
+            using (var leitor = new ServidorHttpTeste((pedido, corpo) => pedido.Url.AbsolutePath == "/login.fcgi"
+                ? (200, "{\"session\":\"s9\"}", null)
+                : (200, "{\"devices\":[{\"id\":" + deviceID + ",\"name\":\"CATRACA\",\"ip\":\"127.0.0.1\"}]}", null)))
+            {
+                var terminal = Terminal(leitor.Porta);
+                var outro = Terminal(leitor.Porta);
+                dao.GravarOuAtualizar(terminal);
+                dao.GravarOuAtualizar(outro);
+                try
+                {
+                    Assert.Equal("GRAVAR DEVICE ID: DeviceID " + deviceID + " gravado", Clicar(new frmConfigTerminalControlID(terminal), "btnDeviceID"));
+                    Assert.Equal(terminal.Codigo, dao.RetornaTerminalControlIDPorID(deviceID).Codigo);
+
+                    Assert.StartsWith("GRAVAR DEVICE ID: ERRO - DeviceID em duplicidade", Clicar(new frmConfigTerminalControlID(outro), "btnDeviceID"));
+                    Assert.Equal(terminal.Codigo, dao.RetornaTerminalControlIDPorID(deviceID).Codigo);
+                }
+                finally
+                {
+                    dao.Excluir(terminal);
+                    dao.Excluir(outro);
+                }
+            }
+        }
+
+        /// <summary>Clicks the action on the screen and returns the result line it writes.</summary>
+        private static string Clicar(frmConfigEquipamento pTela, string pBotao)
+        {
+            using (pTela)
+            {
+                pTela.Show();
+                ((Button)pTela.Controls.Find(pBotao, true).Single()).PerformClick();
+                return (string)pTela.Resultados[pTela.Resultados.Count - 1];
+            }
+        }
+
+        private static PRO_TerminalBiometricoDTO Terminal(int pPorta) =>
+            new PRO_TerminalBiometricoDTO { CodigoCliente = Cliente, Descricao = "CONTROL ID CONSOLE", Modelo = "CONTROL ID", HostIP = "127.0.0.1", Porta = pPorta.ToString(), Usuario = "admin", Senha = "admin" };
+    }
+}
