@@ -1,0 +1,140 @@
+using Rennerio.Classes;
+using Rennerio.DataAccess;
+using Rennerio.Framework.Zabbix;
+using Rennerio.Framework.ZK;
+using Rennerio.Tests.Forms;
+using Rennerio.WindowsForms.V2.Processador.Conexoes;
+using Rennerio.WindowsForms.V2.Processador.Movimentacoes;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using Xunit;
+
+namespace Rennerio.Tests.Processador
+{
+    /// <summary>
+    /// The ZK terminal screen and connection (against the zkemkeeper stand-in, a terminal that is
+    /// never reached) and the console's link monitoring client ZabbixAPI.
+    /// </summary>
+    [Collection("RENNERIO_DB")]
+    public class ZKTests
+    {
+        private const int Cliente = 990977;
+
+        private static PRO_TerminalBiometricoDTO Terminal()
+        {
+            return new PRO_TerminalBiometricoDTO { CodigoCliente = Cliente, Descricao = "ZK HALL", Modelo = "ZK - F18", HostIP = "127.0.0.1", Porta = "4370" };
+        }
+
+        [Fact]
+        public void A_tela_do_terminal_ZK_lista_as_biometrias_liberadas_do_banco_e_os_usuarios_do_terminal()
+        {
+            var dao = new PRT_BiometriaZKDAO();
+            foreach (var antiga in dao.RetornaListaPorCliente(Cliente))
+                dao.Excluir(antiga);
+            dao.GravarOuAtualizar(new PRT_BiometriaZKDTO { CodigoCliente = Cliente, ID = 7, Nome = "MORADOR 7" });
+            dao.GravarOuAtualizar(new PRT_BiometriaZKDTO { CodigoCliente = Cliente, ID = 8, Nome = "MORADOR 8", Bloqueado = "S" });
+
+            using (var tela = new frmConfigZK(Terminal()))
+            {
+                tela.Show();
+                Tela.Clicar(tela, "btnCarregarUsuariosBanco");
+                var banco = (List<PRT_BiometriaZKDTO>)Tela.Controle<GridControl>(tela, "gcBiometriasBanco").DataSource;
+                Assert.Equal(new[] { "MORADOR 7" }, banco.Select(b => b.Nome));
+
+                // The terminal is not reached: it lists no user, and the user buttons open.
+                Tela.Clicar(tela, "btnCarregarUsuariosEquipamento");
+                Assert.Empty((List<PRT_BiometriaZKDTO>)Tela.Controle<GridControl>(tela, "gcUsuariosCadastrados").DataSource);
+                Assert.Equal(new[] { "frmUsuarioZK:USUÁRIO ZK" }, Tela.Clicar(tela, "btnCadastrarUsuario"));
+            }
+        }
+
+        [Fact]
+        public void Os_comandos_do_console_a_um_terminal_ZK_fora_do_ar_respondem_falha()
+        {
+            var conexao = new csConexaoZK(Terminal(), 1, true);
+
+            Assert.Empty(conexao.RetornaListaUsuario());
+            Assert.Empty(conexao.RetornaListaTemplates(1));
+            Assert.False(conexao.GravarUsuario(new PRT_BiometriaZKDTO { ID = 7, Nome = "MORADOR 7" }));
+            Assert.False(conexao.ExcluirUsuario(7));
+            Assert.Null(conexao.RetornaEstiloValidacaoUsuairo(7));
+            Assert.Null(conexao.RetornaGrupoHorarioPorID(new GrupoHorario { ID = 1 }));
+            Assert.Equal(-1, conexao.RetornaGrupoHorarioDoUsuarioPorID(7));
+            Assert.Equal(DateTime.MinValue, conexao.RetornaDataHora());
+            Assert.False(conexao.DefineDataHora());
+            Assert.Empty(conexao.RetornaCapacidadeInfo());
+            Assert.Equal(DateTime.MinValue, conexao.dtUltimaPassagem);
+        }
+
+        [Fact]
+        public void O_monitoramento_Zabbix_entra_com_o_usuario_e_assina_cada_consulta_com_o_token()
+        {
+            var escuta = new TcpListener(IPAddress.Loopback, 0);
+            escuta.Start();
+            var recebidos = new List<JObject>();
+            var servidor = new Thread(() =>
+            {
+                foreach (var resposta in new[] { "\"TOKEN1\"", "[{\"eventid\":\"5\",\"r_eventid\":\"0\"}]" })
+                    using (var cliente = escuta.AcceptTcpClient())
+                    {
+                        var leitor = new StreamReader(cliente.GetStream(), Encoding.UTF8);
+                        int tamanho = 0;
+                        string linha;
+                        while ((linha = leitor.ReadLine()) != "")
+                            if (linha.StartsWith("Content-Length:", StringComparison.OrdinalIgnoreCase))
+                                tamanho = int.Parse(linha.Substring(15).Trim());
+                        var corpo = new char[tamanho];
+                        leitor.ReadBlock(corpo, 0, tamanho);
+                        recebidos.Add(JObject.Parse(new string(corpo)));
+                        var json = Encoding.UTF8.GetBytes("{\"jsonrpc\":\"2.0\",\"result\":" + resposta + ",\"id\":1}");
+                        var cabecalho = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Type: application/json\r\nContent-Length: " + json.Length + "\r\nConnection: close\r\n\r\n");
+                        cliente.GetStream().Write(cabecalho, 0, cabecalho.Length);
+                        cliente.GetStream().Write(json, 0, json.Length);
+                    }
+            }) { IsBackground = true };
+            servidor.Start();
+            try
+            {
+                var zabbix = new ZabbixAPI("monitor", "segredo", "http://127.0.0.1:" + ((IPEndPoint)escuta.LocalEndpoint).Port + "/zabbix");
+
+                zabbix.login();
+                var problemas = Newtonsoft.Json.JsonConvert.DeserializeObject<ZabbixAPI.Retorno<ZabbixAPI.Problem[]>>(zabbix.jsonResponse("problem.get", new { recent = "true" }));
+
+                Assert.True(zabbix.loggedOn);
+                Assert.Equal("user.login", (string)recebidos[0]["method"]);
+                Assert.Equal("monitor", (string)recebidos[0]["params"]["username"]);
+                Assert.Null(recebidos[0]["auth"]);
+                Assert.Equal("TOKEN1", (string)recebidos[1]["auth"]);
+                Assert.Equal("5", problemas.result.Single().eventid);
+            }
+            finally
+            {
+                escuta.Stop();
+            }
+        }
+
+        [Fact]
+        public void Sem_servidor_Zabbix_o_login_falha_e_nada_e_monitorado()
+        {
+            var escuta = new TcpListener(IPAddress.Loopback, 0);
+            escuta.Start();
+            int porta = ((IPEndPoint)escuta.LocalEndpoint).Port;
+            escuta.Stop();
+            var zabbix = new ZabbixAPI("monitor", "segredo", "http://127.0.0.1:" + porta);
+
+            zabbix.login();
+            zabbix.logout();
+
+            Assert.False(zabbix.loggedOn);
+        }
+    }
+}
