@@ -1,0 +1,269 @@
+using Rennerio.Classes;
+using Rennerio.DataAccess;
+using Rennerio.Framework.Intelbras;
+using Rennerio.Tests.Forms;
+using Rennerio.WindowsForms.V2.Processador.Cadastros;
+using Rennerio.WindowsForms.V2.Processador.Conexoes;
+using DevExpress.XtraEditors;
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using Xunit;
+
+namespace Rennerio.Tests.Processador
+{
+    /// <summary>
+    /// The Intelbras Remote/MIP central of the Processador console: registered with its devices through its screens,
+    /// then its connection (frmConexaoRemoteMIP, as the console starts it) against a central on this machine.
+    /// </summary>
+    [Collection("RENNERIO_DB")]
+    public class RemoteMIPTests
+    {
+        private const int Cliente = 990931;
+
+        /// <summary>
+        /// A Remote/MIP central on 127.0.0.1: answers each text command line with its resp_ line (or with erro:4 once
+        /// for a command marked so) and, once the client has subscribed to the access events and has been quiet for a
+        /// while, sends the queued events one per write.
+        /// </summary>
+        private class Central : IDisposable
+        {
+            private readonly TcpListener escuta = new TcpListener(IPAddress.Loopback, 0);
+            private readonly Thread thread;
+            private volatile bool parar;
+            public readonly List<string> Recebidos = new List<string>();
+            public readonly ConcurrentQueue<string> Eventos = new ConcurrentQueue<string>();
+            public string ErroUmaVezPara;
+
+            public Central()
+            {
+                escuta.Start();
+                thread = new Thread(Atender) { IsBackground = true };
+                thread.Start();
+            }
+
+            public int Porta { get { return ((IPEndPoint)escuta.LocalEndpoint).Port; } }
+
+            public List<string> Comandos(string pNome)
+            {
+                lock (Recebidos) return Recebidos.Where(r => r.StartsWith(pNome + "|")).ToList();
+            }
+
+            private void Atender()
+            {
+                try
+                {
+                    using (TcpClient cliente = escuta.AcceptTcpClient())
+                    {
+                        NetworkStream rede = cliente.GetStream();
+                        rede.ReadTimeout = 2500;
+                        var buffer = new byte[4096];
+                        string pendente = "";
+                        while (!parar)
+                        {
+                            int lidos;
+                            try { lidos = rede.Read(buffer, 0, buffer.Length); }
+                            catch (IOException)
+                            {
+                                string evento;
+                                if (Comandos("hab_desab_eventos_prot_sca").Any() && Eventos.TryDequeue(out evento))
+                                    Enviar(rede, evento);
+                                continue;
+                            }
+                            if (lidos == 0) return;
+                            pendente += Encoding.ASCII.GetString(buffer, 0, lidos);
+                            int fim;
+                            while ((fim = pendente.IndexOf("\r\n")) >= 0)
+                            {
+                                string linha = pendente.Substring(0, fim);
+                                pendente = pendente.Substring(fim + 2);
+                                lock (Recebidos) Recebidos.Add(linha);
+                                string nome = linha.Split('|')[0];
+                                if (ErroUmaVezPara != null && nome == ErroUmaVezPara)
+                                {
+                                    ErroUmaVezPara = null;
+                                    Enviar(rede, "erro:4|");
+                                }
+                                else
+                                    Enviar(rede, Remote.RetornaStringComTamanho("resp_" + nome + "|tam:?|st:ok|"));
+                            }
+                        }
+                    }
+                }
+                catch (Exception) { }
+            }
+
+            private static void Enviar(NetworkStream pRede, string pTexto)
+            {
+                byte[] bytes = Encoding.ASCII.GetBytes(pTexto);
+                pRede.Write(bytes, 0, bytes.Length);
+            }
+
+            public void Dispose()
+            {
+                parar = true;
+                escuta.Stop();
+            }
+        }
+
+        /// <summary>An access-protocol frame as the central reports it, in hex: 22 header bytes, data, checksum.</summary>
+        private static string Quadro(byte pUID, byte pTID, byte[] pDados)
+        {
+            var quadro = new List<byte> { 0xA4, 0x01, 0x00, 0x00, pTID, pUID, 0, 0, 0, 0, 0, 0, 0, 8, 0, 0, 0, 0, 0, 0 };
+            quadro.AddRange(BitConverter.GetBytes((short)pDados.Length));
+            quadro.AddRange(pDados);
+            quadro.AddRange(BitConverter.GetBytes((short)quadro.Sum(b => b)));
+            return BitConverter.ToString(quadro.ToArray()).Replace("-", "");
+        }
+
+        /// <summary>A user's access at a device address, read by pMeio for pMotivo, as evento_prot_sca.</summary>
+        private static string EventoUsuario(int pUsuario, int pEndereco, byte pMeio, byte pMotivo)
+        {
+            var dados = new List<byte>();
+            dados.AddRange(BitConverter.GetBytes(1));
+            dados.AddRange(BitConverter.GetBytes(pUsuario));
+            dados.AddRange(BitConverter.GetBytes(pEndereco));
+            dados.AddRange(BitConverter.GetBytes(0));
+            dados.Add(pMeio);
+            dados.Add(pMotivo);
+            dados.AddRange(new byte[] { 0x18, 0x12, 0x26, 0x10, 0x30, 0x00 });
+            return Remote.RetornaStringComTamanho("evento_prot_sca|tam:?|usuario:" + Quadro(0x0A, 0x05, dados.ToArray()) + "|");
+        }
+
+        private static void Esperar(Func<bool> pCondicao)
+        {
+            for (int i = 0; i < 150 && !pCondicao(); i++) Thread.Sleep(100);
+        }
+
+        private static void LimparCliente()
+        {
+            foreach (var d in new PRO_Int_DispositivosDAO().RetornaListaDispositivosPorClienteRemote(Cliente, 0).Concat(
+                     new PRO_Int_Remote_MipDAO().RetornaListaPorCodigoCliente(Cliente).SelectMany(r => new PRO_Int_DispositivosDAO().RetornaListaDispositivosPorClienteRemote(Cliente, r.Codigo))))
+                new PRO_Int_DispositivosDAO().Excluir(d);
+            foreach (var r in new PRO_Int_Remote_MipDAO().RetornaListaPorCodigoCliente(Cliente))
+                new PRO_Int_Remote_MipDAO().Excluir(r);
+            foreach (var u in new PRT_Int_UsuarioDAO().RetornaListaPorCliente(Cliente))
+                new PRT_Int_UsuarioDAO().Excluir(u);
+            foreach (var p in new PRO_PassagemDAO().RetornaListaPassagens(0, Cliente))
+                new PRO_PassagemDAO().Excluir(p);
+            foreach (var e in new PRT_EventoDAO().RetornaListaEventos(DateTime.Today.AddYears(-1), DateTime.Today.AddYears(1), Cliente, Cliente))
+                new PRT_EventoDAO().Excluir(e);
+        }
+
+        /// <summary>The central and a device at address 3, each through its registration screen.</summary>
+        private static PRO_Int_Remote_MipDTO CadastrarCentral(int pPorta)
+        {
+            if (new ADM_ContactIDDAO().RetornarTodos().All(c => c.Codigo != "E135"))
+                new ADM_ContactIDDAO().GravarOuAtualizar(new ADM_ContactIDDTO("E135") { Descricao = "ALARME DE INCENDIO" });
+            using (var tela = new frmRemoteMIP(Cliente))
+            {
+                tela.Show();
+                Tela.Controle<TextEdit>(tela, "txtDescricao").Text = "REMOTE PORTARIA";
+                Tela.Controle<TextEdit>(tela, "txtHost").Text = "127.0.0.1";
+                Tela.Controle<TextEdit>(tela, "txtPorta").Text = pPorta.ToString();
+                Tela.Controle<TextEdit>(tela, "txtSenha").Text = "s3nh4";
+                Tela.Controle<TextEdit>(tela, "txtSensor3").Text = "PORTA GARAGEM";
+                Tela.Clicar(tela, "btnSalvar");
+            }
+            PRO_Int_Remote_MipDTO central = new PRO_Int_Remote_MipDAO().RetornaListaPorCodigoCliente(Cliente).Single();
+            using (var tela = new frmRemoteMIP(Cliente, central))
+            {
+                tela.Show();
+                Assert.Equal("frmDispositivosIntelbras:INTELBRAS - DISPOSITIVOS DA CENTRAL REMOTE PORTARIA", Tela.Clicar(tela, "btnAdicionarDispositivos").Single());
+            }
+            using (var tela = new frmDispositivosIntelbras(central))
+            {
+                tela.Show();
+                Assert.EndsWith(":Atenção", Tela.Clicar(tela, "btnSalvar").Single());
+                tela.Dispositivo.Descricao = "TECLADO HALL";
+                tela.Dispositivo.Endereco = 3;
+                Assert.EndsWith(":Sucesso", Tela.Clicar(tela, "btnSalvar").Single());
+            }
+            return central;
+        }
+
+        [Fact]
+        public void A_central_e_seu_dispositivo_cadastrados_pelas_telas()
+        {
+            LimparCliente();
+
+            PRO_Int_Remote_MipDTO central = CadastrarCentral(9100);
+
+            Assert.Equal("127.0.0.1", central.Host);
+            Assert.Equal("9100", central.Porta);
+            Assert.Equal("intelbras", central.Usuario);
+            Assert.Equal("PORTA GARAGEM", central.Sensor3);
+            PRO_Int_DispositivosDTO dispositivo = new PRO_Int_DispositivosDAO().RetornaListaDispositivosPorClienteRemote(Cliente, central.Codigo).Single();
+            Assert.Equal("TECLADO HALL", dispositivo.Descricao);
+            Assert.Equal(3, dispositivo.Endereco);
+        }
+
+        [Fact]
+        public void A_conexao_entra_na_central_assina_os_eventos_grava_a_passagem_e_o_panico_e_aciona_o_rele()
+        {
+            LimparCliente();
+            using (var central = new Central())
+            {
+                PRO_Int_Remote_MipDTO remote = CadastrarCentral(central.Porta);
+                new PRT_Int_UsuarioDAO().GravarOuAtualizar(new PRT_Int_UsuarioDTO { CodigoCliente = Cliente, Numero = 7, NumeroApartamento = "101", Nome = "MORADOR REMOTE", Senha = "123" });
+                central.Eventos.Enqueue(EventoUsuario(7, 3, 0x01, 0x00));
+                central.Eventos.Enqueue(Remote.RetornaStringComTamanho("evento_alarme_sensor|tam:?|alarme:1|sensor:3|"));
+                central.Eventos.Enqueue(EventoUsuario(7, 3, 0x00, 0x08));
+                central.Eventos.Enqueue(EventoUsuario(7, 3, 0x00, 0x08));
+
+                var conexao = new frmConexaoRemoteMIP(remote);
+                try
+                {
+                    new Thread(() => conexao.IniciarConexao()) { IsBackground = true }.Start();
+                    Esperar(() => central.Eventos.IsEmpty && new PRO_PassagemDAO().RetornaListaPassagens(0, Cliente).Count == 3);
+
+                    // Logged in with the central's password, then subscribed to the sensor and access events.
+                    Assert.Equal(Remote.RetornaStringComTamanho("login|tam:?|usuario:intelbras|sen:s3nh4|ver:1.0.1-698-3|"), central.Comandos("login").First());
+                    Assert.NotEmpty(central.Comandos("hab_desab_envio_eventos"));
+                    // The access: the user's unit, the device at its address, how it was read.
+                    List<PRO_PassagemDTO> passagens = new PRO_PassagemDAO().RetornaListaPassagens(0, Cliente);
+                    PRO_PassagemDTO passagem = passagens.First();
+                    Assert.Equal("101", passagem.NumeroApartamento);
+                    Assert.Equal("TECLADO HALL", passagem.Modo);
+                    Assert.Equal("TAG", passagem.Tipo);
+                    Assert.Equal("7", passagem.Serial);
+                    Assert.Equal("REMOTE", passagem.TipoEquipamento);
+                    Assert.Equal(remote.Codigo, passagem.CodigoEquipamento);
+                    // The sensor alarm is an event of its zone; the two panics make one open E130.
+                    Esperar(() => new PRT_EventoDAO().RetornaListaEventos(DateTime.Today.AddDays(-1), DateTime.Today.AddDays(2), Cliente, Cliente).Count == 2);
+                    List<PRT_EventoDTO> eventos = new PRT_EventoDAO().RetornaListaEventos(DateTime.Today.AddDays(-1), DateTime.Today.AddDays(2), Cliente, Cliente);
+                    PRT_EventoDTO alarme = eventos.Single(e => e.ContactID == "E135");
+                    Assert.Equal(3, alarme.CodigoSetor);
+                    Assert.Equal("PORTA GARAGEM", alarme.TipoDispositivo);
+                    PRT_EventoDTO panico = eventos.Single(e => e.ContactID == "E130");
+                    Assert.Equal("101", panico.NumeroApartamento);
+                    Assert.Equal("MORADOR REMOTE", panico.ResponsavelDispositivo);
+                    Assert.Equal(3, panico.NumeroLeitora);
+
+                    // The relay of the device: an access-control packet; the central's erro:4 makes it go again.
+                    central.ErroUmaVezPara = "prot_sca";
+                    conexao.AcionarReleDispositivo(3, 1);
+                    Esperar(() => central.Comandos("prot_sca").Count == 2);
+                    List<string> rele = central.Comandos("prot_sca");
+                    Assert.Equal(2, rele.Count);
+                    Assert.Equal(rele[0], rele[1]);
+                    List<byte> pacote = Remote.TraduzComandoAcessoBytes(rele[0].Split('|')[2]);
+                    Assert.Equal(new byte[] { 0xAD, 0x01, 0x00, 0x01, 0x18, 0x01, 0x00, 12, 0, 0, 0 }, pacote.Take(11));
+                    Assert.Equal(new byte[] { 0, 0, 0, 0, (byte)'1', (byte)'2', (byte)'3', (byte)'4', (byte)'5', (byte)'6', 3, 1 }, pacote.Skip(11).Take(12));
+                    Assert.Equal((short)pacote.Take(23).Sum(b => b), BitConverter.ToInt16(pacote.ToArray(), 23));
+                }
+                finally
+                {
+                    conexao.Fechar();
+                    LimparCliente();
+                }
+            }
+        }
+    }
+}
