@@ -459,7 +459,7 @@ namespace Rennerio.WindowsForms.V2.Processador
                         while (ctlTerminal)
                         {
                             Thread.Sleep(500);
-                            ok = ContControlID.comandosSO(Rennerio.Integracoes.ControlID.Classes.EnumComandos.remote_enroll_status_batch, null);
+                            ok = ContControlID.comandosSO(Rennerio.Integracoes.ControlID.Classes.EnumComandos.EnrollerState, null);
                             if (ok)
                             {
                                 System.Diagnostics.Debug.Print(ContControlID.ultimoContent);
@@ -483,7 +483,7 @@ namespace Rennerio.WindowsForms.V2.Processador
                                                     // removed from the device, and then saved here. This
                                                     // keeps the device from holding the copy.
                                                     var templateObj = template.templates.LastOrDefault();
-                                                    ContControlID.excluirObjeto(Rennerio.Integracoes.ControlID.Classes.EnumObjetos.templates, "id", templateObj.id);
+                                                    ContControlID.excluirObjeto(Rennerio.Integracoes.ControlID.Classes.EnumObjetos.Templates, "id", templateObj.id);
                                                     statusColeta = "COLETADO COM SUCESSO";
                                                     PRT_TemplateDTO templateControlId = Template;
                                                     templateControlId.Panico = DevExpress.XtraEditors.XtraMessageBox.Show("ESTÁ BIOMETRIA É DE PÂNICO?", "ATENÇÃO", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes;

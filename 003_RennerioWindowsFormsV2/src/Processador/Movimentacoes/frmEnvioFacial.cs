@@ -452,9 +452,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                                             // from scratch. Each removal's result is not checked,
                                             // which lets a person who is not yet on the terminal
                                             // go through.
-                                            conexao.excluirObjeto(EnumObjetos.Card, "user_id", itemPessoa.CodigoPessoa);
-                                            conexao.excluirObjeto(EnumObjetos.Template, "user_id", itemPessoa.CodigoPessoa);
-                                            conexao.excluirObjeto(EnumObjetos.UserGroup, "user_id", itemPessoa.CodigoPessoa);
+                                            conexao.excluirObjeto(EnumObjetos.Cards, "user_id", itemPessoa.CodigoPessoa);
+                                            conexao.excluirObjeto(EnumObjetos.Templates, "user_id", itemPessoa.CodigoPessoa);
+                                            conexao.excluirObjeto(EnumObjetos.UserGroups, "user_id", itemPessoa.CodigoPessoa);
                                             conexao.excluirObjeto(EnumObjetos.Password, "user_id", itemPessoa.CodigoPessoa);
                                             conexao.excluirObjeto(EnumObjetos.Users, "id", itemPessoa.CodigoPessoa);
                                             // The person bar advances only for people who are not
@@ -480,7 +480,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                                                     // 1970-01-02 gives 90000. An int holds this only up
                                                     // to 2038-01-19.
                                                     int unixTimestamp = (int)(DateTime.UtcNow.Subtract(new DateTime(1970, 1, 1))).TotalSeconds;
-                                                    bool conectar = conexao.enviarImagens(imgDTO, unixTimestamp, itemPessoa);
+                                                    bool conectar = conexao.enviarImagens(imgDTO, unixTimestamp, itemPessoa).isSuccessful;
                                                     // A failed photo upload keeps the user and group
                                                     // already sent. The person is logged and added to
                                                     // pPessoasErroImagem.

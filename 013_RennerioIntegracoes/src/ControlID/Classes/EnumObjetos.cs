@@ -31,6 +31,8 @@ namespace Rennerio.Integracoes.ControlID.Classes
         [Description("groups")]
         Groups,
         [Description("access_rules")]
-        AccessRules
+        AccessRules,
+        [Description("passwords")]
+        Password
     }
 }
