@@ -1,0 +1,135 @@
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using Newtonsoft.Json.Linq;
+using Rennerio.Classes;
+using Rennerio.DataAccess;
+using Rennerio.Tests.Forms;
+using Rennerio.Tests.Integracoes;
+using Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes;
+using Xunit;
+
+namespace Rennerio.Tests.SuporteTecnico
+{
+    /// <summary>
+    /// SINCRONIZAR of the client dashboard: the screen first brings the client's residents into its people list, then
+    /// sends the people picked to each device of the client that serves their route. A ControlID terminal stand-in on
+    /// 127.0.0.1 receives the person as a user; a terminal that does not answer is logged and the others still get it.
+    /// </summary>
+    [Collection("RENNERIO_DB")]
+    public class SincronizarTests
+    {
+        private const int Cliente = 99970;
+
+        [Fact]
+        public void Pessoa_da_rota_vai_ao_terminal_ControlID()
+        {
+            var usuarios = new List<JObject>();
+            using (var terminal = new ServidorHttpTeste((pedido, corpo) => Responde(pedido, corpo, usuarios)))
+            {
+                Sincroniza(terminal.Porta, null, out PRT_PessoaDTO pessoa, out string notas);
+
+                JObject usuario = usuarios.Single();
+                Assert.Equal(pessoa.CodigoPessoa, (long)usuario["id"]);
+                Assert.Equal("MORADOR SINCRONIZAR", (string)usuario["name"]);
+                Assert.Contains("Pessoa: MORADOR SINCRONIZAR Unidade: 101", notas);
+                Assert.Contains(" - Enviado Usuário", notas);
+            }
+        }
+
+        [Fact]
+        public void Terminal_que_nao_responde_fica_no_log_e_os_outros_recebem()
+        {
+            var logDAO = new SYS_LogErroDAO();
+            int errosAntes = logDAO.RetornarTodos().Count(l => l.Tela == "frmSincronizar");
+            var usuarios = new List<JObject>();
+            using (var terminal = new ServidorHttpTeste((pedido, corpo) => Responde(pedido, corpo, usuarios)))
+            {
+                Sincroniza(terminal.Porta, PortaFechada(), out PRT_PessoaDTO pessoa, out string notas);
+
+                Assert.Equal(pessoa.CodigoPessoa, (long)usuarios.Single()["id"]);
+                Assert.Single(notas.Split('\n'), n => n.Contains("Conectou!"));
+            }
+            Assert.Equal(errosAntes + 1, logDAO.RetornarTodos().Count(l => l.Tela == "frmSincronizar"));
+        }
+
+        /// <summary>
+        /// A ControlID terminal with nothing registered: it logs in, lists no objects and answers each creation with a
+        /// new id; the users it is sent are kept.
+        /// </summary>
+        private static (int, string, string) Responde(HttpListenerRequest pPedido, string pCorpo, List<JObject> pUsuarios)
+        {
+            string rota = pPedido.Url.AbsolutePath;
+            if (rota == "/login.fcgi") return (200, "{\"session\":\"s1\"}", null);
+            if (rota == "/load_objects.fcgi") return (200, "{}", null);
+            if (rota == "/create_objects.fcgi")
+            {
+                var pedido = JObject.Parse(pCorpo.StartsWith("\"") ? JToken.Parse(pCorpo).ToString() : pCorpo);
+                if ((string)pedido["object"] == "users")
+                    lock (pUsuarios) pUsuarios.AddRange(pedido["values"].Cast<JObject>());
+            }
+            return (200, "{\"ids\":[11]}", null);
+        }
+
+        /// <summary>
+        /// A resident of the client on a route served by the terminal(s) is synchronised through the screen: its
+        /// people list is loaded from the residents, all rows are picked and SINCRONIZAR is clicked.
+        /// </summary>
+        private static void Sincroniza(int pPorta, int? pPortaSemTerminal, out PRT_PessoaDTO pPessoa, out string pNotas)
+        {
+            var rotaDAO = new PRO_RotaUniversalDAO();
+            var residenteDAO = new PRT_ResidenteDAO();
+            var terminalDAO = new PRO_TerminalBiometricoDAO();
+            var associaDAO = new PRO_AssociaRotaEquipamentoDAO();
+            var pessoaDAO = new PRT_PessoaDAO();
+            var rota = rotaDAO.GravarOuAtualizar(new PRO_RotaUniversalDTO { CodigoCliente = Cliente, Descricao = "ROTA SINCRONIZAR", Segunda = true });
+            var residente = residenteDAO.GravarOuAtualizar(new PRT_ResidenteDTO { CodigoCliente = Cliente, NumeroApartamento = "101", Nome = "MORADOR SINCRONIZAR", CodigoRota = rota.Codigo });
+            var terminais = new List<PRO_TerminalBiometricoDTO>();
+            var associacoes = new List<PRO_AssociaRotaEquipamentoDTO>();
+            foreach (int porta in new[] { pPortaSemTerminal, pPorta }.Where(p => p != null))
+            {
+                var terminal = terminalDAO.GravarOuAtualizar(new PRO_TerminalBiometricoDTO { CodigoCliente = Cliente, Descricao = "CONTROL ID " + porta, Modelo = "CONTROL ID - IDACCESS", HostIP = "127.0.0.1", Porta = porta.ToString(), Usuario = "admin", Senha = "admin" });
+                terminais.Add(terminal);
+                associacoes.Add(associaDAO.GravarOuAtualizar(new PRO_AssociaRotaEquipamentoDTO { CodigoCliente = Cliente, CodigoRota = rota.Codigo, TipoEquipamento = "Control ID - Terminal Biométrico", CodigoEquipamento = terminal.Codigo, Descricao = terminal.Descricao }));
+            }
+            try
+            {
+                using (var tela = new frmSincronizar(Cliente))
+                {
+                    tela.Show();
+                    var relogio = Stopwatch.StartNew();
+                    while (!Tela.Controle<bool>(tela, "finalizouProcesso") && relogio.ElapsedMilliseconds < 20000) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    Assert.True(Tela.Controle<DevExpress.XtraTab.XtraTabControl>(tela, "xtcPrincipal").Enabled);
+
+                    Tela.Controle<GridView>(tela, "gvPessoas").SelectAll();
+                    Assert.Equal("MessageBoxForm:Atenção", Tela.Clicar(tela, "pbtnSincronizar").Single());
+                    pNotas = Tela.Controle<RichTextBox>(tela, "rtxtAlerta").Text;
+                }
+                pPessoa = pessoaDAO.RetornaListaPorCliente(Cliente).Single();
+                Assert.Equal("RESIDENTE", pPessoa.TipoReferencia);
+                Assert.Equal(residente.Codigo, pPessoa.CodigoReferencia);
+            }
+            finally
+            {
+                foreach (var p in pessoaDAO.RetornaListaPorCliente(Cliente)) pessoaDAO.Excluir(p);
+                foreach (var a in associacoes) associaDAO.Excluir(a);
+                foreach (var t in terminais) terminalDAO.Excluir(t);
+                residenteDAO.Excluir(residente);
+                rotaDAO.Excluir(rota);
+            }
+        }
+
+        private static int PortaFechada()
+        {
+            var livre = new TcpListener(IPAddress.Loopback, 0);
+            livre.Start();
+            int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
+            livre.Stop();
+            return porta;
+        }
+    }
+}
