@@ -1,0 +1,120 @@
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
+using Rennerio.Classes;
+using Rennerio.DataAccess;
+using Rennerio.Tests.Forms;
+using Rennerio.WindowsForms.V2.Processador.Movimentacoes;
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Rennerio.Tests.Processador
+{
+    /// <summary>
+    /// The Linear board-setup screen (frmConfigurarPlacaLinear, as the console opens it for a board)
+    /// sends the client's devices that the operator selects to the board, on MariaDB, against a board
+    /// on this machine that keeps what it receives. The frames are the Linear protocol stand-in's.
+    /// </summary>
+    [Collection("RENNERIO_DB")]
+    public class PlacaLinearTests
+    {
+        private const int Cliente = 990961;
+
+        /// <summary>Accepts the screen's connection and keeps every byte it sends.</summary>
+        private static Thread Placa(TcpListener escuta, List<byte> recebidos)
+        {
+            var t = new Thread(() =>
+            {
+                using (var cliente = escuta.AcceptTcpClient())
+                {
+                    var buffer = new byte[4096];
+                    int lidos;
+                    try
+                    {
+                        while ((lidos = cliente.GetStream().Read(buffer, 0, buffer.Length)) > 0)
+                            lock (recebidos) recebidos.AddRange(buffer.Take(lidos));
+                    }
+                    catch (System.IO.IOException) { }
+                }
+            }) { IsBackground = true };
+            t.Start();
+            return t;
+        }
+
+        private static void Esperar(Func<bool> pCondicao)
+        {
+            var relogio = Stopwatch.StartNew();
+            while (!pCondicao() && relogio.ElapsedMilliseconds < 15000)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            Assert.True(pCondicao());
+        }
+
+        [Theory]
+        [InlineData(0, "GravarDispositivo")]
+        [InlineData(1, "ApagarDispositivo")]
+        public void A_tela_da_placa_envia_a_placa_o_controle_selecionado_e_sua_copia_de_tag(int pOperacao, string pComando)
+        {
+            var dao = new PRT_DispositivoDAO();
+            foreach (var antigo in dao.RetornaListaDispositivosPorCliente(Cliente))
+                dao.Excluir(antigo);
+            dao.GravarOuAtualizar(new PRT_DispositivoDTO { CodigoCliente = Cliente, Tipo = "CONTROLE REMOTO", Code = "1A2B3C", FacilityCode = "1A2B3C", NumeroApartamento = "101", NumeroRota = 3 });
+            var escuta = new TcpListener(IPAddress.Loopback, 0);
+            escuta.Start();
+            var recebidos = new List<byte>();
+            var placa = Placa(escuta, recebidos);
+            try
+            {
+                var dto = new PRO_PlacaDTO { CodigoCliente = Cliente, Descricao = "LINEAR GARAGEM", Endereco = 1, HostIP = "127.0.0.1", PortaTCPDois = ((IPEndPoint)escuta.LocalEndpoint).Port.ToString() };
+                using (var tela = new frmConfigurarPlacaLinear(dto))
+                {
+                    tela.Show();
+                    // The tabs open once the board is connected, with the client's devices listed.
+                    Esperar(() => Tela.Controle<XtraTabControl>(tela, "xtcPrincipal").Enabled);
+                    var grade = Tela.Controle<GridView>(tela, "pdgvDispositivos");
+                    Esperar(() => grade.RowCount == 1);
+                    grade.SelectRow(0);
+                    grade.FocusedRowHandle = 0;
+                    Tela.Controle<ComboBoxEdit>(tela, "cbxTipoOperacaoDispositivo").SelectedIndex = pOperacao;
+
+                    // The sending dialog closes itself once every device went out.
+                    typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(Tela.Controle<Control>(tela, "btnEnviar"), new object[] { EventArgs.Empty });
+                }
+            }
+            finally
+            {
+                escuta.Stop();
+            }
+            placa.Join(5000);
+
+            // Each frame: "STX", the payload length (two bytes), the payload, its sum and ETX.
+            var enviados = new List<string>();
+            lock (recebidos)
+                for (int i = 0; i + 5 <= recebidos.Count; i++)
+                    if (recebidos[i] == 'S' && recebidos[i + 1] == 'T' && recebidos[i + 2] == 'X')
+                        enviados.Add(Encoding.ASCII.GetString(recebidos.Skip(i + 5).Take((recebidos[i + 3] << 8) + recebidos[i + 4]).ToArray()));
+            enviados = enviados.Where(q => q.StartsWith(pComando)).ToList();
+            // The remote control (Linear type 1) and its passive-tag copy (6); route 3 goes as board route 2.
+            Assert.Equal(2, enviados.Count);
+            if (pOperacao == 0)
+            {
+                Assert.StartsWith(pComando + ";1;" + 0x1A2B3C + ";0;2;", enviados[0]);
+                Assert.StartsWith(pComando + ";6;" + 0x1A2B3C + ";0;2;", enviados[1]);
+            }
+            else
+                Assert.Equal(new[] { pComando + ";1;" + 0x1A2B3C, pComando + ";6;" + 0x1A2B3C }, enviados);
+        }
+    }
+}
