@@ -1,10 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Rennerio.Classes;
 using Rennerio.DataAccess;
+using DevExpress.XtraGrid.Views.Grid;
+using Rennerio.Tests.Forms;
 using Rennerio.Tests.Integracoes;
 using Rennerio.WindowsForms.V2.Processador.Movimentacoes;
+using Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes;
 using Xunit;
 
 namespace Rennerio.Tests.Processador
@@ -42,6 +46,43 @@ namespace Rennerio.Tests.Processador
                 {
                     dao.Excluir(terminal);
                     dao.Excluir(outro);
+                }
+            }
+        }
+
+        [Fact]
+        public void As_biometrias_ControlID_selecionadas_vao_com_seus_templates_ao_terminal_do_cliente()
+        {
+            var biometriaDAO = new PRT_BiometriaControlIDDAO();
+            var terminalDAO = new PRO_TerminalBiometricoDAO();
+            var pedidos = new List<string>();
+            var biometria = new PRT_BiometriaControlIDDTO { CodigoCliente = Cliente, NumeroApartamento = "9", Name = "MORADOR CONTROL ID", IDUser = 909 };
+            biometria.Templates = new List<PRT_TemplatesControlIDDTO> { new PRT_TemplatesControlIDDTO(biometria, 1, "T1", 1, false), new PRT_TemplatesControlIDDTO(biometria, 2, "T2", 2, true) };
+            biometria = biometriaDAO.SalvarOuAtualizar(biometria, "TESTE", false);
+            using (var leitor = new ServidorHttpTeste((pedido, corpo) =>
+            {
+                if (pedido.Url.AbsolutePath != "/login.fcgi") lock (pedidos) pedidos.Add(corpo);
+                return (200, "{\"session\":\"s9\"}", null);
+            }))
+            {
+                var terminal = Terminal(leitor.Porta);
+                terminalDAO.GravarOuAtualizar(terminal);
+                try
+                {
+                    using (var tela = new frmGerenciarBiometriasControlId(Cliente))
+                    {
+                        tela.Show();
+                        Tela.Controle<GridView>(tela, "gvBiometrias").SelectRow(0);
+                        ((Button)tela.Controls.Find("btnEnviarBiometrias", true).Single()).PerformClick();
+                        Assert.Equal("ENVIAR SELECIONADAS: CONTROL ID CONSOLE: 1 de 1 usuários e 2 templates enviados.", tela.Resultados[0]);
+                    }
+                    Assert.Contains(pedidos, p => p.Contains("\"users\"") && p.Contains("MORADOR CONTROL ID"));
+                    Assert.Equal(2, pedidos.Count(p => p.Contains("\"templates\"")));
+                }
+                finally
+                {
+                    terminalDAO.Excluir(terminal);
+                    biometriaDAO.Excluir(biometria);
                 }
             }
         }

@@ -5,9 +5,9 @@ using DevExpress.XtraEditors;
 namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 {
     /// <summary>
-    /// The shape the console's device settings screens (frmConfigTerminalControlID, frmConfigFacialControlID) share: a
-    /// row of actions on the device, each answering with a line in the result list below them. Each screen adds its
-    /// actions; an action that fails writes its error there.
+    /// The shape the console's device screens (frmConfigTerminalControlID, frmConfigFacialControlID,
+    /// frmGerenciarBiometriasControlId) share: a row of actions on the devices, each answering with a line in the result
+    /// list below them. Each screen adds its actions; an action that fails writes its error there.
     /// </summary>
     public abstract class frmConfigEquipamento : Form
     {
