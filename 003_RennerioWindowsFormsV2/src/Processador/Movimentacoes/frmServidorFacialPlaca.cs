@@ -21,6 +21,7 @@ using System.Drawing.Imaging;
 using DevExpress.XtraGrid.Views.Base;
 using Amazon.Rekognition;
 using Amazon.Rekognition.Model;
+using RestSharp;
 using Rennerio.Framework.Utils;
 
 namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
@@ -496,7 +497,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             request.AddHeader("content-type", "application/json");
             request.AddJsonBody(pAcionador);
 
-            var response = console.Execute(request, new System.Threading.CancellationToken());
+            var response = console.Execute(request);
 
             var retorno = JsonConvert.DeserializeObject<string>(response.Content);
         }
@@ -512,7 +513,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                 var request = new RestSharp.RestRequest();
                 request.AddHeader("content-type", "application/json");
 
-                var response = console.Execute(request, new System.Threading.CancellationToken());
+                var response = console.Execute(request);
 
                 if (response.StatusCode == HttpStatusCode.OK)
                 {
