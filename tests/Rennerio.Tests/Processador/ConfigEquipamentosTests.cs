@@ -51,7 +51,7 @@ namespace Rennerio.Tests.Processador
         }
 
         [Fact]
-        public void As_biometrias_ControlID_selecionadas_vao_com_seus_templates_ao_terminal_do_cliente()
+        public void As_biometrias_ControlID_selecionadas_e_as_do_envio_em_massa_vao_com_seus_templates_ao_terminal_do_cliente()
         {
             var biometriaDAO = new PRT_BiometriaControlIDDAO();
             var terminalDAO = new PRO_TerminalBiometricoDAO();
@@ -77,6 +77,22 @@ namespace Rennerio.Tests.Processador
                         Assert.Equal("ENVIAR SELECIONADAS: CONTROL ID CONSOLE: 1 de 1 usuários e 2 templates enviados.", tela.Resultados[0]);
                     }
                     Assert.Contains(pedidos, p => p.Contains("\"users\"") && p.Contains("MORADOR CONTROL ID"));
+                    Assert.Equal(2, pedidos.Count(p => p.Contains("\"templates\"")));
+
+                    // The console's ENVIO EM MASSA sends them likewise for each client picked in its list.
+                    pedidos.Clear();
+                    var clienteDAO = new PRT_ClienteDAO();
+                    if (clienteDAO.RetornaPorCodigoCliente(Cliente) == null)
+                        clienteDAO.GravarOuAtualizar(new PRT_ClienteDTO { Codigo = Cliente, RazaoSocial = "CONDOMINIO ENVIO EM MASSA", NomeFantasia = "ENVIO EM MASSA", UtilizaFiltroAcionadorPerfil = false });
+                    using (var tela = new frmEnvioEmMassa())
+                    {
+                        tela.Show();
+                        var clientes = Tela.Controle<GridView>(tela, "gvClientes");
+                        clientes.ClearSelection();
+                        clientes.SelectRow(Enumerable.Range(0, clientes.RowCount).Single(r => ((PRT_ClienteDTO)clientes.GetRow(r)).Codigo == Cliente));
+                        ((Button)tela.Controls.Find("btnEnviar", true).Single()).PerformClick();
+                        Assert.Equal("ENVIAR AOS SELECIONADOS: ENVIO EM MASSA - CONTROL ID CONSOLE: 1 de 1 usuários e 2 templates enviados.", tela.Resultados[0]);
+                    }
                     Assert.Equal(2, pedidos.Count(p => p.Contains("\"templates\"")));
                 }
                 finally

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
@@ -35,21 +36,25 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
         public string EnviarSelecionadas()
         {
             var biometrias = gvBiometrias.GetSelectedRows().Select(r => (PRT_BiometriaControlIDDTO)gvBiometrias.GetRow(r)).Where(w => w != null).ToList();
-            if (biometrias.Count == 0)
-                return "nenhuma biometria selecionada";
-            var terminais = _negocios.RetornaTerminais();
+            return biometrias.Count == 0 ? "nenhuma biometria selecionada" : EnviarAosTerminais(_negocios, biometrias);
+        }
+
+        /// <summary>Sends the users and their templates to each ControlID terminal of the presenter's client.</summary>
+        internal static string EnviarAosTerminais(GerenciarBiometriasControlIdNegocios pNegocios, List<PRT_BiometriaControlIDDTO> pBiometrias)
+        {
+            var terminais = pNegocios.RetornaTerminais();
             string resultado = "";
             foreach (var terminal in terminais)
             {
                 int usuarios = 0, templates = 0;
                 using (var conexao = new ConexaoControlIDStandAPI(terminal))
-                    foreach (var biometria in biometrias)
+                    foreach (var biometria in pBiometrias)
                         if (conexao.enviarUsuarioBiometria(biometria))
                         {
                             usuarios++;
-                            templates += _negocios.RetornaTemplates(biometria).Count(t => conexao.enviarTemplate(t));
+                            templates += pNegocios.RetornaTemplates(biometria).Count(t => conexao.enviarTemplate(t));
                         }
-                resultado += terminal.Descricao + ": " + usuarios + " de " + biometrias.Count + " usuários e " + templates + " templates enviados. ";
+                resultado += terminal.Descricao + ": " + usuarios + " de " + pBiometrias.Count + " usuários e " + templates + " templates enviados. ";
             }
             return terminais.Count == 0 ? "o cliente não tem terminal CONTROL ID" : resultado.Trim();
         }

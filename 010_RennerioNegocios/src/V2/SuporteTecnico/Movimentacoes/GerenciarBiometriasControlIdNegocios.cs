@@ -12,8 +12,8 @@ using Rennerio.View.V2.SuporteTecnico.Movimentacoes;
 namespace Rennerio.Negocios.V2.SuporteTecnico.Movimentacoes
 {
     /// <summary>
-    /// Presenter for the ControlId biometrics screen: the client's ControlID biometric users, their templates and the
-    /// client's ControlID terminals they are sent to. Failures are logged and rethrown.
+    /// Presenter for the ControlId biometrics screen and the console's bulk send: the client's ControlID biometric users,
+    /// their templates and the client's ControlID terminals they are sent to. Failures are logged and rethrown.
     /// </summary>
     public class GerenciarBiometriasControlIdNegocios : DominioNegocios<IGerenciarBiometriasControlIdView>
     {
@@ -21,6 +21,20 @@ namespace Rennerio.Negocios.V2.SuporteTecnico.Movimentacoes
         public GerenciarBiometriasControlIdNegocios(IGerenciarBiometriasControlIdView view) : base(view)
         {
 
+        }
+
+        /// <summary>The active clients, as the console lists them, for the bulk send.</summary>
+        public List<PRT_ClienteDTO> RetornaClientes()
+        {
+            try
+            {
+                return new PRT_ClienteDAO().RetornarTodosLimpoAtivos();
+            }
+            catch (Exception e)
+            {
+                GravarLogErro(Application.ProductName, GetType().Name, "", e, MethodBase.GetCurrentMethod().Name);
+                throw;
+            }
         }
 
         public List<PRT_BiometriaControlIDDTO> RetornaBiometrias()
