@@ -101,6 +101,22 @@ namespace Sipek.Common.CallControl
             lock (chamadas) chamadas.Remove(session);
         }
 
+        /// <summary>No exchange takes the transfer here: the call stays as it is.</summary>
+        public void OnUserTransfer(int session, string number)
+        {
+        }
+
+        /// <summary>Releases every call and leaves the manager uninitialized.</summary>
+        public void Shutdown()
+        {
+            List<int> sessoes;
+            lock (chamadas)
+                sessoes = chamadas.Keys.ToList();
+            foreach (int session in sessoes)
+                OnUserRelease(session);
+            IsInitialized = false;
+        }
+
         private void Mudar(int session, EStateId estado)
         {
             lock (chamadas)
