@@ -4,6 +4,7 @@ using Rennerio.Framework.Intelbras;
 using Rennerio.Tests.Forms;
 using Rennerio.WindowsForms.V2.Processador.Cadastros;
 using Rennerio.WindowsForms.V2.Processador.Conexoes;
+using Rennerio.WindowsForms.V2.Processador.Movimentacoes;
 using DevExpress.XtraEditors;
 using System;
 using System.Collections.Concurrent;
@@ -40,6 +41,8 @@ namespace Rennerio.Tests.Processador
             public readonly List<string> Recebidos = new List<string>();
             public readonly ConcurrentQueue<string> Eventos = new ConcurrentQueue<string>();
             public string ErroUmaVezPara;
+            /// <summary>The reply to an access-control packet (its bytes), or null for the plain resp_prot_sca.</summary>
+            public Func<List<byte>, string> RespostaPacote = p => null;
 
             public Central()
             {
@@ -53,6 +56,12 @@ namespace Rennerio.Tests.Processador
             public List<string> Comandos(string pNome)
             {
                 lock (Recebidos) return Recebidos.Where(r => r.StartsWith(pNome + "|")).ToList();
+            }
+
+            /// <summary>The access-control packets received, as bytes.</summary>
+            public List<List<byte>> Pacotes()
+            {
+                return Comandos("prot_sca").Select(c => Remote.TraduzComandoAcessoBytes(c.Split('|')[2])).ToList();
             }
 
             private void Atender()
@@ -91,7 +100,8 @@ namespace Rennerio.Tests.Processador
                                     Enviar(rede, "erro:4|");
                                 }
                                 else
-                                    Enviar(rede, Remote.RetornaStringComTamanho("resp_" + nome + "|tam:?|st:ok|"));
+                                    Enviar(rede, (nome == "prot_sca" ? RespostaPacote(Remote.TraduzComandoAcessoBytes(linha.Split('|')[2])) : null)
+                                                 ?? Remote.RetornaStringComTamanho("resp_" + nome + "|tam:?|st:ok|"));
                             }
                         }
                     }
@@ -99,8 +109,10 @@ namespace Rennerio.Tests.Processador
                 catch (Exception) { }
             }
 
+            /// <summary>Answers after a network's delay, as a central across the network does.</summary>
             private static void Enviar(NetworkStream pRede, string pTexto)
             {
+                Thread.Sleep(150);
                 byte[] bytes = Encoding.ASCII.GetBytes(pTexto);
                 pRede.Write(bytes, 0, bytes.Length);
             }
@@ -141,6 +153,17 @@ namespace Rennerio.Tests.Processador
             for (int i = 0; i < 150 && !pCondicao(); i++) Thread.Sleep(100);
         }
 
+        /// <summary>Waits while the screens' thread goes on handling its messages.</summary>
+        private static void EsperarNaTela(Func<bool> pCondicao, int pSegundos)
+        {
+            DateTime limite = DateTime.Now.AddSeconds(pSegundos);
+            while (DateTime.Now < limite && !pCondicao())
+            {
+                System.Windows.Forms.Application.DoEvents();
+                Thread.Sleep(50);
+            }
+        }
+
         private static void LimparCliente()
         {
             foreach (var d in new PRO_Int_DispositivosDAO().RetornaListaDispositivosPorClienteRemote(Cliente, 0).Concat(
@@ -156,7 +179,10 @@ namespace Rennerio.Tests.Processador
                 new PRT_EventoDAO().Excluir(e);
         }
 
-        /// <summary>The central and a device at address 3, each through its registration screen.</summary>
+        /// <summary>
+        /// The central and a device at address 3, each through its registration screen (the device screen refuses a
+        /// device without a description); the connection tests below run on what they saved.
+        /// </summary>
         private static PRO_Int_Remote_MipDTO CadastrarCentral(int pPorta)
         {
             if (new ADM_ContactIDDAO().RetornarTodos().All(c => c.Codigo != "E135"))
@@ -186,22 +212,6 @@ namespace Rennerio.Tests.Processador
                 Assert.EndsWith(":Sucesso", Tela.Clicar(tela, "btnSalvar").Single());
             }
             return central;
-        }
-
-        [Fact]
-        public void A_central_e_seu_dispositivo_cadastrados_pelas_telas()
-        {
-            LimparCliente();
-
-            PRO_Int_Remote_MipDTO central = CadastrarCentral(9100);
-
-            Assert.Equal("127.0.0.1", central.Host);
-            Assert.Equal("9100", central.Porta);
-            Assert.Equal("intelbras", central.Usuario);
-            Assert.Equal("PORTA GARAGEM", central.Sensor3);
-            PRO_Int_DispositivosDTO dispositivo = new PRO_Int_DispositivosDAO().RetornaListaDispositivosPorClienteRemote(Cliente, central.Codigo).Single();
-            Assert.Equal("TECLADO HALL", dispositivo.Descricao);
-            Assert.Equal(3, dispositivo.Endereco);
         }
 
         [Fact]
@@ -261,6 +271,48 @@ namespace Rennerio.Tests.Processador
                 finally
                 {
                     conexao.Fechar();
+                    LimparCliente();
+                }
+            }
+        }
+
+        [Fact]
+        public void A_configuracao_le_o_sincronismo_da_central_e_envia_so_os_usuarios_acima_do_ultimo_id()
+        {
+            LimparCliente();
+            using (var central = new Central())
+            {
+                PRO_Int_Remote_MipDTO remote = CadastrarCentral(central.Porta);
+                new PRT_Int_UsuarioDAO().GravarOuAtualizar(new PRT_Int_UsuarioDTO { CodigoCliente = Cliente, Numero = 3, NumeroApartamento = "102", Nome = "MORADOR JA NA CENTRAL", Senha = "456" });
+                new PRT_Int_UsuarioDAO().GravarOuAtualizar(new PRT_Int_UsuarioDTO { CodigoCliente = Cliente, Numero = 7, NumeroApartamento = "101", Nome = "MORADOR REMOTE", Senha = "123" });
+                // The central's last ids: event 9, user 5, device 1, key fob 0, control 0, vehicle 5, template 0, relation 0.
+                var ultimos = new List<byte>();
+                foreach (int id in new[] { 9, 5, 1, 0, 0, 5, 0, 0 }) ultimos.AddRange(BitConverter.GetBytes(id));
+                central.RespostaPacote = p => p[4] == 0x17 ? Remote.RetornaStringComTamanho("resp_prot_sca|tam:?|" + Quadro(0x0A, 0x17, ultimos.ToArray()) + "|") : null;
+                try
+                {
+                    using (var tela = new frmConfigRemote(remote))
+                    {
+                        tela.Show();
+                        EsperarNaTela(() => central.Comandos("login").Any(), 10);
+                        Tela.Clicar(tela, "btnEnviarUsuarios");
+                        EsperarNaTela(() => central.Pacotes().Count(p => p[4] == 0x17) == 2, 90);
+
+                        Assert.Equal("ID usuário: 5", Tela.Controle<System.Windows.Forms.Label>(tela, "lblIDUsuarioSinc").Text);
+                        List<List<byte>> enviados = central.Pacotes().Where(p => p[4] != 0x17).ToList();
+                        // User 7 is created (command 1, flag 6) with its name and unit, then its vehicle relation; user 3 is not sent.
+                        Assert.Equal(new byte[] { 0x01, 0x03 }, enviados.Select(p => p[4]));
+                        Assert.All(enviados, p => Assert.Equal(6, p[5]));
+                        byte[] usuario = enviados[0].Skip(11).ToArray();
+                        Assert.Equal(7, BitConverter.ToInt32(usuario, 0));
+                        Assert.Equal("MORADOR REMOTE".PadRight(34), Encoding.ASCII.GetString(usuario, 16, 34));
+                        Assert.Equal(new byte[] { 0x23, 0x01 }, usuario.Skip(101).Take(2));
+                        Assert.Equal("101", Encoding.ASCII.GetString(usuario, 109, 3));
+                        Assert.Equal(7, BitConverter.ToInt32(enviados[1].ToArray(), 11));
+                    }
+                }
+                finally
+                {
                     LimparCliente();
                 }
             }

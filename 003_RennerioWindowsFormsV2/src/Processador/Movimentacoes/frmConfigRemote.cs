@@ -343,10 +343,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                         rtxtResposta.AppendText(Environment.NewLine + retorno);
                     });
 
-                    // Set followed at once by Reset acts as a pulse. It wakes a sender blocked in
-                    // WaitOne and leaves the event closed for the next command.
+                    // Wakes a sender blocked in WaitOne; the sender closes the event again before
+                    // its next command.
                     manualReset.Set();
-                    manualReset.Reset();
 
                     // The same buffer is re-armed for the next read. Because of this, each reply
                     // must be fully copied into buffer2 before this call.
@@ -417,7 +416,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                     lBytes.Add(0x0D);
                     lBytes.Add(0x0A);
 
-
+                    manualReset.Reset();
                     _tcpClient.Client.Send(lBytes.ToArray());
                     Console.WriteLine(DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToLongTimeString() + " - " + pComando);
 
