@@ -75,9 +75,20 @@ namespace NetSDK
         public NET_ETHERNET[] stEtherNet;
     }
 
+    public enum REALPLAY_TYPE { REALPLAY_0, REALPLAY_1 }
+
     /// <summary>What a login learns about the device; no device is reached, so it stays empty.</summary>
     public struct NET_DEVICEINFO
     {
+        public byte[] sSerialNumber;
+        public byte byAlarmInPortNum, byAlarmOutPortNum, byDiskNum, byDVRType, byChanNum;
+    }
+
+    /// <summary>An alarm message a device sends; none arrives here.</summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct NET_MSG_HANDLE_EX
+    {
+        public uint dwActionMask;
     }
 
     /// <summary>Code and text of the last failed call.</summary>
@@ -109,6 +120,29 @@ namespace NetSDK
             lpDeviceInfo = new NET_DEVICEINFO();
             Falha();
             error = 1;
+            return 0;
+        }
+
+        public static bool NETCleanup() => true;
+
+        public static bool NETStopListen(int lLoginID) => Falha();
+
+        /// <summary>Fails as live view of an unreachable device does: handle 0.</summary>
+        public static int NETRealPlayEx(int lLoginID, int nChannelID, REALPLAY_TYPE rType, IntPtr hWnd)
+        {
+            Falha();
+            return 0;
+        }
+
+        public static bool NETStopRealPlayEx(int lRealHandle) => Falha();
+
+        public static bool NETStopRealPlay(int lRealHandle) => Falha();
+
+        public static bool NETCapturePicture(int hPlayHandle, string pchPicFileName) => Falha();
+
+        public static int NETPlayBackByTime(int lLoginID, int nChannelID, DateTime lpStartTime, DateTime lpStopTime, IntPtr hWnd, fDownLoadPosCallBack cbDownLoadPos, IntPtr dwUserData)
+        {
+            Falha();
             return 0;
         }
 

@@ -78,7 +78,7 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
         fDownLoadPosCallBack downCallBack;
         fTimeDownLoadPosCallBack downTimeCallBack;
         ManualResetEvent mreLogado = new ManualResetEvent(false);
-        frmGravacao gravacao;
+        frmNGravacao gravacao;
 
         DateTime inicio = DateTime.Now;
         DateTime fim = DateTime.Now;
