@@ -8,6 +8,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Emgu.CV;
 using RestSharp;
+using Rennerio.Integracoes.Intelbras.Classes.Porteiro;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -470,7 +471,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                     // processed.
                     if (log != null && log.Count > 0)
                     {
-                        using (frmEnvioFacialLogErro tela = new frmEnvioFacialLogErro(log))
+                        using (V2.Processador.Movimentacoes.frmEnvioFacialLogErro tela = new V2.Processador.Movimentacoes.frmEnvioFacialLogErro(log))
                         {
                             tela.ShowDialog();
                             log.Clear();
@@ -566,9 +567,8 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
             {
                 // A cheap GET checks reachability and credentials before any per-person request.
                 // The person loop runs only when this probe answers 200.
-                var client = new RestClient("http://" + pLeitorFacial.Host + ":" + pLeitorFacial.Porta + "/cgi-bin/global.cgi?action=getCurrentTime");
-                var request = new RestRequest(Method.GET);
-                request.Credentials = new System.Net.NetworkCredential(pLeitorFacial.Usuario, pLeitorFacial.Senha);
+                var client = new RestClient(new RestClientOptions("http://" + pLeitorFacial.Host + ":" + pLeitorFacial.Porta + "/cgi-bin/global.cgi?action=getCurrentTime") { Credentials = new System.Net.NetworkCredential(pLeitorFacial.Usuario, pLeitorFacial.Senha) });
+                var request = new RestRequest("", Method.Get);
                 var response = client.Execute(request);
 
                 // RestSharp reports status 0 when no HTTP response arrived, such as a timeout or
@@ -621,9 +621,8 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
 
                                     // Looks up every access-card record whose UserID equals
                                     // CodigoPessoa. The same person can have several records.
-                                    client = new RestClient("http://" + pLeitorFacial.Host + ":" + pLeitorFacial.Porta + "/cgi-bin/recordFinder.cgi?action=find" + "&name=AccessControlCard" + "&condition.UserID=" + item.CodigoPessoa);
-                                    request = new RestRequest(Method.GET);
-                                    request.Credentials = new System.Net.NetworkCredential(pLeitorFacial.Usuario, pLeitorFacial.Senha);
+                                    client = new RestClient(new RestClientOptions("http://" + pLeitorFacial.Host + ":" + pLeitorFacial.Porta + "/cgi-bin/recordFinder.cgi?action=find" + "&name=AccessControlCard" + "&condition.UserID=" + item.CodigoPessoa) { Credentials = new System.Net.NetworkCredential(pLeitorFacial.Usuario, pLeitorFacial.Senha) });
+                                    request = new RestRequest("", Method.Get);
                                     response = client.Execute(request);
 
                                     if (response != null && response.StatusCode == System.Net.HttpStatusCode.OK)
@@ -642,9 +641,8 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                                                 // gives "12".
                                                 var ss = itemretorno.Split('=').LastOrDefault();
 
-                                                client = new RestClient("http://" + pLeitorFacial.Host + ":" + pLeitorFacial.Porta + "/cgi-bin/recordUpdater.cgi?action=remove" + "&name=AccessControlCard" + "&recno=" + ss);
-                                                request = new RestRequest(Method.GET);
-                                                request.Credentials = new System.Net.NetworkCredential(pLeitorFacial.Usuario, pLeitorFacial.Senha);
+                                                client = new RestClient(new RestClientOptions("http://" + pLeitorFacial.Host + ":" + pLeitorFacial.Porta + "/cgi-bin/recordUpdater.cgi?action=remove" + "&name=AccessControlCard" + "&recno=" + ss) { Credentials = new System.Net.NetworkCredential(pLeitorFacial.Usuario, pLeitorFacial.Senha) });
+                                                request = new RestRequest("", Method.Get);
                                                 response = client.Execute(request);
                                                 if (response != null && response.StatusCode == System.Net.HttpStatusCode.OK)
                                                 {
@@ -683,9 +681,8 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                                          "&ValidDateStart=" + "2020-03-09 00:00:00" +
                                          "&ValidDateEnd=" + "2035-03-01 00:00:00" +
                                          "&TimeSections[0]=" + "255";
-                                    client = new RestClient(string.Format(url, item.CodigoPessoa));
-                                    request = new RestRequest(Method.GET);
-                                    request.Credentials = new System.Net.NetworkCredential(pLeitorFacial.Usuario, pLeitorFacial.Senha);
+                                    client = new RestClient(new RestClientOptions(string.Format(url, item.CodigoPessoa)) { Credentials = new System.Net.NetworkCredential(pLeitorFacial.Usuario, pLeitorFacial.Senha) });
+                                    request = new RestRequest("", Method.Get);
                                     response = client.Execute(request);
 
                                     if (response != null && response.StatusCode == System.Net.HttpStatusCode.OK)
@@ -709,11 +706,10 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                                             // first, so the add below replaces it instead of
                                             // colliding with it. The result of the remove is
                                             // ignored.
-                                            client = new RestClient("http://" + pLeitorFacial.Host + ":" + pLeitorFacial.Porta + "/cgi-bin/FaceInfoManager.cgi?action=remove" + "&UserID=" + item.CodigoPessoa);
-                                            request = new RestRequest(Method.POST);
+                                            client = new RestClient(new RestClientOptions("http://" + pLeitorFacial.Host + ":" + pLeitorFacial.Porta + "/cgi-bin/FaceInfoManager.cgi?action=remove" + "&UserID=" + item.CodigoPessoa) { Credentials = new System.Net.NetworkCredential(pLeitorFacial.Usuario, pLeitorFacial.Senha) });
+                                            request = new RestRequest("", Method.Post);
 
 
-                                            request.Credentials = new System.Net.NetworkCredential(pLeitorFacial.Usuario, pLeitorFacial.Senha);
 
                                             response = client.Execute(request);
 
@@ -735,9 +731,8 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                                             if (UtilForms.ValidaImage(ref faceImage))
                                             {
 
-                                                client = new RestClient("http://" + pLeitorFacial.Host + ":" + pLeitorFacial.Porta + "/cgi-bin/FaceInfoManager.cgi?action=add");
-                                                request = new RestRequest(Method.POST);
-                                                request.Credentials = new System.Net.NetworkCredential(pLeitorFacial.Usuario, pLeitorFacial.Senha);
+                                                client = new RestClient(new RestClientOptions("http://" + pLeitorFacial.Host + ":" + pLeitorFacial.Porta + "/cgi-bin/FaceInfoManager.cgi?action=add") { Credentials = new System.Net.NetworkCredential(pLeitorFacial.Usuario, pLeitorFacial.Senha) });
+                                                request = new RestRequest("", Method.Post);
 
 
                                                 var lst = new
@@ -789,7 +784,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                         // same time.
                         if (log != null && log.Count > 0)
                         {
-                            using (frmEnvioFacialLogErro tela = new frmEnvioFacialLogErro(log))
+                            using (V2.Processador.Movimentacoes.frmEnvioFacialLogErro tela = new V2.Processador.Movimentacoes.frmEnvioFacialLogErro(log))
                             {
                                 tela.ShowDialog();
                                 log.Clear();
@@ -821,9 +816,8 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
         {
             try
             {
-                var client = new RestClient("http://" + pLeitorFacial.HostIP + ":" + pLeitorFacial.Porta + "/api/");
-                var request = new RestRequest(Method.GET);
-                request.Credentials = new System.Net.NetworkCredential(pLeitorFacial.Usuario, pLeitorFacial.Senha);
+                var client = new RestClient(new RestClientOptions("http://" + pLeitorFacial.HostIP + ":" + pLeitorFacial.Porta + "/api/") { Credentials = new System.Net.NetworkCredential(pLeitorFacial.Usuario, pLeitorFacial.Senha) });
+                var request = new RestRequest("", Method.Get);
                 // The result of this first GET is not checked. The client created here is reused
                 // for the get and del requests.
                 var response = client.Execute(request);
@@ -845,9 +839,8 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
 
                                 // Lists all users on the terminal so the terminal's internal ID
                                 // for this person can be found.
-                                request = new RestRequest(Method.POST);
+                                request = new RestRequest("", Method.Post);
 
-                                request.Credentials = new System.Net.NetworkCredential(pLeitorFacial.Usuario, pLeitorFacial.Senha);
                                 request.AddJsonBody(JsonConvert.SerializeObject(post));
 
                                 response = client.Execute(request);
@@ -879,9 +872,8 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                                                 item = new[] { itemuser }
                                             }
                                         };
-                                        request = new RestRequest(Method.POST);
+                                        request = new RestRequest("", Method.Post);
 
-                                        request.Credentials = new System.Net.NetworkCredential(pLeitorFacial.Usuario, pLeitorFacial.Senha);
                                         request.AddJsonBody(objLst);
 
                                         response = client.Execute(request);
@@ -949,10 +941,9 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                                             post.data.item = new Item[1];
                                             post.data.item[0] = Itemlst;
 
-                                            client = new RestClient("http://" + pLeitorFacial.HostIP + ":" + pLeitorFacial.Porta + "/api");
-                                            request = new RestRequest(Method.POST);
+                                            client = new RestClient(new RestClientOptions("http://" + pLeitorFacial.HostIP + ":" + pLeitorFacial.Porta + "/api") { Credentials = new System.Net.NetworkCredential(pLeitorFacial.Usuario, pLeitorFacial.Senha) });
+                                            request = new RestRequest("", Method.Post);
 
-                                            request.Credentials = new System.Net.NetworkCredential(pLeitorFacial.Usuario, pLeitorFacial.Senha);
                                             request.AddJsonBody(JsonConvert.SerializeObject(post));
 
                                             response = client.Execute(request);

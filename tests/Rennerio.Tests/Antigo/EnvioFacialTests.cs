@@ -1,0 +1,64 @@
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using Rennerio.Classes;
+using Rennerio.DataAccess;
+using Rennerio.Tests.Forms;
+using Rennerio.Tests.Integracoes;
+using Rennerio.WindowsForms.Processador.Movimentacoes;
+using Xunit;
+
+namespace Rennerio.Tests.Antigo
+{
+    /// <summary>
+    /// The older face send (016's frmEnvioFacial, INTELBRAS): the client's people picked in its list are sent to each
+    /// of the client's Intelbras face readers as a card record, against a reader stand-in on 127.0.0.1 that asks for the
+    /// reader's login (basic).
+    /// </summary>
+    [Collection("RENNERIO_DB")]
+    public class EnvioFacialTests
+    {
+        private const int Cliente = 991016;
+
+        [Fact]
+        public void Pessoa_escolhida_vai_ao_leitor_Intelbras_do_cliente()
+        {
+            var pedidos = new List<string>();
+            using (var leitor = new ServidorHttpTeste((pedido, corpo) =>
+            {
+                string autorizacao = pedido.Headers["Authorization"];
+                if (autorizacao != "Basic YWRtaW46MTIz") return (401, "", "Basic realm=\"leitor\""); // admin:123
+                lock (pedidos) pedidos.Add(System.Uri.UnescapeDataString(pedido.Url.PathAndQuery));
+                return (200, "OK", null);
+            }))
+            {
+                var facialDAO = new PRO_Intelbras_FacialDAO();
+                var pessoaDAO = new PRT_PessoaDAO();
+                var facial = facialDAO.GravarOuAtualizar(new PRO_Intelbras_FacialDTO { CodigoCliente = Cliente, Descricao = "LEITOR 016", Host = "127.0.0.1", Porta = leitor.Porta.ToString(), Usuario = "admin", Senha = "123" });
+                var pessoa = pessoaDAO.GravarOuAtualizar(new PRT_PessoaDTO { CodigoCliente = Cliente, Nome = "ANA ENVIO", Unidade = "101", TipoReferencia = "RESIDENTE" });
+                try
+                {
+                    using (var tela = new frmEnvioFacial("INTELBRAS") { CodigoCliente = Cliente })
+                    {
+                        tela.Show();
+                        Tela.Controle<GridView>(tela, "gvPessoas").SelectAll();
+                        Assert.Contains("MessageBoxForm:Atenção", Tela.Clicar(tela, "btnEnviarPessoas"));
+                        var relogio = Stopwatch.StartNew();
+                        while (!pedidos.Any(p => p.Contains("action=insert")) && relogio.ElapsedMilliseconds < 10000) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    }
+                    string insercao = pedidos.Single(p => p.Contains("recordUpdater.cgi?action=insert"));
+                    Assert.Contains("UserID=" + pessoa.CodigoPessoa, insercao);
+                    Assert.Contains("CardName=ANA ENVIO ", insercao);
+                    Assert.Contains(pedidos, p => p.Contains("global.cgi?action=getCurrentTime"));
+                }
+                finally
+                {
+                    pessoaDAO.Excluir(pessoa);
+                    facialDAO.Excluir(facial);
+                }
+            }
+        }
+    }
+}
