@@ -10,6 +10,7 @@ using Rennerio.Classes.Base;
 using static Rennerio.Framework.Linear.ModuloGuarita;
 using Rennerio.Negocios.Processador.Conexoes;
 using Rennerio.View.Processador.Conexoes;
+using Rennerio.View.Processador.Movimentacoes;
 using Rennerio.WindowsForms.V2.Processador.Movimentacoes;
 
 namespace Rennerio.WindowsForms.V2.Processador.Conexoes

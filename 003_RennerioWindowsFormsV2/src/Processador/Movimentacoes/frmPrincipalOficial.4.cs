@@ -2,6 +2,7 @@ using Rennerio.Classes;
 using Rennerio.Framework;
 using Rennerio.Framework.Anviz;
 using Rennerio.Framework.Utils;
+using Rennerio.Framework.ZK;
 using Rennerio.Negocios.Processador.Movimentacoes;
 using Rennerio.View.Processador.Movimentacoes;
 using Rennerio.WindowsForms.V2.Processador.Conexoes;

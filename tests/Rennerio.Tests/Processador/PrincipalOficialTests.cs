@@ -1,0 +1,76 @@
+using Rennerio.Classes;
+using Rennerio.DataAccess;
+using DevExpress.Utils;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
+using Rennerio.Tests.Forms;
+using Rennerio.WindowsForms.V2.Processador.Movimentacoes;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Rennerio.Tests.Processador
+{
+    /// <summary>
+    /// The console frmPrincipalOficial itself, opened as the MANAGER screen opens it (outside the
+    /// Processador program): its grids, its client menu and its keys, on MariaDB.
+    /// </summary>
+    [Collection("RENNERIO_DB")]
+    public class PrincipalOficialTests
+    {
+        private const int Cliente = 990972;
+
+        private static frmPrincipalOficial AbrirConsole()
+        {
+            if (new PRT_ClienteDAO().RetornaPorCodigoCliente(Cliente) == null)
+                new PRT_ClienteDAO().GravarOuAtualizar(new PRT_ClienteDTO { Codigo = Cliente, RazaoSocial = "CONDOMINIO CONSOLE", NomeFantasia = "CONSOLE", UtilizaFiltroAcionadorPerfil = false });
+            var console = new frmPrincipalOficial();
+            console.Show();
+            Application.DoEvents();
+            return console;
+        }
+
+        [Fact]
+        public void Fora_do_Processador_o_console_abre_como_suporte_e_lista_os_clientes()
+        {
+            using (var console = AbrirConsole())
+            {
+                Assert.Equal("SUPORTE TÉCNICO", console.Text);
+                Assert.False(Tela.Controle<XtraTabPage>(console, "xtpSockets").PageVisible);
+                Assert.Contains(Tela.Controle<BindingSource>(console, "BSPRTClienteDTO").Cast<PRT_ClienteDTO>(), c => c.Codigo == Cliente);
+            }
+        }
+
+        [Fact]
+        public void O_menu_do_cliente_escolhido_abre_o_cadastro_de_pessoas()
+        {
+            using (var console = AbrirConsole())
+            {
+                var grade = Tela.Controle<GridView>(console, "gvClientes");
+                grade.FocusedRowHandle = Enumerable.Range(0, grade.RowCount).First(h => ((PRT_ClienteDTO)grade.GetRow(h)).Codigo == Cliente);
+                typeof(frmPrincipalOficial).GetMethod("gvClientes_RowClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(console, new object[] { grade, new RowClickEventArgs(new DXMouseEventArgs(MouseButtons.Right, 1, 0, 0, 0), grade.FocusedRowHandle) });
+
+                Assert.Contains(Tela.Clicar(console, "tsmFacialPessoas"), s => s.StartsWith("frmPessoa:"));
+            }
+        }
+
+        [Fact]
+        public void F5_recarrega_os_equipamentos_e_F6_abre_a_instalacao_inicial()
+        {
+            using (var console = AbrirConsole())
+            {
+                var placa = new PRO_PlacaDAO().GravarOuAtualizar(new PRO_PlacaDTO { CodigoCliente = Cliente, Descricao = "PLACA DO CONSOLE", HostIP = "127.0.0.1" });
+                var teclado = typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
+
+                teclado.Invoke(console, new object[] { new KeyEventArgs(Keys.F5) });
+                Application.DoEvents();
+                Assert.Contains(Tela.Controle<BindingSource>(console, "BSPROPlacaDTO").Cast<PRO_PlacaDTO>(), p => p.Codigo == placa.Codigo);
+
+                Assert.Contains(Tela.Fechando(console, () => teclado.Invoke(console, new object[] { new KeyEventArgs(Keys.F6) })), s => s.StartsWith("frmInstalacaoInicial:"));
+                new PRO_PlacaDAO().Excluir(placa);
+            }
+        }
+    }
+}
