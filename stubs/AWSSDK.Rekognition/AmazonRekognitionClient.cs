@@ -34,6 +34,21 @@ namespace Amazon.Rekognition
             throw new AmazonServiceException("AWS Rekognition is not reachable from this machine (stand-in).", ErrorType.Receiver, "ServiceUnavailable", "", HttpStatusCode.ServiceUnavailable);
         }
 
+        public ListCollectionsResponse ListCollections(ListCollectionsRequest request)
+        {
+            throw new AmazonServiceException("AWS Rekognition is not reachable from this machine (stand-in).", ErrorType.Receiver, "ServiceUnavailable", "", HttpStatusCode.ServiceUnavailable);
+        }
+
+        public CreateCollectionResponse CreateCollection(CreateCollectionRequest request)
+        {
+            throw new AmazonServiceException("AWS Rekognition is not reachable from this machine (stand-in).", ErrorType.Receiver, "ServiceUnavailable", "", HttpStatusCode.ServiceUnavailable);
+        }
+
+        public DescribeCollectionResponse DescribeCollection(DescribeCollectionRequest request)
+        {
+            throw new AmazonServiceException("AWS Rekognition is not reachable from this machine (stand-in).", ErrorType.Receiver, "ServiceUnavailable", "", HttpStatusCode.ServiceUnavailable);
+        }
+
         public void Dispose()
         {
         }
@@ -101,5 +116,32 @@ namespace Amazon.Rekognition.Model
     public class DetectTextResponse : AmazonWebServiceResponse
     {
         public List<TextDetection> TextDetections { get; set; } = new List<TextDetection>();
+    }
+
+    public class ListCollectionsRequest : AmazonWebServiceRequest
+    {
+    }
+
+    public class ListCollectionsResponse : AmazonWebServiceResponse
+    {
+        public List<string> CollectionIds { get; set; } = new List<string>();
+    }
+
+    public class CreateCollectionRequest : AmazonWebServiceRequest
+    {
+        public string CollectionId { get; set; }
+    }
+
+    public class CreateCollectionResponse : AmazonWebServiceResponse
+    {
+    }
+
+    public class DescribeCollectionRequest : AmazonWebServiceRequest
+    {
+        public string CollectionId { get; set; }
+    }
+
+    public class DescribeCollectionResponse : AmazonWebServiceResponse
+    {
     }
 }
