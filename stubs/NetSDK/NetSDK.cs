@@ -75,7 +75,7 @@ namespace NetSDK
         public NET_ETHERNET[] stEtherNet;
     }
 
-    public enum REALPLAY_TYPE { REALPLAY_0, REALPLAY_1 }
+    public enum REALPLAY_TYPE { REALPLAY_0, REALPLAY_1, STREAM1, STREAM4 }
 
     /// <summary>What a login learns about the device; no device is reached, so it stays empty.</summary>
     public struct NET_DEVICEINFO

@@ -65,7 +65,7 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
         List<PRT_ClienteDTO> _listaDeClientes = null;
         TelaPrincipalNegocios _negocios;
         UdpClient listener;
-        frmGravacao gravacao = null;
+        frmNGravacao gravacao = null;
         byte[] buffer = new byte[1024];
         string recebido = "";
         string recebidoUltimo = "";
@@ -540,7 +540,7 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
         {
             try
             {
-                gravacao = new frmGravacao(pLoginID, dvrInformacao, cameraSelecionada);
+                gravacao = new frmNGravacao(DVRSelecionado, pLoginID, dvrInformacao.byChanNum);
                 gravacao.ShowDialog();
                 gravacao.Dispose();
                 gravacao = null;
