@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Rennerio.Classes;
 using Rennerio.DataAccess;
@@ -99,6 +100,64 @@ namespace Rennerio.Tests.Processador
                 {
                     terminalDAO.Excluir(terminal);
                     biometriaDAO.Excluir(biometria);
+                }
+            }
+        }
+
+        [Fact]
+        public void O_modulo_guarita_grava_um_dispositivo_do_seu_cliente_e_recusa_sem_o_codigo()
+        {
+            var dao = new PRT_DispositivoDAO();
+            using (var tela = new frmConfigurarModuloGuarita(new PRO_ModuloGuaritaDTO { CodigoCliente = Cliente, Descricao = "GUARITA CONSOLE" }))
+            {
+                tela.Show();
+                var dispositivo = (PRT_DispositivoDTO)Tela.Controle<PropertyGrid>(tela, "pgItem").SelectedObject;
+                dispositivo.Tipo = "CONTROLE REMOTO";
+                Assert.EndsWith(":Atenção", Tela.Clicar(tela, "btnSalvar").Single());
+                dispositivo.FacilityCode = "000000990909";
+                Assert.EndsWith(":Sucesso", Tela.Clicar(tela, "btnSalvar").Single());
+            }
+            dao.Excluir(dao.RetornaListaDispositivosPorCliente(Cliente).Single(d => d.FacilityCode == "000000990909"));
+        }
+
+        [Fact]
+        public void O_envio_facial_ControlID_manda_a_pessoa_ao_leitor_e_lista_a_foto_recusada()
+        {
+            var imagem = new PRT_ImagemDAO().GravarOuAtualizar(new PRT_ImagemDTO { CodigoCliente = Cliente, Imagem = new byte[] { 1, 2, 3 } });
+            var pessoaDAO = new PRT_PessoaDAO();
+            var pessoa = pessoaDAO.GravarOuAtualizar(new PRT_PessoaDTO { CodigoCliente = Cliente, Nome = "PESSOA ENVIO FACIAL", Unidade = "909", ValidadoFacial = true, CodigoImagem = imagem.Codigo });
+            var leitorDAO = new PRO_ControlIDFacialDAO();
+            var pedidos = new List<string>();
+            using (var leitor = new ServidorHttpTeste((pedido, corpo) =>
+            {
+                lock (pedidos) pedidos.Add(pedido.Url.PathAndQuery + " " + corpo);
+                return pedido.Url.AbsolutePath == "/user_set_image.fcgi" ? (500, "{\"error\":\"foto\"}", null) : (200, "{\"session\":\"s9\"}", null);
+            }))
+            {
+                var facial = leitorDAO.GravarOuAtualizar(new PRO_ControlID_FacialDTO { CodigoCliente = Cliente, Descricao = "FACIAL CONSOLE", Host = "127.0.0.1", Porta = leitor.Porta.ToString(), Usuario = "admin", Senha = "admin" });
+                try
+                {
+                    using (var tela = new frmEnvioFacial("CONTROLID") { CodigoCliente = Cliente })
+                    {
+                        tela.Show();
+                        Tela.Controle<GridView>(tela, "gvPessoas").SelectRow(0);
+                        var abertas = Tela.Fechando(tela, () =>
+                        {
+                            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Tela.Controle<Control>(tela, "btnEnviarPessoas"), new object[] { EventArgs.Empty });
+                            var relogio = System.Diagnostics.Stopwatch.StartNew();
+                            while (!(pedidos.Any(p => p.StartsWith("/user_set_image.fcgi")) && tela.log.Count == 0) && relogio.Elapsed.TotalSeconds < 20)
+                                Application.DoEvents();
+                        });
+                        Assert.Equal("frmEnvioFacialLogErro:ENVIO FACIAL - ERROS", abertas.First());
+                    }
+                    Assert.Contains(pedidos, p => p.StartsWith("/create_objects.fcgi") && p.Contains("PESSOA ENVIO FACIAL"));
+                    Assert.Contains(pedidos, p => p.StartsWith("/user_set_image.fcgi") && p.Contains("user_id=" + pessoa.CodigoPessoa));
+                }
+                finally
+                {
+                    leitorDAO.Excluir(facial);
+                    pessoaDAO.Excluir(pessoa);
+                    new PRT_ImagemDAO().Excluir(imagem);
                 }
             }
         }
