@@ -294,9 +294,14 @@ namespace Rennerio.Tests.Processador
                     using (var tela = new frmConfigRemote(remote))
                     {
                         tela.Show();
-                        EsperarNaTela(() => central.Comandos("login").Any(), 10);
+                        // The operator syncs once the screen shows the central's answer to the login.
+                        EsperarNaTela(() => Tela.Controle<System.Windows.Forms.RichTextBox>(tela, "rtxtResposta").Text.Contains("resp_login"), 10);
                         Tela.Clicar(tela, "btnEnviarUsuarios");
-                        EsperarNaTela(() => central.Pacotes().Count(p => p[4] == 0x17) == 2, 90);
+                        System.Windows.Forms.Form aviso = null;
+                        EsperarNaTela(() => (aviso = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.Text == "Atenção")) != null, 90);
+                        Assert.NotNull(aviso);
+                        aviso.Invoke((System.Windows.Forms.MethodInvoker)aviso.Close);
+                        Assert.Equal(2, central.Pacotes().Count(p => p[4] == 0x17));
 
                         Assert.Equal("ID usuário: 5", Tela.Controle<System.Windows.Forms.Label>(tela, "lblIDUsuarioSinc").Text);
                         List<List<byte>> enviados = central.Pacotes().Where(p => p[4] != 0x17).ToList();
