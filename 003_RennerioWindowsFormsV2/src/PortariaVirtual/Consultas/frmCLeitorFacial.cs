@@ -54,6 +54,8 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Consultas
             gcLeitores.MainView = gvLeitores;
             gcLeitores.Dock = DockStyle.Fill;
             gvLeitores.RowClick += gvLeitores_RowClick;
+            gvLeitores.Columns.AddVisible("Descricao", "DESCRIÇÃO");
+            gvLeitores.Columns.AddVisible("Host", "HOST");
 
             Controls.Add(gcLeitores);
             ClientSize = new System.Drawing.Size(700, 350);

@@ -127,6 +127,11 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             gcUsuarios.MainView = gvUsuarios;
             gcUsuarios.Dock = DockStyle.Fill;
             gvUsuarios.RowClick += gvUsuarios_RowClick;
+            gvUsuarios.Columns.AddVisible("ID", "ID");
+            gvUsuarios.Columns.AddVisible("Nome", "NOME");
+            gvUsuarios.Columns.AddVisible("registration", "MATRÍCULA");
+            gvUsuarios.Columns.AddVisible("Cartoes", "CARTÕES");
+            gvUsuarios.Columns.AddVisible("Faces", "FACES");
             Controls.Add(gcUsuarios);
             gcUsuarios.BringToFront();
         }

@@ -57,6 +57,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             gcClientes.MainView = gvClientes;
             gcClientes.Dock = DockStyle.Fill;
             gvClientes.OptionsSelection.MultiSelect = true;
+            gvClientes.Columns.AddVisible("Codigo", "CÓDIGO");
+            gvClientes.Columns.AddVisible("NomeFantasia", "NOME FANTASIA");
+            gvClientes.Columns.AddVisible("RazaoSocial", "RAZÃO SOCIAL");
             Controls.Add(gcClientes);
             gcClientes.BringToFront();
         }

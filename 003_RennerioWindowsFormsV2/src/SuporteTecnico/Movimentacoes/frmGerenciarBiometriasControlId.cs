@@ -71,6 +71,10 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
             gcBiometrias.MainView = gvBiometrias;
             gcBiometrias.Dock = DockStyle.Fill;
             gvBiometrias.OptionsSelection.MultiSelect = true;
+            gvBiometrias.Columns.AddVisible("IDUser", "ID");
+            gvBiometrias.Columns.AddVisible("Name", "NOME");
+            gvBiometrias.Columns.AddVisible("NumeroApartamento", "UNIDADE");
+            gvBiometrias.Columns.AddVisible("Quantidade", "BIOMETRIAS");
             Controls.Add(gcBiometrias);
             gcBiometrias.BringToFront();
         }
