@@ -14,7 +14,8 @@ namespace Rennerio.Tests.Processador
 {
     /// <summary>
     /// The console frmPrincipalOficial itself, opened as the MANAGER screen opens it (outside the
-    /// Processador program): its grids, its client menu and its keys, on MariaDB.
+    /// Processador program): its grids, its client menu and its keys; and one pass of the visit watch
+    /// the Processador runs on its own thread; on MariaDB.
     /// </summary>
     [Collection("RENNERIO_DB")]
     public class PrincipalOficialTests
@@ -71,6 +72,27 @@ namespace Rennerio.Tests.Processador
                 Assert.Contains(Tela.Fechando(console, () => teclado.Invoke(console, new object[] { new KeyEventArgs(Keys.F6) })), s => s.StartsWith("frmInstalacaoInicial:"));
                 new PRO_PlacaDAO().Excluir(placa);
             }
+        }
+
+        [Fact]
+        public void Uma_visita_expirada_gera_um_evento_V110_uma_vez_so()
+        {
+            var visitante = new PRT_VisitanteDAO().GravarOuAtualizar(new PRT_VisitanteDTO { CodigoCliente = Cliente, NomeVisitante = "VISITANTE EXPIRADO", Documento = "12345" });
+            var visita = new PRT_VisitaDAO().GravarOuAtualizar(new PRT_VisitaDTO { CodigoCliente = Cliente, CodigoVisitante = visitante.Codigo, NumeroApartamento = "101", VisitaRealizada = false, DataHoraVisita = System.DateTime.Now.AddHours(-3), DataHoraExpiracao = System.DateTime.Now.AddHours(-1) });
+            using (var console = new frmPrincipalOficial())
+            {
+                // The watch loop waits on its thread between passes; run here without one, it makes one pass per call.
+                var vigia = typeof(frmPrincipalOficial).GetMethod("GerenciaVisitasAtivas", BindingFlags.NonPublic | BindingFlags.Instance);
+                vigia.Invoke(console, null);
+                vigia.Invoke(console, null);
+            }
+            visita.VisitaRealizada = true;
+            new PRT_VisitaDAO().GravarOuAtualizar(visita);
+
+            var eventos = new PRT_EventoDAO().RetornarTodos().Where(e => e.CodigoCliente == Cliente && e.ContactID == "V110" && e.NumeroTelefone == visita.Codigo.ToString()).ToList();
+            Assert.Single(eventos);
+            Assert.Equal("VISITANTE EXPIRADO", eventos[0].ResponsavelDispositivo);
+            Assert.Equal("101", eventos[0].NumeroApartamento);
         }
     }
 }
