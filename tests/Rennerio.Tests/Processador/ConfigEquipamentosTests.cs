@@ -52,6 +52,31 @@ namespace Rennerio.Tests.Processador
         }
 
         [Fact]
+        public void O_leitor_facial_ControlID_lista_seus_usuarios_com_cartoes_e_face()
+        {
+            using (var leitor = new ServidorHttpTeste((pedido, corpo) =>
+            {
+                if (pedido.Url.AbsolutePath == "/user_get_image.fcgi")
+                    return pedido.Url.Query.Contains("user_id=7") ? (200, "QUJD", null) : (404, "", null);
+                if (corpo.Contains("\"cards\""))
+                    return (200, "{\"cards\":[{\"id\":1,\"value\":4660,\"user_id\":7},{\"id\":2,\"value\":4661,\"user_id\":8}]}", null);
+                if (corpo.Contains("\"users\""))
+                    return (200, "{\"users\":[{\"id\":7,\"name\":\"COM FACE\"},{\"id\":8,\"name\":\"SEM FACE\"}]}", null);
+                return (200, "{\"session\":\"s9\"}", null);
+            }))
+            using (var tela = new frmConfigFacialControlID(new PRO_ControlID_FacialDTO { CodigoCliente = Cliente, Descricao = "FACIAL CONSOLE", Host = "127.0.0.1", Porta = leitor.Porta.ToString(), Usuario = "admin", Senha = "admin" }))
+            {
+                tela.Show();
+                ((Button)tela.Controls.Find("btnUsuarios", true).Single()).PerformClick();
+                Assert.Equal("CARREGAR USUÁRIOS: 2 usuários no leitor", tela.Resultados[0]);
+                var comFace = tela.Usuarios.Single(u => u.ID == 7);
+                Assert.Equal(4660, comFace.CartoesOBJ.Single().value);
+                Assert.Equal(1, comFace.Faces);
+                Assert.Null(tela.Usuarios.Single(u => u.ID == 8).FaceOBJ);
+            }
+        }
+
+        [Fact]
         public void As_biometrias_ControlID_selecionadas_e_as_do_envio_em_massa_vao_com_seus_templates_ao_terminal_do_cliente()
         {
             var biometriaDAO = new PRT_BiometriaControlIDDAO();
