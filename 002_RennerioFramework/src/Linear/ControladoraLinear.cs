@@ -2,9 +2,10 @@
 // layouts and its event/name tables are a device protocol that cannot be worked out from the
 // project's code, and a device is not rebuilt: this plain stand-in lets the screens and
 // connections that use it run. Its frames keep the envelope the callers parse ("STX", a two-byte
-// big-endian payload length, the payload, a two-byte sum of the payload and ETX), with a payload
-// that only names the command and its values as text ("Nome;valor;valor"); it decodes nothing
-// the board sends (events and setup come back empty) and name lookups give the code as text.
+// big-endian payload length, the payload, three trailer bytes - here a two-byte sum of the payload
+// and ETX), with a payload that only names the command and its values as text ("Nome;valor;valor");
+// it decodes nothing the board sends (events and setup come back empty) and name lookups give the
+// code as text.
 using System;
 using System.Linq;
 using System.Reflection;
