@@ -1,138 +1,65 @@
 using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 using Rennerio.Classes;
 using Rennerio.Negocios.V2.Administrador.Cadastros;
 using Rennerio.View.V2.Administrador.Cadastros;
-using Rennerio.WindowsForms.V2.Componentes;
+using Rennerio.WindowsForms.V2.Processador.Cadastros;
 
 namespace Rennerio.WindowsForms.V2.Administrador.Cadastros
 {
     /// <summary>
     /// Service providers of all clients: the list, and the provider picked from it edited beside it.
     /// </summary>
-    public class frmPrestador : Form, IPrestadorView
+    public class frmPrestador : frmCadastroProcessador<PRT_PrestadoresDTO>, IPrestadorView
     {
-        private PrestadorNegocios _negocios;
-        private PRT_PrestadoresDTO _prestador;
+        private readonly PrestadorNegocios _negocios;
 
-        public frmPrestador()
+        public frmPrestador() : base("PRESTADORES DE SERVIÇO")
         {
-            InitializeComponent();
             _negocios = new PrestadorNegocios(this);
         }
 
-        #region PROPRIEDADES
+        public PRT_PrestadoresDTO Prestador { get { return Item; } set { Item = value; } }
 
-        public PRT_PrestadoresDTO Prestador
+        public List<PRT_PrestadoresDTO> ListaPrestadores { set { Lista = value; } }
+
+        /// <summary>The screen opens on a new item, whichever row the list focuses.</summary>
+        protected override void OnLoad(EventArgs e) { base.OnLoad(e); Item = null; }
+
+        protected override PRT_PrestadoresDTO NovoItem()
         {
-            get { return _prestador; }
-            set
-            {
-                _prestador = value ?? new PRT_PrestadoresDTO { CodigosCliente = "TODOS", Origem = "Geral", DataInicial = DateTime.Now, DataFinal = DateTime.Now.AddYears(2) };
-                pgPrestador.SelectedObject = _prestador;
-            }
+            return new PRT_PrestadoresDTO { CodigosCliente = "TODOS", Origem = "Geral", DataInicial = DateTime.Now, DataFinal = DateTime.Now.AddYears(2) };
         }
 
-        public List<PRT_PrestadoresDTO> ListaPrestadores
+        protected override void Recarregar() { _negocios.RetornaTodosPrestadores(); }
+
+        protected override string Validar(PRT_PrestadoresDTO pPrestador)
         {
-            set { gcPrestadores.DataSource = value; }
+            return string.IsNullOrWhiteSpace(pPrestador.Nome) ? "Informe o nome do prestador." : null;
         }
 
-        #endregion
-
-        #region EVENTOS
-
-        private void frmPrestador_Load(object sender, EventArgs e)
+        protected override bool Salvar()
         {
-            _negocios.RetornaTodosPrestadores();
-            Prestador = null;
-        }
-
-        private void gvPrestadores_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
-        {
-            if (e.FocusedRowHandle >= 0)
-                Prestador = (PRT_PrestadoresDTO)gvPrestadores.GetFocusedRow();
-        }
-
-        private void btnNovo_Click(object sender, EventArgs e)
-        {
-            Prestador = null;
-        }
-
-        private void btnSalvar_Click(object sender, EventArgs e)
-        {
-            if (string.IsNullOrWhiteSpace(Prestador.Nome))
-            {
-                XtraMessageBox.Show("Informe o nome do prestador.", "Atenção");
-                return;
-            }
             if (_negocios.SalvarPrestador())
             {
-                XtraMessageBox.Show("Salvo com sucesso", "Atenção");
                 Prestador = null;
+                return true;
             }
+            XtraMessageBox.Show("Erro ao salvar", "Atenção");
+            return false;
+        }
+
+        protected override bool Existe(PRT_PrestadoresDTO pPrestador) { return pPrestador.Codigo > 0; }
+
+        protected override string Nome(PRT_PrestadoresDTO pPrestador) { return "o prestador " + pPrestador.Nome; }
+
+        protected override void Excluir(PRT_PrestadoresDTO pPrestador)
+        {
+            if (_negocios.ExcluirPrestador())
+                Prestador = null;
             else
-                XtraMessageBox.Show("Erro ao salvar", "Atenção");
+                XtraMessageBox.Show("Erro ao tentar excluir.", "Atenção");
         }
-
-        private void btnExcluir_Click(object sender, EventArgs e)
-        {
-            if (Prestador.Codigo > 0 && MBoxUtil.Abrir("Atenção", "Deseja excluir o prestador " + Prestador.Nome + "?", "PRESTADORES DE SERVIÇO", true) == DialogResult.Yes)
-            {
-                if (_negocios.ExcluirPrestador())
-                    Prestador = null;
-                else
-                    XtraMessageBox.Show("Erro ao tentar excluir.", "Atenção");
-            }
-        }
-
-        #endregion
-
-        #region COMPONENTES
-
-        private GridControl gcPrestadores;
-        private GridView gvPrestadores;
-        private PropertyGrid pgPrestador;
-        private FlowLayoutPanel flpBotoes;
-        private SimpleButton btnNovo;
-        private SimpleButton btnSalvar;
-        private SimpleButton btnExcluir;
-
-        private void InitializeComponent()
-        {
-            gcPrestadores = new GridControl();
-            gvPrestadores = new GridView(gcPrestadores);
-            pgPrestador = new PropertyGrid();
-            flpBotoes = new FlowLayoutPanel();
-            btnNovo = new SimpleButton { Text = "NOVO", Width = 120 };
-            btnSalvar = new SimpleButton { Text = "SALVAR", Width = 120 };
-            btnExcluir = new SimpleButton { Text = "EXCLUIR", Width = 120 };
-
-            gcPrestadores.MainView = gvPrestadores;
-            gcPrestadores.Dock = DockStyle.Fill;
-            gvPrestadores.FocusedRowChanged += gvPrestadores_FocusedRowChanged;
-            pgPrestador.Dock = DockStyle.Right;
-            pgPrestador.Width = 340;
-            flpBotoes.Dock = DockStyle.Bottom;
-            flpBotoes.Height = 35;
-            flpBotoes.Controls.AddRange(new Control[] { btnNovo, btnSalvar, btnExcluir });
-            btnNovo.Click += btnNovo_Click;
-            btnSalvar.Click += btnSalvar_Click;
-            btnExcluir.Click += btnExcluir_Click;
-
-            Controls.Add(gcPrestadores);
-            Controls.Add(pgPrestador);
-            Controls.Add(flpBotoes);
-            ClientSize = new System.Drawing.Size(900, 500);
-            StartPosition = FormStartPosition.CenterParent;
-            Text = "PRESTADORES DE SERVIÇO";
-            Load += frmPrestador_Load;
-        }
-
-        #endregion
     }
 }

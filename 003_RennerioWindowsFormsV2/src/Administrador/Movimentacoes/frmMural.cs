@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 using Rennerio.Classes;
 using Rennerio.Negocios.Monitoramento.Movimentacoes;
 using Rennerio.View.Monitoramento.Movimentacoes;
+using Rennerio.WindowsForms.V2.Processador.Cadastros;
 
 namespace Rennerio.WindowsForms.V2.Administrador.Movimentacoes
 {
@@ -14,123 +12,52 @@ namespace Rennerio.WindowsForms.V2.Administrador.Movimentacoes
     /// Bulletin of procedures: the administrator writes the items (MURAL ADM); the operator desk
     /// opens it read-only (MURAL DE PROCESSOS).
     /// </summary>
-    public class frmMural : Form, IMuralView
+    public class frmMural : frmCadastroProcessador<ADM_MuralDTO>, IMuralView
     {
-        private MuralNegocios _negocios;
-        private ADM_MuralDTO _item;
+        private readonly MuralNegocios _negocios;
 
-        public frmMural(bool pSomenteLeitura)
+        public frmMural(bool pSomenteLeitura) : base("MURAL")
         {
-            InitializeComponent();
             _negocios = new MuralNegocios(this);
-
             flpBotoes.Visible = !pSomenteLeitura;
             pgItem.Enabled = !pSomenteLeitura;
         }
 
-        #region PROPRIEDADES
+        public List<ADM_MuralDTO> ListaMural { set { Lista = value; } }
 
-        public List<ADM_MuralDTO> ListaMural
+        ADM_MuralDTO IMuralView.Item { get { return Item; } set { Item = value; } }
+
+        /// <summary>The screen opens on a new item, whichever row the list focuses.</summary>
+        protected override void OnLoad(EventArgs e) { base.OnLoad(e); Item = null; }
+
+        protected override ADM_MuralDTO NovoItem()
         {
-            set { gcMural.DataSource = value; }
+            return new ADM_MuralDTO { DataCriacao = DateTime.Now, UsuarioAbriu = _negocios.UsuarioConectado.NomeUsuario };
         }
 
-        public ADM_MuralDTO Item
+        protected override void Recarregar() { _negocios.CarregaListaMural(); }
+
+        protected override string Validar(ADM_MuralDTO pItem)
         {
-            get { return _item; }
-            set
-            {
-                _item = value ?? new ADM_MuralDTO { DataCriacao = DateTime.Now, UsuarioAbriu = _negocios.UsuarioConectado.NomeUsuario };
-                pgItem.SelectedObject = _item;
-            }
+            return string.IsNullOrWhiteSpace(pItem.Titulo) ? "Informe o título." : null;
         }
 
-        #endregion
-
-        #region EVENTOS
-
-        private void frmMural_Load(object sender, EventArgs e)
+        protected override bool Salvar()
         {
-            _negocios.CarregaListaMural();
-            Item = null;
-        }
-
-        private void gvMural_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
-        {
-            if (e.FocusedRowHandle >= 0)
-                Item = (ADM_MuralDTO)gvMural.GetFocusedRow();
-        }
-
-        private void btnNovo_Click(object sender, EventArgs e)
-        {
-            Item = null;
-        }
-
-        private void btnSalvar_Click(object sender, EventArgs e)
-        {
-            if (string.IsNullOrWhiteSpace(Item.Titulo))
-            {
-                XtraMessageBox.Show("Informe o título.", "Atenção");
-                return;
-            }
             if (_negocios.SalvarItemMural())
-                XtraMessageBox.Show("Salvo com sucesso", "Atenção");
-            else
-                XtraMessageBox.Show("Erro ao salvar", "Atenção");
+                return true;
+            XtraMessageBox.Show("Erro ao salvar", "Atenção");
+            return false;
         }
 
-        private void btnExcluir_Click(object sender, EventArgs e)
+        protected override bool Existe(ADM_MuralDTO pItem) { return pItem.Codigo > 0; }
+
+        protected override string Nome(ADM_MuralDTO pItem) { return "o item " + pItem.Titulo; }
+
+        protected override void Excluir(ADM_MuralDTO pItem)
         {
-            if (Item.Codigo > 0 && XtraMessageBox.Show("Deseja excluir o item " + Item.Titulo + "?", "Atenção", MessageBoxButtons.YesNo) == DialogResult.Yes)
-            {
-                if (!_negocios.ExcluirItemMural())
-                    XtraMessageBox.Show("Erro ao tentar excluir.", "Atenção");
-            }
+            if (!_negocios.ExcluirItemMural())
+                XtraMessageBox.Show("Erro ao tentar excluir.", "Atenção");
         }
-
-        #endregion
-
-        #region COMPONENTES
-
-        private GridControl gcMural;
-        private GridView gvMural;
-        private PropertyGrid pgItem;
-        private FlowLayoutPanel flpBotoes;
-        private SimpleButton btnNovo;
-        private SimpleButton btnSalvar;
-        private SimpleButton btnExcluir;
-
-        private void InitializeComponent()
-        {
-            gcMural = new GridControl();
-            gvMural = new GridView(gcMural);
-            pgItem = new PropertyGrid();
-            flpBotoes = new FlowLayoutPanel();
-            btnNovo = new SimpleButton { Text = "NOVO", Width = 120 };
-            btnSalvar = new SimpleButton { Text = "SALVAR", Width = 120 };
-            btnExcluir = new SimpleButton { Text = "EXCLUIR", Width = 120 };
-
-            gcMural.MainView = gvMural;
-            gcMural.Dock = DockStyle.Fill;
-            gvMural.FocusedRowChanged += gvMural_FocusedRowChanged;
-            pgItem.Dock = DockStyle.Right;
-            pgItem.Width = 340;
-            flpBotoes.Dock = DockStyle.Bottom;
-            flpBotoes.Height = 35;
-            flpBotoes.Controls.AddRange(new Control[] { btnNovo, btnSalvar, btnExcluir });
-            btnNovo.Click += btnNovo_Click;
-            btnSalvar.Click += btnSalvar_Click;
-            btnExcluir.Click += btnExcluir_Click;
-
-            Controls.Add(gcMural);
-            Controls.Add(pgItem);
-            Controls.Add(flpBotoes);
-            ClientSize = new System.Drawing.Size(900, 500);
-            StartPosition = FormStartPosition.CenterParent;
-            Text = "MURAL";
-            Load += frmMural_Load;
-        }
-
-        #endregion
     }
 }

@@ -8,7 +8,8 @@ using Rennerio.WindowsForms.V2.Componentes;
 namespace Rennerio.WindowsForms.V2.Processador.Cadastros
 {
     /// <summary>
-    /// The shape the console's plain registrations (frmPlacaLinear, frmSocket, frmSerial) share: the list of
+    /// The shape the plain registrations (the console's frmPlacaLinear, frmSocket, frmSerial; the administrator's
+    /// frmComandoSSH, frmContactID, frmPrestador, frmMural) share: the list of
     /// registered items, the item picked from it (or a new one) edited beside it, and NOVO / SALVAR / EXCLUIR. Each
     /// registration says how it loads, validates, saves and deletes through its presenter.
     /// </summary>
