@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Rennerio.Classes;
 using Rennerio.DataAccess;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Rennerio.Tests.Forms;
 using Rennerio.Tests.Integracoes;
@@ -74,6 +75,21 @@ namespace Rennerio.Tests.Processador
                 Assert.Equal(1, comFace.Faces);
                 Assert.Null(tela.Usuarios.Single(u => u.ID == 8).FaceOBJ);
             }
+        }
+
+        [Fact]
+        public void O_leitor_facial_Intelbras_recebe_o_servidor_de_imagens_informado()
+        {
+            var pedidos = new List<string>();
+            using (var leitor = new ServidorHttpTeste((pedido, corpo) => { lock (pedidos) pedidos.Add(pedido.RawUrl); return (200, "OK", null); }))
+            using (var tela = new frmConfigIntelbrasFacial(new PRO_Intelbras_FacialDTO { CodigoCliente = Cliente, Descricao = "INTELBRAS CONSOLE", Host = "127.0.0.1", Porta = leitor.Porta.ToString(), Usuario = "admin", Senha = "admin" }))
+            {
+                tela.Show();
+                Tela.Controle<TextEdit>(tela, "txtHostAPI").Text = "127.0.0.1";
+                Tela.Controle<TextEdit>(tela, "txtPortaAPI").Text = "8090";
+                Assert.EndsWith(":Atenção", Tela.Clicar(tela, "btnDefinirServidor").Single());
+            }
+            Assert.Contains(pedidos, p => p.Contains("configManager.cgi?action=setConfig") && p.Contains("Address=127.0.0.1") && p.Contains("Port=8090"));
         }
 
         [Fact]
