@@ -1,5 +1,6 @@
 using Rennerio.Classes;
 using Rennerio.Framework.Linear;
+using Rennerio.Tests.Integracoes;
 using System;
 using System.Linq;
 using System.Net;
@@ -56,10 +57,7 @@ namespace Rennerio.Tests.Framework
         [Fact]
         public void ModuloForaDoArRecusaEnvioMasNaoApagar()
         {
-            var livre = new TcpListener(IPAddress.Loopback, 0);
-            livre.Start();
-            var porta = ((IPEndPoint)livre.LocalEndpoint).Port.ToString();
-            livre.Stop();
+            var porta = ServidorHttpTeste.PortaLivre().ToString();
             var modulo = new PRO_ModuloGuaritaDTO { HostIP = "127.0.0.1", ModoClient = true, PortaTCPUm = porta };
             var controle = new PRT_DispositivoDTO { Tipo = "CONTROLE REMOTO", Code = "1ABCDEF", NumeroApartamento = "101" };
 

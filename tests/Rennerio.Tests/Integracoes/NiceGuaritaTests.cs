@@ -23,10 +23,7 @@ namespace Rennerio.Tests.Integracoes
         [Fact]
         public void PassagensDeControleRemotoEDeTagChegamComoEventos()
         {
-            var livre = new TcpListener(IPAddress.Loopback, 0);
-            livre.Start();
-            int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
-            livre.Stop();
+            int porta = ServidorHttpTeste.PortaLivre();
 
             var eventos = new BlockingCollection<EventoAbstrataArgs>();
             var servidor = new ConexaoGuaritaServer();

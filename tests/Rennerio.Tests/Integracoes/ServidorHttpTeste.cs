@@ -16,12 +16,19 @@ namespace Rennerio.Tests.Integracoes
         private readonly HttpListener _listener = new HttpListener();
         public int Porta { get; }
 
-        public ServidorHttpTeste(Func<HttpListenerRequest, string, (int Status, string Corpo, string Desafio)> responde)
+        /// <summary>A port of this machine that nothing listens on: for a server the test starts on it, or a device that is off the air.</summary>
+        public static int PortaLivre()
         {
             var livre = new TcpListener(IPAddress.Loopback, 0);
             livre.Start();
-            Porta = ((IPEndPoint)livre.LocalEndpoint).Port;
+            int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
             livre.Stop();
+            return porta;
+        }
+
+        public ServidorHttpTeste(Func<HttpListenerRequest, string, (int Status, string Corpo, string Desafio)> responde)
+        {
+            Porta = PortaLivre();
             _listener.Prefixes.Add($"http://127.0.0.1:{Porta}/");
             _listener.Start();
             new Thread(() =>

@@ -4,6 +4,7 @@ using Rennerio.Negocios.Processador.Movimentacoes;
 using Rennerio.View.Processador.Movimentacoes;
 using DevExpress.XtraEditors;
 using Rennerio.Tests.Forms;
+using Rennerio.Tests.Integracoes;
 using Rennerio.WindowsForms.V2.Processador.Cadastros;
 using Rennerio.WindowsForms.V2.Processador.Conexoes;
 using Rennerio.WindowsForms.V2.Processador.Movimentacoes;
@@ -316,10 +317,7 @@ namespace Rennerio.Tests.Processador
         [Fact]
         public void A_integracao_UTech_entra_no_PABX_e_a_transferencia_discada_so_segue_quando_o_PABX_a_estabelece()
         {
-            var escuta = new TcpListener(IPAddress.Loopback, 0);
-            escuta.Start();
-            int porta = ((IPEndPoint)escuta.LocalEndpoint).Port;
-            escuta.Stop();
+            int porta = ServidorHttpTeste.PortaLivre();
             var pabx = new WebSocketServer(IPAddress.Loopback, porta);
             pabx.AddWebSocketService<PabxUtech>("/", b => b.Protocol = "websocket-protocol");
             pabx.Start();

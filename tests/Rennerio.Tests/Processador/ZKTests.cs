@@ -3,6 +3,7 @@ using Rennerio.DataAccess;
 using Rennerio.Framework.Zabbix;
 using Rennerio.Framework.ZK;
 using Rennerio.Tests.Forms;
+using Rennerio.Tests.Integracoes;
 using Rennerio.WindowsForms.V2.Processador.Conexoes;
 using Rennerio.WindowsForms.V2.Processador.Movimentacoes;
 using DevExpress.XtraEditors;
@@ -10,12 +11,7 @@ using DevExpress.XtraGrid;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Text;
-using System.Threading;
 using Xunit;
 
 namespace Rennerio.Tests.Processador
@@ -78,33 +74,15 @@ namespace Rennerio.Tests.Processador
         [Fact]
         public void O_monitoramento_Zabbix_entra_com_o_usuario_e_assina_cada_consulta_com_o_token()
         {
-            var escuta = new TcpListener(IPAddress.Loopback, 0);
-            escuta.Start();
             var recebidos = new List<JObject>();
-            var servidor = new Thread(() =>
+            var respostas = new Queue<string>(new[] { "\"TOKEN1\"", "[{\"eventid\":\"5\",\"r_eventid\":\"0\"}]" });
+            using (var servidor = new ServidorHttpTeste((pedido, corpo) =>
             {
-                foreach (var resposta in new[] { "\"TOKEN1\"", "[{\"eventid\":\"5\",\"r_eventid\":\"0\"}]" })
-                    using (var cliente = escuta.AcceptTcpClient())
-                    {
-                        var leitor = new StreamReader(cliente.GetStream(), Encoding.UTF8);
-                        int tamanho = 0;
-                        string linha;
-                        while ((linha = leitor.ReadLine()) != "")
-                            if (linha.StartsWith("Content-Length:", StringComparison.OrdinalIgnoreCase))
-                                tamanho = int.Parse(linha.Substring(15).Trim());
-                        var corpo = new char[tamanho];
-                        leitor.ReadBlock(corpo, 0, tamanho);
-                        recebidos.Add(JObject.Parse(new string(corpo)));
-                        var json = Encoding.UTF8.GetBytes("{\"jsonrpc\":\"2.0\",\"result\":" + resposta + ",\"id\":1}");
-                        var cabecalho = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Type: application/json\r\nContent-Length: " + json.Length + "\r\nConnection: close\r\n\r\n");
-                        cliente.GetStream().Write(cabecalho, 0, cabecalho.Length);
-                        cliente.GetStream().Write(json, 0, json.Length);
-                    }
-            }) { IsBackground = true };
-            servidor.Start();
-            try
+                recebidos.Add(JObject.Parse(corpo));
+                return (200, "{\"jsonrpc\":\"2.0\",\"result\":" + respostas.Dequeue() + ",\"id\":1}", null);
+            }))
             {
-                var zabbix = new ZabbixAPI("monitor", "segredo", "http://127.0.0.1:" + ((IPEndPoint)escuta.LocalEndpoint).Port + "/zabbix");
+                var zabbix = new ZabbixAPI("monitor", "segredo", "http://127.0.0.1:" + servidor.Porta + "/zabbix");
 
                 zabbix.login();
                 var problemas = Newtonsoft.Json.JsonConvert.DeserializeObject<ZabbixAPI.Retorno<ZabbixAPI.Problem[]>>(zabbix.jsonResponse("problem.get", new { recent = "true" }));
@@ -116,20 +94,12 @@ namespace Rennerio.Tests.Processador
                 Assert.Equal("TOKEN1", (string)recebidos[1]["auth"]);
                 Assert.Equal("5", problemas.result.Single().eventid);
             }
-            finally
-            {
-                escuta.Stop();
-            }
         }
 
         [Fact]
         public void Sem_servidor_Zabbix_o_login_falha_e_nada_e_monitorado()
         {
-            var escuta = new TcpListener(IPAddress.Loopback, 0);
-            escuta.Start();
-            int porta = ((IPEndPoint)escuta.LocalEndpoint).Port;
-            escuta.Stop();
-            var zabbix = new ZabbixAPI("monitor", "segredo", "http://127.0.0.1:" + porta);
+            var zabbix = new ZabbixAPI("monitor", "segredo", "http://127.0.0.1:" + ServidorHttpTeste.PortaLivre());
 
             zabbix.login();
             zabbix.logout();

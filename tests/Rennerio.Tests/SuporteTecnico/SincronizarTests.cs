@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json.Linq;
@@ -49,7 +48,7 @@ namespace Rennerio.Tests.SuporteTecnico
             var usuarios = new List<JObject>();
             using (var terminal = new ServidorHttpTeste((pedido, corpo) => Responde(pedido, corpo, usuarios)))
             {
-                Sincroniza(terminal.Porta, PortaFechada(), out PRT_PessoaDTO pessoa, out string notas);
+                Sincroniza(terminal.Porta, ServidorHttpTeste.PortaLivre(), out PRT_PessoaDTO pessoa, out string notas);
 
                 Assert.Equal(pessoa.CodigoPessoa, (long)usuarios.Single()["id"]);
                 Assert.Single(notas.Split('\n'), n => n.Contains("Conectou!"));
@@ -121,15 +120,6 @@ namespace Rennerio.Tests.SuporteTecnico
                 residenteDAO.Excluir(residente);
                 rotaDAO.Excluir(rota);
             }
-        }
-
-        private static int PortaFechada()
-        {
-            var livre = new TcpListener(IPAddress.Loopback, 0);
-            livre.Start();
-            int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
-            livre.Stop();
-            return porta;
         }
     }
 }
