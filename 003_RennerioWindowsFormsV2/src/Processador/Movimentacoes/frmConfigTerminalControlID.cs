@@ -21,6 +21,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
         {
             _terminal = pTerminal;
             _negocios = new ConfigurarTermControlIDNegocios(this);
+            // No list beside the actions here: the results fill the screen.
+            lstResultados.Dock = System.Windows.Forms.DockStyle.Fill;
+            lstResultados.BringToFront();
             AdicionarAcao("btnDeviceID", "GRAVAR DEVICE ID", GravarDeviceID);
             AdicionarAcao("btnDataHora", "ATUALIZAR DATA E HORA", () => Conectar(c => c.setDataHora(System.DateTime.Now)) ? "enviada" : "o terminal recusou");
             AdicionarAcao("btnCartoes", "ENVIAR CARTÕES", EnviarCartoes);
