@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using System.Drawing;
-using System.Windows.Forms;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 using Rennerio.Classes;
 using Rennerio.Negocios.Monitoramento.Consultas;
 using Rennerio.View.Monitoramento.Consultas;
@@ -12,51 +9,25 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Consultas
     /// <summary>
     /// Consulta dos horarios personalizados de rota do cliente; o duplo clique escolhe o horario.
     /// </summary>
-    public class frmCRotaHorarioPersonalizado : Form, ICRotaHorarioPersonalizadoView
+    public class frmCRotaHorarioPersonalizado : frmConsulta<PRO_RotaHorarioPersonalizadoDTO>, ICRotaHorarioPersonalizadoView
     {
         private readonly CRotaHorarioPersonalizadoNegocios _negocios;
-        private readonly BindingSource BSRotaHorarioPersonalizadoDTO = new BindingSource();
-        private readonly GridControl gcHorarios = new GridControl();
-        private readonly GridView gvHorarios = new GridView();
 
         public int CodigoCliente { get; set; }
 
-        public PRO_RotaHorarioPersonalizadoDTO HorarioSelecionado { get; set; }
+        public PRO_RotaHorarioPersonalizadoDTO HorarioSelecionado { get { return Selecionado; } set { Selecionado = value; } }
 
-        public List<PRO_RotaHorarioPersonalizadoDTO> ListaHorarios
+        public List<PRO_RotaHorarioPersonalizadoDTO> ListaHorarios { set { Lista = value; } }
+
+        public frmCRotaHorarioPersonalizado(int pCodigoCliente) : base("HORARIO PERSONALIZADO", new Size(600, 360))
         {
-            set { BSRotaHorarioPersonalizadoDTO.DataSource = value; }
-        }
-
-        public frmCRotaHorarioPersonalizado(int pCodigoCliente)
-        {
-            Text = "HORARIO PERSONALIZADO";
-            StartPosition = FormStartPosition.CenterParent;
-            ClientSize = new Size(600, 360);
-
-            gcHorarios.Dock = DockStyle.Fill;
-            gcHorarios.MainView = gvHorarios;
-            gvHorarios.GridControl = gcHorarios;
-            gvHorarios.Columns.AddVisible("Descricao", "DESCRIÇÃO");
-            gvHorarios.Columns.AddVisible("HoraInicial", "HORA INICIAL");
-            gvHorarios.Columns.AddVisible("HoraFinal", "HORA FINAL");
-            gvHorarios.OptionsBehavior.Editable = false;
-            gvHorarios.RowClick += gvHorarios_RowClick;
-            gcHorarios.DataSource = BSRotaHorarioPersonalizadoDTO;
-            Controls.Add(gcHorarios);
+            gvLista.Columns.AddVisible("Descricao", "DESCRIÇÃO");
+            gvLista.Columns.AddVisible("HoraInicial", "HORA INICIAL");
+            gvLista.Columns.AddVisible("HoraFinal", "HORA FINAL");
 
             CodigoCliente = pCodigoCliente;
             _negocios = new CRotaHorarioPersonalizadoNegocios(this);
             _negocios.RetornaListaHorarios();
-        }
-
-        private void gvHorarios_RowClick(object sender, RowClickEventArgs e)
-        {
-            if (e.RowHandle >= 0 && e.Clicks == 2 && e.Button == MouseButtons.Left)
-            {
-                HorarioSelecionado = (PRO_RotaHorarioPersonalizadoDTO)gvHorarios.GetFocusedRow();
-                DialogResult = DialogResult.OK;
-            }
         }
     }
 }
