@@ -58,7 +58,7 @@ namespace Rennerio.Tests.Processador
         }
 
         [Fact]
-        public void F5_recarrega_os_equipamentos_e_F6_abre_a_instalacao_inicial()
+        public void F5_recarrega_as_placas_o_menu_da_placa_abre_sua_configuracao_e_F6_a_instalacao_inicial()
         {
             using (var console = AbrirConsole())
             {
@@ -67,7 +67,9 @@ namespace Rennerio.Tests.Processador
 
                 teclado.Invoke(console, new object[] { new KeyEventArgs(Keys.F5) });
                 Application.DoEvents();
-                Assert.Contains(Tela.Controle<BindingSource>(console, "BSPROPlacaDTO").Cast<PRO_PlacaDTO>(), p => p.Codigo == placa.Codigo);
+                var placas = Tela.Controle<GridView>(console, "gvEquipPlacasControladoras");
+                placas.FocusedRowHandle = Enumerable.Range(0, placas.RowCount).First(h => ((PRO_PlacaDTO)placas.GetRow(h)).Codigo == placa.Codigo);
+                Assert.Contains("frmConfigurarPlacaLinear:CONFIGURAÇÃO LINEAR - PLACA CONTROLADORA", Tela.Clicar(console, "tsmConfigPlacaLinearEthernet"));
 
                 Assert.Contains(Tela.Fechando(console, () => teclado.Invoke(console, new object[] { new KeyEventArgs(Keys.F6) })), s => s.StartsWith("frmInstalacaoInicial:"));
                 new PRO_PlacaDAO().Excluir(placa);
