@@ -47,7 +47,7 @@ namespace Rennerio.Tests.PortariaVirtual
                 using (var tela = new frmFecharEvento())
                 {
                     tela.Show();
-                    Focar(Tela.Controle<GridView>(tela, "gvCategorias"), null);
+                    Focar(Tela.Controle<GridView>(tela, "gvLista"), null);
                     Assert.EndsWith(":Atenção", Tela.Clicar(tela, "btnFinalizar").Single());
                     Assert.Equal(DialogResult.None, tela.DialogResult);
                 }
@@ -56,7 +56,7 @@ namespace Rennerio.Tests.PortariaVirtual
                 using (var tela = new frmFecharEvento())
                 {
                     tela.Show();
-                    Focar(Tela.Controle<GridView>(tela, "gvCategorias"), "VISITA LIBERADA PV");
+                    Focar(Tela.Controle<GridView>(tela, "gvLista"), "VISITA LIBERADA PV");
                     Assert.Empty(Tela.Clicar(tela, "btnFinalizar"));
                     Assert.Equal(DialogResult.OK, tela.DialogResult);
                     Assert.True(negocios.FecharEvento(codigo, "", tela.CategoriaEvento, null));

@@ -7,7 +7,8 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Consultas
 {
     /// <summary>
     /// The shape the lookups written from their callers share (frmCFrase, frmCRotaHorarioPersonalizado,
-    /// frmCLeitorFacial): the rows their presenter lists, and a double click on one answers OK with it in Selecionado.
+    /// frmCLeitorFacial, frmFecharEvento): the rows their presenter lists, and a double click on one answers OK with it
+    /// in Selecionado.
     /// </summary>
     public abstract class frmConsulta<T> : Form where T : class
     {

@@ -3,11 +3,10 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 using Rennerio.Classes;
 using Rennerio.Negocios.Monitoramento.Movimentacoes;
 using Rennerio.View.Monitoramento.Movimentacoes;
+using Rennerio.WindowsForms.V2.PortariaVirtual.Consultas;
 
 namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
 {
@@ -15,53 +14,30 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
     /// Ao finalizar um evento, o operador escolhe a categoria do evento; a tela principal fecha o
     /// evento com CategoriaEvento quando esta tela devolve OK.
     /// </summary>
-    public class frmFecharEvento : Form, IFecharEventoView
+    public class frmFecharEvento : frmConsulta<ADM_CategoriaEventosDTO>, IFecharEventoView
     {
         private readonly FecharEventoNegocios _negocios;
-        private readonly BindingSource BSCategoriaEventosDTO = new BindingSource();
-        private readonly GridControl gcCategorias = new GridControl();
-        private readonly GridView gvCategorias = new GridView();
         private readonly SimpleButton btnFinalizar;
 
-        public ADM_CategoriaEventosDTO CategoriaEvento { get; private set; }
+        public ADM_CategoriaEventosDTO CategoriaEvento { get { return Selecionado; } private set { Selecionado = value; } }
 
-        public List<ADM_CategoriaEventosDTO> ListaCategorias
+        public List<ADM_CategoriaEventosDTO> ListaCategorias { set { Lista = value; } }
+
+        public frmFecharEvento() : base("FINALIZAR EVENTO", new Size(480, 380))
         {
-            set { BSCategoriaEventosDTO.DataSource = value; }
-        }
+            gvLista.Columns.AddVisible("Descricao", "CATEGORIA");
 
-        public frmFecharEvento()
-        {
-            Text = "FINALIZAR EVENTO";
-            StartPosition = FormStartPosition.CenterParent;
-            ClientSize = new Size(480, 380);
-
-            gcCategorias.Location = new Point(12, 12);
-            gcCategorias.Size = new Size(456, 310);
-            gcCategorias.MainView = gvCategorias;
-            gvCategorias.GridControl = gcCategorias;
-            gvCategorias.Columns.AddVisible("Descricao", "CATEGORIA");
-            gvCategorias.OptionsBehavior.Editable = false;
-            gvCategorias.RowClick += gvCategorias_RowClick;
-            gcCategorias.DataSource = BSCategoriaEventosDTO;
-
-            btnFinalizar = new SimpleButton { Text = "FINALIZAR", Location = new Point(308, 334), Size = new Size(160, 34) };
+            btnFinalizar = new SimpleButton { Text = "FINALIZAR", Dock = DockStyle.Bottom, Height = 34 };
             btnFinalizar.Click += btnFinalizar_Click;
-            Controls.AddRange(new Control[] { gcCategorias, btnFinalizar });
+            Controls.Add(btnFinalizar);
 
             _negocios = new FecharEventoNegocios(this);
             _negocios.CarregarListaCategorias();
         }
 
-        private void gvCategorias_RowClick(object sender, RowClickEventArgs e)
-        {
-            if (e.RowHandle >= 0 && e.Clicks == 2 && e.Button == MouseButtons.Left)
-                btnFinalizar_Click(sender, e);
-        }
-
         private void btnFinalizar_Click(object sender, EventArgs e)
         {
-            CategoriaEvento = (ADM_CategoriaEventosDTO)gvCategorias.GetFocusedRow();
+            CategoriaEvento = (ADM_CategoriaEventosDTO)gvLista.GetFocusedRow();
             if (CategoriaEvento == null)
             {
                 XtraMessageBox.Show("Selecione a categoria do evento!", "Atenção");
