@@ -261,7 +261,7 @@ namespace Rennerio.Framework.Linear
         public static string RetornarNomeModo(byte pModo) => pModo.ToString();
         public static string RetornarNomeEndereco(byte pEndereco) => pEndereco.ToString();
         public static string RetornarNomeTipo(byte pTipo) => pTipo.ToString();
-        public static string RetornarNomeContadorHCS(byte pTipo, ushort pContador) => pContador.ToString();
+        public static string RetornarNomeContadorHCS(byte pTipo, ulong pContador) => pContador.ToString();
         public static string RetornarNomeSubEvento(byte pEvento, byte pInfo) => pInfo.ToString();
         public static string RetornarNomeNivel(byte pNivel) => pNivel.ToString();
         public static string RetornarNomeSetor(byte pSetor) => pSetor.ToString();

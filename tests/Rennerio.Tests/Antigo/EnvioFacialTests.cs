@@ -44,9 +44,14 @@ namespace Rennerio.Tests.Antigo
                     {
                         tela.Show();
                         Tela.Controle<GridView>(tela, "gvPessoas").SelectAll();
-                        Assert.Contains("MessageBoxForm:Atenção", Tela.Clicar(tela, "btnEnviarPessoas"));
-                        var relogio = Stopwatch.StartNew();
-                        while (!pedidos.Any(p => p.Contains("action=insert")) && relogio.ElapsedMilliseconds < 10000) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                        var abertas = Tela.Clicar(tela, "btnEnviarPessoas");
+                        // The reader's send goes on after the click returns and ends with its own message: both are closed.
+                        abertas.AddRange(Tela.Fechando(tela, () =>
+                        {
+                            var relogio = Stopwatch.StartNew();
+                            while (relogio.ElapsedMilliseconds < 3000) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                        }));
+                        Assert.Equal(2, abertas.Count(a => a == "MessageBoxForm:Atenção"));
                     }
                     string insercao = pedidos.Single(p => p.Contains("recordUpdater.cgi?action=insert"));
                     Assert.Contains("UserID=" + pessoa.CodigoPessoa, insercao);

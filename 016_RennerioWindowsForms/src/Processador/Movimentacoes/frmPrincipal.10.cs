@@ -9,19 +9,10 @@ using System.Web;
 using System.Windows.Forms;
 using AsterNET.Manager;
 using Rennerio.Classes;
-using Rennerio.Classes.DTO;
-using Rennerio.Classes.DTO.AWS;
-using Rennerio.Classes.DTO.Processador;
-using Rennerio.Classes.DTO.Processador.Movimentacoes;
 using Rennerio.Framework;
 using Rennerio.Negocios;
-using Rennerio.Negocios.Cadastros;
-using Rennerio.Negocios.Processador.AcessoRemoto;
 using Rennerio.Negocios.Processador.Cadastros;
-using Rennerio.Negocios.Processador.Cadastros_PLACAS;
-using Rennerio.Negocios.Processador.Cadastros_PLACAS.PLACAS_STAND_ALONE;
 using Rennerio.Negocios.Processador.Movimentacoes;
-using Rennerio.Negocios.Registros;
 using Rennerio.View.Processador.Movimentacoes;
 using DevExpress.Data;
 using DevExpress.Utils;
@@ -31,14 +22,11 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTab;
 using Newtonsoft.Json;
 using Renci.SshNet;
 using RestSharp;
-using Rennerio.WindowsForms.Processador.AcessoRemoto;
-using Formulario = Rennerio.Classes.Processador.Formulario;
 
 #endregion
 

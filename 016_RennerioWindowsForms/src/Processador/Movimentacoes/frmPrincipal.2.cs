@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Rennerio.Classes;
 using Rennerio.Negocios.Processador.Movimentacoes;
 using Rennerio.View.Processador.Movimentacoes;
+using Rennerio.WindowsForms.V2.Processador.Movimentacoes;
 
 namespace Rennerio.WindowsForms.Processador.Movimentacoes
 {
@@ -387,6 +388,9 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                 });
             }
         }
+
+        // This console has no Hikvision face-reader grid: the list its presenter hands in is not shown.
+        List<Classes.PRO_Hikvision_FacialDTO> IPrincipalView.FacialHik { set { } }
 
         #endregion
 

@@ -17,6 +17,10 @@ using Rennerio.DataAccess.Base;
 using Rennerio.Classes;
 using DevExpress.XtraGrid.Columns;
 using System.Text;
+using Rennerio.WindowsForms.V2.Componentes;
+using Rennerio.WindowsForms.V2.Processador.Cadastros;
+using Rennerio.WindowsForms.V2.Processador.Conexoes;
+using Rennerio.WindowsForms.V2.Processador.Movimentacoes;
 
 namespace Rennerio.WindowsForms.Processador.Movimentacoes
 {
@@ -49,34 +53,34 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                                     switch (_objMensagem.Comando)
                                     {
                                         case "CAD. USUARIO":
-                                            ((Conexoes.frmConexaoRemoteMIP)_ConexoesRemoteMIP.Formulario).AcionarReleDispositivo
+                                            ((V2.Processador.Conexoes.frmConexaoRemoteMIP)_ConexoesRemoteMIP.Formulario).AcionarReleDispositivo
                                                 (Convert.ToInt32(_objMensagem.Parametro3), Convert.ToInt32(_objMensagem.Parametro4));
                                             break;
 
                                         case "CAD. TEMPLATE":
-                                            ((Conexoes.frmConexaoRemoteMIP)_ConexoesRemoteMIP.Formulario).AcionarReleDispositivo
+                                            ((V2.Processador.Conexoes.frmConexaoRemoteMIP)_ConexoesRemoteMIP.Formulario).AcionarReleDispositivo
                                                 (Convert.ToInt32(_objMensagem.Parametro3), Convert.ToInt32(_objMensagem.Parametro4));
                                             break;
 
                                         case "ACIONAR RELE":
-                                            ((Conexoes.frmConexaoRemoteMIP)_ConexoesRemoteMIP.Formulario).AcionarReleDispositivo
+                                            ((V2.Processador.Conexoes.frmConexaoRemoteMIP)_ConexoesRemoteMIP.Formulario).AcionarReleDispositivo
                                                 (Convert.ToInt32(_objMensagem.Parametro3), Convert.ToInt32(_objMensagem.Parametro4));
                                             break;
 
                                         case "INICIA COLETA":
-                                            ((Conexoes.frmConexaoRemoteMIP)_ConexoesRemoteMIP.Formulario).ColetaRemota(Convert.ToInt32(_objMensagem.Parametro1));
+                                            ((V2.Processador.Conexoes.frmConexaoRemoteMIP)_ConexoesRemoteMIP.Formulario).ColetaRemota(Convert.ToInt32(_objMensagem.Parametro1));
                                             break;
 
                                         case "STATUS COLETA":
                                             try
                                             {
                                                 RepostaColeta _repostaColeta = new RepostaColeta();
-                                                _repostaColeta.Status = ((Conexoes.frmConexaoRemoteMIP)_ConexoesRemoteMIP.Formulario).StatusAtualColeta;
+                                                _repostaColeta.Status = ((V2.Processador.Conexoes.frmConexaoRemoteMIP)_ConexoesRemoteMIP.Formulario).StatusAtualColeta;
 
                                                 if (_repostaColeta.Status == "CONCLUIDA")
-                                                    _repostaColeta.Biometria = ((Conexoes.frmConexaoRemoteMIP)_ConexoesRemoteMIP.Formulario).Biometria;
+                                                    _repostaColeta.Biometria = ((V2.Processador.Conexoes.frmConexaoRemoteMIP)_ConexoesRemoteMIP.Formulario).Biometria;
                                                 else
-                                                    ((Conexoes.frmConexaoRemoteMIP)_ConexoesRemoteMIP.Formulario).StatusColeta();
+                                                    ((V2.Processador.Conexoes.frmConexaoRemoteMIP)_ConexoesRemoteMIP.Formulario).StatusColeta();
 
 
                                                 String Result = JsonConvert.SerializeObject(_repostaColeta);
@@ -259,7 +263,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                                         {
                                             AuxExecucao objAux = ListaEquipamentos.Where(w => w.CodigoCliente.Equals(-1) && w.Codigo.Equals(-2)).FirstOrDefault();
                                             if (objAux != null)
-                                                ((csConexaoAsterisk)objAux.Conexao).CreateNewDial(_objMensagem.Parametro2, _objMensagem.Parametro1);
+                                                ((Conexoes.csConexaoAsterisk)objAux.Conexao).CreateNewDial(_objMensagem.Parametro2, _objMensagem.Parametro1);
                                         }
                                     }
                                     catch (Exception ex)

@@ -5,9 +5,7 @@ using Rennerio.Negocios.Base;
 using Rennerio.Negocios.Processador.Movimentacoes;
 using Rennerio.View.Processador.Movimentacoes;
 using Rennerio.WindowsForms.V2.Componentes;
-using Rennerio.WindowsForms.Processador.AuxForms;
 using Rennerio.WindowsForms.Processador.Conexoes;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json;
@@ -22,6 +20,9 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using UCSAPICOMLib;
+using Rennerio.WindowsForms.V2.Processador.Cadastros;
+using Rennerio.WindowsForms.V2.Processador.Conexoes;
+using Rennerio.WindowsForms.V2.Processador.Movimentacoes;
 
 namespace Rennerio.WindowsForms.Processador.Movimentacoes
 {
@@ -387,7 +388,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                 {
                     AuxExecucao oEquipamento = ListaEquipamentos.Where(w => w.CodigoCliente == -1 && w.Codigo == -2).FirstOrDefault();
                     if (oEquipamento != null)
-                        ((csConexaoAsterisk)oEquipamento.Conexao).CreateNewDial("604", "2130#300");
+                        ((Conexoes.csConexaoAsterisk)oEquipamento.Conexao).CreateNewDial("604", "2130#300");
                 }
 
                 if (e.KeyCode == Keys.F6)
@@ -413,8 +414,10 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
         {
             try
             {   
-                clientRest = new RestClient("http://" + (_negocios.Parametro.HostServidor!= "192.168.0.210" ? "203.0.113.10" : "192.168.0.210") + ":1610/ValidaLicensaPV/");
-                requestRest = new RestRequest(Method.POST);
+                // The setting RENNERIO_LICENCA (host:port) points the check at this installation's licence server.
+                string servidorLicenca = Environment.GetEnvironmentVariable("RENNERIO_LICENCA") ?? (_negocios.Parametro.HostServidor!= "192.168.0.210" ? "203.0.113.10" : "192.168.0.210") + ":1610";
+                clientRest = new RestClient("http://" + servidorLicenca + "/ValidaLicensaPV/");
+                requestRest = new RestRequest("", Method.Post);
                 requestRest.AddHeader("Serial", UtilForms.GetIDHardDriveDisk().Trim());
                 responseRest = clientRest.Execute(requestRest);
 
@@ -438,7 +441,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                     }
                     else
                     {
-                        new frmLicensa();
+                        new V2.Sistema.frmLicensa();
                     }
                 }
             }
@@ -455,7 +458,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                 }
                 else
                 {
-                    new frmLicensa();
+                    new V2.Sistema.frmLicensa();
                 }
             }
         }

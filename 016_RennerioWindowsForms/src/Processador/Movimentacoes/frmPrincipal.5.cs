@@ -1,5 +1,4 @@
 using Rennerio.Classes;
-using Rennerio.Framework.Prop;
 using Rennerio.View.Processador.Movimentacoes;
 using Rennerio.WindowsForms.V2.Componentes;
 using DevExpress.XtraReports.UI;
@@ -12,19 +11,15 @@ using System.Linq;
 using System.Net.Mail;
 using System.Threading;
 using System.Windows.Forms;
-using Rennerio.Negocios.NegPlaca;
-using Rennerio.Negocios.NegModuloGuarita;
-using Rennerio.Negocios.NegRemote;
 using Rennerio.WindowsForms.Processador.Conexoes;
 using Rennerio.WindowsForms.Processador.Cadastros;
-using Rennerio.View.Portaria.Movimentacoes;
 using DevExpress.XtraGrid.Views.Base;
 using RestSharp;
 using Rennerio.Framework.Utils;
-using Rennerio.Negocios.NegPorteiroUTech;
-using Negocios;
-using SshNet.Model;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes;
+using Rennerio.WindowsForms.V2.Processador.Conexoes;
+using Rennerio.WindowsForms.V2.Processador.Movimentacoes;
+using Rennerio.WindowsForms.V2.Processador.Cadastros;
 
 namespace Rennerio.WindowsForms.Processador.Movimentacoes
 {

@@ -6,7 +6,6 @@ using Rennerio.View.Processador.Movimentacoes;
 using Rennerio.Framework.Util;
 using System.Threading;
 using Newtonsoft.Json;
-using AsteriskLib;
 using System.Diagnostics;
 using System.Net.Sockets;
 using Rennerio.Classes.Base;
@@ -14,29 +13,16 @@ using DevExpress.XtraEditors;
 using Rennerio.Classes;
 using Emgu.CV;
 using Emgu.CV.Structure;
-using Emgu.CV.UI;
 using Rennerio.Framework.ControlID.TerminalBiometrico;
 using RestSharp;
-using Net.Windsor.Onvif2;
 using System.Net;
-using Rennerio.Framework.Leitores;
 using Emgu.CV.CvEnum;
-using Rennerio.Framework.Soretto;
-using Rennerio.Framework.ComunicacaoRemota;
-using Rennerio.Framework.BioI5.Sintegra;
-using Rennerio.WindowsForms.V2.Util;
 using Rennerio.WindowsForms.Processador.Conexoes;
-using Rennerio.Classes.Cartoes;
-using Rennerio.Framework.Ghost;
-using Rennerio.Framework.Toision;
-using Rennerio.Framework.mBox;
-using Rennerio.Framework.ABB.Epower;
-using Rennerio.Framework.Terabyte.PontoEletronico;
-using Rennerio.Framework.BiometricExtract;
-using Galriren.Framework.LaMetric;
 using Rennerio.Framework.Zabbix;
 using DevExpress.XtraBars;
-using Galriren.Framework.WebHooks;
+using Rennerio.WindowsForms.V2.Componentes;
+using Rennerio.WindowsForms.V2.Processador.Conexoes;
+using Rennerio.WindowsForms.V2.Processador.Movimentacoes;
 
 namespace Rennerio.WindowsForms.Processador.Movimentacoes
 {
@@ -130,7 +116,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                                 // Login gets a 10 second timeout so one unreachable terminal
                                 // cannot hold up the loop for long. Any other status skips the
                                 // terminal until the next pass.
-                                IRestResponse response = UtilControlID.RetornaWSControlID(url_server + "login.fcgi", Method.POST, new UtilControlID.Login()
+                                RestResponse response = UtilControlID.RetornaWSControlID(url_server + "login.fcgi", Method.Post, new UtilControlID.Login()
                                 {
                                     login = terminal.Usuario,
                                     password = terminal.Senha
@@ -141,7 +127,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                                     UtilControlID.Session aut_p = JsonConvert.DeserializeObject<UtilControlID.Session>(response.Content);
                                     session = "session=" + aut_p.session;
 
-                                    response = UtilControlID.RetornaWSControlID(url_server + "load_objects.fcgi" + "?" + session, Method.POST, JsonConvert.SerializeObject(new UtilControlID.Objeto("devices")));
+                                    response = UtilControlID.RetornaWSControlID(url_server + "load_objects.fcgi" + "?" + session, Method.Post, JsonConvert.SerializeObject(new UtilControlID.Objeto("devices")));
 
                                     if (response.StatusCode == HttpStatusCode.OK)
                                     {
@@ -171,7 +157,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                                     // terminal with an IP address gets HostServidor, any other
                                     // host gets HostExternoServidor, and the port stays fixed at
                                     // 1610. The response is not checked.
-                                    response = UtilControlID.RetornaWSControlID(url_server + "set_configuration.fcgi" + "?" + session, Method.POST, JsonConvert.SerializeObject(dadosServidor));
+                                    response = UtilControlID.RetornaWSControlID(url_server + "set_configuration.fcgi" + "?" + session, Method.Post, JsonConvert.SerializeObject(dadosServidor));
                                 }
                             }
                             catch (Exception e)
@@ -272,7 +258,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                 threadSeriais.Join(TimeSpan.FromSeconds(7));
                 foreach (PRO_SerialDTO serial in BSSerialDTO.List)
                 {
-                    frmConexaoSerial conexao = new frmConexaoSerial(serial);
+                    Conexoes.frmConexaoSerial conexao = new Conexoes.frmConexaoSerial(serial);
                     conexao.onRecebeEmTela += Conexao_onRecebeEmTela;
                     conexao.Show();
                 }
@@ -702,7 +688,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                     AuxExecucao aux = new AuxExecucao() { Codigo = -2, CodigoCliente =-1, Tipo="Integracao Asterisk" };
 
                     //Inicializando a thread
-                    aux.ThreadObjeto = new Thread(t => { aux.Conexao = new csConexaoAsterisk(); });                    
+                    aux.ThreadObjeto = new Thread(t => { aux.Conexao = new Conexoes.csConexaoAsterisk(); });                    
                     // The Asterisk connection is built on its own thread, so a slow connect does
                     // not block the caller.
                     aux.ThreadObjeto.Start();

@@ -16,19 +16,17 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
     using Rennerio.View.Processador.Movimentacoes;
     using Rennerio.Framework.ControlID.TerminalBiometrico;
     using Rennerio.Framework.Utils;
-    using Componentes;
+    using V2.Componentes;
     using DevExpress.XtraGrid.Views.Grid;
     using NetSDK;
     using DevExpress.XtraEditors;
-    using Rennerio.View.Enumerados;
     using Rennerio.Framework;
     using Rennerio.WindowsForms.Processador.Cadastros;
     using Rennerio.WindowsForms.Processador.Conexoes;
-    using Rennerio.WindowsForms.AutoCadastro.Movimentacoes;
     using Rennerio.WindowsForms.SuporteTecnico.Movimentacao;
-    using Entidades = Rennerio.View.Entidades;
-    using Rennerio.WindowsForms.Monitoramento.Cadastros;
-    using Rennerio.WindowsForms.IP_DTHF.Movimentacao;
+    using Rennerio.WindowsForms.V2.Processador.Cadastros;
+    using Rennerio.WindowsForms.V2.Processador.Conexoes;
+    using Rennerio.WindowsForms.V2.Processador.Movimentacoes;
 
     public partial class frmPrincipal : Form, IPrincipalView
     {
@@ -242,7 +240,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
             try
             {
                 if (ClienteSelecionado != null)
-                    new SelbeLia.Cadastros.frmDVR(ClienteSelecionado.Codigo).ShowDialog();
+                    new V2.Imagens.Cadastros.frmDVR(ClienteSelecionado.Codigo).ShowDialog();
             }
             catch (Exception ex)
             {
@@ -268,7 +266,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
             try
             {
                 if (ClienteSelecionado != null)
-                    new frmTelaPrincipal(ClienteSelecionado.Codigo).ShowDialog();
+                    new V2.SuporteTecnico.Movimentacoes.GerenciarBiometriasAnviz(ClienteSelecionado.Codigo).ShowDialog();
             }
             catch (Exception ex)
             {
@@ -293,7 +291,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
             try
             {
                 if (ClienteSelecionado != null)
-                    new frmUsuarioControlID(ClienteSelecionado.Codigo).ShowDialog();
+                    new V2.SuporteTecnico.Movimentacoes.frmGerenciarBiometriasControlId(ClienteSelecionado.Codigo).ShowDialog();
             }
             catch (Exception ex)
             {
@@ -335,7 +333,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
 
                 // Login uses a 10000 ms timeout. The later calls in this method pass none, so they
                 // use whatever default RetornaWSControlID applies.
-                var responseLogin = UtilControlID.RetornaWSControlID(UrlBase + "login.fcgi", RestSharp.Method.POST, new UtilControlID.Login
+                var responseLogin = UtilControlID.RetornaWSControlID(UrlBase + "login.fcgi", RestSharp.Method.Post, new UtilControlID.Login
                 {
                     login = pTerminal.Usuario,
                     password = pTerminal.Senha
@@ -351,7 +349,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
 
 
                     string parametrosDevice = JsonConvert.SerializeObject(new UtilControlID.Objeto("devices"));
-                    var responseLogon = UtilControlID.RetornaWSControlID(UrlBase + "load_objects.fcgi" + @"?" + sessao, RestSharp.Method.POST, parametrosDevice);
+                    var responseLogon = UtilControlID.RetornaWSControlID(UrlBase + "load_objects.fcgi" + @"?" + sessao, RestSharp.Method.Post, parametrosDevice);
                     if (responseLogon.StatusCode == System.Net.HttpStatusCode.OK)
                     {
                         UtilControlID.Devices RetornoResponse = JsonConvert.DeserializeObject<UtilControlID.Devices>(responseLogon.Content);
@@ -366,11 +364,10 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
 
                     // The second argument picks the host the terminal will report to: HostDDNS
                     // when the terminal's base URL contains an "o" (which covers any "org"),
-                    // otherwise HostServidor. The first and third strings are passed as given;
-                    // their meaning is set by aa and z, which are not explained here.
-                    aa<string, string, string> localizarInfo = new aa<string, string, string>("5000", UrlBase.Contains("o") || UrlBase.Contains("org") ? _negocios.Parametro.HostDDNS : _negocios.Parametro.HostServidor, "1610");
-                    z<aa<string, string, string>> dsd = new z<aa<string, string, string>>(localizarInfo);
-                    var responseSetConfig = UtilControlID.RetornaWSControlID(UrlBase + "set_configuration.fcgi" + @"?" + sessao, RestSharp.Method.POST, JsonConvert.SerializeObject(dsd));
+                    // otherwise HostServidor, with a 5000 ms request timeout and port 1610.
+                    var localizarInfo = new { request_timeout = "5000", hostname = UrlBase.Contains("o") || UrlBase.Contains("org") ? _negocios.Parametro.HostDDNS : _negocios.Parametro.HostServidor, port = "1610" };
+                    var dsd = new { monitor = localizarInfo };
+                    var responseSetConfig = UtilControlID.RetornaWSControlID(UrlBase + "set_configuration.fcgi" + @"?" + sessao, RestSharp.Method.Post, JsonConvert.SerializeObject(dsd));
                     
                     if (responseSetConfig.StatusCode == System.Net.HttpStatusCode.OK)
                     {

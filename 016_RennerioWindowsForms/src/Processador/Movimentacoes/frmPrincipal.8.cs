@@ -5,14 +5,13 @@ using Rennerio.WindowsForms.Processador.Movimentacoes;
 using System;
 using System.Windows.Forms;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using System.ComponentModel;
-using DevExpress.XtraEditors.ViewInfo;
 using Rennerio.WindowsForms.V2.Processador.Cadastros;
 using Rennerio.WindowsForms.SuporteTecnico.Movimentacao;
-using Rennerio.WindowsForms.PortariaVirtual.Compartilhadas;
 using Rennerio.WindowsForms.Processador.Cadastros;
+using Rennerio.WindowsForms.V2.Processador.Movimentacoes;
+using Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacao;
 
 namespace Rennerio.WindowsForms.Processador.Movimentacoes
 {

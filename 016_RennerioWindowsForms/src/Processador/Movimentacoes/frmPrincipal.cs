@@ -54,7 +54,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
         /// Only the latest response is kept here. Each new call overwrites it, so a value read
         /// after another request belongs to that later request.
         /// </summary>
-        private IRestResponse responseRest;
+        private RestResponse responseRest;
 
         /// <summary>
         /// A Thread whose IsBackground is false keeps the process alive after the form closes,
@@ -82,7 +82,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
         /// A form must be created, shown and closed on the UI thread. Opening it from one of the
         /// worker threads above needs the same Invoke step as any other control.
         /// </summary>
-        private frmVirdiServer virdiServer;
+        private V2.Processador.Movimentacoes.frmVirdiServer virdiServer;
         private PRO_Int_PorteiroDTO porterioEvento;
 
         /// <summary>
