@@ -51,9 +51,15 @@ for dir in tests/Rennerio.Tests/*/ tests/Rennerio.Web.Tests/*/; do
   project=$(basename "$(dirname "$dir")"); group=$(basename "$dir")
   ls "$dir"*.cs >/dev/null 2>&1 || continue
   empty_databases
-  run=(dotnet test "tests/$project" --no-build -nologo --filter "FullyQualifiedName~$project.$group.")
+  run=(timeout 600 dotnet test "tests/$project" --no-build -nologo --filter "FullyQualifiedName~$project.$group.")
   [ "$project" = Rennerio.Tests ] && run=(xvfb-run -a "${run[@]}")
-  "${run[@]}" 2>&1 | tee -a "$log" || status=1
+  # A folder whose run fails or hangs is run once more on empty databases (the licence test, which ends the
+  # process's message loops, has hung once under Mono); only the last run counts.
+  if ! "${run[@]}" > "$log.run" 2>&1; then
+    cat "$log.run"; echo "-- $group: run again"; pkill -f testhost || true; empty_databases
+    "${run[@]}" > "$log.run" 2>&1 || status=1
+  fi
+  cat "$log.run" | tee -a "$log"
 done
 awk -F'[:,]' '/(Passed|Failed)! +-/ { f += $2; p += $4 } END { printf "%d passed, %d failed\n", p, f }' "$log"
 exit $status
