@@ -13,8 +13,8 @@ namespace Rennerio.Classes
     public class ADM_GrupoMonitoramentoDTO
     {
         /// <summary>
-        /// Codigo starts at 1 here, not 0 as in most other records. The key is an identity column,
-        /// so the stored value comes from the database.
+        /// Codigo starts at 1 here, not 0 as in most other records. The key is the position the
+        /// screen gives the group (01 to 30), not one the database generates.
         /// </summary>
         public ADM_GrupoMonitoramentoDTO()
         {
@@ -47,7 +47,7 @@ namespace Rennerio.Classes
         private string _numeroFila { get; set; }
 
         [Key]
-        [DatabaseGenerated(System.ComponentModel.DataAnnotations.Schema.DatabaseGeneratedOption.Identity)]
+        [DatabaseGenerated(System.ComponentModel.DataAnnotations.Schema.DatabaseGeneratedOption.None)]
         [Column("CodigoGrupoMonitoramento")]
         [JsonProperty("CodigoGrupoMonitoramento")]
         public virtual int Codigo

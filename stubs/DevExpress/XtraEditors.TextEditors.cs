@@ -181,6 +181,13 @@ namespace DevExpress.XtraEditors
                 else { SelectedIndex = -1; Text = Convert.ToString(value); }
             }
         }
+        /// <summary>An index outside the items is taken as no selection, as DevExpress does.</summary>
+        public new int SelectedIndex
+        {
+            get { return base.SelectedIndex; }
+            set { base.SelectedIndex = value >= 0 && value < Items.Count ? value : -1; }
+        }
+
         public event EventHandler EditValueChanged;
         protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); EditValueChanged?.Invoke(this, EventArgs.Empty); }
         protected override void OnTextUpdate(EventArgs e) { base.OnTextUpdate(e); EditValueChanged?.Invoke(this, EventArgs.Empty); }

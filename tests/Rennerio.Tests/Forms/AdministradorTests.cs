@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using Rennerio.Classes;
 using Rennerio.DataAccess;
 using Rennerio.WindowsForms.V2.Administrador.Cadastros;
 using Rennerio.WindowsForms.V2.Administrador.Movimentacoes;
@@ -9,7 +10,8 @@ using Xunit;
 namespace Rennerio.Tests.Forms
 {
     /// <summary>ADMINISTRADOR: its menus open the registration screens; a profile and a user of that profile are
-    /// registered; the importer saves the lines of a file.</summary>
+    /// registered; a user saved from the name box keeps the profile shown; a group is saved at the position chosen;
+    /// a screen permission is set for a profile; the importer saves the lines of a file.</summary>
     [Collection("RENNERIO_DB")]
     public class AdministradorTests
     {
@@ -62,6 +64,85 @@ namespace Rennerio.Tests.Forms
                 if (usuario != null) usuarioDAO.Excluir(usuario);
                 foreach (var perfil in perfilDAO.RetornarTodos().Where(p => p.Descricao == descricao))
                     perfilDAO.Excluir(perfil);
+            }
+        }
+
+        [Fact]
+        public void Um_usuario_salvo_direto_do_nome_fica_com_o_perfil_mostrado()
+        {
+            const string nome = "TESTE.PERFIL.MOSTRADO";
+            var perfilDAO = new ADM_PerfilUsuarioDAO();
+            var usuarioDAO = new ADM_UsuarioDAO();
+            var perfil = perfilDAO.GravarOuAtualizar(new ADM_PerfilUsuarioDTO { Descricao = "PERFIL TESTE MOSTRADO" });
+            try
+            {
+                using (var tela = new frmUsuario())
+                {
+                    tela.Show();
+                    var perfilMostrado = Tela.Controle<LookUpEdit>(tela, "luPerfilUsuario").EditValue;
+                    var txtNome = Tela.Controle<TextEdit>(tela, "txtNomeUsuario");
+                    tela.ActiveControl = txtNome;
+                    txtNome.Text = nome;
+                    // The click on SALVAR takes the focus from the name box before it saves.
+                    tela.ActiveControl = Tela.Controle<Control>(tela, "btnSalvarUsuario");
+                    Assert.EndsWith(":Atenção", Tela.Clicar(tela, "btnSalvarUsuario").Single());
+                    Assert.NotEqual(0, usuarioDAO.ValidarUsuarioSenha(nome).CodigoPerfil);
+                    Assert.Equal(perfilMostrado, usuarioDAO.ValidarUsuarioSenha(nome).CodigoPerfil);
+                }
+            }
+            finally
+            {
+                var usuario = usuarioDAO.ValidarUsuarioSenha(nome);
+                if (usuario != null) usuarioDAO.Excluir(usuario);
+                perfilDAO.Excluir(perfil);
+            }
+        }
+
+        [Fact]
+        public void Grava_o_grupo_de_monitoramento_na_posicao_escolhida()
+        {
+            var grupoDAO = new ADM_GrupoMonitoramentoDAO();
+            try
+            {
+                using (var tela = new frmGrupoMonitoramento())
+                {
+                    tela.Show();
+                    Tela.Controle<ComboBoxEdit>(tela, "cbxPosicao").EditValue = "02";
+                    Tela.Controle<TextEdit>(tela, "txtDescricao").Text = "GRUPO DOIS";
+                    Assert.EndsWith(":Sucesso", Tela.Clicar(tela, "btnSalvarGrupoMonitoramento").Single());
+                    Assert.Contains(Tela.Controle<BindingSource>(tela, "BSGrupoMonitoramentoDTO").Cast<ADM_GrupoMonitoramentoDTO>(), g => g.Codigo == 2 && g.Descricao == "GRUPO DOIS");
+                }
+                Assert.Equal("GRUPO DOIS", grupoDAO.RetornarPorCodigo(2).Descricao);
+            }
+            finally
+            {
+                foreach (var grupo in grupoDAO.RetornarTodos()) grupoDAO.Excluir(grupo);
+            }
+        }
+
+        [Fact]
+        public void Associa_tela_ao_perfil_abre_com_um_perfil_e_grava_a_permissao()
+        {
+            var perfilDAO = new ADM_PerfilUsuarioDAO();
+            var associaDAO = new ADM_AssociaTelaPorPerfilDAO();
+            var perfil = perfilDAO.GravarOuAtualizar(new ADM_PerfilUsuarioDTO { Descricao = "PERFIL TESTE PERMISSAO" });
+            try
+            {
+                using (var tela = new frmAssociaTelaAoPerfil())
+                {
+                    tela.Show();
+                    Tela.Controle<LookUpEdit>(tela, "luPerfilTelaPorPerfil").EditValue = perfil.Codigo;
+                    Tela.Controle<CheckEdit>(tela, "ckPermitirAbrir").Checked = true;
+                    Assert.EndsWith(":Atenção", Tela.Clicar(tela, "btnSalvarPermissao").Single());
+                    var permissao = associaDAO.RetornarPorCodigoPerfil(perfil.Codigo).Single();
+                    Assert.Equal(Tela.Controle<ComboBoxEdit>(tela, "cbxTelas").Properties.Items[0], permissao.NomeTela);
+                    Assert.True(permissao.Abrir);
+                }
+            }
+            finally
+            {
+                foreach (var permissao in associaDAO.RetornarPorCodigoPerfil(perfil.Codigo)) associaDAO.Excluir(permissao);
+                perfilDAO.Excluir(perfil);
             }
         }
 

@@ -257,8 +257,9 @@ namespace Rennerio.WindowsForms.V2.Administrador.Cadastros
 
         /// <summary>
         /// Typing a login name and leaving the box loads that user, or starts a new one with that
-        /// name; the lookup is skipped when the name equals the record already loaded, so edits in
-        /// the other fields survive a refocus.
+        /// name and the profile the box shows (leaving the box may be the click on SALVAR); the
+        /// lookup is skipped when the name equals the record already loaded, so edits in the other
+        /// fields survive a refocus.
         /// </summary>
         private void txtNomeUsuario_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
@@ -268,7 +269,7 @@ namespace Rennerio.WindowsForms.V2.Administrador.Cadastros
                 ADM_UsuarioDTO  usuario = _negocios.retornaUsuarioPorNome(txtNomeUsuario.Text.Trim());
 
                 if (usuario == null)
-                    usuario = new ADM_UsuarioDTO(txtNomeUsuario.Text.Trim());
+                    usuario = new ADM_UsuarioDTO(txtNomeUsuario.Text.Trim()) { CodigoPerfil = Convert.ToInt32(luPerfilUsuario.EditValue) };
 
                 Usuario = usuario;
             }
