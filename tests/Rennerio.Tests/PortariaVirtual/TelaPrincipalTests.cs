@@ -1,3 +1,5 @@
+using System;
+using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -7,6 +9,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using Rennerio.Classes;
 using Rennerio.DataAccess;
 using Rennerio.Tests.Forms;
+using Rennerio.View.Monitoramento.Movimentacoes;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Consultas;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes;
@@ -16,7 +19,8 @@ namespace Rennerio.Tests.PortariaVirtual
 {
     /// <summary>
     /// The operator desk program 017 opens: BUSCAR CLIENTE picks a client (double click in the client list) and the
-    /// desk's client button opens that client's dashboard.
+    /// desk's client button opens that client's dashboard; a double click in FILA takes a call event, whose
+    /// self-service page opens with the client's values, and a visitor added there is stored with the event.
     /// </summary>
     [Collection("RENNERIO_DB")]
     public class TelaPrincipalTests
@@ -28,14 +32,7 @@ namespace Rennerio.Tests.PortariaVirtual
             var dao = new PRT_ClienteDAO();
             try
             {
-                using (var cadastro = new frmCliente())
-                {
-                    cadastro.Show();
-                    Tela.Controle<TextEdit>(cadastro, "txtCodigoCliente").Text = codigo.ToString();
-                    Tela.Clicar(cadastro, "btnConfirmar");
-                    Tela.Controle<TextEdit>(cadastro, "txtNomeFantasia").Text = "CONDOMINIO DA MESA PV";
-                    Tela.Clicar(cadastro, "btnSalvar");
-                }
+                Cadastrar(codigo, "CONDOMINIO DA MESA PV");
 
                 using (var mesa = new frmTelaPrincipal())
                 {
@@ -63,6 +60,69 @@ namespace Rennerio.Tests.PortariaVirtual
             {
                 var cliente = dao.RetornarPorCodigo(codigo);
                 if (cliente != null) dao.Excluir(cliente);
+            }
+        }
+
+        [Fact]
+        public void A_mesa_atende_a_ligacao_da_fila_e_guarda_o_visitante()
+        {
+            const int codigo = 99812;
+            var eventoDAO = new PRT_EventoDAO();
+            var visitanteDAO = new PRT_VisitanteDAO();
+            var dao = new PRT_ClienteDAO();
+            PRT_EventoDTO evento = null;
+            try
+            {
+                Cadastrar(codigo, "CONDOMINIO DA FILA PV");
+                // A call raised for the client, waiting in the queue; its number column is NULL.
+                evento = eventoDAO.GravarOuAtualizar(new PRT_EventoDTO { CodigoCliente = codigo, ContactID = "L110", StatusEvento = "A", NumeroTelefone = null,
+                    DataHoraChegada = DateTime.Now, DataHoraAtendimento = DateTime.Now, DataHoraGerouEvento = DateTime.Now, DataHoraFechamento = DateTime.Now }, "", false);
+
+                using (var mesa = new frmTelaPrincipal())
+                {
+                    mesa.Show();
+                    var fila = Tela.Controle<GridView>(mesa, "gvFila");
+                    var relogio = Stopwatch.StartNew();
+                    Func<int> linha = () => Enumerable.Range(0, fila.RowCount).Where(h => ((EventoPV)fila.GetRow(h)).CodigoEvento == evento.Codigo).DefaultIfEmpty(-1).First();
+                    while (linha() < 0 && relogio.ElapsedMilliseconds < 20000) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    typeof(frmTelaPrincipal).GetMethod("gv_RowClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(mesa, new object[] { fila, new RowClickEventArgs(new DXMouseEventArgs(MouseButtons.Left, 2, 0, 0, 0), linha()) });
+
+                    Assert.Equal("T", mesa.EventoSelecionado.StatusEvento);
+                    Assert.Same(Tela.Controle<object>(mesa, "npAutoAtendimento"), Tela.Controle<DevExpress.XtraBars.Navigation.NavigationFrame>(mesa, "nfPrincipal").SelectedPage);
+                    Assert.Equal("LIVRE", Tela.Controle<LabelControl>(mesa, "lblTipoSaida").Text.Trim());
+
+                    Tela.Clicar(mesa, "btnEventoVisitante");
+                    Tela.Controle<TextEdit>(mesa, "vtxtNomeVisitante").Text = "VISITANTE DA FILA PV";
+                    Tela.Clicar(mesa, "vbtnAdicionar");
+                }
+                var visitante = visitanteDAO.RetornarVisitantePorCodigoEvento(evento.Codigo).Single();
+                Assert.Equal("VISITANTE DA FILA PV", visitante.NomeVisitante);
+                Assert.Equal(codigo, visitante.CodigoCliente);
+            }
+            finally
+            {
+                if (evento != null)
+                {
+                    foreach (var v in visitanteDAO.RetornarVisitantePorCodigoEvento(evento.Codigo)) visitanteDAO.Excluir(v);
+                    var aberto = eventoDAO.RetornarPorCodigo(evento.Codigo);
+                    if (aberto != null) eventoDAO.Excluir(aberto);
+                }
+                var cliente = dao.RetornarPorCodigo(codigo);
+                if (cliente != null) dao.Excluir(cliente);
+            }
+        }
+
+        /// <summary>The client registration as the operator fills it: code, then the trade name.</summary>
+        private static void Cadastrar(int pCodigo, string pNome)
+        {
+            using (var cadastro = new frmCliente())
+            {
+                cadastro.Show();
+                Tela.Controle<TextEdit>(cadastro, "txtCodigoCliente").Text = pCodigo.ToString();
+                Tela.Clicar(cadastro, "btnConfirmar");
+                Tela.Controle<TextEdit>(cadastro, "txtNomeFantasia").Text = pNome;
+                Tela.Clicar(cadastro, "btnSalvar");
             }
         }
     }

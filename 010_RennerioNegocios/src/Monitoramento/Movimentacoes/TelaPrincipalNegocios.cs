@@ -75,7 +75,7 @@ namespace Rennerio.Negocios.Monitoramento.Movimentacoes
             eventoPV.CodigoEvento = pEvento.Codigo;
             eventoPV.CodigoCliente = pEvento.CodigoCliente;
             eventoPV.NumeroApartamento = pEvento.NumeroApartamento;
-            eventoPV.NumeroTelefone = pEvento.NumeroTelefone;
+            eventoPV.NumeroTelefone = pEvento.NumeroTelefone ?? "";
             eventoPV.StatusEvento = pEvento.StatusEvento;
             eventoPV.infoLOG = pEvento.InfoLOG;
             eventoPV.EventoOBS = pEvento.Observacoes;
@@ -96,7 +96,8 @@ namespace Rennerio.Negocios.Monitoramento.Movimentacoes
             eventoPV.EventoClienteEndereco = cliente.Logradouro + " " + cliente.Numero + ", " + cliente.Bairro + ", " + cliente.Cidade + " - " + cliente.UF;
             eventoPV.EventoClienteContraSenha = "CONTRA SENHA: " + cliente.ContraSenhaDeltaOmega;
             eventoPV.EventoClienteTipoPortaria = cliente.TipoDePortaria;
-            eventoPV.EventoClienteTipoSaida = cliente.TipoEntradaVisitante;
+            // The exit type as the desk builds it for a client picked in BUSCAR CLIENTE.
+            eventoPV.EventoClienteTipoSaida = cliente.NaoLigarSaida ? "REGISTRADA" : cliente.SaidaControlada ? " CONTROLADA " : " LIVRE ";
             eventoPV.EventoClienteGrupo = cliente.GrupoDescricaoDiurno;
             eventoPV.EventoClienteStatus = cliente.Status;
             eventoPV.EventoClienteTelefonePrincipal1 = cliente.TelefoneUm;
