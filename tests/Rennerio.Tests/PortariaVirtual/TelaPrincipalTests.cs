@@ -18,15 +18,16 @@ using Xunit;
 namespace Rennerio.Tests.PortariaVirtual
 {
     /// <summary>
-    /// The operator desk program 017 opens: BUSCAR CLIENTE picks a client (double click in the client list) and the
-    /// desk's client button opens that client's dashboard; a double click in FILA takes a call event, whose
-    /// self-service page opens with the client's values, and a visitor added there is stored with the event.
+    /// The operator desk program 017 opens: BUSCAR CLIENTE picks a client (double click in the client list), the
+    /// desk's client button opens that client's dashboard and LIGAÇÃO MANUAL opens a call event for it; a double
+    /// click in FILA takes a call event, whose self-service page opens with the client's values, and a visitor added
+    /// there is stored with the event.
     /// </summary>
     [Collection("RENNERIO_DB")]
     public class TelaPrincipalTests
     {
         [Fact]
-        public void A_mesa_busca_o_cliente_e_abre_o_painel_dele()
+        public void A_mesa_busca_o_cliente_abre_o_painel_dele_e_liga_para_ele()
         {
             const int codigo = 99811;
             var dao = new PRT_ClienteDAO();
@@ -54,10 +55,15 @@ namespace Rennerio.Tests.PortariaVirtual
                     Assert.Equal(codigo, mesa.EventoSelecionado.CodigoCliente);
 
                     Assert.Contains(Tela.Clicar(mesa, "btnCadastro"), w => w.StartsWith("frmDashCliente:"));
+
+                    // The manual call (LIGAÇÃO MANUAL) opens an event for the client picked.
+                    Tela.Clicar(mesa, "btnLigacaoManual");
+                    Assert.Contains(new PRT_EventoDAO().RetornarTodos(), w => w.CodigoCliente == codigo && w.ContactID == "L130");
                 }
             }
             finally
             {
+                foreach (var e in new PRT_EventoDAO().RetornarTodos().Where(w => w.CodigoCliente == codigo)) new PRT_EventoDAO().Excluir(e);
                 var cliente = dao.RetornarPorCodigo(codigo);
                 if (cliente != null) dao.Excluir(cliente);
             }

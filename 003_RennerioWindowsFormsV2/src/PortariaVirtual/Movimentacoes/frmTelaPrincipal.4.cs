@@ -115,6 +115,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                             EventoTitulo = "",
                             infoLOG = "",
                             NumeroApartamento = "",
+                            NumeroTelefone = "",
                             Titulo = "",
                             EventoClienteTipoPortaria = (frmCC.ClienteSelecionado.TipoDePortaria.Contains("IN")) ? " INTEGRAL " : (frmCC.ClienteSelecionado.TipoDePortaria.Contains("COMERCIAL")) ? " COMERCIAL" : " COMPARTILHADA ",
                             EventoClienteTipoSaida = (frmCC.ClienteSelecionado.SaidaControlada) ? " CONTROLADA " : " LIVRE ",
