@@ -449,9 +449,8 @@ namespace Rennerio.DataAccess
                 {
                     object[] ponteiro = (object[])s;
                     // Each row is an object array in SELECT order: code, trade name, count. The
-                    // direct casts expect the database to return COUNT(*) and CodigoCliente as
-                    // 32-bit integers. A wider numeric type would make the cast throw.
-                    return new QuantidadeLigacoesCompartilhadas((int)ponteiro[0], (string)ponteiro[1], (int)ponteiro[2]);
+                    // count is converted, as COUNT(*) comes back as int or bigint by server.
+                    return new QuantidadeLigacoesCompartilhadas((int)ponteiro[0], (string)ponteiro[1], Convert.ToInt32(ponteiro[2]));
                 }).ToList();
                 return retorno;
             }

@@ -173,7 +173,7 @@ namespace Rennerio.DataAccess.V2
                     return new QuantidadeLigacoesCompartilhadas(
                     (int)columns[0],
                     (string)columns[1],
-                    (int)columns[2]);
+                    Convert.ToInt32(columns[2]));
                 }).ToList();
 
                 return _retorno;
@@ -217,7 +217,7 @@ namespace Rennerio.DataAccess.V2
                 return new Tuple<int, string, int>(
                     (int)r[0],
                     (string)r[1],
-                    (int)r[2]
+                    Convert.ToInt32(r[2])
                 );
             }).ToList();
 

@@ -285,6 +285,14 @@ namespace DevExpress.XtraEditors
             }
         }
         public void RefreshEditValue() { ShowText(); }
+
+        /// <summary>The accessible value is the display text (the checked items), as the editor's own.</summary>
+        protected override AccessibleObject CreateAccessibilityInstance() { return new TextAccessibleObject(this); }
+        private class TextAccessibleObject : ControlAccessibleObject
+        {
+            public TextAccessibleObject(Control owner) : base(owner) { }
+            public override string Value { get { return Owner.Text; } set { } }
+        }
         public event EventHandler EditValueChanged;
         public bool EnterMoveNextControl { get; set; }
         public string ToolTip { get { return toolTip; } set { toolTip = value; ToolTips.Set(this, toolTipTitle, toolTip); } }

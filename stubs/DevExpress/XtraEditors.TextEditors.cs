@@ -313,7 +313,7 @@ namespace DevExpress.XtraEditors
 
         /// <summary>The data-source row of the chosen item.</summary>
         public object GetSelectedDataRow() { return SelectedIndex < 0 ? null : SelectedItem; }
-        public int ItemIndex { get { return SelectedIndex; } set { SelectedIndex = value; } }
+        public int ItemIndex { get { return SelectedIndex; } set { SelectedIndex = value >= 0 && value < Items.Count ? value : -1; } }
         public void RefreshEditValue() { Rebind(); }
         public void Clear() { EditValue = null; }
 

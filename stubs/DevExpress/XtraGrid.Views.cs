@@ -121,6 +121,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private bool columnsDirty = true;
         private Type builtItemType;
+        private object populatedSource;
+        private Type populatedItemType;
         internal void OnColumnsChanged() { columnsDirty = true; if (CanBuild) RefreshData(); }
         internal void OnSortChanged() { if (CanBuild) RefreshData(); }
         protected void OnOptionsChanged(object sender, EventArgs e) { if (CanBuild) ApplyOptions(); }
@@ -190,13 +192,16 @@ namespace DevExpress.XtraGrid.Views.Base
                 int focusedIndex = FocusedRowHandle;
                 object source = GridControl.DataSource;
                 IList list = SourceList();
-                if (Columns.Count == 0 && source != null)
+                Type itemType = ListBindingHelper.GetListItemType(source);
+                // Columns are made when the view has none for a data source (or item type) other than the one its
+                // columns were for, as DevExpress does: clearing them while that source stays bound leaves none.
+                if (Columns.Count == 0 && source != null && (source != populatedSource || itemType != populatedItemType))
                 {
                     int i = 0;
                     foreach (PropertyDescriptor pd in ListBindingHelper.GetListItemProperties(source))
                         Columns.Add(new GridColumn { FieldName = pd.Name, Caption = pd.DisplayName, VisibleIndex = i++ });
                 }
-                Type itemType = ListBindingHelper.GetListItemType(source);
+                if (Columns.Count > 0) { populatedSource = source; populatedItemType = itemType; }
                 if (columnsDirty || itemType != builtItemType || grid.Columns.Count == 0)
                 {
                     BuildColumns(grid, source);

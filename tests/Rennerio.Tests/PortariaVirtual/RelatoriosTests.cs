@@ -1,9 +1,14 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
 using Rennerio.Classes;
+using Rennerio.Classes.Auxiliares;
 using Rennerio.DataAccess;
 using Rennerio.Tests.Forms;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Relatorio;
+using Rennerio.WindowsForms.V2.PortariaVirtual.Relatórios;
 using Xunit;
 
 namespace Rennerio.Tests.PortariaVirtual
@@ -47,6 +52,69 @@ namespace Rennerio.Tests.PortariaVirtual
                 tela.Show();
                 Tela.Controle<DevExpress.XtraEditors.DateEdit>(tela, "dtFinal").DateTime = System.DateTime.Today.AddDays(-2);
                 Assert.EndsWith(":Período Inválido", Tela.Clicar(tela, "btnConsultar").Single());
+            }
+        }
+
+        [Fact]
+        public void Os_relatorios_da_pasta_Relatorios_abrem()
+        {
+            using (var menu = new frmMenuRelatorio())
+            {
+                menu.Show();
+                foreach (string item in new[] { "tsmVisitasEPrestadores", "tsmFacesCadastradas", "tsmHistoricoBloqueioClientes", "tsmAuditoria", "tsmLogDVR" })
+                    Tela.Clicar(menu, item);
+                Assert.Equal(new[] { "frmVisitas", "frmPessoasComFacial", "frmHistoricoBloqueio", "frmAuditoria", "frmLOGDVR" },
+                    menu.MdiChildren.Select(f => f.GetType().Name).ToArray());
+            }
+            using (var erros = new frmErroSincronismo())
+                erros.Show();
+        }
+
+        [Fact]
+        public void O_relatorio_de_acessos_lista_as_passagens_dos_tipos_marcados_e_pede_um_tipo()
+        {
+            var passagem = new PRO_PassagemDAO().GravarOuAtualizar(new PRO_PassagemDTO { CodigoCliente = 990972, Evento = "PASSAGEM", Tipo = "QR", DataHora = DateTime.Now, DataHoraGerou = DateTime.Now });
+            using (var tela = new frmPassagens())
+            {
+                tela.Show();
+                Tela.Clicar(tela, "btnConsultarAcessos");
+                Assert.Contains(Tela.Controle<BindingSource>(tela, "BSEventoPlacaDTO").Cast<PRO_PassagemDTO>(), p => p.Codigo == passagem.Codigo);
+                Tela.Controle<CheckedComboBoxEdit>(tela, "cbeTiposAcessos").EditValue = "";
+                Assert.EndsWith(":Atenção", Tela.Clicar(tela, "btnConsultarAcessos").Single());
+            }
+        }
+
+        [Fact]
+        public void O_relatorio_de_ligacoes_compartilhadas_conta_as_ligacoes_de_cada_cliente()
+        {
+            new PRT_ClienteDAO().GravarOuAtualizar(new PRT_ClienteDTO { Codigo = 990973, RazaoSocial = "CONDOMINIO COMPARTILHADO", NomeFantasia = "COMPARTILHADO", TipoDePortaria = "CONDOMINIO", UtilizaFiltroAcionadorPerfil = false });
+            for (int i = 0; i < 2; i++)
+                new PRT_EventoFechadoDAO().GravarOuAtualizar(new PRT_EventoFechadoDTO { CodigoCliente = 990973, ContactID = "V110", StatusEvento = "F", DataHoraFechamento = DateTime.Now });
+            using (var menu = new frmMenuRelatorio())
+            {
+                menu.Show();
+                Tela.Clicar(menu, "tsmLigacoesCompartilhadas");
+                var relatorio = menu.MdiChildren.OfType<frmLigacoesCompartilhadas>().Single();
+                Tela.Clicar(relatorio, "btnConsultar");
+                Assert.Contains(Tela.Controle<BindingSource>(relatorio, "BSRelatorio").Cast<QuantidadeLigacoesCompartilhadas>(), q => q.CodigoCliente == 990973 && q.Quantidade == 2);
+            }
+        }
+
+        [Fact]
+        public void O_generico_mostra_as_colunas_de_cada_tipo_consultado()
+        {
+            using (var tela = new frmGenerico())
+            {
+                tela.Show();
+                var tipo = Tela.Controle<ComboBoxEdit>(tela, "cbxTipo");
+                var colunas = Tela.Controle<GridView>(tela, "gvGenerico").Columns;
+                tipo.EditValue = "APARTAMENTOS";
+                Tela.Clicar(tela, "btnConsultarAcessos");
+                Assert.NotNull(colunas.ColumnByFieldName("NumeroApartamento"));
+                tipo.EditValue = "CONTACT IDS";
+                Tela.Clicar(tela, "btnConsultarAcessos");
+                Assert.NotNull(colunas.ColumnByFieldName("Descricao"));
+                Assert.Null(colunas.ColumnByFieldName("NumeroApartamento"));
             }
         }
     }
