@@ -211,6 +211,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
                 IEnumerable<object> items = list.Cast<object>().Where(Matches);
                 items = Sort(items);
+                // A view without columns shows no cells: its DataGridView takes no rows then.
+                if (grid.Columns.Count == 0) items = new object[0];
                 var rows = new List<DataGridViewRow>();
                 foreach (object item in items)
                 {

@@ -103,6 +103,7 @@ namespace Rennerio.Tests.PortariaVirtual
         [Fact]
         public void O_generico_mostra_as_colunas_de_cada_tipo_consultado()
         {
+            new PRT_ApartamentoDAO().GravarOuAtualizar(new PRT_ApartamentoDTO(990974, "101"));
             using (var tela = new frmGenerico())
             {
                 tela.Show();
