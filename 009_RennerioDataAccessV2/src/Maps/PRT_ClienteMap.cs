@@ -41,6 +41,9 @@ namespace Rennerio.DataAccess.V2.Maps
             Property<string>(p => p.ReferenciaDoLocal);
             Property<string>(p => p.Observacao);
             Property<string>(p => p.HostIP);
+            Property<string>(p => p.HostComPorta);
+            // Default boolean mapping, as UtilizaSincronismo: 014's EF model reads it as a bit.
+            Property<bool>(p => p.RennerioAcesso, p => { p.NotNullable(true); });
             Property<string>(p => p.TelefoneUm);
             Property<string>(p => p.TelefoneDois);
             Property<string>(p => p.TelefoneTres);

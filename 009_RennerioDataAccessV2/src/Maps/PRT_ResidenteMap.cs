@@ -154,6 +154,11 @@ namespace Rennerio.DataAccess.V2.Maps
                 p.Type(NHibernateUtil.Boolean);
                 p.NotNullable(true);
             });
+            Property(p => p.CodigoIntegracao, p =>
+            {
+                p.Column("CodigoIntegracao");
+                p.NotNullable(true);
+            });
             Table("PRT_Residente");
             // No proxies: Load and references fetch the row immediately, and members need not be
             // virtual.

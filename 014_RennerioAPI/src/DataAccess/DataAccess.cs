@@ -256,6 +256,7 @@ namespace Rennerio.API.DataAccess
             modelBuilder.Entity<ADM_ContactIDDTO>().Property(c => c.RecebeViaPlaca).HasMaxLength(1).IsUnicode(false).HasConversion(boolToStringConverterTRADUZIDO);
             modelBuilder.Entity<ADM_ContactIDDTO>().Property(c => c.AlarmeComRestaure).HasMaxLength(1).IsUnicode(false).HasConversion(boolToStringConverterTRADUZIDO);
             modelBuilder.Entity<ADM_ContactIDDTO>().Property(c => c.ArmeDesarmeParticao).HasMaxLength(1).IsUnicode(false).HasConversion(boolToStringConverterTRADUZIDO);
+            modelBuilder.Entity<ADM_ContactIDDTO>().Property(c => c.SomDeAlarme).HasMaxLength(1).IsUnicode(false).HasConversion(boolToStringConverterTRADUZIDO);
             modelBuilder.Entity<ADM_GrupoMonitoramentoDTO>().Property(c => c.HabilitadoParaReceberEventos).HasMaxLength(1).IsUnicode(false).HasConversion(boolToStringConverterTRADUZIDO);
             modelBuilder.Entity<ADM_MesaDTO>().Property(c => c.FiltraClientes).HasMaxLength(1).IsUnicode(false).HasConversion(boolToStringConverterTRADUZIDO);
             modelBuilder.Entity<ADM_MesaDTO>().Property(c => c.UtilizaGrupoMonitoramento).HasMaxLength(1).IsUnicode(false).HasConversion(boolToStringConverterTRADUZIDO);

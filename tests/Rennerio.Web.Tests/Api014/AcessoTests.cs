@@ -11,8 +11,8 @@ using Banco = Rennerio.API.DataAccess.DataAccess;
 namespace Rennerio.Web.Tests.Api014
 {
     /// <summary>
-    /// The V3 access-system import (api/v3/acesso/*): units, then the vehicles of those units, saved
-    /// under the access system's codes through NHibernate.
+    /// The V3 access-system import (api/v3/acesso/*): the client, its units, then the vehicles and
+    /// residents of those units, saved under the access system's codes through NHibernate.
     /// </summary>
     [Collection("Api014")]
     public class AcessoTests
@@ -49,6 +49,39 @@ namespace Rennerio.Web.Tests.Api014
                 Assert.Equal("301", veiculo.NumeroApartamento);
                 Assert.Equal(unidade.IDUnidade, veiculo.CodigoUnidade);
                 Assert.Equal("Polo", veiculo.Modelo);
+            }
+        }
+
+        [Fact]
+        public void ImportedResidents_AreUpdatedByTheirCode_NotInsertedAgain()
+        {
+            int idUnidade = new Random().Next(1000000, 9999999);
+            Enviar("/api/v3/acesso/unidade/list", TokenV3, new[] { new { IDScondUnidade = idUnidade, NumeroApartamento = "302", Bloco = "B" } });
+
+            Assert.Equal(HttpStatusCode.OK, Enviar("/api/v3/acesso/pessoa/list", TokenV3, new[] { new { CodigoPessoa = idUnidade, IDScondUnidade = idUnidade, Nome = "Rui" } }).StatusCode);
+            Enviar("/api/v3/acesso/pessoa/list", TokenV3, new[] { new { CodigoPessoa = idUnidade, IDScondUnidade = idUnidade, Nome = "Rui Lima" } });
+
+            using (var db = new Banco())
+            {
+                var unidade = db.PRT_Apartamento.Single(a => a.CodigoCliente == mFixture.CodigoCliente && a.CodigoIntegracao == idUnidade);
+                var residente = db.PRT_Residente.Single(r => r.CodigoCliente == mFixture.CodigoCliente && r.CodigoUnidade == unidade.IDUnidade);
+                Assert.Equal(idUnidade, residente.CodigoIntegracao);
+                Assert.Equal("Rui Lima", residente.Nome);
+            }
+        }
+
+        [Fact]
+        public void ImportedClient_KeepsItsHostWithPort_AndIsMarkedAsRennerioAcesso()
+        {
+            int cliente = mFixture.CodigoCliente + 10;
+            var resposta = Enviar("/api/v3/acesso/cliente", TokenV3, new { codigoCliente = cliente, nomeCliente = "Cond. Serra", hostExterno = "https://acesso.serra.local/", portaExterno = "8443" });
+
+            Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
+            using (var db = new Banco())
+            {
+                var salvo = db.PRT_Cliente.Single(c => c.Codigo == cliente);
+                Assert.Equal("acesso.serra.local:8443/", salvo.HostComPorta);
+                Assert.True(salvo.RennerioAcesso);
             }
         }
 

@@ -47,6 +47,16 @@ namespace Rennerio.Web.Tests.Api014
         }
 
         [Fact]
+        public void FileImage_OfAnUnknownCode_IsTheBlankPlaceholder()
+        {
+            var resposta = mFixture.Client.GetAsync("/Api/Imagem/FileImage/" + int.MaxValue + "/").Result;
+
+            Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
+            Assert.Equal("image/jpeg", resposta.Content.Headers.ContentType.MediaType);
+            Assert.NotNull(SKBitmap.Decode(resposta.Content.ReadAsByteArrayAsync().Result));
+        }
+
+        [Fact]
         public void ConvertImagens_PastTheLastPage_IsABadRequest()
         {
             Assert.Equal(HttpStatusCode.BadRequest, mFixture.Client.GetAsync("/Api/Imagem/convertImagensEmArquivo?PageIndex=100000&PageSize=100000").Result.StatusCode);

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Net;
 using Microsoft.EntityFrameworkCore;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -9,7 +10,7 @@ namespace Rennerio.Web.Tests.Api014
 {
     /// <summary>
     /// The migration dumps (/associatelaporperfil/all and the like) hand out a whole table; the screen
-    /// rights stored as S/N letters come out as booleans.
+    /// rights and the alarm codes' flags stored as S/N letters come out as booleans.
     /// </summary>
     [Collection("Api014")]
     public class MigracaoTests
@@ -32,6 +33,21 @@ namespace Rennerio.Web.Tests.Api014
 
             Assert.True((bool)direito["abrir"]);
             Assert.False((bool)direito["gravar"]);
+        }
+
+        [Fact]
+        public void ContactID_ReadsTheStoredLettersAsFlags()
+        {
+            string codigo = new Random().Next(10000, 99999).ToString();
+            using (var db = new Banco())
+                db.Database.ExecuteSqlRaw("INSERT INTO ADM_ContactID (ContactID, Descricao, RecebeViaPlaca, AlarmeComRestaure, SomDeAlarme, ArmeDesarmeParticao) VALUES ({0}, 'Disparo', 'N', 'S', 'S', 'N')", codigo);
+
+            var resposta = mFixture.Client.GetAsync("/contactid/all/").Result;
+
+            Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
+            var contactID = JArray.Parse(resposta.Content.ReadAsStringAsync().Result).Single(c => (string)c["ContactID"] == codigo);
+            Assert.True((bool)contactID["somDeAlarme"]);
+            Assert.True((bool)contactID["alarmeComRestaure"]);
         }
     }
 }
