@@ -5,7 +5,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 
 need=""
-for p in mono-complete xvfb libgdiplus mariadb-server mono-4.0-service; do
+for p in mono-complete xvfb libgdiplus mariadb-server mono-4.0-service gcc libc6-dev; do
   dpkg -s "$p" >/dev/null 2>&1 || need="$need $p"
 done
 if [ -n "$need" ]; then

@@ -77,6 +77,41 @@ namespace Rennerio.Tests.Processador
         }
 
         [Fact]
+        public void As_configuracoes_do_terminal_Anviz_que_nao_responde_abrem_sem_conexao()
+        {
+            var terminal = new PRO_TerminalBiometricoDAO().GravarOuAtualizar(new PRO_TerminalBiometricoDTO { CodigoCliente = Cliente, Descricao = "ANVIZ DO CONSOLE", Modelo = "ANVIZ - T5", HostIP = "127.0.0.1", Porta = "5010", StatusColeta = "" });
+            try
+            {
+                using (var console = AbrirConsole())
+                {
+                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(console, new object[] { new KeyEventArgs(Keys.F5) });
+                    Application.DoEvents();
+                    var grade = Tela.Controle<GridView>(console, "gvEquipTermAnviz");
+                    grade.FocusedRowHandle = Enumerable.Range(0, grade.RowCount).First(h => ((PRO_TerminalBiometricoDTO)grade.GetRow(h)).Codigo == terminal.Codigo);
+                    // The settings screen (frmConfigurarTermAnviz) opens; its tabs stay off, as for a terminal not reached.
+                    bool? conectado = null;
+                    var relogio = new Timer { Interval = 300 };
+                    relogio.Tick += (s, e) =>
+                    {
+                        var tela = Application.OpenForms.OfType<frmConfigurarTermAnviz>().FirstOrDefault();
+                        if (tela == null) return;
+                        conectado = Tela.Controle<XtraTabControl>(tela, "xtcPrincipal").Enabled;
+                        tela.Close();
+                    };
+                    relogio.Start();
+                    typeof(frmPrincipalOficial).GetMethod("gvEquipTermAnviz_RowClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(console, new object[] { grade, new RowClickEventArgs(new DXMouseEventArgs(MouseButtons.Left, 2, 0, 0, 0), grade.FocusedRowHandle) });
+                    relogio.Stop();
+                    Assert.False(conectado);
+                }
+            }
+            finally
+            {
+                new PRO_TerminalBiometricoDAO().Excluir(terminal);
+            }
+        }
+
+        [Fact]
         public void Uma_visita_expirada_gera_um_evento_V110_uma_vez_so()
         {
             var visitante = new PRT_VisitanteDAO().GravarOuAtualizar(new PRT_VisitanteDTO { CodigoCliente = Cliente, NomeVisitante = "VISITANTE EXPIRADO", Documento = "12345" });

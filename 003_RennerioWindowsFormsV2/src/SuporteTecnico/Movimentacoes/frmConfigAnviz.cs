@@ -50,13 +50,12 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
             // follows addresses the terminal by ID 0.
             TerminalBiometrico.CKT_Disconnect();
             Terminal = pTerminal;
-            // A return of 0 means the connection failed. The form is closed from inside the
-            // constructor, and the caller still holds the instance.
+            // A return of 0 means the connection failed; the form then closes as it loads (see
+            // frmConfigAnviz_Load).
             retorno = TerminalBiometrico.CKT_RegisterNetWithPort(0, Convert.ToInt32(Terminal.Porta), Terminal.HostIP);
             if (retorno == 0)
             {
                 XtraMessageBox.Show("Não foi possivel conectar ao leitor.", "Atenção");
-                Close();
             }
             else
             {
@@ -71,7 +70,9 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
 
         private void frmConfigAnviz_Load(object sender, EventArgs e)
         {
-
+            // Not connected: the screen closes before it shows, once the message has said so.
+            if (retorno == 0)
+                Close();
         }
 
         private void btnCarregarUsuarios_Click(object sender, EventArgs e)
