@@ -9,6 +9,7 @@ namespace Rennerio.Tests.SuporteTecnico
     /// The dashboard's Anviz terminal settings (frmConfigAnviz), opened as CONFIGURAÇÕES > EQUIPAMENTOS opens them, for a
     /// terminal at 127.0.0.1: the terminal SDK (its stand-in, stubs/Biblioteca) reaches no terminal, and the screen says so.
     /// </summary>
+    [Collection("RENNERIO_DB")]
     public class ConfigAnvizTests
     {
         [Fact]
