@@ -31,13 +31,14 @@ namespace Rennerio.Tests.Forms
         public static List<string> Fechando(Form pTela, System.Action pAcao)
         {
             var abertas = new List<string>();
+            var vistas = new HashSet<Form>(); // a dialog told to close may still be open at the next tick: counted once
             var relogio = new Timer { Interval = 300 };
             relogio.Tick += (s, e) =>
             {
                 foreach (Form aberta in Application.OpenForms.Cast<Form>().ToList())
                     if (aberta != pTela && aberta.Modal)
                     {
-                        abertas.Add(aberta.GetType().Name + ":" + aberta.Text);
+                        if (vistas.Add(aberta)) abertas.Add(aberta.GetType().Name + ":" + aberta.Text);
                         aberta.Close();
                     }
             };
