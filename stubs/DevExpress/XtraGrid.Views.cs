@@ -602,6 +602,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (!IsMainView) return;
             if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            // A click on the selection box selects the row at once (Mono commits a check box only when the cell is left).
+            if (Grid.Columns[e.ColumnIndex].Name == SelectColumnName) Grid.EndEdit();
             if (Grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn && Grid.Columns[e.ColumnIndex].Tag is GridColumn column && column.ColumnEdit is RepositoryItemButtonEdit item)
             {
                 SetFocusedRow(e.RowIndex);

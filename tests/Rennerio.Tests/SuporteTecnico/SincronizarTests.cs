@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json.Linq;
@@ -41,6 +42,18 @@ namespace Rennerio.Tests.SuporteTecnico
         }
 
         [Fact]
+        public void Os_dois_moradores_marcados_com_um_clique_cada_vao_ao_terminal()
+        {
+            var usuarios = new List<JObject>();
+            using (var terminal = new ServidorHttpTeste((pedido, corpo) => Responde(pedido, corpo, usuarios)))
+            {
+                Sincroniza(terminal.Porta, null, out PRT_PessoaDTO pessoa, out string notas, 2);
+
+                Assert.Equal(new[] { "MORADOR SINCRONIZAR", "MORADOR SINCRONIZAR 2" }, usuarios.Select(u => (string)u["name"]).OrderBy(n => n));
+            }
+        }
+
+        [Fact]
         public void Terminal_que_nao_responde_fica_no_log_e_os_outros_recebem()
         {
             var logDAO = new SYS_LogErroDAO();
@@ -74,11 +87,22 @@ namespace Rennerio.Tests.SuporteTecnico
             return (200, "{\"ids\":[11]}", null);
         }
 
+        /// <summary>A mouse click on the row's check box, as DataGridView takes it.</summary>
+        private static void Clicar(Control pGrade, int pLinha)
+        {
+            var grade = pGrade.Controls.OfType<DataGridView>().Single();
+            var celula = grade.GetCellDisplayRectangle(grade.Columns["__select"].Index, pLinha, false);
+            var clique = new MouseEventArgs(MouseButtons.Left, 1, celula.X + celula.Width / 2, celula.Y + celula.Height / 2, 0);
+            foreach (string metodo in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                typeof(DataGridView).GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grade, new object[] { clique });
+            Application.DoEvents();
+        }
+
         /// <summary>
         /// A resident of the client on a route served by the terminal(s) is synchronised through the screen: its
         /// people list is loaded from the residents, all rows are picked and SINCRONIZAR is clicked.
         /// </summary>
-        private static void Sincroniza(int pPorta, int? pPortaSemTerminal, out PRT_PessoaDTO pPessoa, out string pNotas)
+        private static void Sincroniza(int pPorta, int? pPortaSemTerminal, out PRT_PessoaDTO pPessoa, out string pNotas, int pClicados = 0)
         {
             var rotaDAO = new PRO_RotaUniversalDAO();
             var residenteDAO = new PRT_ResidenteDAO();
@@ -87,6 +111,7 @@ namespace Rennerio.Tests.SuporteTecnico
             var pessoaDAO = new PRT_PessoaDAO();
             var rota = rotaDAO.GravarOuAtualizar(new PRO_RotaUniversalDTO { CodigoCliente = Cliente, Descricao = "ROTA SINCRONIZAR", Segunda = true });
             var residente = residenteDAO.GravarOuAtualizar(new PRT_ResidenteDTO { CodigoCliente = Cliente, NumeroApartamento = "101", Nome = "MORADOR SINCRONIZAR", CodigoRota = rota.Codigo });
+            var outro = pClicados > 1 ? residenteDAO.GravarOuAtualizar(new PRT_ResidenteDTO { CodigoCliente = Cliente, NumeroApartamento = "102", Nome = "MORADOR SINCRONIZAR 2", CodigoRota = rota.Codigo }) : null;
             var terminais = new List<PRO_TerminalBiometricoDTO>();
             var associacoes = new List<PRO_AssociaRotaEquipamentoDTO>();
             foreach (int porta in new[] { pPortaSemTerminal, pPorta }.Where(p => p != null))
@@ -104,11 +129,14 @@ namespace Rennerio.Tests.SuporteTecnico
                     while (!Tela.Controle<bool>(tela, "finalizouProcesso") && relogio.ElapsedMilliseconds < 20000) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
                     Assert.True(Tela.Controle<DevExpress.XtraTab.XtraTabControl>(tela, "xtcPrincipal").Enabled);
 
-                    Tela.Controle<GridView>(tela, "gvPessoas").SelectAll();
+                    var pessoas = Tela.Controle<GridView>(tela, "gvPessoas");
+                    if (pClicados == 0) pessoas.SelectAll();
+                    // The operator ticks each row's box with a click, the last one just before SINCRONIZAR.
+                    for (int linha = 0; linha < pClicados; linha++) Clicar(pessoas.GridControl, linha);
                     Assert.Equal("MessageBoxForm:Atenção", Tela.Clicar(tela, "pbtnSincronizar").Single());
                     pNotas = Tela.Controle<RichTextBox>(tela, "rtxtAlerta").Text;
                 }
-                pPessoa = pessoaDAO.RetornaListaPorCliente(Cliente).Single();
+                pPessoa = pessoaDAO.RetornaListaPorCliente(Cliente).First(p => p.CodigoReferencia == residente.Codigo);
                 Assert.Equal("RESIDENTE", pPessoa.TipoReferencia);
                 Assert.Equal(residente.Codigo, pPessoa.CodigoReferencia);
             }
@@ -118,6 +146,7 @@ namespace Rennerio.Tests.SuporteTecnico
                 foreach (var a in associacoes) associaDAO.Excluir(a);
                 foreach (var t in terminais) terminalDAO.Excluir(t);
                 residenteDAO.Excluir(residente);
+                if (outro != null) residenteDAO.Excluir(outro);
                 rotaDAO.Excluir(rota);
             }
         }
