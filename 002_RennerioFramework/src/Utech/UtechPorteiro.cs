@@ -345,13 +345,15 @@ namespace Rennerio.Framework.Utech
             {
                 /// <summary>
                 /// Json.NET runs this constructor before filling in keys. "off" therefore stays
-                /// only when the reply has no "keyboard" or "dhcp" key. A present key, even a JSON
-                /// null, overwrites it.
+                /// only when the reply has no "keyboard", "dhcp" or interface flag key, as in the
+                /// empty setup of a refused login. A present key, even a JSON null, overwrites it.
                 /// </summary>
                 public RetornoBuscarConfiguracao()
                 {
                     Keyboard = "off";
                     Dhcp = "off";
+                    Interface1ControlEnable = Interface1Interlocking = Interface1SensorEnable = Interface1SensorPanic = Interface1SensorAlarm = Interface1SensorBreakin = Interface1ButtonEnable = Interface1ButtonPanic = Interface1ButtonRelay = "off";
+                    Interface2ControlEnable = Interface2Interlocking = Interface2SensorEnable = Interface2SensorPanic = Interface2SensorAlarm = Interface2SensorBreakin = Interface2ButtonEnable = Interface2ButtonPanic = Interface2ButtonRelay = "off";
                 }
 
                 [Newtonsoft.Json.JsonProperty("model")]

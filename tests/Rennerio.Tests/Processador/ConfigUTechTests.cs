@@ -142,6 +142,21 @@ namespace Rennerio.Tests.Processador
         }
 
         [Fact]
+        public void Login_recusado_pelo_porteiro_mostra_o_setup_vazio()
+        {
+            using (var porteiro = new ServidorHttpTeste((r, c) => (401, "", "Basic realm=\"UTech\"")))
+            using (var tela = new frmConfigUTech(Porteiro(porteiro.Porta)))
+            {
+                tela.Show();
+                Assert.Empty(Tela.Clicar(tela, "btnCarregarSetup"));
+
+                Assert.Equal("Modelo: ", Tela.Controle<LabelControl>(tela, "lblModelo").Text);
+                Assert.False(Tela.Controle<CheckEdit>(tela, "ckTecladoHabilitado").Checked);
+                Assert.False(Tela.Controle<CheckEdit>(tela, "ckInterface1AcionaRele").Checked);
+            }
+        }
+
+        [Fact]
         public void O_porteiro_MLI_mostra_so_as_abas_de_usuarios_e_nenhum_mostra_os_comandos()
         {
             foreach (var modelo in new[] { "UTECH USI", "UTECH MLI" })

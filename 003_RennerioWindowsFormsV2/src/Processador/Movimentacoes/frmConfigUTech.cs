@@ -139,11 +139,11 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             get { return _configs; }
             set
             {
-                // The field keeps exactly the object that was assigned, and every control below
+                // A null reply (a refused login) is kept as an empty setup, and every control below
                 // reads from that field.
-                _configs = value;
                 if (value == null)
                     value = new RetornoBuscarConfiguracao();
+                _configs = value;
                 lblModelo.Text = "Modelo: " + _configs.Model;
                 lblSerial.Text = "Serial: " + _configs.Serial;
                 lblMac.Text = "MAC: " + _configs.Mac;
@@ -176,13 +176,13 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                 lblHttpClienteUsername.Text = "Cliente Usuário: " + _configs.HttpUsername;
                 lblHttpClientePassword.Text = "Cliente Senha: " + _configs.HttpPassword;
                 lblHttpClienteUrl.Text = "Cliente Url: " + _configs.HttpUrl;
-                lblHttpClienteTimeOut.Text = "Cliente TimeOut: " + _configs.HttpTimeout.ToString();
+                lblHttpClienteTimeOut.Text = "Cliente TimeOut: " + _configs.HttpTimeout;
                 lblHttpClienteRetries.Text = "Cliente Retries: " + _configs.HttpRetries;
 
                 lblHttpServerUsername.Text = "Server Usuário: " + _configs.HttpdUsername;
                 lblHttpServerPassword.Text = "Server Senha: " + _configs.HttpdPassword;
                 lblHttpServerPort.Text = "Server Port: " + _configs.HttpdPort;
-                lblHttpServerTimeOut.Text = "Server TimeOut: " + _configs.HttpdTimeout.ToString();
+                lblHttpServerTimeOut.Text = "Server TimeOut: " + _configs.HttpdTimeout;
                 lblHttpServerAuth.Text="Server Auth: "+_configs.HttpdAuth;
 
                 // The same "on"/"true" rule applies to every relay, sensor and button flag below.
