@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Rennerio.Framework.Utils;
@@ -19,8 +20,19 @@ namespace Rennerio.WindowsForms.V2.Sistema
             InitializeComponent();
             lblSerial.Text = "SERIAL: " + UtilForms.GetIDHardDriveDisk().Trim();
             ShowDialog();
-            // The Processador does not run unlicensed.
-            Application.Exit();
+            // The Processador does not run unlicensed. Its screens are closed on the thread that runs them (the
+            // console's); then this thread, the licence one, sends that thread one quit message for each message loop
+            // running there: the console's and one for each dialog open over it, as under Mono each loop takes one.
+            Form console = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != this && f.InvokeRequired && !f.Modal);
+            int lacos = 1;
+            if (console != null)
+                console.Invoke(new MethodInvoker(() =>
+                {
+                    lacos += Application.OpenForms.Cast<Form>().Count(f => f.Modal);
+                    Application.Exit();
+                }));
+            for (int i = 0; i < lacos; i++)
+                Application.Exit();
         }
 
         private void btnFechar_Click(object sender, EventArgs e)
