@@ -35,6 +35,10 @@ empty_databases() {
 }
 export RENNERIO_DB="${RENNERIO_DB:-Server=127.0.0.1;Port=3306;Database=RENNERIO;User ID=rennerio;Password=rennerio}"
 export MONO_IOMAP=all
+# The programs are written for a pt-BR machine (dates day/month/year); Mono takes its culture from LANG. The .NET
+# tools keep their English output, which the count at the end reads.
+export LANG=pt_BR.UTF-8 DOTNET_CLI_UI_LANGUAGE=en
+unset LC_ALL
 
 dotnet build Rennerio.sln -nologo -v:q
 
@@ -53,13 +57,7 @@ for dir in tests/Rennerio.Tests/*/ tests/Rennerio.Web.Tests/*/; do
   empty_databases
   run=(timeout 600 dotnet test "tests/$project" --no-build -nologo --filter "FullyQualifiedName~$project.$group.")
   [ "$project" = Rennerio.Tests ] && run=(xvfb-run -a "${run[@]}")
-  # A folder whose run fails or hangs is run once more on empty databases (the licence test, which ends the
-  # process's message loops, has hung once under Mono); only the last run counts.
-  if ! "${run[@]}" > "$log.run" 2>&1; then
-    cat "$log.run"; echo "-- $group: run again"; pkill -f testhost || true; empty_databases
-    "${run[@]}" > "$log.run" 2>&1 || status=1
-  fi
-  cat "$log.run" | tee -a "$log"
+  "${run[@]}" 2>&1 | tee -a "$log" || status=1
 done
 awk -F'[:,]' '/(Passed|Failed)! +-/ { f += $2; p += $4 } END { printf "%d passed, %d failed\n", p, f }' "$log"
 exit $status

@@ -205,6 +205,8 @@ namespace Rennerio.Tests.Services
                 Assert.Equal(modulo.Codigo, passagem.CodigoEquipamento);
                 Assert.Equal("PASSAGEM", passagem.Evento);
                 Assert.Equal("001-00002", passagem.Serial);
+                // The board's date is day/month/year, read in the pt-BR culture the services run in (LANG=pt_BR.UTF-8).
+                Assert.Equal(new DateTime(2024, 1, 15, 10, 20, 30), passagem.DataHoraGerou);
                 var panico = new PRT_EventoDAO().ValidaExistenciaDoEventoEmAbertoSemLeitora(cliente, "E130");
                 Assert.NotNull(panico);
             }
