@@ -237,8 +237,18 @@ namespace DevExpress.XtraEditors
         public LookUpEdit()
         {
             DropDownStyle = ComboBoxStyle.DropDownList;
+            DrawMode = DrawMode.OwnerDrawFixed;
             BindingContext = new BindingContext();
             properties.PropertiesChanged += (s, e) => Bind();
+        }
+
+        /// <summary>Draws each row's display text; with no value chosen the box shows Properties.NullText, as DevExpress does.</summary>
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            TextRenderer.DrawText(e.Graphics, e.Index < 0 ? properties.NullText : GetItemText(Items[e.Index]), e.Font, e.Bounds, e.ForeColor, TextFormatFlags.VerticalCenter);
+            e.DrawFocusRectangle();
+            base.OnDrawItem(e);
         }
 
         public RepositoryItemLookUpEdit Properties { get { return properties; } }
