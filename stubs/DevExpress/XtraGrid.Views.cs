@@ -216,7 +216,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 var rows = new List<DataGridViewRow>();
                 foreach (object item in items)
                 {
-                    var row = new DataGridViewRow();
+                    var row = new DataGridViewRow { Height = grid.RowTemplate.Height };
                     row.CreateCells(grid);
                     for (int c = 0; c < grid.Columns.Count; c++)
                     {

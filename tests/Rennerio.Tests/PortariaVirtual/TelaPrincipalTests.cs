@@ -38,20 +38,7 @@ namespace Rennerio.Tests.PortariaVirtual
                 using (var mesa = new frmTelaPrincipal())
                 {
                     mesa.Show();
-                    var relogio = new Timer { Interval = 300 };
-                    relogio.Tick += (s, e) =>
-                    {
-                        var lista = Application.OpenForms.OfType<frmCCliente>().FirstOrDefault();
-                        if (lista == null) return;
-                        relogio.Stop();
-                        var grade = Tela.Controle<GridView>(lista, "gvClientes");
-                        grade.FocusedRowHandle = Enumerable.Range(0, grade.RowCount).First(h => ((PRT_ClienteDTO)grade.GetRow(h)).Codigo == codigo);
-                        typeof(frmCCliente).GetMethod("gvClientes_RowClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                            .Invoke(lista, new object[] { grade, new RowClickEventArgs(new DXMouseEventArgs(MouseButtons.Left, 2, 0, 0, 0), grade.FocusedRowHandle) });
-                    };
-                    relogio.Start();
-                    Tela.Controle<ToolStripMenuItem>(mesa, "tsmBuscarCliente").PerformClick();
-                    relogio.Stop();
+                    BuscarCliente(mesa, codigo);
                     Assert.Equal(codigo, mesa.EventoSelecionado.CodigoCliente);
 
                     Assert.Contains(Tela.Clicar(mesa, "btnCadastro"), w => w.StartsWith("frmDashCliente:"));
@@ -117,6 +104,62 @@ namespace Rennerio.Tests.PortariaVirtual
                 var cliente = dao.RetornarPorCodigo(codigo);
                 if (cliente != null) dao.Excluir(cliente);
             }
+        }
+
+        [Fact]
+        public void O_X12_da_mesa_entra_na_fila_legivel_com_o_cliente()
+        {
+            const int codigo = 99813;
+            var dao = new PRT_ClienteDAO();
+            try
+            {
+                Cadastrar(codigo, "CONDOMINIO DO X12 PV");
+                using (var mesa = new frmTelaPrincipal())
+                {
+                    mesa.Show();
+                    BuscarCliente(mesa, codigo);
+                    Tela.Clicar(mesa, "btnGerarX12");
+
+                    // X12 has no ADM_ContactID row here: the queue row is still drawn readable (the desk writes it in white on
+                    // the code's colour) and as tall as the view's RowHeight, which fits the event's line and the client's.
+                    var fila = Tela.Controle<GridView>(mesa, "gvFila");
+                    var relogio = Stopwatch.StartNew();
+                    Func<int> linha = () => Enumerable.Range(0, fila.RowCount).Where(h => ((EventoPV)fila.GetRow(h)).CodigoCliente == codigo).DefaultIfEmpty(-1).First();
+                    while (linha() < 0 && relogio.ElapsedMilliseconds < 20000) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    int x12 = linha();
+                    var grade = Tela.Controle<DevExpress.XtraGrid.GridControl>(mesa, "gcFila").Controls.OfType<DataGridView>().Single();
+                    DataGridViewCellStyle estilo = null;
+                    grade.CellFormatting += (s, e) => { if (e.RowIndex == x12) estilo = e.CellStyle; };
+                    grade.DrawToBitmap(new System.Drawing.Bitmap(grade.Width, grade.Height), grade.ClientRectangle);
+                    Assert.NotEqual(estilo.BackColor.ToArgb(), estilo.ForeColor.ToArgb());
+                    Assert.Equal(fila.RowHeight, grade.Rows[x12].Height);
+                }
+            }
+            finally
+            {
+                foreach (var e in new PRT_EventoDAO().RetornarTodos().Where(w => w.CodigoCliente == codigo)) new PRT_EventoDAO().Excluir(e);
+                var cliente = dao.RetornarPorCodigo(codigo);
+                if (cliente != null) dao.Excluir(cliente);
+            }
+        }
+
+        /// <summary>BUSCAR CLIENTE as the operator uses it: the client's row double-clicked in the list.</summary>
+        private static void BuscarCliente(frmTelaPrincipal pMesa, int pCodigo)
+        {
+            var relogio = new Timer { Interval = 300 };
+            relogio.Tick += (s, e) =>
+            {
+                var lista = Application.OpenForms.OfType<frmCCliente>().FirstOrDefault();
+                if (lista == null) return;
+                relogio.Stop();
+                var grade = Tela.Controle<GridView>(lista, "gvClientes");
+                grade.FocusedRowHandle = Enumerable.Range(0, grade.RowCount).First(h => ((PRT_ClienteDTO)grade.GetRow(h)).Codigo == pCodigo);
+                typeof(frmCCliente).GetMethod("gvClientes_RowClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(lista, new object[] { grade, new RowClickEventArgs(new DXMouseEventArgs(MouseButtons.Left, 2, 0, 0, 0), grade.FocusedRowHandle) });
+            };
+            relogio.Start();
+            Tela.Controle<ToolStripMenuItem>(pMesa, "tsmBuscarCliente").PerformClick();
+            relogio.Stop();
         }
 
         /// <summary>The client registration as the operator fills it: code, then the trade name.</summary>

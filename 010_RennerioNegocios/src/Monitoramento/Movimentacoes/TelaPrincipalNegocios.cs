@@ -68,7 +68,7 @@ namespace Rennerio.Negocios.Monitoramento.Movimentacoes
         private EventoPV RetornaEventoPV(PRT_EventoDTO pEvento)
         {
             PRT_ClienteDTO cliente = listaClientes.FirstOrDefault(f => f.Codigo == pEvento.CodigoCliente) ?? new PRT_ClienteDTO();
-            ADM_ContactIDDTO contactID = listaContactIDs.FirstOrDefault(f => f.Codigo == pEvento.ContactID) ?? new ADM_ContactIDDTO();
+            ADM_ContactIDDTO contactID = listaContactIDs.FirstOrDefault(f => f.Codigo == pEvento.ContactID) ?? new ADM_ContactIDDTO(pEvento.ContactID);
             PRO_PlacaDTO placa = listaPlacas.FirstOrDefault(f => f.Codigo == pEvento.CodigoPlaca);
 
             EventoPV eventoPV = new EventoPV();
