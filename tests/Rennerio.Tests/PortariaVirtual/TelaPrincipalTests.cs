@@ -21,7 +21,7 @@ namespace Rennerio.Tests.PortariaVirtual
     /// The operator desk program 017 opens: BUSCAR CLIENTE picks a client (double click in the client list), the
     /// desk's client button opens that client's dashboard and LIGAÇÃO MANUAL opens a call event for it; a double
     /// click in FILA takes a call event, whose self-service page opens with the client's values, and a visitor added
-    /// there is stored with the event.
+    /// there is stored with the event; an X12 raised with the CLIENTE panel's button enters FILA drawn readable.
     /// </summary>
     [Collection("RENNERIO_DB")]
     public class TelaPrincipalTests
