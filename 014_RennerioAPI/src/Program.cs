@@ -2,7 +2,9 @@ using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
 using NHibernate;
 using Rennerio.API.Controllers.V2.Negocios;
+using Rennerio.API.DataAccess;
 using Rennerio.API.Repository.Base;
+using Rennerio.Web.API.DataAccess;
 
 // Serves the controllers with Newtonsoft JSON, an open CORS policy and Swagger; the controllers that
 // take NHibernate's ISession get one per request from NHibernateHelper's session factory.
@@ -15,6 +17,9 @@ builder.Services.AddScoped(s => s.GetRequiredService<ISessionFactory>().OpenSess
 builder.Services.AddScoped<APT_UsuarioNegocios>();
 
 var app = builder.Build();
+// With RENNERIO_DB the start makes the tables of its contexts and of the NHibernate session (see ConexaoRennerioDB.CriaEsquema).
+if (ConexaoRennerioDB.CriaEsquema(new DataAccess(), new VistoriaDataAccess(), new MaquinaDataAccess()))
+    app.Services.GetRequiredService<ISessionFactory>();
 app.UseSwagger();
 app.UseSwaggerUI();
 app.UseCors();

@@ -18,6 +18,8 @@ namespace Rennerio.Web.API
             builder.Services.AddSwaggerGen();
 
             var app = builder.Build();
+            // With RENNERIO_DB the start makes the tables of its contexts (see ConexaoRennerioDB.CriaEsquema).
+            DataAccess.ConexaoRennerioDB.CriaEsquema(new DataAccess.DataAccess(), new DataAccess.VistoriaDataAccess());
 
             app.UseCors();
             app.UseSwagger();

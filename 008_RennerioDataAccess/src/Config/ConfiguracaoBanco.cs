@@ -30,7 +30,8 @@ namespace Rennerio.DataAccess.Config
 
         /// <summary>
         /// Com RENNERIO_DB, aponta a configuração para o MariaDB (DialetoMariaDB e driver MySqlConnector),
-        /// troca o padrão getDate() do SQL Server pelo CURRENT_TIMESTAMP e cria as colunas fora da chave aceitando nulo. Sem ela nada muda.
+        /// troca o padrão getDate() do SQL Server pelo CURRENT_TIMESTAMP e cria as colunas fora da chave aceitando nulo, as de valor
+        /// com o zero como padrão. Sem ela nada muda.
         /// Chamar depois de adicionar os mapeamentos.
         /// </summary>
         public static bool ConfigurarMariaDB(Configuration cfg)
@@ -55,6 +56,20 @@ namespace Rennerio.DataAccess.Config
                         coluna.IsNullable = true;
                     else if (coluna.Value.Type.ReturnedClass == typeof(string))
                         coluna.SqlType = "VARCHAR(" + coluna.Length + ")"; // chave não pode ser TEXT (ver DialetoMariaDB)
+                }
+
+            // Uma coluna de valor que não aceita nulo (bool, número, data) tem o zero como padrão: a linha que a outra sessão
+            // ou uma API grava sem ela é lida de volta com o zero, não com nulo.
+            NHibernate.Dialect.Dialect dialeto = new DialetoMariaDB();
+            foreach (NHibernate.Mapping.PersistentClass classe in cfg.ClassMappings)
+                foreach (NHibernate.Mapping.Property propriedade in classe.PropertyIterator)
+                {
+                    Type tipo = propriedade.GetGetter(classe.MappedClass).ReturnType;
+                    if (!(propriedade.Type is NHibernate.Type.PrimitiveType literal) || !tipo.IsValueType || Nullable.GetUnderlyingType(tipo) != null)
+                        continue;
+                    object zero = Activator.CreateInstance(tipo);
+                    foreach (NHibernate.Mapping.Column coluna in propriedade.ColumnIterator.OfType<NHibernate.Mapping.Column>())
+                        coluna.DefaultValue = coluna.DefaultValue ?? (zero is DateTime ? "'0001-01-01 00:00:00'" : literal.ObjectToSQLString(zero, dialeto));
                 }
 
             return true;

@@ -1,6 +1,12 @@
 using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Migrations.Operations;
+using Microsoft.EntityFrameworkCore.Storage;
 using MySqlConnector;
 using System;
+using System.Collections.Generic;
 using System.Linq;
 
 namespace Rennerio.Web.API.DataAccess
@@ -32,8 +38,87 @@ namespace Rennerio.Web.API.DataAccess
             if (pCatalogo != null)
                 vBuilder.Database = pCatalogo;
 
-            pOptionsBuilder.UseMySql(vBuilder.ConnectionString, mVersao);
+            // The provider translates the string comparisons of the queries (IndexOf with a StringComparison).
+            pOptionsBuilder.UseMySql(vBuilder.ConnectionString, mVersao, o => o.EnableStringComparisonTranslations());
             return true;
+        }
+
+        /// <summary>
+        /// With the setting, makes what each context's jobs need on its database, as the desktop's sessions
+        /// do: the database when it is missing, the tables of its model that are missing and the missing
+        /// columns of its tables (whichever side made them). A NOT NULL column of a value gets its zero value
+        /// as default, so that rows written by NHibernate's maps, which leave it out, read back. Without the
+        /// setting nothing is done and it returns false. The contexts are disposed.
+        /// </summary>
+        public static bool CriaEsquema(params DbContext[] pContextos)
+        {
+            bool vConfigurado = !String.IsNullOrEmpty(Environment.GetEnvironmentVariable("RENNERIO_DB"));
+
+            foreach (DbContext vContexto in pContextos)
+                using (vContexto)
+                    if (vConfigurado)
+                        CriaEsquema(vContexto);
+
+            return vConfigurado;
+        }
+
+        private static void CriaEsquema(DbContext pContexto)
+        {
+            var vCriador = pContexto.GetService<IRelationalDatabaseCreator>();
+            if (!vCriador.Exists())
+                vCriador.Create();
+
+            var vColunas = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            var vTabelas = new HashSet<string>();
+            using (var vConexao = new MySqlConnection(pContexto.Database.GetConnectionString()))
+            {
+                vConexao.Open();
+                using (var vLeitor = new MySqlCommand("SELECT TABLE_NAME, COLUMN_NAME FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = DATABASE()", vConexao).ExecuteReader())
+                    while (vLeitor.Read())
+                    {
+                        vTabelas.Add(vLeitor.GetString(0));
+                        vColunas.Add(vLeitor.GetString(0) + "." + vLeitor.GetString(1));
+                    }
+            }
+
+            // EF's own script of the whole model (as GenerateCreateScript), less what the database has.
+            IModel vModelo = pContexto.GetService<IDesignTimeModel>().Model;
+            var vOperacoes = new List<MigrationOperation>();
+            foreach (MigrationOperation vOperacao in pContexto.GetService<IMigrationsModelDiffer>().GetDifferences(null, vModelo.GetRelationalModel()))
+            {
+                if (vOperacao is CreateTableOperation vTabela)
+                {
+                    foreach (AddColumnOperation vColuna in vTabela.Columns.Where(c => !c.IsNullable && !vTabela.PrimaryKey.Columns.Contains(c.Name)))
+                        vColuna.DefaultValue ??= ValorZero(vModelo.GetRelationalModel().FindTable(vTabela.Name, vTabela.Schema).FindColumn(vColuna.Name));
+
+                    if (!vTabelas.Contains(vTabela.Name))
+                        vOperacoes.Add(vTabela);
+                    else
+                        vOperacoes.AddRange(vTabela.Columns.Where(c => !vColunas.Contains(vTabela.Name + "." + c.Name)));
+                }
+                else if (vOperacao is CreateIndexOperation vIndice && !vTabelas.Contains(vIndice.Table))
+                    vOperacoes.Add(vIndice);
+                else if (vOperacao is AddForeignKeyOperation vChave && !vTabelas.Contains(vChave.Table))
+                    vOperacoes.Add(vChave);
+            }
+
+            pContexto.GetService<IMigrationCommandExecutor>().ExecuteNonQuery(
+                pContexto.GetService<IMigrationsSqlGenerator>().Generate(vOperacoes, vModelo), pContexto.GetService<IRelationalConnection>());
+        }
+
+        /// <summary>
+        /// The zero value of the column's property as the column stores it (a converted flag, its letter),
+        /// or null when the property may hold null.
+        /// </summary>
+        private static object ValorZero(IColumn pColuna)
+        {
+            var vMapeamento = pColuna.PropertyMappings.First();
+            Type vTipo = vMapeamento.Property.ClrType;
+            if (!vTipo.IsValueType || Nullable.GetUnderlyingType(vTipo) != null)
+                return null;
+
+            object vZero = Activator.CreateInstance(vTipo);
+            return vMapeamento.TypeMapping.Converter?.ConvertToProvider(vZero) ?? vZero;
         }
 
         /// <summary>

@@ -1,12 +1,8 @@
 using System;
-using System.Linq;
 using System.Net.Http;
-using System.Text.RegularExpressions;
 using Microsoft.AspNetCore.Mvc.Testing;
-using Microsoft.EntityFrameworkCore;
 using MySqlConnector;
 using Xunit;
-using Rennerio.API.DataAccess;
 using Banco = Rennerio.API.DataAccess.DataAccess;
 
 // The 014 fixture points RENNERIO_DB, which the apps read per context, at its own database while its
@@ -17,9 +13,8 @@ namespace Rennerio.Web.Tests.Api014
 {
     /// <summary>
     /// Hosts 014 (Rennerio.API) in the test process on a database of its own on the MariaDB server of
-    /// RENNERIO_DB, holding the tables of 014's EF model (and those of its VISTORIA and MaquinaCliente
-    /// contexts in their databases). Their NOT NULL columns get the zero value as default, so that
-    /// NHibernate's inserts (009's maps leave some of them out) pass as well.
+    /// RENNERIO_DB, new for each run: the start makes its tables (and those of its VISTORIA and MaquinaCliente
+    /// contexts in their databases), as it does for a user.
     /// </summary>
     public class Api014Fixture : IDisposable
     {
@@ -39,35 +34,13 @@ namespace Rennerio.Web.Tests.Api014
             using (var conexao = new MySqlConnection(servidor.ConnectionString))
             {
                 conexao.Open();
-                new MySqlCommand("DROP DATABASE IF EXISTS RENNERIO_API014; CREATE DATABASE RENNERIO_API014; CREATE DATABASE IF NOT EXISTS VISTORIA; CREATE DATABASE IF NOT EXISTS MaquinaCliente;", conexao).ExecuteNonQuery();
+                new MySqlCommand("DROP DATABASE IF EXISTS RENNERIO_API014", conexao).ExecuteNonQuery();
             }
             servidor.Database = "RENNERIO_API014";
             Environment.SetEnvironmentVariable("RENNERIO_DB", servidor.ConnectionString);
 
-            CriaTabelas(new Banco());
-            CriaTabelas(new VistoriaDataAccess());
-            CriaTabelas(new MaquinaDataAccess());
-
             Factory = new WebApplicationFactory<Banco>();
             Client = Factory.CreateClient();
-        }
-
-        /// <summary>
-        /// Creates the tables of the context's model that its database lacks (VISTORIA and MaquinaCliente
-        /// are kept from run to run).
-        /// </summary>
-        private static void CriaTabelas(DbContext pContexto)
-        {
-            using (pContexto)
-            {
-                foreach (var comando in pContexto.Database.GenerateCreateScript().Split(";" + Environment.NewLine).Select(s => s.Trim()).Where(s => s.StartsWith("CREATE TABLE ")))
-                    pContexto.Database.ExecuteSqlRaw(Regex.Replace(comando.Replace("CREATE TABLE ", "CREATE TABLE IF NOT EXISTS "), @"^(\s*`[^`]+` (\S+)[^\n]*? NOT NULL)(,?)$", m => m.Groups[1].Value + " DEFAULT " + ZeroDe(m.Groups[2].Value) + m.Groups[3].Value, RegexOptions.Multiline));
-            }
-        }
-
-        private static string ZeroDe(string pTipo)
-        {
-            return pTipo.StartsWith("datetime") ? "'1900-01-01'" : Regex.IsMatch(pTipo, "char|text|blob") ? "''" : "0";
         }
 
         public void Dispose()

@@ -8,8 +8,8 @@ using Xunit;
 namespace Rennerio.Web.Tests.Api018
 {
     /// <summary>
-    /// Hosts 018 in the test process on the MariaDB server of RENNERIO_DB, in a database made from
-    /// its EF model. Each run works on a client code of its own.
+    /// Hosts 018 in the test process on the MariaDB server of RENNERIO_DB, in a database that its
+    /// start makes from its EF model. Each run works on a client code of its own.
     /// </summary>
     public class Api018Fixture : IDisposable
     {
@@ -24,8 +24,8 @@ namespace Rennerio.Web.Tests.Api018
 
         public Api018Fixture()
         {
-            // A database of its own on the server of RENNERIO_DB, made from 018's model: the tables
-            // that the desktop's mappings make in RENNERIO hold some flags as numbers.
+            // A database of its own on the server of RENNERIO_DB, new for each run, which the start makes
+            // from 018's model: the tables that the desktop's mappings make in RENNERIO hold some flags as numbers.
             var conexao = new MySqlConnectionStringBuilder(string.IsNullOrEmpty(mConexaoOriginal)
                 ? "Server=127.0.0.1;Port=3306;Database=RENNERIO;User ID=rennerio;Password=rennerio" : mConexaoOriginal);
             conexao.Database = "RENNERIO_API018";
@@ -34,7 +34,6 @@ namespace Rennerio.Web.Tests.Api018
             using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
             {
                 db.Database.EnsureDeleted();
-                db.Database.EnsureCreated();
             }
 
             Factory = new WebApplicationFactory<Rennerio.Web.API.Program>();

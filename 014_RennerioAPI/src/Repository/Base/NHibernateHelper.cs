@@ -51,8 +51,8 @@ namespace Rennerio.API.Repository.Base
                 // seconds.
                 cfgPropertiesAdd(nhibernateConfig, "command_timeout", "5000");
                 cfgPropertiesAdd(nhibernateConfig, "show_sql", "false");
-                // NHibernate never creates or alters the schema; schema changes come only from the
-                // Evolve migrations.
+                // On SQL Server NHibernate never creates or alters the schema; schema changes come only
+                // from the Evolve migrations. On MariaDB (below) it creates and updates its tables.
                 cfgPropertiesAdd(nhibernateConfig, "hbm2ddl.auto", "none");
                 cfgPropertiesAdd(nhibernateConfig, "connection.isolation", "ReadCommitted");
 
@@ -61,7 +61,9 @@ namespace Rennerio.API.Repository.Base
                 // .hbm.xml files). With the RENNERIO_DB setting the session goes to MariaDB.
                 nhibernateConfig.AddMapping(retornaHbmMapping());
                 Rennerio.DataAccess.Config.ConfiguracaoBanco.MapearPorAtributos(nhibernateConfig, typeof(Rennerio.Classes.PRT_VeiculoDTO).Assembly);
-                Rennerio.DataAccess.Config.ConfiguracaoBanco.ConfigurarMariaDB(nhibernateConfig);
+                // As 009's ManagerSession, the session makes the mapped tables and columns that are missing.
+                if (Rennerio.DataAccess.Config.ConfiguracaoBanco.ConfigurarMariaDB(nhibernateConfig))
+                    nhibernateConfig.Properties["hbm2ddl.auto"] = "update";
 
                 return nhibernateConfig.BuildSessionFactory();
             }
