@@ -58,18 +58,27 @@ namespace Rennerio.DataAccess.Config
                         coluna.SqlType = "VARCHAR(" + coluna.Length + ")"; // chave não pode ser TEXT (ver DialetoMariaDB)
                 }
 
-            // Uma coluna de valor que não aceita nulo (bool, número, data) tem o zero como padrão: a linha que a outra sessão
-            // ou uma API grava sem ela é lida de volta com o zero, não com nulo.
+            // A coluna de uma propriedade de valor que não aceita nulo (bool, número, data) tem o zero como padrão: a linha que a
+            // outra sessão ou uma API grava sem ela é lida de volta com o zero, não com nulo.
             NHibernate.Dialect.Dialect dialeto = new DialetoMariaDB();
             foreach (NHibernate.Mapping.PersistentClass classe in cfg.ClassMappings)
                 foreach (NHibernate.Mapping.Property propriedade in classe.PropertyIterator)
                 {
                     Type tipo = propriedade.GetGetter(classe.MappedClass).ReturnType;
-                    if (!(propriedade.Type is NHibernate.Type.PrimitiveType literal) || !tipo.IsValueType || Nullable.GetUnderlyingType(tipo) != null)
+                    // A flag S/N privada XTMP guarda o bool público X.
+                    if (propriedade.Name.EndsWith("TMP") && classe.MappedClass.GetProperty(propriedade.Name.Substring(0, propriedade.Name.Length - 3))?.PropertyType == typeof(bool))
+                        tipo = typeof(bool);
+                    NHibernate.Mapping.Column coluna = propriedade.ColumnIterator.OfType<NHibernate.Mapping.Column>().FirstOrDefault();
+                    if (!tipo.IsValueType || Nullable.GetUnderlyingType(tipo) != null || propriedade.ColumnSpan != 1 || coluna == null || coluna.DefaultValue != null)
                         continue;
+
                     object zero = Activator.CreateInstance(tipo);
-                    foreach (NHibernate.Mapping.Column coluna in propriedade.ColumnIterator.OfType<NHibernate.Mapping.Column>())
-                        coluna.DefaultValue = coluna.DefaultValue ?? (zero is DateTime ? "'0001-01-01 00:00:00'" : literal.ObjectToSQLString(zero, dialeto));
+                    if (zero is DateTime)
+                        coluna.DefaultValue = "'0001-01-01 00:00:00'";
+                    else if (zero is bool && !(propriedade.Type is NHibernate.Type.PrimitiveType && propriedade.Type.ReturnedClass == typeof(bool)))
+                        coluna.DefaultValue = "'" + Rennerio.Classes.Base.UtilClasses.TransformaBooleanString(false) + "'"; // a XTMP ou o tipo S/N do V2 (BooleanStringType)
+                    else if (propriedade.Type is NHibernate.Type.PrimitiveType literal)
+                        coluna.DefaultValue = literal.ObjectToSQLString(zero, dialeto);
                 }
 
             return true;

@@ -83,13 +83,14 @@ namespace Rennerio.Web.API.DataAccess
 
             // EF's own script of the whole model (as GenerateCreateScript), less what the database has.
             IModel vModelo = pContexto.GetService<IDesignTimeModel>().Model;
+            IRelationalModel vRelacional = vModelo.GetRelationalModel();
             var vOperacoes = new List<MigrationOperation>();
-            foreach (MigrationOperation vOperacao in pContexto.GetService<IMigrationsModelDiffer>().GetDifferences(null, vModelo.GetRelationalModel()))
+            foreach (MigrationOperation vOperacao in pContexto.GetService<IMigrationsModelDiffer>().GetDifferences(null, vRelacional))
             {
                 if (vOperacao is CreateTableOperation vTabela)
                 {
                     foreach (AddColumnOperation vColuna in vTabela.Columns.Where(c => !c.IsNullable && !vTabela.PrimaryKey.Columns.Contains(c.Name)))
-                        vColuna.DefaultValue ??= ValorZero(vModelo.GetRelationalModel().FindTable(vTabela.Name, vTabela.Schema).FindColumn(vColuna.Name));
+                        vColuna.DefaultValue ??= ValorZero(vRelacional.FindTable(vTabela.Name, vTabela.Schema).FindColumn(vColuna.Name));
 
                     if (!vTabelas.Contains(vTabela.Name))
                         vOperacoes.Add(vTabela);

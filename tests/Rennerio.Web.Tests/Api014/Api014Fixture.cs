@@ -29,18 +29,28 @@ namespace Rennerio.Web.Tests.Api014
 
         public Api014Fixture()
         {
-            mConexaoAnterior = Environment.GetEnvironmentVariable("RENNERIO_DB");
-            var servidor = new MySqlConnectionStringBuilder(mConexaoAnterior ?? "Server=127.0.0.1;Port=3306;Database=RENNERIO;User ID=rennerio;Password=rennerio") { Database = "" };
-            using (var conexao = new MySqlConnection(servidor.ConnectionString))
-            {
-                conexao.Open();
-                new MySqlCommand("DROP DATABASE IF EXISTS RENNERIO_API014", conexao).ExecuteNonQuery();
-            }
-            servidor.Database = "RENNERIO_API014";
-            Environment.SetEnvironmentVariable("RENNERIO_DB", servidor.ConnectionString);
+            mConexaoAnterior = BancoNovo("RENNERIO_API014", "");
 
             Factory = new WebApplicationFactory<Banco>();
             Client = Factory.CreateClient();
+        }
+
+        /// <summary>
+        /// Points RENNERIO_DB at the database pBanco of its server, dropped when it was there, after the SQL
+        /// pComando; returns the setting as it was.
+        /// </summary>
+        public static string BancoNovo(string pBanco, string pComando)
+        {
+            string anterior = Environment.GetEnvironmentVariable("RENNERIO_DB");
+            var servidor = new MySqlConnectionStringBuilder(anterior ?? "Server=127.0.0.1;Port=3306;Database=RENNERIO;User ID=rennerio;Password=rennerio") { Database = "" };
+            using (var conexao = new MySqlConnection(servidor.ConnectionString))
+            {
+                conexao.Open();
+                new MySqlCommand("DROP DATABASE IF EXISTS " + pBanco + "; " + pComando, conexao).ExecuteNonQuery();
+            }
+            servidor.Database = pBanco;
+            Environment.SetEnvironmentVariable("RENNERIO_DB", servidor.ConnectionString);
+            return anterior;
         }
 
         public void Dispose()

@@ -1,0 +1,60 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Text;
+using Microsoft.AspNetCore.Mvc.Testing;
+using NHibernate.Mapping.ByCode;
+using Rennerio.Classes;
+using Rennerio.DataAccess.Config;
+using Xunit;
+using Banco = Rennerio.API.DataAccess.DataAccess;
+
+namespace Rennerio.Web.Tests.Api014
+{
+    /// <summary>
+    /// 014's start on a database whose tables the desktop made first, as its DataAccess session makes them
+    /// (the DTOs mapped by their attributes, with the types of the V2 maps).
+    /// </summary>
+    public class EsquemaTests
+    {
+        [Fact]
+        public void OnTheDesktopsTables_TheStartAddsTheMissingColumns_AndTheImportedClientReadsBack()
+        {
+            string anterior = Api014Fixture.BancoNovo("RENNERIO_DESKTOP", "CREATE DATABASE RENNERIO_DESKTOP");
+            try
+            {
+                var mapasV2 = new ModelMapper();
+                mapasV2.AddMappings(typeof(Rennerio.DataAccess.V2.Maps.ADM_LOGMap).Assembly.ExportedTypes);
+                var cfg = new NHibernate.Cfg.Configuration().SetProperty("hbm2ddl.auto", "update");
+                ConfiguracaoBanco.MapearPorAtributos(cfg, typeof(PRT_ClienteDTO).Assembly, mapasV2.CompileMappingForAllExplicitlyAddedEntities());
+                ConfiguracaoBanco.ConfigurarMariaDB(cfg);
+                cfg.BuildSessionFactory().Dispose();
+
+                using (var factory = new WebApplicationFactory<Banco>())
+                {
+                    var mensagem = new HttpRequestMessage(HttpMethod.Post, "/api/v3/acesso/cliente")
+                    {
+                        Content = new StringContent("{\"codigoCliente\":4321,\"nomeCliente\":\"Cond. Mar\",\"hostExterno\":\"http://127.0.0.1/\",\"portaExterno\":\"8080\"}", Encoding.UTF8, "application/json")
+                    };
+                    mensagem.Headers.Add("token", "PLACEHOLDER_API_TOKEN_V3");
+                    Assert.Equal(HttpStatusCode.OK, factory.CreateClient().SendAsync(mensagem).Result.StatusCode);
+                }
+
+                using (var db = new Banco())
+                {
+                    // Written through the V2 map, which leaves out the flags that only the DTO's attributes map.
+                    var cliente = db.PRT_Cliente.Single(c => c.Codigo == 4321);
+                    Assert.Equal("Cond. Mar", cliente.NomeFantasia);
+                    Assert.False(cliente.UtilizaNorriren);
+                    // BloqueadoTMP, which the desktop's mapping has not, is added by the start.
+                    Assert.Empty(db.PRT_BiometriaControlID.ToList());
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("RENNERIO_DB", anterior);
+            }
+        }
+    }
+}
