@@ -17,9 +17,9 @@ builder.Services.AddScoped(s => s.GetRequiredService<ISessionFactory>().OpenSess
 builder.Services.AddScoped<APT_UsuarioNegocios>();
 
 var app = builder.Build();
-// With RENNERIO_DB the start makes the tables of its contexts and of the NHibernate session (see ConexaoRennerioDB.CriaEsquema).
-if (ConexaoRennerioDB.CriaEsquema(new DataAccess(), new VistoriaDataAccess(), new MaquinaDataAccess()))
-    app.Services.GetRequiredService<ISessionFactory>();
+// With RENNERIO_DB the start makes the tables of the NHibernate session, as the desktop's sessions make them, then what
+// its contexts lack (see ConexaoRennerioDB.CriaEsquema).
+ConexaoRennerioDB.CriaEsquema(() => app.Services.GetRequiredService<ISessionFactory>(), new DataAccess(), new VistoriaDataAccess(), new MaquinaDataAccess());
 app.UseSwagger();
 app.UseSwaggerUI();
 app.UseCors();

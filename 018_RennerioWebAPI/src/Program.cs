@@ -19,7 +19,7 @@ namespace Rennerio.Web.API
 
             var app = builder.Build();
             // With RENNERIO_DB the start makes the tables of its contexts (see ConexaoRennerioDB.CriaEsquema).
-            DataAccess.ConexaoRennerioDB.CriaEsquema(new DataAccess.DataAccess(), new DataAccess.VistoriaDataAccess());
+            DataAccess.ConexaoRennerioDB.CriaEsquema(null, new DataAccess.DataAccess(), new DataAccess.VistoriaDataAccess());
 
             app.UseCors();
             app.UseSwagger();

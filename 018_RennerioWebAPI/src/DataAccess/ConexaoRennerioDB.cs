@@ -46,28 +46,30 @@ namespace Rennerio.Web.API.DataAccess
         /// <summary>
         /// With the setting, makes what each context's jobs need on its database, as the desktop's sessions
         /// do: the database when it is missing, the tables of its model that are missing and the missing
-        /// columns of its tables (whichever side made them). A NOT NULL column of a value gets its zero value
-        /// as default, so that rows written by NHibernate's maps, which leave it out, read back. Without the
-        /// setting nothing is done and it returns false. The contexts are disposed.
+        /// columns of its tables (whichever side made them). A column of a value that cannot be null gets its
+        /// zero value as default, so that rows written by NHibernate's maps, which leave it out, read back.
+        /// pSessao, when given, runs between the databases and the tables (014's NHibernate session makes its
+        /// tables first, as the desktop's do). Without the setting nothing is done.
         /// </summary>
-        public static bool CriaEsquema(params DbContext[] pContextos)
+        public static void CriaEsquema(Action pSessao, params DbContext[] pContextos)
         {
-            bool vConfigurado = !String.IsNullOrEmpty(Environment.GetEnvironmentVariable("RENNERIO_DB"));
+            if (String.IsNullOrEmpty(Environment.GetEnvironmentVariable("RENNERIO_DB")))
+                return;
 
             foreach (DbContext vContexto in pContextos)
+            {
+                var vCriador = vContexto.GetService<IRelationalDatabaseCreator>();
+                if (!vCriador.Exists())
+                    vCriador.Create();
+            }
+            pSessao?.Invoke();
+            foreach (DbContext vContexto in pContextos)
                 using (vContexto)
-                    if (vConfigurado)
-                        CriaEsquema(vContexto);
-
-            return vConfigurado;
+                    CriaTabelas(vContexto);
         }
 
-        private static void CriaEsquema(DbContext pContexto)
+        private static void CriaTabelas(DbContext pContexto)
         {
-            var vCriador = pContexto.GetService<IRelationalDatabaseCreator>();
-            if (!vCriador.Exists())
-                vCriador.Create();
-
             var vColunas = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             var vTabelas = new HashSet<string>();
             using (var vConexao = new MySqlConnection(pContexto.Database.GetConnectionString()))
@@ -89,8 +91,12 @@ namespace Rennerio.Web.API.DataAccess
             {
                 if (vOperacao is CreateTableOperation vTabela)
                 {
+                    // As the desktop's sessions make theirs, the columns outside the key take null: both sides write these tables.
                     foreach (AddColumnOperation vColuna in vTabela.Columns.Where(c => !c.IsNullable && !vTabela.PrimaryKey.Columns.Contains(c.Name)))
+                    {
                         vColuna.DefaultValue ??= ValorZero(vRelacional.FindTable(vTabela.Name, vTabela.Schema).FindColumn(vColuna.Name));
+                        vColuna.IsNullable = true;
+                    }
 
                     if (!vTabelas.Contains(vTabela.Name))
                         vOperacoes.Add(vTabela);
