@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
@@ -9,8 +10,8 @@ using Banco = Rennerio.API.DataAccess.DataAccess;
 namespace Rennerio.Web.Tests.Api014
 {
     /// <summary>
-    /// The web desk's last access of the user's client (PortariaWEB/UltimoAcesso/), the user known by
-    /// its token.
+    /// The web desk's last access of the user's client (PortariaWEB/UltimoAcesso/) and its visitor search
+    /// by name (PortariaWEB/Visitantes/Buscar/), the user known by its token.
     /// </summary>
     [Collection("Api014")]
     public class PortariaWebTests
@@ -49,6 +50,27 @@ namespace Rennerio.Web.Tests.Api014
             Assert.Equal("Último", (string)acesso["nomePessoa"]);
             Assert.Equal("22", (string)acesso["unidade"]);
             Assert.Equal(HttpStatusCode.BadRequest, UltimoAcesso("desconhecido").StatusCode);
+        }
+
+        [Fact]
+        public void VisitantesBuscar_FindsTheNameInAnyCase()
+        {
+            string token = Guid.NewGuid().ToString("N");
+            string nome = "JOAO " + token.Substring(0, 8).ToUpper();
+            using (var db = new Banco())
+            {
+                db.APT_Usuario.Add(new APT_UsuarioDTO { CodigoCliente = mFixture.CodigoCliente + 7, NumeroApartamento = "1", NomeUsuario = token, SenhaUsuario = "x", Token = token });
+                db.PRT_Visitante.Add(new PRT_VisitanteDTO { CodigoCliente = mFixture.CodigoCliente + 7, NomeVisitante = nome });
+                db.SaveChanges();
+            }
+
+            var mensagem = new HttpRequestMessage(HttpMethod.Get, "/PortariaWEB/Visitantes/Buscar/?buscarNome=" + Uri.EscapeDataString(nome.Substring(2).ToLower()));
+            mensagem.Headers.Add("pTokenAPI", "<API_TOKEN>");
+            mensagem.Headers.Add("pTokenUser", token);
+            var resposta = mFixture.Client.SendAsync(mensagem).Result;
+
+            Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
+            Assert.Equal(nome, (string)JObject.Parse(resposta.Content.ReadAsStringAsync().Result)["visitantes"].Single()["nomeVisitante"]);
         }
     }
 }
