@@ -30,7 +30,8 @@ namespace Rennerio.DataAccess.Config
 
         /// <summary>
         /// Com RENNERIO_DB, aponta a configuração para o MariaDB (DialetoMariaDB e driver MySqlConnector),
-        /// troca o padrão getDate() do SQL Server pelo CURRENT_TIMESTAMP e cria as colunas fora da chave aceitando nulo. Sem ela nada muda.
+        /// troca o padrão getDate() do SQL Server pelo CURRENT_TIMESTAMP e cria as colunas fora da chave aceitando nulo, as de valor
+        /// com o zero como padrão. Sem ela nada muda.
         /// Chamar depois de adicionar os mapeamentos.
         /// </summary>
         public static bool ConfigurarMariaDB(Configuration cfg)
@@ -55,6 +56,29 @@ namespace Rennerio.DataAccess.Config
                         coluna.IsNullable = true;
                     else if (coluna.Value.Type.ReturnedClass == typeof(string))
                         coluna.SqlType = "VARCHAR(" + coluna.Length + ")"; // chave não pode ser TEXT (ver DialetoMariaDB)
+                }
+
+            // A coluna de uma propriedade de valor que não aceita nulo (bool, número, data) tem o zero como padrão: a linha que a
+            // outra sessão ou uma API grava sem ela é lida de volta com o zero, não com nulo.
+            NHibernate.Dialect.Dialect dialeto = new DialetoMariaDB();
+            foreach (NHibernate.Mapping.PersistentClass classe in cfg.ClassMappings)
+                foreach (NHibernate.Mapping.Property propriedade in classe.PropertyIterator)
+                {
+                    Type tipo = propriedade.GetGetter(classe.MappedClass).ReturnType;
+                    // A flag S/N privada XTMP guarda o bool público X.
+                    if (propriedade.Name.EndsWith("TMP") && classe.MappedClass.GetProperty(propriedade.Name.Substring(0, propriedade.Name.Length - 3))?.PropertyType == typeof(bool))
+                        tipo = typeof(bool);
+                    NHibernate.Mapping.Column coluna = propriedade.ColumnIterator.OfType<NHibernate.Mapping.Column>().FirstOrDefault();
+                    if (!tipo.IsValueType || Nullable.GetUnderlyingType(tipo) != null || propriedade.ColumnSpan != 1 || coluna == null || coluna.DefaultValue != null)
+                        continue;
+
+                    object zero = Activator.CreateInstance(tipo);
+                    if (zero is DateTime)
+                        coluna.DefaultValue = "'0001-01-01 00:00:00'";
+                    else if (zero is bool && !(propriedade.Type is NHibernate.Type.PrimitiveType && propriedade.Type.ReturnedClass == typeof(bool)))
+                        coluna.DefaultValue = "'" + Rennerio.Classes.Base.UtilClasses.TransformaBooleanString(false) + "'"; // a XTMP ou o tipo S/N do V2 (BooleanStringType)
+                    else if (propriedade.Type is NHibernate.Type.PrimitiveType literal)
+                        coluna.DefaultValue = literal.ObjectToSQLString(zero, dialeto);
                 }
 
             return true;
