@@ -4,6 +4,7 @@ using NHibernate.Mapping.ByCode.Conformist;
 using System;
 using System.Linq.Expressions;
 using Rennerio.Classes;
+using Rennerio.DataAccess.V2.Base;
 
 namespace Rennerio.DataAccess.V2.Maps
 {
@@ -24,11 +25,11 @@ namespace Rennerio.DataAccess.V2.Maps
 			Property(p => p.SenhaMesa, p => { p.Length(50); });
 			Property(p => p.RamalCTI, p => { p.Length(50); });
 			Property(p => p.SenhaCTI, p => { p.Length(50); });
-			Property(p => p.UtilizaGrupoMonitoramento, p => { p.Length(50); });
+			Property(p => p.UtilizaGrupoMonitoramento, p => { p.Length(50); p.Type<BooleanStringType>(); });
 			Property(p => p.CodigoGrupoMonitoramento, p => { });
-			Property(p => p.UtilizaGrupoMonitoramentoNoturno, p => { });
+			Property(p => p.UtilizaGrupoMonitoramentoNoturno, p => { p.Type<BooleanStringType>(); });
 			Property(p => p.CodigoGrupoMonitoramentoNoturno, p => { });
-			Property(p => p.FiltraClientes, p => { });
+			Property(p => p.FiltraClientes, p => { p.Type<BooleanStringType>(); });
 			Property(p => p.Param1, p => { });
 			Property(p => p.Param2, p => { });
 			Property(p => p.Param3, p => { });

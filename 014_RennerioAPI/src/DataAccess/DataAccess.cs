@@ -261,6 +261,7 @@ namespace Rennerio.API.DataAccess
             modelBuilder.Entity<ADM_MesaDTO>().Property(c => c.FiltraClientes).HasMaxLength(1).IsUnicode(false).HasConversion(boolToStringConverterTRADUZIDO);
             modelBuilder.Entity<ADM_MesaDTO>().Property(c => c.UtilizaGrupoMonitoramento).HasMaxLength(1).IsUnicode(false).HasConversion(boolToStringConverterTRADUZIDO);
             modelBuilder.Entity<ADM_MesaDTO>().Property(c => c.UtilizaGrupoMonitoramentoNoturno).HasMaxLength(1).IsUnicode(false).HasConversion(boolToStringConverterTRADUZIDO);
+            modelBuilder.Entity<ADM_MesaDTO>().Property(c => c.UtilizaGrupoMonitoramentoAlarmes).HasMaxLength(1).IsUnicode(false).HasConversion(boolToStringConverterTRADUZIDO);
 
             modelBuilder.Entity<ADM_ParametroDTO>().Property(c => c.UtilizaIntegracaoLigacaoAsterisk).HasMaxLength(1).IsUnicode(false).HasConversion(boolToStringConverterTRADUZIDO);
             modelBuilder.Entity<ADM_ParametroDTO>().Property(c => c.UtilizaIntegracaoLigacaoUtech).HasMaxLength(1).IsUnicode(false).HasConversion(boolToStringConverterTRADUZIDO);

@@ -2,6 +2,10 @@ using System;
 using System.Net.Http;
 using Microsoft.AspNetCore.Mvc.Testing;
 using MySqlConnector;
+using NHibernate;
+using NHibernate.Mapping.ByCode;
+using Rennerio.Classes;
+using Rennerio.DataAccess.Config;
 using Xunit;
 using Banco = Rennerio.API.DataAccess.DataAccess;
 
@@ -51,6 +55,20 @@ namespace Rennerio.Web.Tests.Api014
             servidor.Database = pBanco;
             Environment.SetEnvironmentVariable("RENNERIO_DB", servidor.ConnectionString);
             return anterior;
+        }
+
+        /// <summary>
+        /// The desktop's DataAccess session on the database of RENNERIO_DB, as 008 builds it (the DTOs mapped by their
+        /// attributes, with the types of the V2 maps): its tables made.
+        /// </summary>
+        public static ISessionFactory SessaoDesktop()
+        {
+            var mapasV2 = new ModelMapper();
+            mapasV2.AddMappings(typeof(Rennerio.DataAccess.V2.Maps.ADM_LOGMap).Assembly.ExportedTypes);
+            var cfg = new NHibernate.Cfg.Configuration().SetProperty("hbm2ddl.auto", "update");
+            ConfiguracaoBanco.MapearPorAtributos(cfg, typeof(PRT_ClienteDTO).Assembly, mapasV2.CompileMappingForAllExplicitlyAddedEntities());
+            ConfiguracaoBanco.ConfigurarMariaDB(cfg);
+            return cfg.BuildSessionFactory();
         }
 
         public void Dispose()

@@ -4,9 +4,6 @@ using System.Net;
 using System.Net.Http;
 using System.Text;
 using Microsoft.AspNetCore.Mvc.Testing;
-using NHibernate.Mapping.ByCode;
-using Rennerio.Classes;
-using Rennerio.DataAccess.Config;
 using Xunit;
 using Banco = Rennerio.API.DataAccess.DataAccess;
 
@@ -24,12 +21,7 @@ namespace Rennerio.Web.Tests.Api014
             string anterior = Api014Fixture.BancoNovo("RENNERIO_DESKTOP", "CREATE DATABASE RENNERIO_DESKTOP");
             try
             {
-                var mapasV2 = new ModelMapper();
-                mapasV2.AddMappings(typeof(Rennerio.DataAccess.V2.Maps.ADM_LOGMap).Assembly.ExportedTypes);
-                var cfg = new NHibernate.Cfg.Configuration().SetProperty("hbm2ddl.auto", "update");
-                ConfiguracaoBanco.MapearPorAtributos(cfg, typeof(PRT_ClienteDTO).Assembly, mapasV2.CompileMappingForAllExplicitlyAddedEntities());
-                ConfiguracaoBanco.ConfigurarMariaDB(cfg);
-                cfg.BuildSessionFactory().Dispose();
+                Api014Fixture.SessaoDesktop().Dispose();
 
                 using (var factory = new WebApplicationFactory<Banco>())
                 {
