@@ -181,10 +181,11 @@ namespace DevExpress.XtraEditors
                 else { SelectedIndex = -1; Text = Convert.ToString(value); }
             }
         }
-        /// <summary>An index outside the items is taken as no selection, as DevExpress does.</summary>
+        /// <summary>An index outside the items is taken as no selection, as DevExpress does. A list-only
+        /// combo's text is always the item picked (Mono's box drops the index on a key such as Enter).</summary>
         public new int SelectedIndex
         {
-            get { return base.SelectedIndex; }
+            get { return base.SelectedIndex < 0 && ListOnly && Text.Length > 0 ? FindStringExact(Text) : base.SelectedIndex; }
             set { base.SelectedIndex = value >= 0 && value < Items.Count ? value : -1; }
         }
 

@@ -1,0 +1,53 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Rennerio.Classes;
+using Rennerio.DataAccess;
+using Rennerio.Tests.Forms;
+using Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros;
+using Xunit;
+
+namespace Rennerio.Tests.PortariaVirtual
+{
+    /// <summary>
+    /// The client dashboard's registrations as an operator goes on with them: the second record of
+    /// a kind, an existing one edited.
+    /// </summary>
+    [Collection("RENNERIO_DB")]
+    public class DashClienteTests
+    {
+        [Fact]
+        public void Segunda_rota_leva_o_numero_escolhido()
+        {
+            const int cliente = 99811;
+            var dao = new PRO_RotaUniversalDAO();
+            try
+            {
+                using (var tela = new frmRotas(cliente))
+                {
+                    tela.Show();
+                    Tela.Controle<TextEdit>(tela, "txtDescricao").Text = "MORADORES";
+                    Tela.Clicar(tela, "btnSalvar");
+                    // the number picked from the open list with the keyboard, as the operator does
+                    var numero = Tela.Controle<ComboBoxEdit>(tela, "cbxNumero");
+                    numero.DroppedDown = true;
+                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(numero, new object[] { new KeyEventArgs(Keys.Down) });
+                    // Enter closes the list: Mono's text box of the combo gets the key press
+                    var caixa = (Control)typeof(ComboBox).GetField("textbox_ctrl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(numero);
+                    typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(caixa, new object[] { new KeyPressEventArgs('\r') });
+                    Assert.Equal("2", numero.Text);
+                    Tela.Controle<TextEdit>(tela, "txtDescricao").Text = "FUNCIONARIOS";
+                    Tela.Clicar(tela, "btnSalvar");
+                }
+                var rotas = dao.RetornaListaRotaPorCliente(cliente).OrderBy(r => r.Codigo).ToList();
+                Assert.Equal(new[] { 1, 2 }, rotas.Select(r => r.NumeroRota));
+                Assert.Equal("FUNCIONARIOS", rotas[1].Descricao);
+            }
+            finally
+            {
+                foreach (var r in dao.RetornaListaRotaPorCliente(cliente)) dao.Excluir(r);
+            }
+        }
+    }
+}
