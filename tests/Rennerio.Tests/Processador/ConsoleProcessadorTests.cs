@@ -254,6 +254,32 @@ namespace Rennerio.Tests.Processador
         }
 
         [Fact]
+        public void A_serial_salva_e_escolhida_na_lista_e_editada_na_mesma_linha()
+        {
+            var descricao = "SERIAL " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var tela = new frmSerial())
+            {
+                tela.Show();
+                tela.Serial.Descricao = descricao;
+                Assert.EndsWith(":Sucesso", Tela.Clicar(tela, "btnSalvar").Single());
+                var grade = Tela.Controle<DevExpress.XtraGrid.GridControl>(tela, "gcItens").Controls.OfType<DataGridView>().Single();
+                var visao = Tela.Controle<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "gvItens");
+                int linha = Enumerable.Range(0, visao.RowCount).Single(l => ((PRO_SerialDTO)visao.GetRow(l)).Descricao == descricao);
+                Assert.Equal(linha, visao.FocusedRowHandle); // the reload left it focused, the editor holds a new serial
+
+                var celula = grade.GetCellDisplayRectangle(grade.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, linha, false);
+                var clique = new MouseEventArgs(MouseButtons.Left, 1, celula.X + celula.Width / 2, celula.Y + celula.Height / 2, 0);
+                foreach (string metodo in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                    typeof(DataGridView).GetMethod(metodo, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(grade, new object[] { clique });
+                Assert.Equal(descricao, tela.Serial.Descricao);
+
+                tela.Serial.Com = "COM2";
+                Assert.EndsWith(":Sucesso", Tela.Clicar(tela, "btnSalvar").Single());
+            }
+            Assert.Equal("COM2", new PRO_SerialDAO().RetornarTodos().Single(s => s.Descricao == descricao).Com);
+        }
+
+        [Fact]
         public void A_instalacao_inicial_grava_os_parametros_e_so_entao_responde_OK()
         {
             using (var tela = new frmInstalacaoInicial())

@@ -62,6 +62,12 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
                 Item = (T)gvItens.GetFocusedRow();
         }
 
+        private void gvItens_RowClick(object sender, RowClickEventArgs e)
+        {
+            // The row already focused (the first one after a reload) changes no focus: its click picks it.
+            Item = (T)gvItens.GetRow(e.RowHandle);
+        }
+
         private void btnNovo_Click(object sender, EventArgs e)
         {
             Item = null;
@@ -128,6 +134,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
             gcItens.MainView = gvItens;
             gcItens.Dock = DockStyle.Fill;
             gvItens.FocusedRowChanged += gvItens_FocusedRowChanged;
+            gvItens.RowClick += gvItens_RowClick;
             pgItem.Dock = DockStyle.Right;
             pgItem.Width = 380;
             flpBotoes.Dock = DockStyle.Bottom;
