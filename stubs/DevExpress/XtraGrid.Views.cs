@@ -419,6 +419,9 @@ namespace DevExpress.XtraGrid.Views.Base
             if (IsCheckSelect)
                 return grid.Rows.Cast<DataGridViewRow>().Where(r => r.Cells[SelectColumnName].Value is bool b && b).Select(r => r.Index).ToArray();
             if (!OptionsSelection.MultiSelect) return FocusedRowHandle >= 0 ? new[] { FocusedRowHandle } : new int[0];
+            // Cell selection: the rows that hold a selected cell, as DevExpress gives them.
+            if (grid.SelectionMode == DataGridViewSelectionMode.CellSelect)
+                return grid.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct().OrderBy(i => i).ToArray();
             return grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
         }
 

@@ -146,6 +146,33 @@ namespace Rennerio.Tests.Processador
         }
 
         [Fact]
+        public void O_envio_de_placas_manda_o_veiculo_selecionado_a_camera_LPR_Intelbras_do_cliente()
+        {
+            var pedidos = new List<string>();
+            using (var camera = new ServidorHttpTeste((pedido, corpo) => { lock (pedidos) pedidos.Add(pedido.Url.PathAndQuery); return (200, "OK", null); }))
+            {
+                var lpr = new PRO_IntelbrasLPRDAO().GravarOuAtualizar(new PRO_IntelbrasLPRDTO { CodigoCliente = Cliente, Descricao = "LPR CONSOLE", Host = "127.0.0.1", Porta = camera.Porta.ToString(), Usuario = "admin", Senha = "lpr", DataCadastro = DateTime.Now, DataHoraUltimoEvento = DateTime.Now });
+                var veiculo = new PRT_VeiculoDAO().GravarOuAtualizar(new PRT_VeiculoDTO { CodigoCliente = Cliente, Placa = "PLA-0909", Marca = "FIAT" });
+                try
+                {
+                    // The console's ENVIO PLACA (LPR) > INTELBRAS: the client's cameras come selected, the operator selects the vehicle.
+                    using (var tela = new frmEnvioPlacaLPR("INTELBRAS") { CodigoCliente = Cliente })
+                    {
+                        tela.Show();
+                        Tela.Controle<GridView>(tela, "gvVeiculos").SelectAll();
+                        Assert.Equal(new[] { "MessageBoxForm:Atenção" }, Tela.Clicar(tela, "btnEnviarVeiculos"));
+                    }
+                    Assert.Contains(pedidos, p => p.StartsWith("/cgi-bin/recordUpdater.cgi?action=insert&name=TrafficRedList&PlateNumber=PLA0909&"));
+                }
+                finally
+                {
+                    new PRO_IntelbrasLPRDAO().Excluir(lpr);
+                    new PRT_VeiculoDAO().Excluir(veiculo);
+                }
+            }
+        }
+
+        [Fact]
         public void O_modulo_guarita_grava_um_dispositivo_do_seu_cliente_e_recusa_sem_o_codigo()
         {
             var dao = new PRT_DispositivoDAO();
