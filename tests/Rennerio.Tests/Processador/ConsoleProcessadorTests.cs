@@ -280,6 +280,24 @@ namespace Rennerio.Tests.Processador
         }
 
         [Fact]
+        public void O_EDITAR_da_placa_edita_a_placa_escolhida_e_nao_a_primeira_do_cliente()
+        {
+            GravarCliente();
+            var dao = new PRO_PlacaDAO();
+            var primeira = dao.GravarOuAtualizar(new PRO_PlacaDTO { CodigoCliente = Cliente, Descricao = "PLACA PRIMEIRA", HostIP = "127.0.0.1" });
+            var escolhida = dao.GravarOuAtualizar(new PRO_PlacaDTO { CodigoCliente = Cliente, Descricao = "PLACA ESCOLHIDA", HostIP = "127.0.0.1" });
+            // As the EQUIPAMENTOS > PLACAS menu's EDITAR opens it for the board focused in the console.
+            using (var tela = new frmPlacaLinear(escolhida.CodigoCliente, escolhida))
+            {
+                tela.Show();
+                tela.Placa.HostIP = "127.0.0.9";
+                Assert.EndsWith(":Sucesso", Tela.Clicar(tela, "btnSalvar").Single());
+            }
+            Assert.Equal("127.0.0.9", dao.RetornarPorCodigo(escolhida.Codigo).HostIP);
+            Assert.Equal("127.0.0.1", dao.RetornarPorCodigo(primeira.Codigo).HostIP);
+        }
+
+        [Fact]
         public void A_instalacao_inicial_grava_os_parametros_e_so_entao_responde_OK()
         {
             using (var tela = new frmInstalacaoInicial())

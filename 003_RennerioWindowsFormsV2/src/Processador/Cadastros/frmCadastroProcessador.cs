@@ -50,10 +50,11 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
 
         private void frmCadastroProcessador_Load(object sender, EventArgs e)
         {
+            T chamado = Item;
             Recarregar();
-            // A new item is made again, for the client the caller may have set after construction.
-            if (Item == null || !Existe(Item))
-                Item = null;
+            // The item the caller set stays (the list's first row, focused as it loads, does not take its place); a new
+            // item is made again, for the client the caller may have set after construction.
+            Item = chamado != null && Existe(chamado) ? chamado : null;
         }
 
         private void gvItens_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
