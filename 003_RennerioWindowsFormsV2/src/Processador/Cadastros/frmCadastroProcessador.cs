@@ -50,16 +50,23 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
 
         private void frmCadastroProcessador_Load(object sender, EventArgs e)
         {
+            T chamado = Item;
             Recarregar();
-            // A new item is made again, for the client the caller may have set after construction.
-            if (Item == null || !Existe(Item))
-                Item = null;
+            // The item the caller set stays (the list's first row, focused as it loads, does not take its place); a new
+            // item is made again, for the client the caller may have set after construction.
+            Item = chamado != null && Existe(chamado) ? chamado : null;
         }
 
         private void gvItens_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
             if (e.FocusedRowHandle >= 0)
                 Item = (T)gvItens.GetFocusedRow();
+        }
+
+        private void gvItens_RowClick(object sender, RowClickEventArgs e)
+        {
+            // The row already focused (the first one after a reload) changes no focus: its click picks it.
+            Item = (T)gvItens.GetRow(e.RowHandle);
         }
 
         private void btnNovo_Click(object sender, EventArgs e)
@@ -128,6 +135,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
             gcItens.MainView = gvItens;
             gcItens.Dock = DockStyle.Fill;
             gvItens.FocusedRowChanged += gvItens_FocusedRowChanged;
+            gvItens.RowClick += gvItens_RowClick;
             pgItem.Dock = DockStyle.Right;
             pgItem.Width = 380;
             flpBotoes.Dock = DockStyle.Bottom;
