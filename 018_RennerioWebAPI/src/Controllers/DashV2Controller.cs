@@ -780,7 +780,61 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                return Ok();
+                if (token != "YOUR_DASHBOARD_TOKEN")
+                {
+                    return Unauthorized();
+                }
+                var dataInicial = Convert.ToDateTime(dataInicio);
+                var dataFinal = Convert.ToDateTime(dataFim);
+                var listSlaCliente = new List<SLACliente>();
+
+                using (var dataAccess = new DataAccess.DataAccess())
+                {
+                    var listaLigacoes = dataAccess.PRT_EventoFechado.Where(w => (w.ContactID == "L110" || w.ContactID == "T110") && w.DataHoraChegada > dataInicial && w.DataHoraChegada < dataFinal && !w.InfoLOG.Contains("EVENTO FECHADO AUTOMATICAMENTE")).ToList();
+                    var listaClientes = dataAccess.PRT_Cliente.Where(w => listaLigacoes.Select(s => s.CodigoCliente).Distinct().Contains(w.Codigo)).ToList();
+
+                    foreach (var cliente in listaClientes)
+                    {
+                        var retornoConsulta = new SLACliente();
+                        retornoConsulta.Cliente = cliente.RazaoSocial;
+
+                        foreach (var item in listaLigacoes.Where(w => w.CodigoCliente == cliente.Codigo))
+                        {
+                            var espera = item.DataHoraAtendimento - item.DataHoraChegada;
+
+                            if (item.Observacoes != "LIGAÇÃO ATENDIDA")
+                            {
+                                retornoConsulta.NaoAtendido++;
+                            }
+                            else if (espera.TotalSeconds < 30)
+                            {
+                                retornoConsulta.Menos30++;
+                            }
+                            else if (espera.TotalMinutes < 1)
+                            {
+                                retornoConsulta.Ate1++;
+                            }
+                            else if (espera.TotalMinutes < 2)
+                            {
+                                retornoConsulta.Mais1++;
+                            }
+                            else if (espera.TotalMinutes < 3)
+                            {
+                                retornoConsulta.Mais2++;
+                            }
+                            else
+                            {
+                                retornoConsulta.Mais3++;
+                            }
+
+                            retornoConsulta.Count++;
+                        }
+
+                        listSlaCliente.Add(retornoConsulta);
+                    }
+                }
+
+                return Ok(listSlaCliente.OrderBy(o => o.Cliente).ToArray());
             }
             catch (Exception e)
             {

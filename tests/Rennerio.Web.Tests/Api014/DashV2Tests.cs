@@ -10,7 +10,8 @@ using Banco = Rennerio.API.DataAccess.DataAccess;
 namespace Rennerio.Web.Tests.Api014
 {
     /// <summary>
-    /// The dashboard V2 statistics: the passages of a period (dashboard/V2/RetornaAcessosPorData/).
+    /// The dashboard V2 statistics: the passages of a period (dashboard/V2/RetornaAcessosPorData/) and the
+    /// call SLA of each client (dashboard/V2/RetornaSlaPorCliente/).
     /// </summary>
     [Collection("Api014")]
     public class DashV2Tests
@@ -46,6 +47,36 @@ namespace Rennerio.Web.Tests.Api014
 
             Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
             Assert.Equal(new[] { "Dentro" }, JArray.Parse(resposta.Content.ReadAsStringAsync().Result).Select(p => (string)p["nomePessoa"]).ToArray());
+        }
+
+        private HttpResponseMessage SlaPorCliente(string pToken, DateTime pInicio, DateTime pFim)
+        {
+            var mensagem = new HttpRequestMessage(HttpMethod.Get, "/dashboard/V2/RetornaSlaPorCliente/");
+            mensagem.Headers.Add("token", pToken);
+            mensagem.Headers.Add("dataInicio", pInicio.ToString("yyyy-MM-dd HH:mm:ss"));
+            mensagem.Headers.Add("dataFim", pFim.ToString("yyyy-MM-dd HH:mm:ss"));
+            return mFixture.Client.SendAsync(mensagem).Result;
+        }
+
+        [Fact]
+        public void SlaPorCliente_CountsEachCallOfTheClientInItsBand()
+        {
+            int cliente = mFixture.CodigoCliente + 11;
+            var chegada = new DateTime(2047, 1, 1).AddDays(mFixture.CodigoCliente % 3000).AddHours(9);
+            using (var db = new Banco())
+            {
+                db.PRT_Cliente.Add(new PRT_ClienteDTO { Codigo = cliente, RazaoSocial = "Cond. SLA " + cliente, NomeFantasia = "SLA" });
+                foreach (var (segundos, observacoes) in new[] { (10, "LIGAÇÃO ATENDIDA"), (45, "LIGAÇÃO ATENDIDA"), (240, "LIGAÇÃO ATENDIDA"), (0, "LIGAÇÃO PERDIDA") })
+                    db.PRT_EventoFechado.Add(new PRT_EventoFechadoDTO { CodigoCliente = cliente, ContactID = "L110", DataHoraChegada = chegada, DataHoraAtendimento = chegada.AddSeconds(segundos), Observacoes = observacoes, InfoLOG = "" });
+                db.SaveChanges();
+            }
+
+            var resposta = SlaPorCliente("<dashboard-token>", chegada.Date, chegada.Date.AddDays(1));
+
+            Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
+            var sla = JArray.Parse(resposta.Content.ReadAsStringAsync().Result).Single(c => (string)c["cliente"] == "Cond. SLA " + cliente);
+            Assert.Equal(new[] { 4, 1, 1, 0, 0, 1, 1 }, new[] { "count", "menos30", "ate1", "mais1", "mais2", "mais3", "naoAtendido" }.Select(n => (int)sla[n]).ToArray());
+            Assert.Equal(HttpStatusCode.Unauthorized, SlaPorCliente("OUTRO", chegada.Date, chegada.Date.AddDays(1)).StatusCode);
         }
 
         [Fact]

@@ -835,7 +835,50 @@ namespace Rennerio.API.Controllers.V3.Controllers
             try
 
             {
-                return Ok();
+                if (token != "<dashboard-token>")
+                    return Unauthorized();
+
+                DateTime dataInicial = Convert.ToDateTime(dataInicio);
+                DateTime dataFinal = Convert.ToDateTime(dataFim);
+
+                using (DataAccess.DataAccess bd = new API.DataAccess.DataAccess())
+                {
+                    //Pega as ligações
+                    List<PRT_EventoFechadoDTO> listaLigacoes = bd.PRT_EventoFechado.Where(w => (w.ContactID == "L110" || w.ContactID == "T110") && w.DataHoraChegada > dataInicial && w.DataHoraChegada < dataFinal && w.InfoLOG.Contains("EVENTO FECHADO AUTOMATICAMENTE") == false).ToList();
+                    List<PRT_ClienteDTO> listaClientes = bd.PRT_Cliente.Where(w => listaLigacoes.Select(s => s.CodigoCliente).Distinct().Contains(w.Codigo)).ToList();
+                    List<SLACliente> listaAux = new List<SLACliente>();
+
+                    foreach (var cliente in listaClientes)
+                    {
+                        SLACliente linha = new SLACliente();
+                        linha.Cliente = cliente.RazaoSocial;
+
+                        foreach (var item in listaLigacoes.Where(w => w.CodigoCliente == cliente.Codigo))
+                        {
+                            TimeSpan ts = item.DataHoraAtendimento - item.DataHoraChegada;
+
+                            // Verifica o atendimento
+                            if (item.Observacoes != "LIGAÇÃO ATENDIDA")
+                                linha.NaoAtendido++;
+                            else if (ts.TotalSeconds < 30)
+                                linha.Menos30++;
+                            else if (ts.TotalMinutes < 1)
+                                linha.Ate1++;
+                            else if (ts.TotalMinutes < 2)
+                                linha.Mais1++;
+                            else if (ts.TotalMinutes < 3)
+                                linha.Mais2++;
+                            else
+                                linha.Mais3++;
+
+                            linha.Count++;
+                        }
+
+                        listaAux.Add(linha);
+                    }
+
+                    return Ok(listaAux.OrderBy(o => o.Cliente).ToArray());
+                }
             }
             catch (Exception e)
             {
