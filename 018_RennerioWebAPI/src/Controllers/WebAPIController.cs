@@ -78,7 +78,7 @@ namespace Rennerio.Web.API.Controllers
                     var _endereco = db.PRT_Cliente.SingleOrDefault(s => s.Codigo == pCodigoCliente);
                     if (_endereco != null)
                     {
-                        if (_endereco.Latitude > 0 && _endereco.Longitude > 0)
+                        if (_endereco.Latitude != 0 && _endereco.Longitude != 0)
                         {
                             return Ok(_endereco);
                         }

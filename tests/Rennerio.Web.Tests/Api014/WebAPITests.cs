@@ -10,7 +10,8 @@ using Banco = Rennerio.API.DataAccess.DataAccess;
 namespace Rennerio.Web.Tests.Api014
 {
     /// <summary>
-    /// The desk's WebAPI: a resident found by a phone number written with or without its punctuation.
+    /// The desk's WebAPI: a resident found by a phone number written with or without its punctuation; a
+    /// client's stored position.
     /// </summary>
     [Collection("Api014")]
     public class WebAPITests
@@ -44,6 +45,25 @@ namespace Rennerio.Web.Tests.Api014
             Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
             Assert.Equal(new[] { "Nair" }, JArray.Parse(resposta.Content.ReadAsStringAsync().Result).Select(r => (string)r["nome"]).ToArray());
             Assert.Equal(HttpStatusCode.Unauthorized, PorTelefone("OUTRO", "9" + numero).StatusCode);
+        }
+
+        [Fact]
+        public void ClienteGeoPosition_ReturnsTheStoredPositionSouthAndWest()
+        {
+            int cliente = mFixture.CodigoCliente + 12;
+            using (var db = new Banco())
+            {
+                db.PRT_Cliente.Add(new PRT_ClienteDTO { Codigo = cliente, RazaoSocial = "Cond. Serra", NomeFantasia = "Serra", Latitude = -19.92f, Longitude = -43.94f });
+                db.SaveChanges();
+            }
+            var mensagem = new HttpRequestMessage(HttpMethod.Get, "/WebAPI/Cliente/GeoPosition/" + cliente + "/");
+            mensagem.Headers.Add("pToken", Api014Fixture.TokenMobileAPI);
+
+            var resposta = mFixture.Client.SendAsync(mensagem).Result;
+
+            Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
+            var posicao = JObject.Parse(resposta.Content.ReadAsStringAsync().Result);
+            Assert.Equal(new[] { -19.92f, -43.94f }, new[] { (float)posicao["latitude"], (float)posicao["longitude"] });
         }
     }
 }

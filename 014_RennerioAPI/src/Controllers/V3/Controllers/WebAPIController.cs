@@ -96,7 +96,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     var retornoCliente = db.PRT_Cliente.SingleOrDefault(s => s.Codigo == pCodigoCliente);
                     if (retornoCliente != null)
                     {
-                        if (retornoCliente.Latitude > 0 && retornoCliente.Longitude > 0)
+                        if (retornoCliente.Latitude != 0 && retornoCliente.Longitude != 0)
                         {
                             return Ok(retornoCliente);
                         }
