@@ -503,6 +503,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                     threadRonda.Start();
                     threadVisitas = new Thread(() => GerenciaVisitasAtivas());
                     threadVisitas.Start();
+                    tDespertador = new Thread(() => GerenciaDespertador());
+                    tDespertador.Start();
                     threadPorteirosIntelbras = new Thread(() => GerenciaPorteiroIntebras());
                     threadPorteirosIntelbras.Start();
                     threadZK = new Thread(() => GerenciaTerminaisZK());
@@ -527,6 +529,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                     threadAbertas.Add(threadSocket);
                     threadAbertas.Add(threadRonda);
                     threadAbertas.Add(threadVisitas);
+                    threadAbertas.Add(tDespertador);
                     threadAbertas.Add(threadPorteirosIntelbras);
                     threadAbertas.Add(threadZK);
                     threadAbertas.Add(threadIntegracaoAsterisk);

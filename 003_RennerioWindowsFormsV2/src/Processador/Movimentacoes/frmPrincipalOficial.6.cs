@@ -495,6 +495,233 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             }
         }
 
+        private void GerenciaDespertador()
+        {
+            DateTime base64Time = _negocios.DataHoraBanco();
+            List<PRT_PortasArmarioInteligenteDTO> portasLista = _negocios.RetornaListaPortas();
+            List<PRT_DespertadorDTO> despertadorLista = _negocios.RetornaListaDespertador(base64Time.Date);
+
+            while (!_telaFechada)
+            {
+                #region Verifoca se tem alguma Encomenda Atrasada
+
+                List<APT_EncomendaDTO> listaEncomenda = _negocios.RetornaListaDeEncomendas();
+
+                DateTime baseTimeEncomenda = _negocios.DataHoraBanco();
+
+                if (listaEncomenda != null && listaEncomenda.Count > 0)
+                {
+                    foreach (APT_EncomendaDTO encomendaDTO1 in listaEncomenda)
+                    {
+                        try
+                        {
+                            if (encomendaDTO1.DataHoraPrevistaEntrega.AddMinutes(_negocios.Parametro.MinutosEventoEncomenda) < baseTimeEncomenda)
+                            {
+                                PRT_PortasArmarioInteligenteDTO plataca = portasLista.SingleOrDefault(s => s.Codigo == encomendaDTO1.CodigoPorta);
+                                if (plataca == null)
+                                {
+                                    plataca = _negocios.RetornaPortaPorCodigo(encomendaDTO1.CodigoPorta);
+                                    if (plataca != null) portasLista.Add(plataca);
+                                }
+
+                                if (plataca != null)
+                                {
+
+                                    PRT_EventoDTO eventoDTO = new PRT_EventoDTO()
+                                    {
+                                        Codigo = 0,
+                                        CodigoCliente = encomendaDTO1.CodigoCliente,
+                                        NumeroApartamento = encomendaDTO1.NumeroApartamento,
+                                        ContactID = "ENCO",
+                                        DataHoraChegada = baseTimeEncomenda,
+                                        DataHoraGerouEvento = encomendaDTO1.DataHoraRecebido,
+                                        DataHoraAtendimento = UtilClasses.DataHoraMinima,
+                                        DataHoraFechamento = UtilClasses.DataHoraMinima,
+                                        DescricaoEquipamento = encomendaDTO1.DescricaoEncomenda,
+                                        InfoLOG = encomendaDTO1.DescricaoEncomenda + $" ({encomendaDTO1.TipoEncomenda}) ",
+                                        Leitora = plataca.Descricao,
+                                        NomePessoa = "",
+                                        NomeUsuario = "",
+                                        NumeroLeitora = encomendaDTO1.CodigoPorta,
+                                        NumeroTelefone = "",
+                                        Observacao = "",
+                                        Observacoes = "",
+                                        ResponsavelDispositivo = "",
+                                        SerialDispositivo = "",
+                                        StatusEvento = "A",
+                                        StatusLigacao = "",
+                                        TempEntregador = "",
+                                        TempOutro = "",
+                                        TempPrestador = "",
+                                        TempVisitante = "",
+                                        TipoDispositivo = "",
+                                        TipoEquipamento = encomendaDTO1.TipoEncomenda,
+                                        TipoResponsavel = "",
+                                        IA = false,
+                                        CodigoSetor = 0,
+                                        CodigoPlaca = encomendaDTO1.Codigo,
+                                        CodigoPessoa = 0,
+                                        CodigoImagem = 0,
+                                        Bloqueado = false,
+                                        BateriaDispositivo = ""
+                                    };
+                                    _negocios.SalvarEvento(eventoDTO);
+
+                                    encomendaDTO1.DataHoraPrevistaEntrega = baseTimeEncomenda;
+                                    _negocios.AtualizarEncomenda(encomendaDTO1);
+                                }
+
+                            }
+                        }
+                        catch (Exception ex)
+                        {
+                            Debug.Print(ex.Message);
+                            _negocios.GravarLogErro(Application.ProductName, this.GetType().Name, "", ex);
+                        }
+
+                    }
+                }
+
+                #endregion
+
+
+                if (!(baseTimeEncomenda.Day == base64Time.Day))
+                {
+                    base64Time = baseTimeEncomenda;
+                }
+
+                despertadorLista = _negocios.RetornaListaDespertador(base64Time.Date);
+
+                if (despertadorLista != null && despertadorLista.Count > 0)
+                {
+                    List<PRT_DespertadorDTO> lstDespertadorAux =
+                        despertadorLista.Where(w => w.Hora.Hour == baseTimeEncomenda.Hour && w.Hora.Minute == baseTimeEncomenda.Minute).ToList();
+
+                    if (lstDespertadorAux != null && lstDespertadorAux.Count > 0)
+                    {
+                        foreach (PRT_DespertadorDTO despertadorDTO in lstDespertadorAux)
+                        {
+                            try
+                            {
+                                PRT_EventoDTO eventoDTO = new PRT_EventoDTO()
+                                {
+                                    Codigo = 0,
+                                    CodigoCliente = despertadorDTO.CodigoCliente,
+                                    NumeroApartamento = "",
+                                    ContactID = "DESP",
+                                    DataHoraChegada = baseTimeEncomenda,
+                                    DataHoraGerouEvento = baseTimeEncomenda,
+                                    DataHoraAtendimento = UtilClasses.DataHoraMinima,
+                                    DataHoraFechamento = UtilClasses.DataHoraMinima,
+                                    DescricaoEquipamento = despertadorDTO.Descricao,
+                                    InfoLOG = despertadorDTO.CodigoAcionador > 0 ? "AUTOMAÇÃO - " + despertadorDTO.Observacao : "DESPERTADOR - " + despertadorDTO.Observacao,
+                                    Leitora = "",
+                                    NomePessoa = "",
+                                    NomeUsuario = "",
+                                    NumeroLeitora = despertadorDTO.Codigo,
+                                    NumeroTelefone = "",
+                                    Observacao = "",
+                                    Observacoes = "",
+                                    ResponsavelDispositivo = "",
+                                    SerialDispositivo = "",
+                                    StatusEvento = "A",
+                                    StatusLigacao = "",
+                                    TempEntregador = "",
+                                    TempOutro = "",
+                                    TempPrestador = "",
+                                    TempVisitante = "",
+                                    TipoDispositivo = "",
+                                    TipoEquipamento = "",
+                                    TipoResponsavel = "",
+                                    IA = false,
+                                    CodigoSetor = 0,
+                                    CodigoPlaca = despertadorDTO.Codigo,
+                                    CodigoPessoa = 0,
+                                    CodigoImagem = 0,
+                                    Bloqueado = false,
+                                    BateriaDispositivo = ""
+                                };
+
+                                if (despertadorDTO.CodigoAcionador > 0)
+                                {
+                                    try
+                                    {
+                                        var clientCheck =
+                                            new RestClient(
+                                                           $"http://{_negocios.Parametro.HostServidor}:{_negocios.Parametro.PortaServidorWebAPI}/WebAPI/Open/Acionador/{despertadorDTO.CodigoAcionador}");
+
+                                        var requestCheck = new RestRequest("", Method.Get);
+                                        requestCheck.AddHeader("pTokenAPI", "<API_TOKEN>");
+                                        requestCheck.AddHeader("pUser", _negocios.UsuarioConectado.NomeUsuario);
+                                        requestCheck.AddHeader("pPassword", _negocios.UsuarioConectado.Senha);
+
+                                        var responseCheck = clientCheck.Execute(requestCheck);
+
+                                        eventoDTO.Observacoes =
+                                            responseCheck.IsSuccessful
+                                                ? "ACIONADO COM SUCESSO"
+                                                : "FALHA AO ACIONAR";
+
+                                        eventoDTO.Observacao =
+                                            responseCheck.IsSuccessful
+                                                ? "ACIONADO COM SUCESSO"
+                                                : "FALHA AO ACIONAR";
+
+                                        eventoDTO.InfoLOG = eventoDTO.InfoLOG + " " + Environment.NewLine + eventoDTO.Observacao;
+                                    }
+                                    catch (Exception ex)
+                                    {
+                                        Debug.Print(ex.Message);
+                                        _negocios.GravarLogErro(Application.ProductName, this.GetType().Name, "", ex);
+                                    }
+                                }
+
+                                bool diasemanavalida = false;
+
+                                switch (baseTimeEncomenda.DayOfWeek)
+                                {
+                                    case DayOfWeek.Sunday:
+                                        diasemanavalida = despertadorDTO.Domingo;
+                                        break;
+                                    case DayOfWeek.Monday:
+                                        diasemanavalida = despertadorDTO.Segunda;
+                                        break;
+                                    case DayOfWeek.Tuesday:
+                                        diasemanavalida = despertadorDTO.Terca;
+                                        break;
+                                    case DayOfWeek.Wednesday:
+                                        diasemanavalida = despertadorDTO.Quarta;
+                                        break;
+                                    case DayOfWeek.Thursday:
+                                        diasemanavalida = despertadorDTO.Quinta;
+                                        break;
+                                    case DayOfWeek.Friday:
+                                        diasemanavalida = despertadorDTO.Sexta;
+                                        break;
+                                    case DayOfWeek.Saturday:
+                                        diasemanavalida = despertadorDTO.Sabado;
+                                        break;
+                                    default:
+                                        break;
+                                }
+
+                                if (diasemanavalida)
+                                    _negocios.SalvarEvento(eventoDTO);
+
+                            }
+                            catch (Exception ex)
+                            {
+                                Debug.Print(ex.Message);
+                                _negocios.GravarLogErro(Application.ProductName, this.GetType().Name, "", ex);
+                            }
+                        }
+                    }
+                }
+
+                tDespertador.Join(TimeSpan.FromMinutes(1));
+            }
+        }
+
         private void GerenciaConexaoRemote()
         {
 

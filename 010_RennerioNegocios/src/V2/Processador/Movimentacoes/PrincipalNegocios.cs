@@ -47,12 +47,6 @@ namespace Rennerio.Negocios.V2.Processador.Movimentacoes
 
         private PRT_ImagemDAO imagemDAO = new PRT_ImagemDAO();
 
-        private PRT_PortasArmarioInteligenteDAO portasDAO = new PRT_PortasArmarioInteligenteDAO();
-
-        private PRT_DespertadorDAO despertadorDAO = new PRT_DespertadorDAO();
-
-        private APT_EncomendaDAO encomendaDAO = new APT_EncomendaDAO();
-
         private PRT_VisitaDAO visitaDAO = new PRT_VisitaDAO();
 
         private PRT_VisitanteDAO visitanteDAO = new PRT_VisitanteDAO();
@@ -330,88 +324,6 @@ namespace Rennerio.Negocios.V2.Processador.Movimentacoes
         }
 
 
-        public List<APT_EncomendaDTO> RetornaListaDeEncomendas()
-        {
-            try
-            {
-                // Only parcels still open are returned, not the full history.
-                List<APT_EncomendaDTO> lista = encomendaDAO.RetornaListaAbertos();
-                return lista;
-            }
-            catch (Exception ex)
-            {
-                System.Diagnostics.Debug.Print(ex.Message);
-            }
-            return null;
-        }
-
-        /// <summary>
-        /// Returns true when the save completed and false when it threw. The exception itself is
-        /// not passed on.
-        /// </summary>
-        public bool AtualizarEncomenda(APT_EncomendaDTO pEncomendaDTO)
-        {
-            try
-            {
-                encomendaDAO.GravarOuAtualizar(pEncomendaDTO, "", false, "", "");
-                return true;
-            }
-            catch (Exception ex)
-            {
-                System.Diagnostics.Debug.Print(ex.Message);
-            }
-
-
-            return false;
-        }
-
-        public List<PRT_PortasArmarioInteligenteDTO> RetornaListaPortas()
-        {
-            try
-            {
-
-                return portasDAO.RetornarTodos();
-            }
-            catch (Exception ex)
-            {
-                System.Diagnostics.Debug.Print(ex.Message);
-            }
-
-
-            return null;
-        }
-
-
-        public List<PRT_DespertadorDTO> RetornaListaDespertador(DateTime pDate)
-        {
-            try
-            {
-
-                return despertadorDAO.RetornaListaPorData(pDate);
-            }
-            catch (Exception ex)
-            {
-                System.Diagnostics.Debug.Print(ex.Message);
-            }
-
-
-            return null;
-        }
-
-
-
-        public PRT_PortasArmarioInteligenteDTO RetornaPortaPorCodigo(int pCodigo)
-        {
-            try
-            {
-                return portasDAO.RetornarPorCodigo(pCodigo);
-            }
-            catch (Exception ex)
-            {
-                System.Diagnostics.Debug.Print(ex.Message);
-            }
-            return null;
-        }
 
         /// <summary>
         /// Raises a single open link-loss event ("QL10") per client. Calling this again while one
@@ -451,42 +363,6 @@ namespace Rennerio.Negocios.V2.Processador.Movimentacoes
                 System.Diagnostics.Debug.Print(ex.Message);
             }
 
-            return false;
-        }
-
-        /// <summary>
-        /// A thin wrapper that turns DAO exceptions into null. Callers cannot tell "no open event"
-        /// apart from "lookup failed".
-        /// </summary>
-        public PRT_EventoDTO ValidaExistenciaDoEventoEmAberto(int pCodigoCliente, string pContact, int pLeitora, string pNumeroApartamento)
-        {
-            try
-            {
-                return eventoDAO.ValidaExistenciaDoEventoEmAberto(pCodigoCliente, pContact, pLeitora, pNumeroApartamento);
-            }
-            catch (Exception ex)
-            {
-                System.Diagnostics.Debug.Print(ex.Message);
-            }
-            return null;
-        }
-
-        public bool SalvarEvento(PRT_EventoDTO pEventoDTO)
-        {
-            try
-            {
-                // Duplicates are matched on client, contact ID, reader number and apartment. A new
-                // event is saved only when none of these is already open.
-                PRT_EventoDTO eventoExistente = ValidaExistenciaDoEventoEmAberto(pEventoDTO.CodigoCliente, pEventoDTO.ContactID, pEventoDTO.NumeroLeitora, pEventoDTO.NumeroApartamento);
-                if (eventoExistente == null)
-                    eventoDAO.GravarOuAtualizar(pEventoDTO, "", false, "", "");
-                return false;
-
-            }
-            catch (Exception ex)
-            {
-                System.Diagnostics.Debug.Print(ex.Message);
-            }
             return false;
         }
 
