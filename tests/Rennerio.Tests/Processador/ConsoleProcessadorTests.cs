@@ -338,6 +338,53 @@ namespace Rennerio.Tests.Processador
             Assert.Equal(30, camera.TempoSegAcionar2);
         }
 
+        /// <summary>A guard module's event frame: "Dispositivo acionado" by the TAG with the given serial.</summary>
+        private static byte[] QuadroDispositivoAcionado(byte a, byte b, byte c)
+        {
+            var quadro = new byte[20];
+            quadro[1] = 0x04;
+            new byte[] { 0x00, a, b, c, 0x10, 0x30, 0x00, 0x18, 0x12, 0x26, 0x20, 1, 1, 0, 0, 0 }.CopyTo(quadro, 3);
+            return quadro;
+        }
+
+        [Fact]
+        public void Dois_modulos_de_guarita_enviando_ao_mesmo_tempo_tem_cada_passagem_gravada_no_seu_modulo()
+        {
+            GravarCliente();
+            var escutas = new[] { new TcpListener(IPAddress.Loopback, 0), new TcpListener(IPAddress.Loopback, 0) };
+            var modulos = new List<PRO_ModuloGuaritaDTO>();
+            var inicio = new PRO_PassagemDAO().RetornaUltimaPassagem()?.Codigo ?? 0;
+            try
+            {
+                foreach (var escuta in escutas)
+                {
+                    escuta.Start();
+                    var modulo = new PRO_ModuloGuaritaDAO().GravarOuAtualizar(new PRO_ModuloGuaritaDTO { CodigoCliente = Cliente, Descricao = "GUARITA " + modulos.Count, HostIP = "127.0.0.1", PortaTCPUm = ((IPEndPoint)escuta.LocalEndpoint).Port.ToString(), DataCadastro = DateTime.Now, UltimoRecebimento = DateTime.Now });
+                    modulos.Add(modulo);
+                    // As the console's GerenciaConexaoModulosGuarita starts each module.
+                    var conexao = new csConexaoLinearModulo(modulo, null);
+                    new Thread(() => conexao.CriaConexao()) { IsBackground = true }.Start();
+                }
+                var clientes = escutas.Select(e => e.AcceptTcpClient()).ToArray();
+                Thread.Sleep(500);
+                var quadros = new[] { QuadroDispositivoAcionado(0x12, 0x34, 0x56), QuadroDispositivoAcionado(0x77, 0x77, 0x77) };
+                var juntos = new Barrier(2);
+                var envios = Enumerable.Range(0, 2).Select(i => new Thread(() => { juntos.SignalAndWait(); clientes[i].GetStream().Write(quadros[i], 0, 20); })).ToList();
+                envios.ForEach(t => t.Start());
+                envios.ForEach(t => t.Join());
+                Thread.Sleep(3000);
+
+                var passagens = new PRO_PassagemDAO().RetornaListaPassagens(inicio, Cliente);
+                Assert.Equal(new[] { "123456" }, passagens.Where(p => p.CodigoEquipamento == modulos[0].Codigo).Select(p => p.Serial));
+                Assert.Equal(new[] { "777777" }, passagens.Where(p => p.CodigoEquipamento == modulos[1].Codigo).Select(p => p.Serial));
+            }
+            finally
+            {
+                foreach (var escuta in escutas) escuta.Stop();
+                foreach (var modulo in modulos) new PRO_ModuloGuaritaDAO().Excluir(modulo);
+            }
+        }
+
         /// <summary>
         /// A UTech PABX on this machine: keeps every message and, on a DIAL, reports the call
         /// from the dialling device to the dialled number as established.

@@ -32,7 +32,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
         private string Text = "";
 
-        private static byte[] RecivedTCPBuffer = new byte[2000];
+        private byte[] RecivedTCPBuffer = new byte[2000];
 
         public class MensagemDoModulo
         {
@@ -145,8 +145,6 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
             try
             {
-                // RecivedTCPBuffer is static, so every instance of this class on every connection
-                // receives into the same 2000-byte array.
                 if (sock.Connected)
                     sock.BeginReceive(RecivedTCPBuffer, 0, RecivedTCPBuffer.Length, SocketFlags.None, new AsyncCallback(OnReceiveData), sock);
             }
