@@ -131,5 +131,34 @@ namespace Rennerio.Tests.Processador
             Assert.Equal("VISITANTE EXPIRADO", eventos[0].ResponsavelDispositivo);
             Assert.Equal("101", eventos[0].NumeroApartamento);
         }
+
+        [Fact]
+        public void O_despertador_do_minuto_gera_um_evento_DESP_so_nos_seus_dias()
+        {
+            // Every day (the default) and every day but today, both at this minute.
+            while (System.DateTime.Now.Second > 50) System.Threading.Thread.Sleep(1000);
+            var agora = System.DateTime.Now;
+            var dao = new PRT_DespertadorDAO();
+            var todos = dao.GravarOuAtualizar(new PRT_DespertadorDTO { CodigoCliente = Cliente, Descricao = "RONDA", Observacao = "ACORDAR ZELADOR", Hora = agora, InicioVigencia = agora.AddDays(-1), FimVigencia = agora.AddDays(1), DataCadastro = agora });
+            var hoje = agora.DayOfWeek;
+            var outroDia = dao.GravarOuAtualizar(new PRT_DespertadorDTO { CodigoCliente = Cliente, Descricao = "OUTRO DIA", Observacao = "NAO HOJE", Hora = agora, InicioVigencia = agora.AddDays(-1), FimVigencia = agora.AddDays(1), DataCadastro = agora,
+                Segunda = hoje != System.DayOfWeek.Monday, Terca = hoje != System.DayOfWeek.Tuesday, Quarta = hoje != System.DayOfWeek.Wednesday, Quinta = hoje != System.DayOfWeek.Thursday,
+                Sexta = hoje != System.DayOfWeek.Friday, Sabado = hoje != System.DayOfWeek.Saturday, Domingo = hoje != System.DayOfWeek.Sunday });
+            using (var console = new frmPrincipalOficial())
+            {
+                // As the Processador starts it: on its own thread, held in tDespertador, waking each minute.
+                var despertador = new System.Threading.Thread((System.Threading.ThreadStart)System.Delegate.CreateDelegate(typeof(System.Threading.ThreadStart), console, "GerenciaDespertador")) { IsBackground = true };
+                typeof(frmPrincipalOficial).GetField("tDespertador", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(console, despertador);
+                despertador.Start();
+                despertador.Join(System.TimeSpan.FromSeconds(5));
+                typeof(frmPrincipalOficial).GetField("_telaFechada", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(console, true);
+            }
+            dao.Excluir(todos);
+            dao.Excluir(outroDia);
+
+            var eventos = new PRT_EventoDAO().RetornarTodos().Where(e => e.CodigoCliente == Cliente && e.ContactID == "DESP").ToList();
+            Assert.Equal(new[] { todos.Codigo }, eventos.Select(e => e.NumeroLeitora));
+            Assert.Equal("DESPERTADOR - ACORDAR ZELADOR", eventos[0].InfoLOG);
+        }
     }
 }
