@@ -97,6 +97,14 @@ namespace Rennerio.DataAccess.Config
         };
 
         /// <summary>
+        /// Flags bool que os contextos EF das APIs (e o Map do V2) guardam como uma letra S/N: aqui também (SimNaoType).
+        /// </summary>
+        private static readonly HashSet<string> FlagsSimNaoDasAPIs = new HashSet<string>
+        {
+            "RH_FuncionarioDTO.SeguroDeVida", "PRO_ControlID_FacialDTO.RecebeQRVisitanteTMP"
+        };
+
+        /// <summary>
         /// Monta a fábrica de sessões, uma de cada vez: o hbm2ddl de uma sessão não se cruza com o da outra no banco vazio.
         /// </summary>
         public static ISessionFactory CriarFabrica(Configuration cfg)
@@ -109,13 +117,13 @@ namespace Rennerio.DataAccess.Config
         /// Mapeia as DTOs do assembly que ainda não têm mapeamento na configuração.
         /// Tabela: [Table] ou o nome da classe sem "DTO". Chave: as propriedades [Key] (por [Column(Order)]), ou Codigo.
         /// Colunas: propriedades públicas com get e set, e as privadas que têm [Column] (as "TMP" S/N);
-        /// [MaxLength]/[StringLength] dão o tamanho; [Column(TypeName = "text" ou "...(max)")] e byte[] sem tamanho, o maior;
+        /// [MaxLength]/[StringLength] dão o tamanho; um TimeSpan é time; [Column(TypeName = "text" ou "...(max)")] e byte[] sem tamanho, o maior;
         /// uma pública cujo nome ou coluna é a coluna de uma privada, ou cujo nome + "TMP" é uma privada, não é mapeada.
         /// Relações: ver o laço das propriedades de outra DTO.
         /// </summary>
         /// <param name="mapasV2">Os Maps do DataAccess V2, quando há: um bool público que um Map também mapeia leva o tipo dele
         /// (YesNo, S/N ou bit), para que as duas sessões leiam e gravem a mesma coluna do mesmo jeito; um [Column(TypeName = "yes no ...")]
-        /// ou uma flag de FlagsYesNoDasAPIs, YesNo.</param>
+        /// ou uma flag de FlagsYesNoDasAPIs, YesNo; uma de FlagsSimNaoDasAPIs, S/N.</param>
         public static void MapearPorAtributos(Configuration cfg, Assembly assemblyDTOs, HbmMapping mapasV2 = null)
         {
             Dictionary<string, string> tiposV2 = new Dictionary<string, string>();
@@ -163,6 +171,8 @@ namespace Rennerio.DataAccess.Config
                         coluna.Add(new XAttribute("type", tipoV2));
                     else if (c.PropertyType == typeof(bool) && (FlagsYesNoDasAPIs.Contains(tipo.Name + "." + c.Name) || (TipoSql(c) ?? "").StartsWith("yes no")))
                         coluna.Add(new XAttribute("type", "YesNo"));
+                    else if (c.PropertyType == typeof(bool) && FlagsSimNaoDasAPIs.Contains(tipo.Name + "." + c.Name))
+                        coluna.Add(new XAttribute("type", typeof(SimNaoType).AssemblyQualifiedName));
                     return coluna;
                 }));
 
@@ -212,6 +222,8 @@ namespace Rennerio.DataAccess.Config
                 coluna.Add(new XAttribute("length", tamanho));
             if (tipo.IsEnum)
                 coluna.Add(new XAttribute("type", "Int32"));
+            else if (tipo == typeof(TimeSpan))
+                coluna.Add(new XAttribute("type", "TimeAsTimeSpan")); // time, como o EF das APIs, não os ticks (bigint)
             return coluna;
         }
 

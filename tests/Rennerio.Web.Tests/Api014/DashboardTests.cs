@@ -1,6 +1,9 @@
 using System;
 using System.Linq;
 using System.Net;
+using System.Net.Http;
+using System.Text;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Rennerio.Classes;
 using Xunit;
@@ -58,6 +61,22 @@ namespace Rennerio.Web.Tests.Api014
             var resposta = mFixture.Client.GetAsync("/dashboard/RetornaSLADiarioPorGrupo/OUTRO/2040-01-01/").Result;
 
             Assert.Equal(HttpStatusCode.NoContent, resposta.StatusCode);
+        }
+
+        [Fact]
+        public void PostRHFuncionario_SavesTheEmployee_AndTheListKeepsItsLifeInsuranceFlag()
+        {
+            string nome = "Carlos API " + mFixture.CodigoCliente;
+            foreach (bool seguro in new[] { true, false })
+            {
+                var corpo = new StringContent(JsonConvert.SerializeObject(new { NomeFuncionario = nome + seguro, SeguroDeVida = seguro }), Encoding.UTF8, "application/json");
+                Assert.Equal(HttpStatusCode.OK, mFixture.Client.PostAsync("/dashboard/PostRHFuncionario/DASHBOARD_TOKEN_PLACEHOLDER/", corpo).Result.StatusCode);
+            }
+
+            var lista = JArray.Parse(mFixture.Client.GetAsync("/dashboard/RetornaFuncionarios/DASHBOARD_TOKEN_PLACEHOLDER/").Result.Content.ReadAsStringAsync().Result);
+
+            Assert.True((bool)lista.Single(f => (string)f["nomeFuncionario"] == nome + true)["seguroDeVida"]);
+            Assert.False((bool)lista.Single(f => (string)f["nomeFuncionario"] == nome + false)["seguroDeVida"]);
         }
     }
 }

@@ -4,6 +4,7 @@ using System.Net;
 using System.Net.Http;
 using System.Text;
 using Microsoft.AspNetCore.Mvc.Testing;
+using Rennerio.Classes;
 using Xunit;
 using Banco = Rennerio.API.DataAccess.DataAccess;
 
@@ -42,6 +43,36 @@ namespace Rennerio.Web.Tests.Api014
                     // BloqueadoTMP, which the desktop's mapping has not, is added by the start.
                     Assert.Empty(db.PRT_BiometriaControlID.ToList());
                 }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("RENNERIO_DB", anterior);
+            }
+        }
+
+        [Fact]
+        public void OnTheDesktopsTables_TheFaceReadersPush_StoresThePassage()
+        {
+            string anterior = Api014Fixture.BancoNovo("RENNERIO_DESKTOP", "CREATE DATABASE RENNERIO_DESKTOP");
+            try
+            {
+                using (var fabrica = Api014Fixture.SessaoDesktop())
+                using (var sessao = fabrica.OpenSession())
+                using (var transacao = sessao.BeginTransaction())
+                {
+                    sessao.Save(new PRO_ControlID_FacialDTO { CodigoCliente = 77, Descricao = "Facial hall", DeviceIDControlID = "FAC77A", RecebeQRVisitante = "S" });
+                    sessao.Save(new PRT_PessoaDTO { CodigoCliente = 77, Nome = "Ana", Unidade = "12" });
+                    transacao.Commit();
+                }
+
+                using (var factory = new WebApplicationFactory<Banco>())
+                {
+                    var corpo = "{\"device_id\":\"FAC77A\",\"object_changes\":[{\"object\":\"access_logs\",\"type\":\"inserted\",\"values\":{\"id\":\"1\",\"time\":\"1700000000\",\"event\":\"7\",\"device_id\":\"FAC77A\",\"user_id\":\"1\",\"portal_id\":\"1\",\"identification_rule_id\":\"1\",\"card_value\":\"0\",\"cause\":0}}]}";
+                    Assert.Equal(HttpStatusCode.OK, factory.CreateClient().PostAsync("/api/notification/facial/dao", new StringContent(corpo, Encoding.UTF8, "application/json")).Result.StatusCode);
+                }
+
+                using (var db = new Banco())
+                    Assert.Equal("Ana", db.PRO_Passagem.Single(p => p.CodigoCliente == 77 && p.TipoEquipamento == "CONTROL ID - Leitor Facial").NomePessoa);
             }
             finally
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Net;
 using Newtonsoft.Json.Linq;
 using Rennerio.Classes;
@@ -45,6 +46,24 @@ namespace Rennerio.Web.Tests.Api014
             Assert.Equal(cliente.ToString("X") + "$702", (string)retorno["chaveUsuario"]);
             Assert.Equal("Residencial Ipê", (string)retorno["nomeCliente"]);
             Assert.Equal("SENHA NÃO CONFERE.", (string)Login(usuario, "outra")["numeroApartamento"]);
+        }
+
+        [Fact]
+        public void RetornaAreasParaReserva_ListsTheClientsAreasWithTheirTimeLimit()
+        {
+            int cliente = mFixture.CodigoCliente + 2;
+            using (var db = new Banco())
+            {
+                db.APT_AreaComum.Add(new APT_AreaComumDTO { CodigoCliente = cliente, Descricao = "Salão de festas", FormaReserva = "DIA INTEIRO", LimiteTempoReserva = TimeSpan.FromHours(4) });
+                db.SaveChanges();
+            }
+
+            var resposta = mFixture.Client.GetAsync("/Mobile/RetornaAreasParaReserva/MOBILE_TOKEN_PLACEHOLDER/" + cliente.ToString("X") + "$101/").Result;
+
+            Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
+            var area = JArray.Parse(resposta.Content.ReadAsStringAsync().Result).Single();
+            Assert.Equal("Salão de festas", (string)area["descricao"]);
+            Assert.Equal("04:00:00", (string)area["limiteTempoReserva"]);
         }
     }
 }
