@@ -341,7 +341,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                         _negocios.AlterarStatusEvento(eventoPV.CodigoEvento, eventoPV.StatusEvento, txtLOGEvento.Text.Trim(), VisitanteSTR, PrestadorSTR, TempEntregador, TempOutro, false);
                         LiberaLOG(eventoPV.StatusEvento == "T"); //true
 
-                        forcedRefresh = false;
+                        forcedRefresh = true;
                     }
                     if ((eventoPV != null && _eventoSelecionado != null &&
                         eventoPV.CodigoEvento == _eventoSelecionado.CodigoEvento &&
