@@ -555,6 +555,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                     btnObserPrestador.Enabled = !(this._negocios.UsuarioConectado.CodigoPerfil == 49);
 
                     this.SetFrases("PRESTADOR");
+                    BSVeiculo.DataSource = _negocios.RetornaListaVeiculos(EventoSelecionado.CodigoCliente);
                 }
                 else if (e.Page == npEventoMoradorOutros)
                 {
@@ -565,6 +566,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                     this.SetFrases("VISITANTE");
 
                     btnObserVisitante.Enabled = !(this._negocios.UsuarioConectado.CodigoPerfil == 49);
+                    BSVeiculo.DataSource = _negocios.RetornaListaVeiculos(EventoSelecionado.CodigoCliente);
                 }
             }
             catch (Exception ex)

@@ -156,9 +156,11 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                 {
 
                     DialogResult result = nFrmVeiculos.ShowDialog();
-                    // The dialog result is read, but neither outcome changes this form.
+                    // Yes: the client's vehicles are reloaded and the one just saved is picked.
                     if (result == DialogResult.Yes)
                     {
+                        BSVeiculo.DataSource = _negocios.RetornaListaVeiculos(EventoSelecionado.CodigoCliente);
+                        (pTipoVisitante.Equals("VISITANTE") ? luVeiculosVisitante : luVeiculoPrestador).EditValue = nFrmVeiculos.Veiculo.Placa;
                     }
                     else if (result == DialogResult.No)
                     {
