@@ -429,7 +429,7 @@ namespace Rennerio.Negocios.Monitoramento.Movimentacoes
         }
 
         /// <summary>
-        /// A parcel left in a smart-locker door: the door gets the parcel code.
+        /// A parcel left in a smart-locker door: the door is OCUPADO and gets the parcel code.
         /// </summary>
         public void SalvarEncomenda(PRT_PortasArmarioInteligenteDTO pPorta, APT_EncomendaDTO pEncomenda)
         {
@@ -442,6 +442,7 @@ namespace Rennerio.Negocios.Monitoramento.Movimentacoes
                 pEncomenda = new APT_EncomendaDAO().GravarOuAtualizar(pEncomenda, UsuarioConectado.NomeUsuario, true, "ATENDIMENTO", "");
                 if (pPorta != null)
                 {
+                    pPorta.Status = "OCUPADO";
                     pPorta.CodigoEncomenda = pEncomenda.Codigo;
                     new PRT_PortasArmarioInteligenteDAO().GravarOuAtualizar(pPorta);
                 }
