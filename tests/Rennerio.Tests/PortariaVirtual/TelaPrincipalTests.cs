@@ -143,6 +143,148 @@ namespace Rennerio.Tests.PortariaVirtual
             }
         }
 
+        [Fact]
+        public void O_duplo_clique_na_fila_carrega_as_unidades_do_evento_atendido()
+        {
+            const int codigo = 99814;
+            var apartamentoDAO = new PRT_ApartamentoDAO();
+            PRT_EventoDTO evento = null;
+            try
+            {
+                Cadastrar(codigo, "CONDOMINIO DAS UNIDADES PV");
+                foreach (var numero in new[] { "101", "202" }) apartamentoDAO.GravarOuAtualizar(new PRT_ApartamentoDTO { CodigoCliente = codigo, NumeroApartamento = numero });
+                evento = NaFila(codigo);
+                using (var mesa = new frmTelaPrincipal())
+                {
+                    mesa.Show();
+                    Atender(mesa, evento.Codigo);
+                    var unidades = Tela.Controle<BindingSource>(mesa, "BSApartamentoDTOAtendimento").List.Cast<PRT_ApartamentoDTO>();
+                    Assert.Equal(new[] { "CONDOMINIO", "101", "202" }, unidades.Select(s => s.NumeroApartamento));
+                }
+            }
+            finally
+            {
+                foreach (var a in apartamentoDAO.RetornarListaPorCodigoCliente(codigo)) apartamentoDAO.Excluir(a);
+                Limpar(codigo, evento);
+            }
+        }
+
+        [Fact]
+        public void O_veiculo_cadastrado_na_mesa_fica_escolhido_e_vai_com_o_visitante()
+        {
+            const int codigo = 99815;
+            var veiculoDAO = new PRT_VeiculoDAO();
+            var visitanteDAO = new PRT_VisitanteDAO();
+            PRT_EventoDTO evento = null;
+            try
+            {
+                Cadastrar(codigo, "CONDOMINIO DO VEICULO PV");
+                evento = NaFila(codigo);
+                using (var mesa = new frmTelaPrincipal())
+                {
+                    mesa.Show();
+                    Atender(mesa, evento.Codigo);
+                    Tela.Clicar(mesa, "btnEventoVisitante");
+                    // frmVeiculos as the operator fills it; "Deseja utilizar esse veículo para o visitante?" answered Yes.
+                    var relogio = new Timer { Interval = 300 };
+                    relogio.Tick += (s, e) =>
+                    {
+                        var pergunta = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Text == "Atenção!");
+                        var cadastro = Application.OpenForms.OfType<frmVeiculos>().FirstOrDefault();
+                        if (pergunta != null) pergunta.DialogResult = DialogResult.Yes;
+                        if (cadastro == null || pergunta != null || Tela.Controle<TextEdit>(cadastro, "txtPlaca").Text.Length > 0) return;
+                        Tela.Controle<TextEdit>(cadastro, "txtPlaca").Text = "ABC1D23";
+                        Tela.Controle<TextEdit>(cadastro, "txtMarca").Text = "FIAT";
+                        Tela.Controle<TextEdit>(cadastro, "txtCor").Text = "BRANCO";
+                        // SALVAR is clicked after the tick returns (Mono raises no tick of a busy timer).
+                        cadastro.BeginInvoke((Action)(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                            .Invoke(Tela.Controle<SimpleButton>(cadastro, "btnSalvar"), new object[] { EventArgs.Empty })));
+                    };
+                    relogio.Start();
+                    Tela.Controle<SimpleButton>(mesa, "btnAddVeiculo").PerformClick();
+                    relogio.Stop();
+                    Assert.Equal("ABC1D23", Tela.Controle<LookUpEdit>(mesa, "luVeiculosVisitante").EditValue);
+
+                    Tela.Controle<TextEdit>(mesa, "vtxtNomeVisitante").Text = "VISITANTE DE CARRO PV";
+                    Tela.Clicar(mesa, "vbtnAdicionar");
+                }
+                var visitante = visitanteDAO.RetornarVisitantePorCodigoEvento(evento.Codigo).Single();
+                Assert.Equal(new[] { "ABC1D23", "FIAT", "BRANCO" }, new[] { visitante.PlacaVeiculo, visitante.MarcaVeiculo, visitante.CorVeiculo });
+            }
+            finally
+            {
+                if (evento != null) foreach (var v in visitanteDAO.RetornarVisitantePorCodigoEvento(evento.Codigo)) visitanteDAO.Excluir(v);
+                foreach (var v in veiculoDAO.RetornaListaPorCliente(codigo)) veiculoDAO.Excluir(v);
+                Limpar(codigo, evento);
+            }
+        }
+
+        [Fact]
+        public void A_encomenda_deixada_na_porta_do_armario_ocupa_a_porta()
+        {
+            const int codigo = 99816;
+            var dao = new PRT_ClienteDAO();
+            var portaDAO = new PRT_PortasArmarioInteligenteDAO();
+            var encomendaDAO = new APT_EncomendaDAO();
+            var empresaDAO = new PRT_EmpresaDAO();
+            var empresa = empresaDAO.GravarOuAtualizar(new PRT_EmpresaDTO { RazaoSocial = "CORREIOS PV" });
+            PRT_EventoDTO evento = null;
+            try
+            {
+                Cadastrar(codigo, "CONDOMINIO DO ARMARIO PV");
+                var cliente = dao.RetornarPorCodigo(codigo);
+                cliente.ArmarioInteligente = true;
+                dao.GravarOuAtualizar(cliente);
+                var porta = portaDAO.GravarOuAtualizar(new PRT_PortasArmarioInteligenteDTO { CodigoCliente = codigo, Descricao = "PORTA 01" });
+                evento = NaFila(codigo);
+                using (var mesa = new frmTelaPrincipal())
+                {
+                    mesa.Show();
+                    Atender(mesa, evento.Codigo);
+                    Tela.Clicar(mesa, "btnEventoEntregador");
+                    Tela.Controle<LookUpEdit>(mesa, "etxtOrigemEntrega").EditValue = "CORREIOS PV";
+                    Tela.Controle<LookUpEdit>(mesa, "luePortasArmarioInteligente").EditValue = porta.Codigo;
+                    Tela.Clicar(mesa, "ebtnAdicionar");
+                }
+                Assert.Equal("OCUPADO", portaDAO.RetornarPorCodigo(porta.Codigo).Status);
+            }
+            finally
+            {
+                foreach (var p in portaDAO.RetornaListaPorCodigoCliente(codigo)) { if (p.CodigoEncomenda > 0) encomendaDAO.Excluir(encomendaDAO.RetornarPorCodigo(p.CodigoEncomenda)); portaDAO.Excluir(p); }
+                if (evento != null) foreach (var v in new PRT_VisitanteDAO().RetornarVisitantePorCodigoEvento(evento.Codigo)) new PRT_VisitanteDAO().Excluir(v);
+                empresaDAO.Excluir(empresa);
+                Limpar(codigo, evento);
+            }
+        }
+
+        /// <summary>A call raised for the client, waiting in FILA.</summary>
+        private static PRT_EventoDTO NaFila(int pCodigo)
+        {
+            return new PRT_EventoDAO().GravarOuAtualizar(new PRT_EventoDTO { CodigoCliente = pCodigo, ContactID = "L110", StatusEvento = "A", NumeroTelefone = "",
+                DataHoraChegada = DateTime.Now, DataHoraAtendimento = DateTime.Now, DataHoraGerouEvento = DateTime.Now, DataHoraFechamento = DateTime.Now }, "", false);
+        }
+
+        /// <summary>The event's row double-clicked in FILA: RowClick with Clicks 1, then Clicks 2, as DevExpress raises them.</summary>
+        private static void Atender(frmTelaPrincipal pMesa, int pCodigoEvento)
+        {
+            var fila = Tela.Controle<GridView>(pMesa, "gvFila");
+            var relogio = Stopwatch.StartNew();
+            Func<int> linha = () => Enumerable.Range(0, fila.RowCount).Where(h => ((EventoPV)fila.GetRow(h)).CodigoEvento == pCodigoEvento).DefaultIfEmpty(-1).First();
+            while (linha() < 0 && relogio.ElapsedMilliseconds < 20000) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            int handle = linha();
+            foreach (int cliques in new[] { 1, 2 })
+                typeof(frmTelaPrincipal).GetMethod("gv_RowClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(pMesa, new object[] { fila, new RowClickEventArgs(new DXMouseEventArgs(MouseButtons.Left, cliques, 0, 0, 0), handle) });
+        }
+
+        private static void Limpar(int pCodigo, PRT_EventoDTO pEvento)
+        {
+            var aberto = pEvento == null ? null : new PRT_EventoDAO().RetornarPorCodigo(pEvento.Codigo);
+            if (aberto != null) new PRT_EventoDAO().Excluir(aberto);
+            var cliente = new PRT_ClienteDAO().RetornarPorCodigo(pCodigo);
+            if (cliente != null) new PRT_ClienteDAO().Excluir(cliente);
+        }
+
         /// <summary>BUSCAR CLIENTE as the operator uses it: the client's row double-clicked in the list.</summary>
         private static void BuscarCliente(frmTelaPrincipal pMesa, int pCodigo)
         {
