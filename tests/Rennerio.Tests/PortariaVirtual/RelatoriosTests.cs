@@ -6,6 +6,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using Rennerio.Classes;
 using Rennerio.Classes.Auxiliares;
 using Rennerio.DataAccess;
+using Rennerio.Mongo.Classes;
 using Rennerio.Tests.Forms;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Relatorio;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Relatórios;
@@ -68,6 +69,24 @@ namespace Rennerio.Tests.PortariaVirtual
             }
             using (var erros = new frmErroSincronismo())
                 erros.Show();
+        }
+
+        [Fact]
+        public void A_auditoria_lista_as_entradas_do_periodo_da_mais_nova_para_a_mais_antiga()
+        {
+            var dao = new Rennerio.Mongo.DataAccess.ADM_AuditoriaDAO("SYS_LOGAuditoria");
+            string usuario = "AUDITORIA" + DateTime.Now.Ticks + "-";
+            foreach (var horas in new[] { -24, 0, 1 })
+                dao.Gravar(new ADM_Auditoria { NomeUsuario = usuario + horas, Acao = "CADASTRAR", DataHora = DateTime.Today.AddHours(horas) });
+            using (var menu = new frmMenuRelatorio())
+            {
+                menu.Show();
+                Tela.Clicar(menu, "tsmAuditoria");
+                var relatorio = menu.MdiChildren.OfType<frmAuditoria>().Single();
+                Tela.Clicar(relatorio, "btnConsultar");
+                Assert.Equal(new[] { usuario + 1, usuario + 0 }, Tela.Controle<BindingSource>(relatorio, "BSLogsAuditoria").Cast<ADM_Auditoria>()
+                    .Select(a => a.NomeUsuario).Where(n => n.StartsWith(usuario)).ToArray());
+            }
         }
 
         [Fact]
