@@ -92,6 +92,8 @@ namespace Rennerio.Negocios.SuporteTecnico.Movimentacao
 
                                           eventoPV.NumeroApartamento = item.Evento.NumeroApartamento;
 
+                                          eventoPV.StatusEvento = item.Evento.StatusEvento;
+
                                           // The title prints the event's own CodigoCliente padded
                                           // to four digits, e.g. 42 becomes "0042", so it shows
                                           // even when the client lookup found nothing.
