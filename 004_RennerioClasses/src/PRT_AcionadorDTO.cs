@@ -114,7 +114,7 @@ namespace Rennerio.Classes
             set { _descricao = value; }
         }
 
-        [MaxLength(20)]
+        [MaxLength(50)]
         public virtual string Modelo
         {
             get { return _modelo; }

@@ -79,13 +79,13 @@ namespace Rennerio.Tests.PortariaVirtual
                 {
                     tela.Show();
                     Tela.Controle<TextEdit>(tela, "txtDescricao").Text = "PORTAO SOCIAL";
-                    Tela.Controle<ComboBoxEdit>(tela, "cbxModelo").Text = "MIR";
+                    Tela.Controle<ComboBoxEdit>(tela, "cbxModelo").SelectedIndex = 0;
                     Tela.Controle<TextEdit>(tela, "txtRele").Text = "2";
                     Tela.Clicar(tela, "btnSalvar");
                 }
                 var acionador = dao.RetornaListaPorCliente(cliente).Single();
                 Assert.Equal("PORTAO SOCIAL", acionador.Descricao);
-                Assert.Equal("MIR", acionador.Modelo);
+                Assert.Equal("LINEAR - PLACA CONTROLADORA", acionador.Modelo);
                 Assert.Equal(2, acionador.Rele);
             }
             finally
