@@ -7,6 +7,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
@@ -159,6 +160,17 @@ namespace DevExpress.XtraGrid.Views.Base
             return current == DBNull.Value ? null : current;
         }
 
+        /// <summary>The value of an unbound column (its field is none of the row's) from its expression: Concat of texts and
+        /// [field]s of the row. A column whose field the row has shows that field.</summary>
+        private static object UnboundValue(object item, GridColumn column)
+        {
+            if (column.UnboundType == UnboundColumnType.Bound || string.IsNullOrEmpty(column.UnboundExpression) || TypeDescriptor.GetProperties(item)[column.FieldName] != null) return null;
+            Match concat = Regex.Match(column.UnboundExpression, @"^\s*Concat\((.*)\)\s*$");
+            if (!concat.Success) return null;
+            return string.Concat(Regex.Matches(concat.Groups[1].Value, @"'((?:[^']|'')*)'|\[([^\]]+)\]").Cast<Match>()
+                .Select(m => m.Groups[2].Success ? Convert.ToString(GetFieldValue(item, m.Groups[2].Value)) : m.Groups[1].Value.Replace("''", "'")));
+        }
+
         private static Type FieldType(object source, string fieldName)
         {
             if (string.IsNullOrEmpty(fieldName) || fieldName.Contains(".")) return null;
@@ -222,7 +234,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     {
                         var gridColumn = grid.Columns[c].Tag as GridColumn;
                         if (gridColumn == null) continue;
-                        object value = GetFieldValue(item, gridColumn.FieldName);
+                        object value = UnboundValue(item, gridColumn) ?? GetFieldValue(item, gridColumn.FieldName);
                         if (grid.Columns[c] is DataGridViewButtonColumn && value == null)
                             value = gridColumn.ColumnEdit is RepositoryItemButtonEdit be && be.Buttons.Count > 0 ? be.Buttons[0].DisplayText : "...";
                         if (grid.Columns[c] is DataGridViewCheckBoxColumn) value = IsTrue(value);
