@@ -57,6 +57,43 @@ namespace Rennerio.Tests.PortariaVirtual
         }
 
         [Fact]
+        public void A_lista_de_telefones_da_mesa_mostra_numero_e_descricao()
+        {
+            const int codigo = 99814;
+            var dao = new PRT_ClienteDAO();
+            var telefoneDAO = new PRT_TelefonesDAO();
+            try
+            {
+                Cadastrar(codigo, "CONDOMINIO DOS RAMAIS PV");
+                // the dashboard's RAMAIS, as the operator fills it
+                using (var ramais = new frmRamais(codigo))
+                {
+                    ramais.Show();
+                    foreach (var ramal in new[] { new[] { "1133330299", "PORTARIA GUARITA" }, new[] { "2001", "RAMAL MESA" } })
+                    {
+                        Tela.Controle<TextEdit>(ramais, "txtNumero").Text = ramal[0];
+                        Tela.Controle<TextEdit>(ramais, "txtDescricao").Text = ramal[1];
+                        Tela.Clicar(ramais, "btnSalvar");
+                    }
+                }
+                using (var mesa = new frmTelaPrincipal())
+                {
+                    mesa.Show();
+                    BuscarCliente(mesa, codigo);
+                    var grade = Tela.Controle<DevExpress.XtraGrid.GridControl>(mesa, "gcTelefones").Controls.OfType<DataGridView>().Single();
+                    Assert.Equal(new[] { "(1133330299) PORTARIA GUARITA", "(2001) RAMAL MESA" },
+                        grade.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].Value)).OrderBy(t => t));
+                }
+            }
+            finally
+            {
+                foreach (var t in telefoneDAO.RetornaTelefonesPorCliente(codigo)) telefoneDAO.Excluir(t);
+                var cliente = dao.RetornarPorCodigo(codigo);
+                if (cliente != null) dao.Excluir(cliente);
+            }
+        }
+
+        [Fact]
         public void A_mesa_atende_a_ligacao_da_fila_e_guarda_o_visitante()
         {
             const int codigo = 99812;
