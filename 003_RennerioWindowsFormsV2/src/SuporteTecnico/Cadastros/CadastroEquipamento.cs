@@ -66,7 +66,8 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
             }
         }
 
-        protected List<T> Lista { set { lstItens.DataSource = value; lstItens.ClearSelected(); } }
+        /// <summary>The client's devices; binding them picks the first, so the screen goes back to a new device.</summary>
+        protected List<T> Lista { set { lstItens.DataSource = value; lstItens.ClearSelected(); Item = null; } }
 
         /// <summary>The field the list shows of each device (its description unless said otherwise).</summary>
         protected string CampoExibido { set { lstItens.DisplayMember = value; } }
