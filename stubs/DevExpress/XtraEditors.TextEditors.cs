@@ -181,6 +181,13 @@ namespace DevExpress.XtraEditors
                 else { SelectedIndex = -1; Text = Convert.ToString(value); }
             }
         }
+        /// <summary>The text set is the edit value: a text other than the picked item's leaves no item picked (the index
+        /// follows the value, as DevExpress does), so the item picked next shows; Mono's box keeps its index.</summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set { if (base.SelectedIndex >= 0 && value != GetItemText(SelectedItem)) base.SelectedIndex = -1; base.Text = value; }
+        }
         /// <summary>An index outside the items is taken as no selection, as DevExpress does. A list-only
         /// combo's text is always the item picked (Mono's box drops the index on a key such as Enter).</summary>
         public new int SelectedIndex
