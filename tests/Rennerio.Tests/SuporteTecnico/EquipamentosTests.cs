@@ -78,6 +78,65 @@ namespace Rennerio.Tests.SuporteTecnico
             }
         }
 
+        [Fact]
+        public void Tela_aberta_para_cliente_com_bancos_cadastra_um_novo()
+        {
+            const int cliente = 99950;
+            var dao = new PRO_BancoBateriaDAO();
+            try
+            {
+                foreach (var descricao in new[] { "BATERIA TORRE A1", "BATERIA TORRE B" })
+                    using (var tela = new frmBancoBateria(cliente, false))
+                    {
+                        tela.Show();
+                        tela.Banco = new PRO_BancoBateriaDTO { Descricao = descricao, HostIP = "127.0.0.1" };
+                        Tela.Clicar(tela, "btnSalvar");
+                    }
+                using (var tela = new frmBancoBateria(cliente, false))
+                {
+                    tela.Show();
+                    // what the operator types into the fields the screen opens with
+                    tela.Banco.Descricao = "BATERIA TORRE C";
+                    tela.Banco.HostIP = "127.0.0.3";
+                    Tela.Clicar(tela, "btnSalvar");
+                }
+                Assert.Equal(new[] { "BATERIA TORRE A1", "BATERIA TORRE B", "BATERIA TORRE C" },
+                    dao.RetornarListaNoBreaksPorCliente(cliente).OrderBy(b => b.Codigo).Select(b => b.Descricao));
+            }
+            finally
+            {
+                foreach (var b in dao.RetornarListaNoBreaksPorCliente(cliente)) dao.Excluir(b, "", false, "");
+            }
+        }
+
+        [Fact]
+        public void Marca_e_modelo_escolhidos_na_lista_sao_salvos()
+        {
+            const int cliente = 99951;
+            var dao = new PRO_CentralDeIncendioDAO();
+            try
+            {
+                using (var tela = new frmCentralDeIncendio(cliente))
+                {
+                    tela.Show();
+                    Tela.Controle<DevExpress.XtraEditors.TextEdit>(tela, "txtDescricao").Text = "CENTRAL BLOCO A";
+                    // the brand clicked in the open list, the model taken with the Down key
+                    ((ComboBox)Tela.Controle<DevExpress.XtraEditors.ComboBoxEdit>(tela, "cbMarca")).SelectedIndex = 0;
+                    var modelo = Tela.Controle<DevExpress.XtraEditors.ComboBoxEdit>(tela, "cbModelo");
+                    modelo.DroppedDown = true;
+                    typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(modelo, new object[] { new KeyEventArgs(Keys.Down) });
+                    Tela.Clicar(tela, "btnSalvar");
+                }
+                var central = dao.RetornarListaPorCliente(cliente).Single();
+                Assert.Equal("INTELBRAS", central.Marca);
+                Assert.Equal("CIE 1125", central.Modelo);
+            }
+            finally
+            {
+                foreach (var c in dao.RetornarListaPorCliente(cliente)) dao.Excluir(c, "", false, "");
+            }
+        }
+
         private static (Form, string, object, object, string) Monta(string pTipo, int c)
         {
             switch (pTipo)
