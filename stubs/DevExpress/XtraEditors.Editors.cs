@@ -63,6 +63,7 @@ namespace DevExpress.XtraEditors
         private readonly RepositoryItemDateEdit properties = new RepositoryItemDateEdit();
         private object editValue;
         private bool setting;
+        private string digitado; // the text typed so far over the mask of the display format, null when not typing
 
         public DateEdit()
         {
@@ -95,6 +96,7 @@ namespace DevExpress.XtraEditors
 
         private void ShowValue()
         {
+            digitado = null;
             setting = true;
             try
             {
@@ -140,11 +142,32 @@ namespace DevExpress.XtraEditors
             EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
+        /// <summary>Selects the first part of the shown date, as the editor's caret starts there; Up/Down step the selected part.</summary>
+        private void SelecionarParte() { if (Focused && editValue is DateTime) base.OnKeyDown(new KeyEventArgs(Keys.Right)); }
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); SelecionarParte(); }
+        protected override void OnLostFocus(EventArgs e) { if (digitado != null) ShowValue(); base.OnLostFocus(e); }
+
         protected override void OnKeyDown(KeyEventArgs e)
         {
             if ((e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) && properties.AllowNullInput != DefaultBoolean.False) { EditValue = null; e.Handled = true; }
+            if ((e.KeyCode == Keys.Up || e.KeyCode == Keys.Down) && digitado != null) { ShowValue(); SelecionarParte(); }
             base.OnKeyDown(e);
             EditorHelper.EnterMovesNext(this, e, EnterMoveNextControl);
+        }
+
+        /// <summary>Typed digits fill the mask of the display format (its separators put in as they come); a whole valid date becomes the value, an invalid one is dropped.</summary>
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (!char.IsDigit(e.KeyChar)) { base.OnKeyPress(e); return; }
+            e.Handled = true;
+            string formato = DateFormat, texto = (digitado ?? "") + e.KeyChar;
+            while (texto.Length < formato.Length && !char.IsLetter(formato[texto.Length])) texto += formato[texto.Length];
+            if (texto.Length < formato.Length) { CustomFormat = "'" + texto + "'"; digitado = texto; return; }
+            DateTime data;
+            if (DateTime.TryParseExact(texto, formato, System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.None, out data))
+                EditValue = editValue is DateTime antes && formato.IndexOfAny("Hhms".ToCharArray()) < 0 ? data + antes.TimeOfDay : data; // the parts the mask does not show are kept
+            ShowValue();
+            SelecionarParte();
         }
 
         public event EventHandler EditValueChanged;

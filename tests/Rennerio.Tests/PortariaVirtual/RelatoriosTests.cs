@@ -90,6 +90,23 @@ namespace Rennerio.Tests.PortariaVirtual
         }
 
         [Fact]
+        public void A_auditoria_consulta_o_periodo_cuja_data_inicial_o_usuario_digita()
+        {
+            string usuario = "DIGITADA" + DateTime.Now.Ticks;
+            new Rennerio.Mongo.DataAccess.ADM_AuditoriaDAO("SYS_LOGAuditoria").Gravar(new ADM_Auditoria { NomeUsuario = usuario, Acao = "CADASTRAR", DataHora = DateTime.Today.AddDays(-3).AddHours(12) });
+            using (var tela = new frmAuditoria())
+            {
+                tela.Show();
+                var inicial = Tela.Controle<DateEdit>(tela, "dtPeriodoEventosDataInicial");
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(inicial, new object[] { new KeyEventArgs(Keys.Back) });
+                foreach (char tecla in DateTime.Today.AddDays(-3).ToString("ddMMyyyy"))
+                    typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(inicial, new object[] { new KeyPressEventArgs(tecla) });
+                Assert.Empty(Tela.Clicar(tela, "btnConsultar"));
+                Assert.Contains(Tela.Controle<BindingSource>(tela, "BSLogsAuditoria").Cast<ADM_Auditoria>(), a => a.NomeUsuario == usuario);
+            }
+        }
+
+        [Fact]
         public void O_relatorio_de_acessos_lista_as_passagens_dos_tipos_marcados_e_pede_um_tipo()
         {
             var passagem = new PRO_PassagemDAO().GravarOuAtualizar(new PRO_PassagemDTO { CodigoCliente = 990972, Evento = "PASSAGEM", Tipo = "QR", DataHora = DateTime.Now, DataHoraGerou = DateTime.Now });
