@@ -39,16 +39,20 @@ namespace DevExpress.XtraGrid
         public GridSummaryItem() { }
         public GridSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat) { SummaryType = summaryType; FieldName = fieldName; DisplayFormat = displayFormat; }
         public SummaryItemType SummaryType { get; set; }
-        public string FieldName { get; set; }
+        public virtual string FieldName { get; set; }
         public string DisplayFormat { get; set; }
         public object Tag { get; set; }
     }
 
+    /// <summary>A column's footer summary; with no field name of its own it takes its column's, as DevExpress does.</summary>
     public class GridColumnSummaryItem : GridSummaryItem
     {
+        private string fieldName;
         public GridColumnSummaryItem() { }
         public GridColumnSummaryItem(SummaryItemType summaryType) { SummaryType = summaryType; }
         public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat) : base(summaryType, fieldName, displayFormat) { }
+        internal GridColumn Column { get; set; }
+        public override string FieldName { get { return string.IsNullOrEmpty(fieldName) && Column != null ? Column.FieldName : fieldName; } set { fieldName = value; } }
     }
 
     public class GridLevelNode
@@ -96,7 +100,10 @@ namespace DevExpress.XtraGrid.Columns
 
     public class GridSummaryItemCollection : Collection<GridSummaryItem>
     {
+        private readonly GridColumn column;
+        internal GridSummaryItemCollection(GridColumn column) { this.column = column; }
         public void AddRange(GridSummaryItem[] items) { foreach (var i in items) Add(i); }
+        protected override void InsertItem(int index, GridSummaryItem item) { if (item is GridColumnSummaryItem columnItem) columnItem.Column = column; base.InsertItem(index, item); }
     }
 
     /// <summary>A column of a grid view: which field it shows, how, where and whether.</summary>
@@ -116,7 +123,7 @@ namespace DevExpress.XtraGrid.Columns
             OptionsEditForm = new OptionsColumnEditForm();
             AppearanceCell = new AppearanceObject();
             AppearanceHeader = new AppearanceObject();
-            Summary = new GridSummaryItemCollection();
+            Summary = new GridSummaryItemCollection(this);
         }
 
         internal ColumnView View { get; set; }

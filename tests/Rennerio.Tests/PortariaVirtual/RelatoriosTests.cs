@@ -5,6 +5,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Rennerio.Classes;
 using Rennerio.Classes.Auxiliares;
+using Rennerio.Classes.Base;
 using Rennerio.DataAccess;
 using Rennerio.Mongo.Classes;
 using Rennerio.Tests.Forms;
@@ -103,6 +104,46 @@ namespace Rennerio.Tests.PortariaVirtual
                     typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(inicial, new object[] { new KeyPressEventArgs(tecla) });
                 Assert.Empty(Tela.Clicar(tela, "btnConsultar"));
                 Assert.Contains(Tela.Controle<BindingSource>(tela, "BSLogsAuditoria").Cast<ADM_Auditoria>(), a => a.NomeUsuario == usuario);
+            }
+        }
+
+        [Fact]
+        public void O_relatorio_de_eventos_mostra_os_tempos_de_cada_pesquisa_a_media_e_a_chegada()
+        {
+            var dao = new PRT_EventoFechadoDAO();
+            DateTime dia = DateTime.Today.AddDays(-20);
+            Func<int, int, int, PRT_EventoFechadoDTO> evento = (hora, atende, fecha) => dao.GravarOuAtualizar(new PRT_EventoFechadoDTO
+            {
+                CodigoCliente = 990975, ContactID = "L110", StatusEvento = "F", DataHoraGerouEvento = dia.AddHours(hora),
+                DataHoraChegada = dia.AddHours(hora).AddSeconds(5), DataHoraAtendimento = dia.AddHours(hora).AddMinutes(atende),
+                DataHoraFechamento = fecha == 0 ? UtilClasses.DataHoraMinima : dia.AddHours(hora).AddMinutes(fecha)
+            });
+            evento(10, 2, 8);
+            evento(11, 1, 5);
+            var aberto = evento(18, 2, 0);
+            using (var tela = new frmEventos())
+            {
+                tela.Show();
+                Tela.Controle<DateEdit>(tela, "dtPeriodoEventosDataInicial").DateTime = dia;
+                Tela.Controle<DateEdit>(tela, "dtPeriodoEventosDataFinal").DateTime = dia;
+                var gridControl = Tela.Controle<DevExpress.XtraGrid.GridControl>(tela, "gcEventos");
+                var grade = gridControl.Controls.OfType<DataGridView>().Single();
+                var rodape = gridControl.Controls.OfType<Label>().Single(l => l.Dock == DockStyle.Bottom);
+                Func<string> tempos = () => string.Join(" ", grade.Rows.Cast<DataGridViewRow>().Where(r => ((PRT_EventoFechadoDTO)r.Tag).Codigo == aberto.Codigo)
+                    .Select(r => r.Cells["colTempoAntesAtender"].FormattedValue + "/" + r.Cells["colTempoAtendimento"].FormattedValue + "/" + r.Cells["colTempoEvento"].FormattedValue));
+
+                Tela.Clicar(tela, "btnConsultarEventos");
+                Assert.Equal("FECHADO AUT/FECHADO AUT/FECHADO AUT", tempos());
+                Assert.EndsWith("00:03:20", rodape.Text);
+                Assert.Equal("00:05:00 Média TMA abaixo de 30min", Tela.Controle<TextBox>(tela, "txtMediaTMA").Text);
+
+                aberto.DataHoraFechamento = dia.AddHours(18).AddMinutes(10);
+                dao.GravarOuAtualizar(aberto);
+                Tela.Clicar(tela, "btnConsultarEventos");
+                Assert.Equal("00:02:00/00:08:00/00:09:55", tempos());
+                Assert.EndsWith("00:06:00", rodape.Text);
+                Assert.Equal("00:06:00 Média TMA abaixo de 30min", Tela.Controle<TextBox>(tela, "txtMediaTMA").Text);
+                Assert.All(grade.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(((PRT_EventoFechadoDTO)r.Tag).DataHoraChegada.ToString("G"), r.Cells["colDataHoraChegouEvento"].FormattedValue));
             }
         }
 

@@ -623,7 +623,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Relatorio
             // 
             this.colDataHoraChegouEvento.DisplayFormat.FormatString = "G";
             this.colDataHoraChegouEvento.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-            this.colDataHoraChegouEvento.FieldName = "DataHoraChegouEvento";
+            this.colDataHoraChegouEvento.FieldName = "DataHoraChegada";
             this.colDataHoraChegouEvento.MinWidth = 27;
             this.colDataHoraChegouEvento.Name = "colDataHoraChegouEvento";
             this.colDataHoraChegouEvento.Visible = true;

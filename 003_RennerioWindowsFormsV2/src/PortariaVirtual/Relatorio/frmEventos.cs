@@ -183,9 +183,13 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Relatorio
                                                             ckEventosFechadosAutomaticamente.Checked, ckRetornaVisitanteNoGrid.Checked, ckLigacoes.Checked, txtUnidade.Text, cbxTipoVisitante.Text);
                 
                 var listaMotivo = _negocios.RetornaListaCategoriaEventos();
+                repositoryItemCheckedMotivo.Items.Clear();
                 foreach (ADM_CategoriaEventosDTO item in listaMotivo)
                     repositoryItemCheckedMotivo.Items.Add(item.Codigo, item.Descricao);
 
+                repoTempoAntesAtender.Items.Clear();
+                repoTempoAtendimento.Items.Clear();
+                repoTempoEvento.Items.Clear();
                 foreach (PRT_EventoFechadoDTO item in listaEventos)
                 {
                     var tempoAntesAtender = item.DataHoraAtendimento.Subtract(item.DataHoraGerouEvento);
