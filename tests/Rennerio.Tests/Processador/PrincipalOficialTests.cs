@@ -4,7 +4,11 @@ using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using Rennerio.Tests.Forms;
+using Rennerio.Tests.Integracoes;
 using Rennerio.WindowsForms.V2.Processador.Movimentacoes;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -15,7 +19,8 @@ namespace Rennerio.Tests.Processador
     /// <summary>
     /// The console frmPrincipalOficial itself, opened as the MANAGER screen opens it (outside the
     /// Processador program): its grids, its client menu and its keys; and one pass of the visit watch
-    /// the Processador runs on its own thread; on MariaDB.
+    /// the Processador runs on its own thread; on MariaDB. The AUTOMAÇÃO alarm opens its trigger through 014
+/// (Rennerio.API, as built beside it) started on the same database.
     /// </summary>
     [Collection("RENNERIO_DB")]
     public class PrincipalOficialTests
@@ -159,6 +164,66 @@ namespace Rennerio.Tests.Processador
             var eventos = new PRT_EventoDAO().RetornarTodos().Where(e => e.CodigoCliente == Cliente && e.ContactID == "DESP").ToList();
             Assert.Equal(new[] { todos.Codigo }, eventos.Select(e => e.NumeroLeitora));
             Assert.Equal("DESPERTADOR - ACORDAR ZELADOR", eventos[0].InfoLOG);
+        }
+        [Fact]
+        public void O_despertador_de_automacao_abre_o_acionador_pelo_014_e_diz_no_evento_se_acionou()
+        {
+            const int cliente = 990973;
+            // The ControlID terminal of one trigger answers and keeps each request; the other trigger's terminal is off the air.
+            var pedidos = new List<string>();
+            using (var terminal = new ServidorHttpTeste((pedido, corpo) =>
+            {
+                lock (pedidos) pedidos.Add(pedido.Url.AbsolutePath + " " + corpo);
+                return (200, pedido.Url.AbsolutePath == "/login.fcgi" ? "{\"session\":\"s1\"}" : "{}", null);
+            }))
+            {
+                int portaApi = ServidorHttpTeste.PortaLivre();
+                var api = Process.Start(new ProcessStartInfo("dotnet", "Rennerio.API.dll --urls http://127.0.0.1:" + portaApi)
+                {
+                    WorkingDirectory = Path.GetFullPath(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "../../../../../014_RennerioAPI/bin/Debug/net10.0")),
+                    UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true
+                });
+                api.BeginOutputReadLine();
+                api.BeginErrorReadLine();
+                try
+                {
+                    for (int i = 0; i < 120; i++)
+                        try { new System.Net.Sockets.TcpClient("127.0.0.1", portaApi).Close(); break; }
+                        catch (System.Net.Sockets.SocketException) { System.Threading.Thread.Sleep(500); }
+                    while (System.DateTime.Now.Second > 45) System.Threading.Thread.Sleep(1000);
+                    var agora = System.DateTime.Now;
+                    var acionadores = new[] { terminal.Porta, ServidorHttpTeste.PortaLivre() }.Select(porta =>
+                    {
+                        var biometrico = new PRO_TerminalBiometricoDAO().GravarOuAtualizar(new PRO_TerminalBiometricoDTO { CodigoCliente = cliente, Descricao = "PORTAO", Modelo = "CONTROL ID - IDACCESS", HostIP = "127.0.0.1", Porta = porta.ToString(), Usuario = "admin", Senha = "admin" });
+                        var acionador = new PRT_AcionadorDAO().GravarOuAtualizar(new PRT_AcionadorDTO { CodigoCliente = cliente, Descricao = "PORTAO", Modelo = "CONTROL ID", CodigoEquipamento = biometrico.Codigo, Rele = 1, DataCadastro = agora });
+                        return new PRT_DespertadorDAO().GravarOuAtualizar(new PRT_DespertadorDTO { CodigoCliente = cliente, Descricao = "PORTAO", Observacao = "ABRIR PORTAO", CodigoAcionador = acionador.Codigo, Hora = agora, InicioVigencia = agora.AddDays(-1), FimVigencia = agora.AddDays(1), DataCadastro = agora });
+                    }).ToList();
+                    using (var console = new frmPrincipalOficial())
+                    {
+                        // ADM_Parametro's server host and Web API port point at 014.
+                        var negocios = typeof(frmPrincipalOficial).GetField("_negocios", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(console);
+                        var parametro = (ADM_ParametroDTO)negocios.GetType().GetProperty("Parametro").GetValue(negocios);
+                        parametro.HostServidor = "127.0.0.1";
+                        parametro.PortaServidorWebAPI = portaApi.ToString();
+                        var despertador = new System.Threading.Thread((System.Threading.ThreadStart)System.Delegate.CreateDelegate(typeof(System.Threading.ThreadStart), console, "GerenciaDespertador")) { IsBackground = true };
+                        typeof(frmPrincipalOficial).GetField("tDespertador", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(console, despertador);
+                        despertador.Start();
+                        despertador.Join(System.TimeSpan.FromSeconds(15));
+                        typeof(frmPrincipalOficial).GetField("_telaFechada", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(console, true);
+                    }
+                    acionadores.ForEach(d => new PRT_DespertadorDAO().Excluir(d));
+
+                    var eventos = new PRT_EventoDAO().RetornarTodos().Where(e => e.CodigoCliente == cliente && e.ContactID == "DESP").ToList();
+                    Assert.Equal("ACIONADO COM SUCESSO", eventos.Single(e => e.NumeroLeitora == acionadores[0].Codigo).Observacao);
+                    Assert.Equal("FALHA AO ACIONAR", eventos.Single(e => e.NumeroLeitora == acionadores[1].Codigo).Observacao);
+                    Assert.Contains(pedidos, p => p.StartsWith("/execute_actions.fcgi") && p.Contains("door=1"));
+                    Assert.Contains(new PRO_PassagemDAO().RetornaPassagemPorClienteData(cliente, agora.AddMinutes(-1), System.DateTime.Now), p => p.Tipo == "RENNERIO ACIONAMENTO");
+                }
+                finally
+                {
+                    api.Kill();
+                }
+            }
         }
     }
 }

@@ -651,7 +651,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                                                            $"http://{_negocios.Parametro.HostServidor}:{_negocios.Parametro.PortaServidorWebAPI}/WebAPI/Open/Acionador/{despertadorDTO.CodigoAcionador}");
 
                                         var requestCheck = new RestRequest("", Method.Get);
-                                        requestCheck.AddHeader("pTokenAPI", "<API_TOKEN>");
+                                        requestCheck.AddHeader("pTokenAPI", "YOUR_API_TOKEN");
                                         requestCheck.AddHeader("pUser", _negocios.UsuarioConectado.NomeUsuario);
                                         requestCheck.AddHeader("pPassword", _negocios.UsuarioConectado.Senha);
 
