@@ -20,7 +20,7 @@ namespace Rennerio.Tests.Processador
     /// The console frmPrincipalOficial itself, opened as the MANAGER screen opens it (outside the
     /// Processador program): its grids, its client menu and its keys; and one pass of the visit watch
     /// the Processador runs on its own thread; on MariaDB. The AUTOMAÇÃO alarm opens its trigger through 014
-/// (Rennerio.API, as built beside it) started on the same database.
+    /// (Rennerio.API, as built beside it) started on the same database.
     /// </summary>
     [Collection("RENNERIO_DB")]
     public class PrincipalOficialTests
