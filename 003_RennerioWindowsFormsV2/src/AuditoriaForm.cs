@@ -10,8 +10,8 @@ namespace Rennerio.WindowsForms.V2
 {
     /// <summary>
     /// View half of the audit pair. The business layer gets this form as its IAuditoriaView and
-    /// calls back into the methods below. Every method returns true, so callers cannot tell from
-    /// the result whether anything was recorded or shown.
+    /// calls back into the methods below. Every method hands its entry to the business layer's
+    /// salvarAuditoria and returns whether it was recorded.
     /// </summary>
     public class AuditoriaForm : Form, IAuditoriaView
     {
@@ -50,14 +50,13 @@ namespace Rennerio.WindowsForms.V2
 
 
         /// <summary>
-        /// The try/catch methods return true unless the body throws, which leaves the false branch
-        /// the only failure signal these callbacks can give.
+        /// The try/catch methods return false also when the body throws.
         /// </summary>
         public bool salvarAuditoriaClienteSelecionadoTelaMonitoramento(string tela)
         {
             try
             {
-                return true;
+                return _negocios.salvarAuditoria(tela, CodigoCliente, "SELECIONOU CLIENTE", "SUCESSO", "", null);
             }
             catch (Exception)
             {
@@ -68,7 +67,7 @@ namespace Rennerio.WindowsForms.V2
         {
             try
             {
-                return true;
+                return _negocios.salvarAuditoria(Text, CodigoCliente, "SELECIONOU EVENTO", status, codigoEventoAberto + " - " + dadosEvento, null);
             }
             catch (Exception)
             {
@@ -80,7 +79,7 @@ namespace Rennerio.WindowsForms.V2
         {
             try
             {
-                return true;
+                return _negocios.salvarAuditoria(Text, CodigoCliente, "FECHOU EVENTO", status, codigoEventoAberto + " - " + dadosEvento, null);
             }
             catch (Exception)
             {
@@ -91,7 +90,7 @@ namespace Rennerio.WindowsForms.V2
         {
             try
             {
-                return true;
+                return _negocios.salvarAuditoria(Text, CodigoCliente, "SALVAR ATENDIDO", "SUCESSO", dadosEvento, Object);
             }
             catch (Exception)
             {
@@ -104,11 +103,11 @@ namespace Rennerio.WindowsForms.V2
         /// </summary>
         public bool excluirAtendidoAuditoria(object Object, string dadosEvento)
         {
-            return true;
+            return _negocios.salvarAuditoria(Text, CodigoCliente, "EXCLUIR ATENDIDO", "SUCESSO", dadosEvento, Object);
         }
         public bool salvarAuditoriaSelecionouPrestador(object Object)
         {
-            return true;
+            return _negocios.salvarAuditoria(Text, CodigoCliente, "SELECIONOU PRESTADOR", "SUCESSO", "", Object);
         }
         /// <summary>
         /// exibeMensagem defaults to false, so callers that omit it get no dialog at all. The
@@ -119,18 +118,18 @@ namespace Rennerio.WindowsForms.V2
             if (exibeMensagem)
                 XtraMessageBox.Show(ResourceStrings.Mensagem_Salvo_Sucesso, "Sucesso");
 
-            return true;
+            return _negocios.salvarAuditoria(tela, CodigoCliente, "SALVAR", "SUCESSO", "", Object);
         }
         /// <summary>
-        /// Error variants still return true. The outcome is carried only by which method was called
-        /// and by the optional dialog.
+        /// Error variants record the outcome their name says; the result tells only whether the
+        /// entry was recorded.
         /// </summary>
         public bool salvarAuditoriaSalvarErro(object Object, string tela, Boolean exibeMensagem = false)
         {
             if (exibeMensagem)
                 XtraMessageBox.Show(ResourceStrings.Mensagem_Salvo_Erro, "Erro");
 
-            return true;
+            return _negocios.salvarAuditoria(tela, CodigoCliente, "SALVAR", "ERRO", "", Object);
         }
 
         public bool salvarAuditoriaAsssociacao(string Object, string tela, Boolean exibeMensagem = false)
@@ -138,28 +137,28 @@ namespace Rennerio.WindowsForms.V2
             if (exibeMensagem)
                 XtraMessageBox.Show(ResourceStrings.Mensagem_Associacao_Sucesso, "Sucesso");
 
-            return true;
+            return _negocios.salvarAuditoria(tela, CodigoCliente, "ASSOCIAR", "SUCESSO", Object, null);
         }
         public bool salvarAuditoriaDesassociacao(string Object, string tela, Boolean exibeMensagem = false)
         {
             if (exibeMensagem)
                 XtraMessageBox.Show(ResourceStrings.Mensagem_Desassociacao_Sucesso, "Sucesso");
 
-            return true;
+            return _negocios.salvarAuditoria(tela, CodigoCliente, "DESASSOCIAR", "SUCESSO", Object, null);
         }
         public bool baixaAuditoriaSalvarSucesso(object Object, string tela, Boolean exibeMensagem = false)
         {
             if (exibeMensagem)
                 XtraMessageBox.Show(ResourceStrings.Mensagem_BaixaEncomenda_Sucesso, "Sucesso");
 
-            return true;
+            return _negocios.salvarAuditoria(tela, CodigoCliente, "BAIXA", "SUCESSO", "", Object);
         }
         public bool baixaAuditoriaSalvarErro(object Object, string tela, Boolean exibeMensagem = false)
         {
             if (exibeMensagem)
                 XtraMessageBox.Show(ResourceStrings.Mensagem_BaixaEncomenda_Erro, "Erro");
 
-            return true;
+            return _negocios.salvarAuditoria(tela, CodigoCliente, "BAIXA", "ERRO", "", Object);
         }
 
         public bool finalizarAuditoriaSalvarSucesso(object Object, string tela, Boolean exibeMensagem = false)
@@ -167,7 +166,7 @@ namespace Rennerio.WindowsForms.V2
             if (exibeMensagem)
                 XtraMessageBox.Show(ResourceStrings.Mensagem_Finalizado_Sucesso, "Sucesso");
 
-            return true;
+            return _negocios.salvarAuditoria(tela, CodigoCliente, "FINALIZAR", "SUCESSO", "", Object);
         }
 
         public bool finalizarAuditoriaSalvarErro(object Object, string tela, Boolean exibeMensagem = false)
@@ -175,7 +174,7 @@ namespace Rennerio.WindowsForms.V2
             if (exibeMensagem)
                 XtraMessageBox.Show(ResourceStrings.Mensagem_Finalizado_Erro, "Erro");
 
-            return true;
+            return _negocios.salvarAuditoria(tela, CodigoCliente, "FINALIZAR", "ERRO", "", Object);
         }
 
         /// <summary>
@@ -187,14 +186,14 @@ namespace Rennerio.WindowsForms.V2
             if (exibeMensagem)
                 XtraMessageBox.Show("SUCESSO AO ENVIAR COMANDO", "Sucesso");
 
-            return true;
+            return _negocios.salvarAuditoria(Text, CodigoCliente, "ENVIAR COMANDO", "SUCESSO", "", Object);
         }
 
         public bool enviarComandoAuditoriaSalvarErro(Object Object, Boolean exibeMensagem = false)
         {
             if (exibeMensagem)
                 XtraMessageBox.Show("ERRO AO ENVIAR COMANDO", "Atenção");
-            return true;
+            return _negocios.salvarAuditoria(Text, CodigoCliente, "ENVIAR COMANDO", "ERRO", "", Object);
         }
 
         /// <summary>
@@ -205,18 +204,18 @@ namespace Rennerio.WindowsForms.V2
         {
             if (exibeMensagem)
                 XtraMessageBox.Show(string.Format(ResourceStrings.Mensagem_Erro_Format, mensagem), "Erro");
-            return true;
+            return _negocios.salvarAuditoria(tela, CodigoCliente, "ERRO", "ERRO", mensagem, Object);
         }
         public bool acessouPaginaAuditoria(string pagina)
         {
-            return true;
+            return _negocios.salvarAuditoria(pagina, CodigoCliente, "ACESSOU PAGINA", "SUCESSO", "", null);
         }
         public bool excluirAuditoriaErroSucesso(object Object, string tela, Boolean exibeMensagem = false)
         {
             if (exibeMensagem)
                 XtraMessageBox.Show(ResourceStrings.Mensagem_Sucesso_Excluir, "Sucesso");
 
-            return true;
+            return _negocios.salvarAuditoria(tela, CodigoCliente, "EXCLUIR", "SUCESSO", "", Object);
         }
 
         public bool excluirAuditoriaErroFalha(object Object, string tela, Boolean exibeMensagem = false)
@@ -224,17 +223,17 @@ namespace Rennerio.WindowsForms.V2
             if (exibeMensagem)
                 XtraMessageBox.Show(ResourceStrings.Mensagem_Erro_Excluir, "Erro");
 
-            return true;
+            return _negocios.salvarAuditoria(tela, CodigoCliente, "EXCLUIR", "FALHA", "", Object);
         }
 
         public bool usuarioConsultouAuditoriaSucesso(string tela, string consulta)
         {
-            return true;
+            return _negocios.salvarAuditoria(tela, CodigoCliente, "CONSULTAR", "SUCESSO", consulta, null);
         }
 
         public bool usuarioConsultouAuditoriaFalha(string tela, string consulta)
         {
-            return true;
+            return _negocios.salvarAuditoria(tela, CodigoCliente, "CONSULTAR", "FALHA", consulta, null);
         }
 
         #endregion METODOS INTERFACE

@@ -494,6 +494,18 @@ namespace Rennerio.Negocios.Base
                         observacaoDetalhado = RetornaLogObjeto(objeto);
                     else
                         observacaoDetalhado = "";
+
+                    new Rennerio.Mongo.DataAccess.ADM_AuditoriaDAO("SYS_LOGAuditoria").Gravar(new Rennerio.Mongo.Classes.ADM_Auditoria
+                    {
+                        NomeUsuario = UsuarioConectado.NomeUsuario,
+                        CodigoCliente = codigoCliente ?? 0,
+                        Acao = acao,
+                        Status = status,
+                        NomeTela = tela,
+                        Observacao = (observacao + Environment.NewLine + observacaoDetalhado).Trim(),
+                        Modulo = Application.ProductName,
+                        Maquina = System.Environment.MachineName
+                    });
                 }
                 return true;
             }

@@ -7,9 +7,11 @@ using Rennerio.Classes;
 using Rennerio.Classes.Auxiliares;
 using Rennerio.DataAccess;
 using Rennerio.Mongo.Classes;
+using Rennerio.Negocios.Monitoramento.Relatorio;
 using Rennerio.Tests.Forms;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Relatorio;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Relatórios;
+using Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros;
 using Xunit;
 
 namespace Rennerio.Tests.PortariaVirtual
@@ -103,6 +105,43 @@ namespace Rennerio.Tests.PortariaVirtual
                     typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(inicial, new object[] { new KeyPressEventArgs(tecla) });
                 Assert.Empty(Tela.Clicar(tela, "btnConsultar"));
                 Assert.Contains(Tela.Controle<BindingSource>(tela, "BSLogsAuditoria").Cast<ADM_Auditoria>(), a => a.NomeUsuario == usuario);
+            }
+        }
+
+        [Fact]
+        public void A_auditoria_lista_o_que_uma_tela_salvou()
+        {
+            const int cliente = 990975;
+            var mongo = new Uri(Environment.GetEnvironmentVariable("RENNERIO_MONGO"));
+            using (var relatorio = new frmAuditoria())
+            {
+                var negocios = new RelatorioAuditoriaNegocios(relatorio);
+                var parametro = negocios.Parametro;
+                bool antes = parametro.UtilizaTransferDadosMongo;
+                parametro.UtilizaTransferDadosMongo = true;
+                parametro.HostMongo = mongo.Host;
+                parametro.PortaMongo = mongo.Port.ToString();
+                negocios.GravarParametro();
+                try
+                {
+                    using (var tela = new frmZonaAtendimento(cliente))
+                    {
+                        tela.Show();
+                        Tela.Controle<TextEdit>(tela, "txtDescricao").Text = "ZONA AUDITADA";
+                        Assert.EndsWith(":Sucesso", Tela.Clicar(tela, "btnSalvar").Single());
+                    }
+                    var entrada = negocios.RetornaRelatorioLOGPorData(DateTime.Today, DateTime.Today.AddDays(1), null).Single(a => a.CodigoCliente == cliente);
+                    Assert.Equal(new[] { negocios.UsuarioConectado.NomeUsuario, "Zona Atendimento", "SALVAR", "SUCESSO", System.Environment.MachineName },
+                        new[] { entrada.NomeUsuario, entrada.NomeTela, entrada.Acao, entrada.Status, entrada.Maquina });
+                    Assert.Contains("Descricao: ZONA AUDITADA", entrada.Observacao);
+                }
+                finally
+                {
+                    parametro.UtilizaTransferDadosMongo = antes;
+                    negocios.GravarParametro();
+                    var zonas = new PRT_ZonaAtendimentoDAO();
+                    foreach (var zona in zonas.RetornaListaZonasDeAtendimentoPorCliente(cliente)) zonas.Excluir(zona);
+                }
             }
         }
 

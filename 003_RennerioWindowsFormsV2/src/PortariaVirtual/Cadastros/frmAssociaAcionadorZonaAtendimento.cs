@@ -24,7 +24,6 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
         private AssociaFiltroZonaNegocios _negocios;
         
         public PRT_ZonaAtendimentoDTO Zona { get; set; }
-        public int CodigoCliente { get; set; }
 
         /// <summary>
         /// The phone list is not used on this screen, so the value is discarded.

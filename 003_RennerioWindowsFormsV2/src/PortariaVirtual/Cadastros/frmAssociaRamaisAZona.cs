@@ -26,7 +26,6 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
 
         public PRT_ZonaAtendimentoDTO Zona { get; set; }
 
-        public int CodigoCliente { get; set; }
 
         /// <summary>
         /// The view contract requires this setter; this screen deals only with phones, so assigned

@@ -79,7 +79,6 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
             }
         }
 
-        public int CodigoCliente { get; set; }
 
         public List<PRT_PessoaDTO> ListaPessoas { get; set; }
 

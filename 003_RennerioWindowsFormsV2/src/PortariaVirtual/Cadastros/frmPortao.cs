@@ -14,7 +14,6 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
     {
         private PortaoNegocios _negocios;
         private PRT_PortaoDTO _portao;
-        public int CodigoCliente { get; set; }
         private bool Cancelado = false;
 
         public frmPortao(int pCodigoCliente)

@@ -21,7 +21,6 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
 
         private RamaisNegocios _negocios;
 
-        public int CodigoCliente { get; set; }
 
         public PRT_TelefonesDTO Ramal
         {

@@ -15,7 +15,6 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
         private PRO_RotaUniversalDTO _rota;
 
         private bool Cancelado = false;        
-        public int CodigoCliente { get; set; }
 
 
         public PRO_RotaUniversalDTO Rota

@@ -57,7 +57,6 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
         #endregion Controls
 
         #region Properties
-        public int CodigoCliente { get; set; }
         #endregion Properties
         private Boolean Cancelado = false;
         public frmVisitante(int pCodigoCliente)

@@ -34,7 +34,6 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
 
         #region PROPRIEDADES
 
-        public int CodigoCliente { get; set; }
 
         public List<PRT_PortasArmarioInteligenteDTO> ListaPortas
         {

@@ -44,7 +44,6 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
             Item = null;
         }
 
-        public int CodigoCliente { get; set; }
 
         /// <summary>The device being edited, with the client's code; null starts a new one.</summary>
         protected T Item

@@ -105,11 +105,6 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
             }
         }
 
-        public int CodigoCliente
-        {
-            get;
-            set;
-        }
         private Boolean Cancelado = false;
 
 

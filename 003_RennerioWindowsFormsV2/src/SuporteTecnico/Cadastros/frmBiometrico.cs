@@ -34,7 +34,6 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
         }
 
 
-        public int CodigoCliente { get; set; }
         public string Marca
         {
             get { return _marca; }

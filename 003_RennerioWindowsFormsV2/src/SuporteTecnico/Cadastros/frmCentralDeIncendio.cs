@@ -35,7 +35,6 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
         }
         #endregion
 
-        public int CodigoCliente { get; set; }
         public PRO_CentralDeIncendioDTO Central
         {
             get

@@ -43,7 +43,6 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
         #region PROPRIEDADES
 
         public int CodigoCentral { get; set; }
-        public int CodigoCliente { get; set; }
 
         public PRO_CentralIncendio_DispositivoDTO Dispositivo
         {

@@ -18,7 +18,6 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
 
         #region PROPS
 
-        public int CodigoCliente { get; set; }
 
         public PRT_DVRDTO DVR
         {

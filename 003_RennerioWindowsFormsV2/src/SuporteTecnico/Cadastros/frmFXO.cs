@@ -19,7 +19,6 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
         private bool Cancelado = false;
         #endregion
         #region Propriedades
-        public Int32 CodigoCliente { get; set; }
         public PRO_FXODTO Fxo
         {
             get

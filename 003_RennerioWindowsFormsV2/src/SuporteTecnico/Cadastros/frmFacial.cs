@@ -18,7 +18,6 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
         /// back into Faciais and the DTO setters.
         /// </summary>
         private FacialNegocios _negocios;
-        public int CodigoCliente { get; set; }
         public string Marca { get; set; }
         private PRO_Hikvision_FacialDTO _hfacial;
         private PRO_Intelbras_FacialDTO _ifacial;

@@ -32,7 +32,6 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
         }
 
         #region Propriedades
-        public int CodigoCliente { get; set; }
 
         private bool Cancelado = false;
 

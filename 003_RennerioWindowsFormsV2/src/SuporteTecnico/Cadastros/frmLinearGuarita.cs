@@ -17,7 +17,6 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
 
         private bool Cancelado = false;
 
-        public int CodigoCliente { get; set; }
 
         public PRO_ModuloGuaritaDTO Guarita
         {

@@ -41,7 +41,6 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
         #endregion
 
         #region PROPRIEDADES
-        public int CodigoCliente { get; set; }
         public PRO_LinkDTO Link
         {
             get

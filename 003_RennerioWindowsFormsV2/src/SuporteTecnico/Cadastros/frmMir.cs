@@ -13,7 +13,6 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
         #region [ BLOCO ATRIBUTOS ]
         private MirNegocios _negocios;
         private PRO_MirDTO _mir;
-        public int CodigoCliente { get; set; }
         public PRO_MirDTO Mir
         {
             get

@@ -14,7 +14,6 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
         private MorphoBiometricoNegocios _negocios;
         private PRO_IdemiaMorphoDTO _morpho = null;
 
-        public int CodigoCliente { get; set; }
         public PRO_IdemiaMorphoDTO Morpho
         {
             get

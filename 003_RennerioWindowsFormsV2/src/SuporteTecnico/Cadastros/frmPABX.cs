@@ -19,7 +19,6 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
         private PABXNegocios _negocios;
         private PRO_PABXDTO _pabx;
         private bool Cancelado = false;
-        public int CodigoCliente { get; set; }
         public List<PRO_PABXDTO> ListaPABX
         {
             set

@@ -68,7 +68,6 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
             }
         }
 
-        public int CodigoCliente { get; set; }
 
         public frmPlacaBrava(int pCodigoCliente)
         {

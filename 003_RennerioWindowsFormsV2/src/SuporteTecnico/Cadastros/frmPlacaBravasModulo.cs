@@ -25,7 +25,6 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
         private readonly SimpleButton btnSalvar = new SimpleButton { Text = "SALVAR", Dock = DockStyle.Left, Width = 120 };
         private readonly SimpleButton btnExcluir = new SimpleButton { Text = "EXCLUIR", Dock = DockStyle.Right, Width = 120, Enabled = false };
 
-        public int CodigoCliente { get; set; }
         public int CodigoPlaca { get; set; }
         public List<PRO_PlacaBravasModuloDTO> ListaModulos { set { lstModulos.DataSource = value; lstModulos.ClearSelected(); } }
 

@@ -40,7 +40,6 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
         #endregion
 
         #region Propriedades
-        public int CodigoCliente { get; set; }
 
         /// <summary>
         /// Each read reuses the cached instance and overwrites its fields with the trimmed control

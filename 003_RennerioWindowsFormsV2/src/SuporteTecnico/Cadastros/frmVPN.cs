@@ -14,7 +14,6 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros {
 
         private bool Cancelado = false;
 
-        public int CodigoCliente { get; set; }
 
         public PRO_VPNDTO VPN {
             get {

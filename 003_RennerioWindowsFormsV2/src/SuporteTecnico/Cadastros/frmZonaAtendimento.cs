@@ -45,7 +45,6 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
             Cancelado = pCancelado;
         }
 
-        public int CodigoCliente { get; set; }
 
         public List<PRT_ZonaAtendimentoDTO> ListaZona
         {
