@@ -112,6 +112,7 @@ namespace Rennerio.Tests.PortariaVirtual
         public void A_auditoria_lista_o_que_uma_tela_salvou()
         {
             const int cliente = 990975;
+            string descricao = "ZONA AUDITADA " + DateTime.Now.Ticks;
             var mongo = new Uri(Environment.GetEnvironmentVariable("RENNERIO_MONGO"));
             using (var relatorio = new frmAuditoria())
             {
@@ -127,13 +128,12 @@ namespace Rennerio.Tests.PortariaVirtual
                     using (var tela = new frmZonaAtendimento(cliente))
                     {
                         tela.Show();
-                        Tela.Controle<TextEdit>(tela, "txtDescricao").Text = "ZONA AUDITADA";
+                        Tela.Controle<TextEdit>(tela, "txtDescricao").Text = descricao;
                         Assert.EndsWith(":Sucesso", Tela.Clicar(tela, "btnSalvar").Single());
                     }
-                    var entrada = negocios.RetornaRelatorioLOGPorData(DateTime.Today, DateTime.Today.AddDays(1), null).Single(a => a.CodigoCliente == cliente);
-                    Assert.Equal(new[] { negocios.UsuarioConectado.NomeUsuario, "Zona Atendimento", "SALVAR", "SUCESSO", System.Environment.MachineName },
-                        new[] { entrada.NomeUsuario, entrada.NomeTela, entrada.Acao, entrada.Status, entrada.Maquina });
-                    Assert.Contains("Descricao: ZONA AUDITADA", entrada.Observacao);
+                    var entrada = negocios.RetornaRelatorioLOGPorData(DateTime.Today, DateTime.Today.AddDays(1), null).Single(a => a.Observacao.Contains("Descricao: " + descricao));
+                    Assert.Equal(new object[] { negocios.UsuarioConectado.NomeUsuario, "Zona Atendimento", "SALVAR", "SUCESSO", cliente, System.Environment.MachineName },
+                        new object[] { entrada.NomeUsuario, entrada.NomeTela, entrada.Acao, entrada.Status, entrada.CodigoCliente, entrada.Maquina });
                 }
                 finally
                 {
