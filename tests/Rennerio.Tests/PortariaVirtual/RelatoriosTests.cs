@@ -8,9 +8,11 @@ using Rennerio.Classes.Auxiliares;
 using Rennerio.Classes.Base;
 using Rennerio.DataAccess;
 using Rennerio.Mongo.Classes;
+using Rennerio.Negocios.Monitoramento.Relatorio;
 using Rennerio.Tests.Forms;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Relatorio;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Relatórios;
+using Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros;
 using Xunit;
 
 namespace Rennerio.Tests.PortariaVirtual
@@ -144,6 +146,43 @@ namespace Rennerio.Tests.PortariaVirtual
                 Assert.EndsWith("00:06:00", rodape.Text);
                 Assert.Equal("00:06:00 Média TMA abaixo de 30min", Tela.Controle<TextBox>(tela, "txtMediaTMA").Text);
                 Assert.All(grade.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(((PRT_EventoFechadoDTO)r.Tag).DataHoraChegada.ToString("G"), r.Cells["colDataHoraChegouEvento"].FormattedValue));
+            }
+        }
+
+        [Fact]
+        public void A_auditoria_lista_o_que_uma_tela_salvou()
+        {
+            const int cliente = 990975;
+            string descricao = "ZONA AUDITADA " + DateTime.Now.Ticks;
+            var mongo = new Uri(Environment.GetEnvironmentVariable("RENNERIO_MONGO"));
+            using (var relatorio = new frmAuditoria())
+            {
+                var negocios = new RelatorioAuditoriaNegocios(relatorio);
+                var parametro = negocios.Parametro;
+                bool antes = parametro.UtilizaTransferDadosMongo;
+                parametro.UtilizaTransferDadosMongo = true;
+                parametro.HostMongo = mongo.Host;
+                parametro.PortaMongo = mongo.Port.ToString();
+                negocios.GravarParametro();
+                try
+                {
+                    using (var tela = new frmZonaAtendimento(cliente))
+                    {
+                        tela.Show();
+                        Tela.Controle<TextEdit>(tela, "txtDescricao").Text = descricao;
+                        Assert.EndsWith(":Sucesso", Tela.Clicar(tela, "btnSalvar").Single());
+                    }
+                    var entrada = negocios.RetornaRelatorioLOGPorData(DateTime.Today, DateTime.Today.AddDays(1), null).Single(a => a.Observacao.Contains("Descricao: " + descricao));
+                    Assert.Equal(new object[] { negocios.UsuarioConectado.NomeUsuario, "Zona Atendimento", "SALVAR", "SUCESSO", cliente, System.Environment.MachineName },
+                        new object[] { entrada.NomeUsuario, entrada.NomeTela, entrada.Acao, entrada.Status, entrada.CodigoCliente, entrada.Maquina });
+                }
+                finally
+                {
+                    parametro.UtilizaTransferDadosMongo = antes;
+                    negocios.GravarParametro();
+                    var zonas = new PRT_ZonaAtendimentoDAO();
+                    foreach (var zona in zonas.RetornaListaZonasDeAtendimentoPorCliente(cliente)) zonas.Excluir(zona);
+                }
             }
         }
 
