@@ -16,7 +16,6 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
         private TelaPrincipalNegocios _negocios = null;
 
         private int CodigoEvento { get; set; }
-        private int CodigoCliente { get; set; }
         private PRT_VisitanteDTO _visitante = null;
         private EventoPV Evento = new EventoPV();
 

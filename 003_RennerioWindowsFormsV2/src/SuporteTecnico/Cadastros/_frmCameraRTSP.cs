@@ -59,7 +59,6 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
             Cancelado = pCancelado;
         }
 
-        private int CodigoCliente = 0;
 
         private int CodigoDVR { get; set; }
         private bool Cancelado = false;
