@@ -77,6 +77,32 @@ namespace Rennerio.Tests.Processador
         }
 
         [Fact]
+        public void As_abas_de_leitores_faciais_mostram_o_host_do_ControlID_e_o_ultimo_recebimento_do_Hikvision()
+        {
+            var recebido = new System.DateTime(2026, 12, 18, 9, 30, 0);
+            var controlID = new PRO_ControlIDFacialDAO().GravarOuAtualizar(new PRO_ControlID_FacialDTO { CodigoCliente = Cliente, Descricao = "FACIAL CONTROLID DO CONSOLE", Host = "127.0.0.1", Porta = "80" });
+            var hikvision = new PRO_Hikvision_FacialDAO().GravarOuAtualizar(new PRO_Hikvision_FacialDTO { CodigoCliente = Cliente, Descricao = "FACIAL HIKVISION DO CONSOLE", Host = "127.0.0.1", Porta = "80", UltimoRecebimento = recebido });
+            try
+            {
+                using (var console = AbrirConsole())
+                {
+                    Application.DoEvents();
+                    var gradeControlID = Tela.Controle<GridView>(console, "gvEquipFacialControlID");
+                    int linha = Enumerable.Range(0, gradeControlID.RowCount).First(h => ((PRO_ControlID_FacialDTO)gradeControlID.GetRow(h))?.Codigo == controlID.Codigo);
+                    Assert.Equal("127.0.0.1", gradeControlID.GetRowCellValue(linha, Tela.Controle<DevExpress.XtraGrid.Columns.GridColumn>(console, "gridColumn18")));
+                    var gradeHikvision = Tela.Controle<GridView>(console, "gvEquipFacialHikvision");
+                    linha = Enumerable.Range(0, gradeHikvision.RowCount).First(h => ((PRO_Hikvision_FacialDTO)gradeHikvision.GetRow(h))?.Codigo == hikvision.Codigo);
+                    Assert.Equal(recebido, gradeHikvision.GetRowCellValue(linha, Tela.Controle<DevExpress.XtraGrid.Columns.GridColumn>(console, "gridColumn37")));
+                }
+            }
+            finally
+            {
+                new PRO_ControlIDFacialDAO().Excluir(controlID);
+                new PRO_Hikvision_FacialDAO().Excluir(hikvision);
+            }
+        }
+
+        [Fact]
         public void As_configuracoes_do_terminal_Anviz_que_nao_responde_abrem_sem_conexao()
         {
             var terminal = new PRO_TerminalBiometricoDAO().GravarOuAtualizar(new PRO_TerminalBiometricoDTO { CodigoCliente = Cliente, Descricao = "ANVIZ DO CONSOLE", Modelo = "ANVIZ - T5", HostIP = "127.0.0.1", Porta = "5010", StatusColeta = "" });

@@ -54,6 +54,23 @@ namespace Rennerio.Tests.Processador
         }
 
         [Fact]
+        public void A_coluna_de_bloqueio_das_biometrias_do_banco_mostra_o_Bloqueado_de_cada_uma()
+        {
+            var dao = new PRT_BiometriaZKDAO();
+            foreach (var antiga in dao.RetornaListaPorCliente(Cliente))
+                dao.Excluir(antiga);
+            dao.GravarOuAtualizar(new PRT_BiometriaZKDTO { CodigoCliente = Cliente, ID = 9, Nome = "MORADOR 9", Bloqueado = "N" });
+
+            using (var tela = new frmConfigZK(Terminal()))
+            {
+                tela.Show();
+                Tela.Clicar(tela, "btnCarregarUsuariosBanco");
+                var grade = Tela.Controle<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "gvBiometriasBanco");
+                Assert.Equal("N", grade.GetRowCellValue(0, Tela.Controle<DevExpress.XtraGrid.Columns.GridColumn>(tela, "colBloquado")));
+            }
+        }
+
+        [Fact]
         public void Os_comandos_do_console_a_um_terminal_ZK_fora_do_ar_respondem_falha()
         {
             var conexao = new csConexaoZK(Terminal(), 1, true);

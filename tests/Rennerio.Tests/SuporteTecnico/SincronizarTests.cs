@@ -69,6 +69,32 @@ namespace Rennerio.Tests.SuporteTecnico
             Assert.Equal(errosAntes + 1, logDAO.RetornarTodos().Count(l => l.Tela == "frmSincronizar"));
         }
 
+        [Fact]
+        public void A_lista_de_pessoas_mostra_a_observacao_de_cada_pessoa()
+        {
+            var residenteDAO = new PRT_ResidenteDAO();
+            var pessoaDAO = new PRT_PessoaDAO();
+            var residente = residenteDAO.GravarOuAtualizar(new PRT_ResidenteDTO { CodigoCliente = Cliente, NumeroApartamento = "103", Nome = "MORADOR COM OBSERVACAO" });
+            var pessoa = pessoaDAO.GravarOuAtualizar(new PRT_PessoaDTO { CodigoCliente = Cliente, Nome = residente.Nome, Unidade = "103", TipoReferencia = "RESIDENTE", CodigoReferencia = residente.Codigo, Observacao = "CHEGA DEPOIS DAS 22H" });
+            try
+            {
+                using (var tela = new frmSincronizar(Cliente))
+                {
+                    tela.Show();
+                    var relogio = Stopwatch.StartNew();
+                    while (!Tela.Controle<bool>(tela, "finalizouProcesso") && relogio.ElapsedMilliseconds < 20000) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    var pessoas = Tela.Controle<GridView>(tela, "gvPessoas");
+                    int linha = Enumerable.Range(0, pessoas.RowCount).First(h => ((PRT_PessoaDTO)pessoas.GetRow(h)).CodigoPessoa == pessoa.CodigoPessoa);
+                    Assert.Equal("CHEGA DEPOIS DAS 22H", pessoas.GetRowCellValue(linha, Tela.Controle<DevExpress.XtraGrid.Columns.GridColumn>(tela, "colObservacoes")));
+                }
+            }
+            finally
+            {
+                pessoaDAO.Excluir(pessoa);
+                residenteDAO.Excluir(residente);
+            }
+        }
+
         /// <summary>
         /// A ControlID terminal with nothing registered: it logs in, lists no objects and answers each creation with a
         /// new id; the users it is sent are kept.

@@ -85,7 +85,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             // 
             // colBloquado1
             // 
-            this.colBloquado1.FieldName = "Bloquado";
+            this.colBloquado1.FieldName = "Bloqueado";
             this.colBloquado1.Name = "colBloquado1";
             this.colBloquado1.Visible = true;
             this.colBloquado1.VisibleIndex = 10;
@@ -477,7 +477,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             // 
             // colBloquado
             // 
-            this.colBloquado.FieldName = "Bloquado";
+            this.colBloquado.FieldName = "Bloqueado";
             this.colBloquado.Name = "colBloquado";
             this.colBloquado.Visible = true;
             this.colBloquado.VisibleIndex = 10;

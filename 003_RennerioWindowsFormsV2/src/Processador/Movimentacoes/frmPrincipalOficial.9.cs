@@ -180,7 +180,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             // 
             // gridColumn18
             // 
-            this.gridColumn18.FieldName = "HostIP";
+            this.gridColumn18.FieldName = "Host";
             this.gridColumn18.MinWidth = 27;
             this.gridColumn18.Name = "gridColumn18";
             this.gridColumn18.Visible = true;
@@ -615,7 +615,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             // 
             this.gridColumn37.DisplayFormat.FormatString = "G";
             this.gridColumn37.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-            this.gridColumn37.FieldName = "UltimoAcesso";
+            this.gridColumn37.FieldName = "UltimoRecebimento";
             this.gridColumn37.MinWidth = 27;
             this.gridColumn37.Name = "gridColumn37";
             this.gridColumn37.Visible = true;

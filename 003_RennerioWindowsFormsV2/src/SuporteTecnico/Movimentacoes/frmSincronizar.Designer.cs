@@ -405,7 +405,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
             // 
             // colObservacoes
             // 
-            this.colObservacoes.FieldName = "Observacoes";
+            this.colObservacoes.FieldName = "Observacao";
             this.colObservacoes.Name = "colObservacoes";
             this.colObservacoes.Visible = true;
             this.colObservacoes.VisibleIndex = 16;
