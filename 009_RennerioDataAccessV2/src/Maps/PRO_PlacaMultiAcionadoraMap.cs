@@ -48,9 +48,7 @@ namespace Rennerio.DataAccess.V2.Maps
 
             Property(x => x.Porta, p =>
                 {
-                    p.Type(NHibernateUtil.String);
-                    // Five characters are enough for any port up to 65535, stored as text.
-                    p.Length(5);
+                    p.Type(NHibernateUtil.Int32);
                 });
 
             Property(x => x.Usuario, p =>

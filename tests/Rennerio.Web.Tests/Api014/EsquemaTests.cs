@@ -79,5 +79,52 @@ namespace Rennerio.Web.Tests.Api014
                 Environment.SetEnvironmentVariable("RENNERIO_DB", anterior);
             }
         }
+
+        [Fact]
+        public void OnTablesThe014StartMadeFirst_TheDesktopsMultiTriggerBoard_OpensThroughTheTriggerRoute()
+        {
+            string anterior = Api014Fixture.BancoNovo("RENNERIO_DESKTOP", "CREATE DATABASE RENNERIO_DESKTOP");
+            try
+            {
+                var livre = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+                livre.Start();
+                int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
+                livre.Stop();
+                using (var placa = new HttpListener())
+                using (var factory = new WebApplicationFactory<Banco>())
+                {
+                    var cliente = factory.CreateClient();
+                    placa.Prefixes.Add("http://127.0.0.1:" + porta + "/");
+                    placa.Start();
+                    int codigo;
+                    using (var fabrica = Api014Fixture.SessaoDesktop())
+                    using (var sessao = fabrica.OpenSession())
+                    using (var transacao = sessao.BeginTransaction())
+                    {
+                        var multi = new PRO_PlacaMultiAcionamentoDTO { CodigoCliente = 78, Descricao = "Multi portaria", Host = "127.0.0.1", Porta = porta, Usuario = "admin", Senha = "admin", QuantidadeRele = 4 };
+                        sessao.Save(multi);
+                        var acionador = new PRT_AcionadorDTO { CodigoCliente = 78, Descricao = "PORTAO", Modelo = "PLACA - MULTI", CodigoEquipamento = multi.CodigoPlaca, Rele = 2 };
+                        sessao.Save(acionador);
+                        transacao.Commit();
+                        codigo = acionador.Codigo;
+                    }
+
+                    var pedido = placa.GetContextAsync();
+                    var mensagem = new HttpRequestMessage(HttpMethod.Get, "/WebAPI/Open/Acionador/" + codigo + "/");
+                    mensagem.Headers.Add("pTokenAPI", Api014Fixture.TokenMobileAPI);
+                    mensagem.Headers.Add("pUser", "MANAGER");
+                    var resposta = cliente.SendAsync(mensagem);
+                    // The board the desktop saved is read back with its port, in a table 014's start made first.
+                    Assert.True(pedido.Wait(TimeSpan.FromSeconds(10)));
+                    Assert.Equal("/api/?rele=2", pedido.Result.Request.RawUrl);
+                    pedido.Result.Response.Close();
+                    Assert.Equal(HttpStatusCode.OK, resposta.Result.StatusCode);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("RENNERIO_DB", anterior);
+            }
+        }
     }
 }
