@@ -1,5 +1,7 @@
 using System.Linq;
+using DevExpress.Utils;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
 using Rennerio.Classes;
 using Rennerio.DataAccess;
 using Rennerio.Tests.Forms;
@@ -82,10 +84,15 @@ namespace Rennerio.Tests.PortariaVirtual
                     Tela.Controle<ComboBoxEdit>(tela, "cbxModelo").SelectedIndex = 0;
                     Tela.Controle<TextEdit>(tela, "txtRele").Text = "2";
                     Tela.Clicar(tela, "btnSalvar");
+                    // Stored under the code the trigger route (WebAPI/Open/Acionador) switches on; a double click shows the model again.
+                    Assert.Equal("LINEAR", dao.RetornaListaPorCliente(cliente).Single().Modelo);
+                    var grade = Tela.Controle<GridView>(tela, "gvLista");
+                    typeof(frmCadastroDoCliente).GetMethod("gvLista_RowClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(tela, new object[] { grade, new RowClickEventArgs(new DXMouseEventArgs(System.Windows.Forms.MouseButtons.Left, 2, 0, 0, 0), 0) });
+                    Assert.Equal("LINEAR - PLACA CONTROLADORA", Tela.Controle<ComboBoxEdit>(tela, "cbxModelo").Text);
                 }
                 var acionador = dao.RetornaListaPorCliente(cliente).Single();
                 Assert.Equal("PORTAO SOCIAL", acionador.Descricao);
-                Assert.Equal("LINEAR - PLACA CONTROLADORA", acionador.Modelo);
                 Assert.Equal(2, acionador.Rele);
             }
             finally

@@ -22,6 +22,14 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
             "VNC - ACESSO REMOTO", "CONTROL ID - ANTENA UHF", "MIR", "INTELBRAS - CENTRAL DE ALARME", "PLACA - MULTIACIONAMENTO"
         };
 
+        // O modelo é gravado com o código que o acionamento (WebAPI, console, mesa) lê, na ordem de Modelos.
+        private static readonly string[] Codigos =
+        {
+            "LINEAR", "MODULO GUARITA", "CONTROL ID", "CONTROL ID - FACIAL", "VIRDI", "UTECH - PORT.", "INTEL - PORT.", "INTEL - REMOTE",
+            "INTEL - FACIAL", "ZK - TERM", "GRIFFON", "HIKFACIAL", "BRAVA - CONTROLADORA", "INTEL - LPR", "VNC - ACESSO REMOTO", "IDUHF",
+            "MIR", "CENTRAL DE ALARME", "PLACA - MULTI"
+        };
+
         private readonly AcionadoresNegocios _negocios;
         private PRT_AcionadorDTO _acionador;
         private readonly TextEdit txtDescricao, txtRele, txtHost, txtPorta, txtUsuario, txtSenha;
@@ -50,7 +58,8 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                 if (_acionador == null) _acionador = new PRT_AcionadorDTO();
                 _acionador.CodigoCliente = CodigoCliente;
                 _acionador.Descricao = txtDescricao.Text.Trim();
-                _acionador.Modelo = cbxModelo.Text.Trim();
+                int modelo = Array.IndexOf(Modelos, cbxModelo.Text.Trim());
+                _acionador.Modelo = modelo < 0 ? cbxModelo.Text.Trim() : Codigos[modelo];
                 _acionador.CodigoEquipamento = luEquipamento.EditValue == null ? 0 : Convert.ToInt32(luEquipamento.EditValue);
                 _acionador.Rele = int.TryParse(txtRele.Text.Trim(), out int rele) ? rele : 0;
                 _acionador.Host = txtHost.Text.Trim();
@@ -64,7 +73,8 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
             {
                 _acionador = value;
                 txtDescricao.Text = value == null ? "" : value.Descricao;
-                cbxModelo.Text = value == null ? "" : value.Modelo;
+                int codigo = value == null ? -1 : Array.IndexOf(Codigos, value.Modelo);
+                cbxModelo.Text = value == null ? "" : codigo < 0 ? value.Modelo : Modelos[codigo];
                 luEquipamento.EditValue = value == null || value.CodigoEquipamento <= 0 ? null : (object)value.CodigoEquipamento;
                 txtRele.Text = value == null ? "" : value.Rele.ToString();
                 txtHost.Text = value == null ? "" : value.Host;
