@@ -52,14 +52,14 @@ namespace Rennerio.Tests.SuporteTecnico
                 Assert.Contains("users", pedidos[0]);
                 Assert.Single(pedidos, p => p.Contains("\"templates\""));
                 Assert.Contains("[" + pessoa.CodigoPessoa + "]", pedidos.Single(p => p.Contains("\"templates\"")));
-                PRT_TemplateDTO salvo = templateDAO.RetornaListaTemplatePorPessoa(Cliente, "CONTROL ID", pessoa.CodigoPessoa).Single();
+                PRT_TemplateDTO salvo = templateDAO.RetornaListaTemplatePorPessoa(Cliente, "CONTROLID", pessoa.CodigoPessoa).Single();
                 Assert.Equal(7, salvo.IDTemplate);
                 Assert.True(salvo.Panico);
                 Assert.Equal("QUJD", salvo.Template);
             }
             finally
             {
-                foreach (var t in templateDAO.RetornaListaTemplatePorPessoa(Cliente, "CONTROL ID", pessoa.CodigoPessoa)) templateDAO.Excluir(t);
+                foreach (var t in templateDAO.RetornaListaTemplatePorPessoa(Cliente, "CONTROLID", pessoa.CodigoPessoa)) templateDAO.Excluir(t);
                 pessoaDAO.Excluir(pessoa);
             }
         }

@@ -91,7 +91,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
                                 Unidade = pessoa.Unidade,
                                 IDBiometria = pessoa.CodigoPessoa,
                                 IDTemplate = template.id,
-                                Tipo = "CONTROL ID",
+                                Tipo = "CONTROLID",
                                 Panico = template.finger_type == 1,
                                 Template = template.template
                             });
