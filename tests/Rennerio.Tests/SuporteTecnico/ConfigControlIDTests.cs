@@ -36,7 +36,7 @@ namespace Rennerio.Tests.SuporteTecnico
                     if (rota == "/login.fcgi") return (200, "{\"session\":\"s9\"}", null);
                     pedidos.Add(rota + " " + corpo);
                     if (corpo.Contains("\"templates\""))
-                        return (200, "{\"templates\":[{\"id\":7,\"user_id\":" + pessoa.CodigoPessoa + ",\"finger_type\":1,\"template\":\"QUJD\"}]}", null);
+                        return (200, "{\"templates\":[{\"id\":7,\"user_id\":" + pessoa.CodigoPessoa + ",\"finger_position\":3,\"finger_type\":1,\"template\":\"QUJD\"}]}", null);
                     return (200, "{\"users\":[{\"id\":" + pessoa.CodigoPessoa + ",\"name\":\"PESSOA CONTROL ID\"},{\"id\":123456789,\"name\":\"DE OUTRO\"}]}", null);
                 }))
                 using (var tela = new frmConfigControlID(Terminal(leitor.Porta, "admin")))
@@ -53,7 +53,7 @@ namespace Rennerio.Tests.SuporteTecnico
                 Assert.Single(pedidos, p => p.Contains("\"templates\""));
                 Assert.Contains("[" + pessoa.CodigoPessoa + "]", pedidos.Single(p => p.Contains("\"templates\"")));
                 PRT_TemplateDTO salvo = templateDAO.RetornaListaTemplatePorPessoa(Cliente, "CONTROLID", pessoa.CodigoPessoa).Single();
-                Assert.Equal(7, salvo.IDTemplate);
+                Assert.Equal(3, salvo.IDTemplate);
                 Assert.True(salvo.Panico);
                 Assert.Equal("QUJD", salvo.Template);
             }

@@ -90,7 +90,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
                                 CodigoCliente = pessoa.CodigoCliente,
                                 Unidade = pessoa.Unidade,
                                 IDBiometria = pessoa.CodigoPessoa,
-                                IDTemplate = template.id,
+                                IDTemplate = template.finger_position,
                                 Tipo = "CONTROLID",
                                 Panico = template.finger_type == 1,
                                 Template = template.template
