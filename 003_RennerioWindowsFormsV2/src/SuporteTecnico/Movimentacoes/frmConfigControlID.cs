@@ -90,8 +90,8 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
                                 CodigoCliente = pessoa.CodigoCliente,
                                 Unidade = pessoa.Unidade,
                                 IDBiometria = pessoa.CodigoPessoa,
-                                IDTemplate = template.id,
-                                Tipo = "CONTROL ID",
+                                IDTemplate = template.finger_position,
+                                Tipo = "CONTROLID",
                                 Panico = template.finger_type == 1,
                                 Template = template.template
                             });
