@@ -218,11 +218,15 @@ namespace Rennerio.Tests.Processador
                         catch (System.Net.Sockets.SocketException) { System.Threading.Thread.Sleep(500); }
                     while (System.DateTime.Now.Second > 45) System.Threading.Thread.Sleep(1000);
                     var agora = System.DateTime.Now;
-                    var acionadores = new[] { terminal.Porta, ServidorHttpTeste.PortaLivre() }.Select(porta =>
+                    // The third, on the answering terminal's relay 3, is set for every day but today.
+                    var acionadores = new[] { terminal.Porta, ServidorHttpTeste.PortaLivre(), terminal.Porta }.Select((porta, i) =>
                     {
                         var biometrico = new PRO_TerminalBiometricoDAO().GravarOuAtualizar(new PRO_TerminalBiometricoDTO { CodigoCliente = cliente, Descricao = "PORTAO", Modelo = "CONTROL ID - IDACCESS", HostIP = "127.0.0.1", Porta = porta.ToString(), Usuario = "admin", Senha = "admin" });
-                        var acionador = new PRT_AcionadorDAO().GravarOuAtualizar(new PRT_AcionadorDTO { CodigoCliente = cliente, Descricao = "PORTAO", Modelo = "CONTROL ID", CodigoEquipamento = biometrico.Codigo, Rele = 1, DataCadastro = agora });
-                        return new PRT_DespertadorDAO().GravarOuAtualizar(new PRT_DespertadorDTO { CodigoCliente = cliente, Descricao = "PORTAO", Observacao = "ABRIR PORTAO", CodigoAcionador = acionador.Codigo, Hora = agora, InicioVigencia = agora.AddDays(-1), FimVigencia = agora.AddDays(1), DataCadastro = agora });
+                        var acionador = new PRT_AcionadorDAO().GravarOuAtualizar(new PRT_AcionadorDTO { CodigoCliente = cliente, Descricao = "PORTAO", Modelo = "CONTROL ID", CodigoEquipamento = biometrico.Codigo, Rele = 1 + i, DataCadastro = agora });
+                        var hoje = i < 2 ? (System.DayOfWeek?)null : agora.DayOfWeek;
+                        return new PRT_DespertadorDAO().GravarOuAtualizar(new PRT_DespertadorDTO { CodigoCliente = cliente, Descricao = "PORTAO", Observacao = "ABRIR PORTAO", CodigoAcionador = acionador.Codigo, Hora = agora, InicioVigencia = agora.AddDays(-1), FimVigencia = agora.AddDays(1), DataCadastro = agora,
+                            Segunda = hoje != System.DayOfWeek.Monday, Terca = hoje != System.DayOfWeek.Tuesday, Quarta = hoje != System.DayOfWeek.Wednesday, Quinta = hoje != System.DayOfWeek.Thursday,
+                            Sexta = hoje != System.DayOfWeek.Friday, Sabado = hoje != System.DayOfWeek.Saturday, Domingo = hoje != System.DayOfWeek.Sunday });
                     }).ToList();
                     using (var console = new frmPrincipalOficial())
                     {
@@ -243,7 +247,9 @@ namespace Rennerio.Tests.Processador
                     Assert.Equal("ACIONADO COM SUCESSO", eventos.Single(e => e.NumeroLeitora == acionadores[0].Codigo).Observacao);
                     Assert.Equal("FALHA AO ACIONAR", eventos.Single(e => e.NumeroLeitora == acionadores[1].Codigo).Observacao);
                     Assert.Contains(pedidos, p => p.StartsWith("/execute_actions.fcgi") && p.Contains("door=1"));
-                    Assert.Contains(new PRO_PassagemDAO().RetornaPassagemPorClienteData(cliente, agora.AddMinutes(-1), System.DateTime.Now), p => p.Tipo == "RENNERIO ACIONAMENTO");
+                    Assert.DoesNotContain(pedidos, p => p.Contains("door=3"));
+                    Assert.DoesNotContain(eventos, e => e.NumeroLeitora == acionadores[2].Codigo);
+                    Assert.Single(new PRO_PassagemDAO().RetornaPassagemPorClienteData(cliente, agora.AddMinutes(-1), System.DateTime.Now), p => p.Tipo == "RENNERIO ACIONAMENTO");
                 }
                 finally
                 {

@@ -642,7 +642,36 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                                     BateriaDispositivo = ""
                                 };
 
-                                if (despertadorDTO.CodigoAcionador > 0)
+                                bool diasemanavalida = false;
+
+                                switch (baseTimeEncomenda.DayOfWeek)
+                                {
+                                    case DayOfWeek.Sunday:
+                                        diasemanavalida = despertadorDTO.Domingo;
+                                        break;
+                                    case DayOfWeek.Monday:
+                                        diasemanavalida = despertadorDTO.Segunda;
+                                        break;
+                                    case DayOfWeek.Tuesday:
+                                        diasemanavalida = despertadorDTO.Terca;
+                                        break;
+                                    case DayOfWeek.Wednesday:
+                                        diasemanavalida = despertadorDTO.Quarta;
+                                        break;
+                                    case DayOfWeek.Thursday:
+                                        diasemanavalida = despertadorDTO.Quinta;
+                                        break;
+                                    case DayOfWeek.Friday:
+                                        diasemanavalida = despertadorDTO.Sexta;
+                                        break;
+                                    case DayOfWeek.Saturday:
+                                        diasemanavalida = despertadorDTO.Sabado;
+                                        break;
+                                    default:
+                                        break;
+                                }
+
+                                if (diasemanavalida && despertadorDTO.CodigoAcionador > 0)
                                 {
                                     try
                                     {
@@ -674,35 +703,6 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                                         Debug.Print(ex.Message);
                                         _negocios.GravarLogErro(Application.ProductName, this.GetType().Name, "", ex);
                                     }
-                                }
-
-                                bool diasemanavalida = false;
-
-                                switch (baseTimeEncomenda.DayOfWeek)
-                                {
-                                    case DayOfWeek.Sunday:
-                                        diasemanavalida = despertadorDTO.Domingo;
-                                        break;
-                                    case DayOfWeek.Monday:
-                                        diasemanavalida = despertadorDTO.Segunda;
-                                        break;
-                                    case DayOfWeek.Tuesday:
-                                        diasemanavalida = despertadorDTO.Terca;
-                                        break;
-                                    case DayOfWeek.Wednesday:
-                                        diasemanavalida = despertadorDTO.Quarta;
-                                        break;
-                                    case DayOfWeek.Thursday:
-                                        diasemanavalida = despertadorDTO.Quinta;
-                                        break;
-                                    case DayOfWeek.Friday:
-                                        diasemanavalida = despertadorDTO.Sexta;
-                                        break;
-                                    case DayOfWeek.Saturday:
-                                        diasemanavalida = despertadorDTO.Sabado;
-                                        break;
-                                    default:
-                                        break;
                                 }
 
                                 if (diasemanavalida)
