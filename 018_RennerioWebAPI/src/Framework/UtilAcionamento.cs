@@ -12,7 +12,8 @@ namespace Rennerio.Web.API.Framework
     {
         /// <summary>
         /// Linear Ethernet board. Plain stand-in for the maker's packet builder, which is not
-        /// packaged: a pulse packet of id, command, address and relay, closed by an 8-bit sum.
+        /// packaged: a pulse packet of a seven-byte header (id, command, the data's length in bytes
+        /// 3-4, as the callers' UDP wrappers read it), the data (address, relay) and an 8-bit sum.
         /// </summary>
         public static class LinearPlacaEthernet
         {
@@ -20,7 +21,7 @@ namespace Rennerio.Web.API.Framework
 
             public static byte[] cmdAcionamento(byte pID, byte pEndereco, byte pRele)
             {
-                byte[] buffer = new byte[] { pID, CMD_ACIONAMENTO, pEndereco, pRele, 0 };
+                byte[] buffer = new byte[] { pID, CMD_ACIONAMENTO, 0, 0, 2, 0, 0, pEndereco, pRele, 0 };
                 for (int i = 0; i < buffer.Length - 1; i++)
                     buffer[buffer.Length - 1] = (byte)(buffer[buffer.Length - 1] + buffer[i]);
                 return buffer;

@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Net.Sockets;
 using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -115,6 +116,35 @@ namespace Rennerio.Web.Tests.Api018
             Assert.Equal((int)ids["visitante_id"], (int)lida["visitante"]["id"]);
             Assert.Equal("Souza", (string)lida["visitante"]["sobrenome"]);
             Assert.Equal("ABC1234", (string)lida["visitante"]["placa"]);
+        }
+
+        [Fact]
+        public void PutDoorActivate_OfALinearBoardOverUdp_SendsTheBoardItsDatagram()
+        {
+            using (var placaUdp = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
+            {
+                int codigoAcionador;
+                using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+                {
+                    var placa = new PRO_PlacaDTO { CodigoCliente = mFixture.CodigoCliente, Descricao = "Portão social", HostIP = "127.0.0.1",
+                        PortaUDP = ((IPEndPoint)placaUdp.Client.LocalEndPoint).Port.ToString(), AcionaViaUDP = true, Endereco = 1 };
+                    db.PRO_Placa.Add(placa);
+                    db.SaveChanges();
+                    var acionador = new PRT_AcionadorDTO { CodigoCliente = mFixture.CodigoCliente, Descricao = "Portão social", Modelo = "LINEAR",
+                        CodigoEquipamento = placa.Codigo, Rele = 1 };
+                    db.PRT_Acionador.Add(acionador);
+                    db.SaveChanges();
+                    codigoAcionador = acionador.Codigo;
+                }
+
+                Assert.Equal(HttpStatusCode.OK, Enviar(HttpMethod.Put, $"/accounts/{mFixture.CodigoCliente}/doors/{codigoAcionador}/activate/").StatusCode);
+
+                placaUdp.Client.ReceiveTimeout = 3000;
+                var remetente = new IPEndPoint(IPAddress.Any, 0);
+                byte[] datagrama = placaUdp.Receive(ref remetente);
+                Assert.Equal(new byte[] { 0x55, 0x44, 0x50 }, datagrama.Take(3).ToArray());
+                Assert.Contains("LINEAR-HCS(PC):", Encoding.ASCII.GetString(datagrama));
+            }
         }
 
         [Fact]
