@@ -88,7 +88,7 @@ namespace Rennerio.Web.API.Framework
             if (facial == null)
                 return false;
 
-            var client = new RestClient(string.Format("http://{0}:{1}/ISAPI/AccessControl/RemoteControl/door/{2}", facial.Host, facial.Porta, pAcionador.Rele));
+            var client = new RestClient(string.Format("http://{0}:{1}/ISAPI/AccessControl/RemoteControl/door/65535", facial.Host, facial.Porta));
             client.Timeout = 5000;
 
             var request = new RestRequest(Method.PUT);

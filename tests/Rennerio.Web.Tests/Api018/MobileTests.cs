@@ -1,0 +1,59 @@
+using System;
+using System.Net;
+using System.Net.Http;
+using System.Text;
+using Newtonsoft.Json;
+using Rennerio.Classes;
+using Xunit;
+
+namespace Rennerio.Web.Tests.Api018
+{
+    /// <summary>
+    /// The resident app's gate opening (Mobile/Acionar): the app sends the acionador and the API opens
+    /// the equipment behind it.
+    /// </summary>
+    [Collection("Api018")]
+    public class MobileTests
+    {
+        private readonly Api018Fixture mFixture;
+
+        public MobileTests(Api018Fixture pFixture)
+        {
+            mFixture = pFixture;
+        }
+
+        [Fact]
+        public void Acionar_AHikvisionFacialReader_OpensItsDoorsAsTheOtherOpeningsDo()
+        {
+            var livre = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+            livre.Start();
+            int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
+            livre.Stop();
+            using (var leitor = new HttpListener())
+            {
+                leitor.Prefixes.Add("http://127.0.0.1:" + porta + "/");
+                leitor.Start();
+                var acionador = new PRT_AcionadorDTO { CodigoCliente = mFixture.CodigoCliente, Descricao = "Facial hall", Modelo = "HIKFACIAL" };
+                using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+                {
+                    var facial = new PRO_Hikvision_FacialDTO { CodigoCliente = mFixture.CodigoCliente, Descricao = "Facial hall", Host = "127.0.0.1",
+                        Porta = porta.ToString(), Usuario = "admin", Senha = "admin" };
+                    db.PRO_Hikvision_Facial.Add(facial);
+                    db.SaveChanges();
+                    acionador.CodigoEquipamento = facial.Codigo;
+                }
+
+                var pedido = leitor.GetContextAsync();
+                string chave = mFixture.CodigoCliente.ToString("X") + "$101";
+                var resposta = mFixture.Client.PostAsync("/Mobile/Acionar/MOBILE_API_TOKEN/" + chave + "/0/0/",
+                    new StringContent(JsonConvert.SerializeObject(acionador), Encoding.UTF8, "application/json"));
+
+                Assert.True(pedido.Wait(TimeSpan.FromSeconds(10)));
+                Assert.Equal("PUT", pedido.Result.Request.HttpMethod);
+                Assert.Equal("/ISAPI/AccessControl/RemoteControl/door/65535", pedido.Result.Request.RawUrl);
+                pedido.Result.Response.Close();
+                Assert.Equal(HttpStatusCode.OK, resposta.Result.StatusCode);
+            }
+        }
+    }
+}
