@@ -294,6 +294,86 @@ namespace Rennerio.Tests.PortariaVirtual
             }
         }
 
+        [Fact]
+        public void A_ligacao_do_ramal_da_zona_mostra_os_telefones_e_acionadores_associados_a_zona()
+        {
+            const int codigo = 99817;
+            var telefoneDAO = new PRT_TelefonesDAO();
+            var acionadorDAO = new PRT_AcionadorDAO();
+            var zonaDAO = new PRT_ZonaAtendimentoDAO();
+            var associaDAO = new PRT_AssociaFiltroZonaDAO();
+            PRT_EventoDTO evento = null;
+            try
+            {
+                Cadastrar(codigo, "CONDOMINIO DAS ZONAS PV");
+                using (var ramais = new frmRamais(codigo))
+                {
+                    ramais.Show();
+                    foreach (var ramal in new[] { new[] { "2001", "RAMAL BLOCO A" }, new[] { "2002", "RAMAL BLOCO A FUNDOS" }, new[] { "2003", "RAMAL BLOCO B" } })
+                    {
+                        Tela.Controle<TextEdit>(ramais, "txtNumero").Text = ramal[0];
+                        Tela.Controle<TextEdit>(ramais, "txtDescricao").Text = ramal[1];
+                        Tela.Clicar(ramais, "btnSalvar");
+                    }
+                }
+                foreach (var descricao in new[] { "PORTAO BLOCO A", "PORTAO BLOCO B" })
+                    using (var acionadores = new frmAcionadores(codigo, false))
+                    {
+                        acionadores.Show();
+                        Tela.Controle<TextEdit>(acionadores, "txtDescricao").Text = descricao;
+                        Tela.Controle<ComboBoxEdit>(acionadores, "cbxModelo").SelectedIndex = 0;
+                        Tela.Controle<TextEdit>(acionadores, "txtRele").Text = "1";
+                        Tela.Clicar(acionadores, "btnSalvar");
+                    }
+                // The zone answers the calls of extension 2001; ASSOCIAR adds the back extension and the block's gate to it.
+                using (var zona = new Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros.frmZonaAtendimento(codigo))
+                {
+                    zona.Show();
+                    Tela.Controle<TextEdit>(zona, "txtDescricao").Text = "BLOCO A";
+                    Tela.Controle<LookUpEdit>(zona, "luRamal").EditValue = "2001";
+                    Tela.Clicar(zona, "btnSalvar");
+                }
+                var zonaA = zonaDAO.RetornaListaZonasDeAtendimentoPorCliente(codigo).Single();
+                using (var associa = new frmAssociaRamaisAZona(zonaA, codigo))
+                {
+                    associa.Show();
+                    Selecionar(Tela.Controle<GridView>(associa, "gvSelecionar"), r => ((PRT_TelefonesDTO)r).Telefone == "2002");
+                    Tela.Clicar(associa, "btnEnviaSelecionado");
+                }
+                using (var associa = new frmAssociaAcionadorZonaAtendimento(zonaA, codigo))
+                {
+                    associa.Show();
+                    Selecionar(Tela.Controle<GridView>(associa, "gvSelecionar"), r => ((PRT_AcionadorDTO)r).Descricao == "PORTAO BLOCO A");
+                    Tela.Clicar(associa, "btnEnviaSelecionado");
+                }
+
+                evento = new PRT_EventoDAO().GravarOuAtualizar(new PRT_EventoDTO { CodigoCliente = codigo, ContactID = "L110", StatusEvento = "A", NumeroTelefone = "2001",
+                    DataHoraChegada = DateTime.Now, DataHoraAtendimento = DateTime.Now, DataHoraGerouEvento = DateTime.Now, DataHoraFechamento = DateTime.Now }, "", false);
+                using (var mesa = new frmTelaPrincipal())
+                {
+                    mesa.Show();
+                    Atender(mesa, evento.Codigo);
+                    Assert.Equal(new[] { "2001", "2002" }, Tela.Controle<BindingSource>(mesa, "BSTelefonesDTO").List.Cast<PRT_TelefonesDTO>().Select(s => s.Telefone).OrderBy(o => o));
+                    Assert.Equal(new[] { "PORTAO BLOCO A" }, Tela.Controle<BindingSource>(mesa, "BSAcionadorDTO").List.Cast<PRT_AcionadorDTO>().Select(s => s.Descricao));
+                }
+            }
+            finally
+            {
+                foreach (var a in associaDAO.RetornaListaTelefonesPorCliente(codigo).Concat(associaDAO.RetornaListaAcionadoresPorCliente(codigo))) associaDAO.Excluir(a);
+                foreach (var z in zonaDAO.RetornaListaZonasDeAtendimentoPorCliente(codigo)) zonaDAO.Excluir(z);
+                foreach (var a in acionadorDAO.RetornaListaPorCliente(codigo)) acionadorDAO.Excluir(a);
+                foreach (var t in telefoneDAO.RetornaTelefonesPorCliente(codigo)) telefoneDAO.Excluir(t);
+                Limpar(codigo, evento);
+            }
+        }
+
+        /// <summary>The operator clicks the row that matches in the list of those still free to associate.</summary>
+        private static void Selecionar(GridView pGrade, Func<object, bool> pLinha)
+        {
+            pGrade.FocusedRowHandle = Enumerable.Range(0, pGrade.RowCount).First(h => pLinha(pGrade.GetRow(h)));
+            pGrade.SelectRow(pGrade.FocusedRowHandle);
+        }
+
         /// <summary>A call raised for the client, waiting in FILA.</summary>
         private static PRT_EventoDTO NaFila(int pCodigo)
         {

@@ -557,23 +557,26 @@ namespace Rennerio.Negocios.Monitoramento.Movimentacoes
         }
 
         /// <summary>
-        /// The triggers named in the service zone (its Acionadores holds their descriptions,
-        /// comma separated).
+        /// The triggers of the service zone: those associated to it (PRT_AssociaFiltroZona, as the
+        /// zone's ASSOCIAR screen stores them) and those named in its Acionadores.
         /// </summary>
         public List<PRT_AcionadorDTO> RetornaListaAcionadoresZonaAtendimento(int pCodigoCliente, int pCodigoZonaAtendimento)
         {
             string[] nomes = ItensZona(new PRT_ZonaAtendimentoDAO().RetornarPorCodigo(pCodigoZonaAtendimento), z => z.Acionadores);
-            return RetornaListaAcionadoresPorCliente(pCodigoCliente).Where(w => nomes.Contains((w.Descricao ?? "").Trim())).ToList();
+            List<int> associados = new PRT_AssociaFiltroZonaDAO().RetornaAcionadoresPorClienteZona(pCodigoCliente, pCodigoZonaAtendimento).Select(s => s.CodigoAcionador).ToList();
+            return RetornaListaAcionadoresPorCliente(pCodigoCliente).Where(w => associados.Contains(w.Codigo) || nomes.Contains((w.Descricao ?? "").Trim())).ToList();
         }
 
         /// <summary>
-        /// The phones of the service zone: its reference extension and the ones listed in Ramais.
+        /// The phones of the service zone: those associated to it (PRT_AssociaFiltroZona), its
+        /// reference extension and the ones listed in Ramais.
         /// </summary>
         public List<PRT_TelefonesDTO> RetornaListaTelefonesZonaAtendimento(int pCodigoCliente, int pCodigoZonaAtendimento)
         {
             PRT_ZonaAtendimentoDTO zona = new PRT_ZonaAtendimentoDAO().RetornarPorCodigo(pCodigoZonaAtendimento);
             string[] ramais = ItensZona(zona, z => z.Ramais + "," + z.RamalReferencia);
-            return RetornaListaTelefones(pCodigoCliente).Where(w => ramais.Contains((w.Telefone ?? "").Trim()) || ramais.Contains((w.Descricao ?? "").Trim())).ToList();
+            List<int> associados = new PRT_AssociaFiltroZonaDAO().RetornaTelefonesPorClienteZona(pCodigoCliente, pCodigoZonaAtendimento).Select(s => s.CodigoTelefone).ToList();
+            return RetornaListaTelefones(pCodigoCliente).Where(w => associados.Contains(w.Codigo) || ramais.Contains((w.Telefone ?? "").Trim()) || ramais.Contains((w.Descricao ?? "").Trim())).ToList();
         }
 
         private static string[] ItensZona(PRT_ZonaAtendimentoDTO pZona, Func<PRT_ZonaAtendimentoDTO, string> pCampo)
