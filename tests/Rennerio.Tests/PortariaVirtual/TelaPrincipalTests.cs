@@ -367,6 +367,45 @@ namespace Rennerio.Tests.PortariaVirtual
             }
         }
 
+        [Fact]
+        public void A_ligacao_de_um_cliente_cadastrado_com_a_mesa_aberta_entra_na_fila_com_o_nome_dele()
+        {
+            const int primeiro = 99818, novo = 99819;
+            PRT_EventoDTO eventoPrimeiro = null, eventoNovo = null;
+            try
+            {
+                Cadastrar(primeiro, "CONDOMINIO DE ANTES PV");
+                eventoPrimeiro = NaFila(primeiro);
+                using (var mesa = new frmTelaPrincipal())
+                {
+                    mesa.Show();
+                    Assert.Contains("CONDOMINIO DE ANTES PV", NaFilaDaMesa(mesa, eventoPrimeiro.Codigo).Titulo);
+
+                    // A client registered while the desk is open, whose first call then arrives.
+                    Cadastrar(novo, "CONDOMINIO NOVO PV");
+                    eventoNovo = NaFila(novo);
+                    EventoPV linha = NaFilaDaMesa(mesa, eventoNovo.Codigo);
+                    Assert.Contains("CONDOMINIO NOVO PV", linha.Titulo);
+                    Assert.Equal(novo + " - CONDOMINIO NOVO PV", linha.EventoClienteCodigoNomeFantisia);
+                }
+            }
+            finally
+            {
+                Limpar(primeiro, eventoPrimeiro);
+                Limpar(novo, eventoNovo);
+            }
+        }
+
+        /// <summary>The event's row in FILA, once the desk's refresh shows it.</summary>
+        private static EventoPV NaFilaDaMesa(frmTelaPrincipal pMesa, int pCodigoEvento)
+        {
+            var fila = Tela.Controle<GridView>(pMesa, "gvFila");
+            var relogio = Stopwatch.StartNew();
+            Func<EventoPV> linha = () => Enumerable.Range(0, fila.RowCount).Select(h => (EventoPV)fila.GetRow(h)).FirstOrDefault(f => f.CodigoEvento == pCodigoEvento);
+            while (linha() == null && relogio.ElapsedMilliseconds < 20000) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            return linha();
+        }
+
         /// <summary>The operator clicks the row that matches in the list of those still free to associate.</summary>
         private static void Selecionar(GridView pGrade, Func<object, bool> pLinha)
         {

@@ -35,20 +35,21 @@ namespace Rennerio.Negocios.Monitoramento.Movimentacoes
         /// <summary>
         /// Fills the three queues with the events the connected operator sees. The clients,
         /// ContactIDs and boards used to describe them are read once and again when pRecarregar
-        /// is set. Only clients of the desk's monitoring group are kept when the desk has one.
+        /// is set or an event's client is not among those read (a client registered since).
+        /// Only clients of the desk's monitoring group are kept when the desk has one.
         /// </summary>
         public bool RetornaListaEventos(ref List<EventoPV> pAguardando, ref List<EventoPV> pAtendimento, ref List<EventoPV> pObservacao, bool pRecarregar)
         {
             try
             {
-                if (pRecarregar || listaClientes == null)
+                List<PRT_EventoDTO> eventos = eventoDAO.RetornaTodosEventosMonitoramento(UsuarioConectado.NomeUsuario);
+                if (pRecarregar || listaClientes == null || eventos.Any(e => !listaClientes.Any(c => c.Codigo == e.CodigoCliente)))
                 {
                     listaClientes = new PRT_ClienteDAO().RetornarTodos();
                     listaContactIDs = new ADM_ContactIDDAO().RetornarTodos();
                     listaPlacas = new PRO_PlacaDAO().RetornarTodos();
                 }
 
-                List<PRT_EventoDTO> eventos = eventoDAO.RetornaTodosEventosMonitoramento(UsuarioConectado.NomeUsuario);
                 if (ListaCodigoCliente != null)
                     eventos = eventos.Where(w => ListaCodigoCliente.Contains(w.CodigoCliente)).ToList();
 
