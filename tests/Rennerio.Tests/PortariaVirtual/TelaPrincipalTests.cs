@@ -396,6 +396,34 @@ namespace Rennerio.Tests.PortariaVirtual
             }
         }
 
+        [Fact]
+        public void O_evento_da_leitora_da_placa_mostra_a_placa_e_o_nome_da_leitora()
+        {
+            const int codigo = 99820;
+            var placaDAO = new PRO_PlacaDAO();
+            PRO_PlacaDTO placa = null;
+            PRT_EventoDTO evento = null;
+            try
+            {
+                Cadastrar(codigo, "CONDOMINIO DA PLACA PV");
+                placa = placaDAO.GravarOuAtualizar(new PRO_PlacaDTO { CodigoCliente = codigo, Descricao = "PLACA PORTARIA PV", LeitorUmDescricao = "PORTAO SOCIAL", LeitorDoisDescricao = "PORTAO GARAGEM" });
+                // A board's reader 2 raised the event, as the board connections record it.
+                evento = new PRT_EventoDAO().GravarOuAtualizar(new PRT_EventoDTO { CodigoCliente = codigo, ContactID = "E130", StatusEvento = "A", NumeroTelefone = "", CodigoPlaca = placa.Codigo, NumeroLeitora = 2,
+                    DataHoraChegada = DateTime.Now, DataHoraAtendimento = DateTime.Now, DataHoraGerouEvento = DateTime.Now, DataHoraFechamento = DateTime.Now }, "", false);
+                using (var mesa = new frmTelaPrincipal())
+                {
+                    mesa.Show();
+                    Atender(mesa, evento.Codigo);
+                    Assert.Equal("PLACA: PLACA PORTARIA PV\nLEITORA: PORTAO GARAGEM", Tela.Controle<Control>(mesa, "lblEventoPlacaLeitor").Text);
+                }
+            }
+            finally
+            {
+                if (placa != null) placaDAO.Excluir(placa);
+                Limpar(codigo, evento);
+            }
+        }
+
         /// <summary>The event's row in FILA, once the desk's refresh shows it.</summary>
         private static EventoPV NaFilaDaMesa(frmTelaPrincipal pMesa, int pCodigoEvento)
         {
