@@ -35,20 +35,21 @@ namespace Rennerio.Negocios.Monitoramento.Movimentacoes
         /// <summary>
         /// Fills the three queues with the events the connected operator sees. The clients,
         /// ContactIDs and boards used to describe them are read once and again when pRecarregar
-        /// is set. Only clients of the desk's monitoring group are kept when the desk has one.
+        /// is set or an event's client is not among those read (a client registered since).
+        /// Only clients of the desk's monitoring group are kept when the desk has one.
         /// </summary>
         public bool RetornaListaEventos(ref List<EventoPV> pAguardando, ref List<EventoPV> pAtendimento, ref List<EventoPV> pObservacao, bool pRecarregar)
         {
             try
             {
-                if (pRecarregar || listaClientes == null)
+                List<PRT_EventoDTO> eventos = eventoDAO.RetornaTodosEventosMonitoramento(UsuarioConectado.NomeUsuario);
+                if (pRecarregar || listaClientes == null || eventos.Any(e => !listaClientes.Any(c => c.Codigo == e.CodigoCliente)))
                 {
                     listaClientes = new PRT_ClienteDAO().RetornarTodos();
                     listaContactIDs = new ADM_ContactIDDAO().RetornarTodos();
                     listaPlacas = new PRO_PlacaDAO().RetornarTodos();
                 }
 
-                List<PRT_EventoDTO> eventos = eventoDAO.RetornaTodosEventosMonitoramento(UsuarioConectado.NomeUsuario);
                 if (ListaCodigoCliente != null)
                     eventos = eventos.Where(w => ListaCodigoCliente.Contains(w.CodigoCliente)).ToList();
 
@@ -87,8 +88,10 @@ namespace Rennerio.Negocios.Monitoramento.Movimentacoes
             eventoPV.Titulo = eventoPV.EventoTitulo + Environment.NewLine + pEvento.CodigoCliente.ToString("0000") + " - " + cliente.NomeFantasia;
             eventoPV.EventoDataHora = pEvento.DataHoraChegada.ToShortDateString() + " - " + pEvento.DataHoraChegada.ToShortTimeString();
             eventoPV.EventoTipoSerialBateria = "TIPO: " + pEvento.TipoDispositivo + "\nSERIAL: " + pEvento.SerialDispositivo + "\nSTATUS BATERIA: " + pEvento.BateriaDispositivo;
+            // The reader by its description on the board, as ManutencaoNegocios names it (readers 1 to 4, any other the first).
+            string[] leitoras = placa == null ? null : new[] { placa.LeitorUmDescricao, placa.LeitorDoisDescricao, placa.LeitorTresDescricao, placa.LeitorQuatroDescricao };
             if (placa != null && pEvento.CodigoPlaca > 0)
-                eventoPV.EventoPlacaLeitor = "PLACA: " + placa.Descricao + "\nLEITORA: " + pEvento.NumeroLeitora;
+                eventoPV.EventoPlacaLeitor = "PLACA: " + placa.Descricao + "\nLEITORA: " + leitoras[pEvento.NumeroLeitora >= 1 && pEvento.NumeroLeitora <= 4 ? pEvento.NumeroLeitora - 1 : 0];
             if (!string.IsNullOrWhiteSpace(pEvento.NumeroApartamento))
                 eventoPV.EventoSetorApartamentoResponsavel = "APARTAMENTO: " + pEvento.NumeroApartamento + (string.IsNullOrEmpty(pEvento.ResponsavelDispositivo) ? "" : "\nRESPONSAVEL: " + pEvento.ResponsavelDispositivo);
 
@@ -557,23 +560,26 @@ namespace Rennerio.Negocios.Monitoramento.Movimentacoes
         }
 
         /// <summary>
-        /// The triggers named in the service zone (its Acionadores holds their descriptions,
-        /// comma separated).
+        /// The triggers of the service zone: those associated to it (PRT_AssociaFiltroZona, as the
+        /// zone's ASSOCIAR screen stores them) and those named in its Acionadores.
         /// </summary>
         public List<PRT_AcionadorDTO> RetornaListaAcionadoresZonaAtendimento(int pCodigoCliente, int pCodigoZonaAtendimento)
         {
             string[] nomes = ItensZona(new PRT_ZonaAtendimentoDAO().RetornarPorCodigo(pCodigoZonaAtendimento), z => z.Acionadores);
-            return RetornaListaAcionadoresPorCliente(pCodigoCliente).Where(w => nomes.Contains((w.Descricao ?? "").Trim())).ToList();
+            List<int> associados = new PRT_AssociaFiltroZonaDAO().RetornaAcionadoresPorClienteZona(pCodigoCliente, pCodigoZonaAtendimento).Select(s => s.CodigoAcionador).ToList();
+            return RetornaListaAcionadoresPorCliente(pCodigoCliente).Where(w => associados.Contains(w.Codigo) || nomes.Contains((w.Descricao ?? "").Trim())).ToList();
         }
 
         /// <summary>
-        /// The phones of the service zone: its reference extension and the ones listed in Ramais.
+        /// The phones of the service zone: those associated to it (PRT_AssociaFiltroZona), its
+        /// reference extension and the ones listed in Ramais.
         /// </summary>
         public List<PRT_TelefonesDTO> RetornaListaTelefonesZonaAtendimento(int pCodigoCliente, int pCodigoZonaAtendimento)
         {
             PRT_ZonaAtendimentoDTO zona = new PRT_ZonaAtendimentoDAO().RetornarPorCodigo(pCodigoZonaAtendimento);
             string[] ramais = ItensZona(zona, z => z.Ramais + "," + z.RamalReferencia);
-            return RetornaListaTelefones(pCodigoCliente).Where(w => ramais.Contains((w.Telefone ?? "").Trim()) || ramais.Contains((w.Descricao ?? "").Trim())).ToList();
+            List<int> associados = new PRT_AssociaFiltroZonaDAO().RetornaTelefonesPorClienteZona(pCodigoCliente, pCodigoZonaAtendimento).Select(s => s.CodigoTelefone).ToList();
+            return RetornaListaTelefones(pCodigoCliente).Where(w => associados.Contains(w.Codigo) || ramais.Contains((w.Telefone ?? "").Trim()) || ramais.Contains((w.Descricao ?? "").Trim())).ToList();
         }
 
         private static string[] ItensZona(PRT_ZonaAtendimentoDTO pZona, Func<PRT_ZonaAtendimentoDTO, string> pCampo)
