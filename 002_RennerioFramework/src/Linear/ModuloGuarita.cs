@@ -65,9 +65,9 @@ namespace Rennerio.Framework.Linear
 
         /// <summary>
         /// Record byte 0 holds the device type in its high nibble (1 remote control, 3 card, 5
-        /// biometrics, 6 passive tag, 7 password); bytes 1 to 3 the serial, which for a card is
-        /// the facility byte followed by the 16-bit code; byte 10 one bit per receiver; bytes 11
-        /// to 28 the apartment, padded with spaces.
+        /// biometrics, 6 passive tag, 7 password); bytes 1 to 3 the serial, which for a card with a
+        /// facility is the facility byte followed by the 16-bit code (without one, the code in
+        /// hex); byte 10 one bit per receiver; bytes 11 to 28 the apartment, padded with spaces.
         /// </summary>
         private static byte[] MontaFrame(PRT_DispositivoDTO pDispositivo, string pCode, bool pExcluir)
         {
@@ -81,7 +81,8 @@ namespace Rennerio.Framework.Linear
                 case "TAG PASSIVO": tipo = 0x06; break;
                 default:
                     tipo = 0x03;
-                    serialHex = Convert.ToInt64(pDispositivo.Facility).ToString("X2") + Convert.ToInt64(pCode).ToString("X4");
+                    if (!string.IsNullOrEmpty(pDispositivo.Facility))
+                        serialHex = Convert.ToInt64(pDispositivo.Facility).ToString("X2") + Convert.ToInt64(pCode).ToString("X4");
                     break;
             }
 

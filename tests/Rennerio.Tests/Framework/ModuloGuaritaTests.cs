@@ -1,15 +1,21 @@
+using DevExpress.XtraEditors;
 using Rennerio.Classes;
+using Rennerio.DataAccess;
 using Rennerio.Framework.Linear;
+using Rennerio.Tests.Forms;
 using Rennerio.Tests.Integracoes;
+using Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros;
 using System;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Windows.Forms;
 using Xunit;
 
 namespace Rennerio.Tests.Framework
 {
+    [Collection("RENNERIO_DB")]
     public class ModuloGuaritaTests
     {
         private static byte[] Recebe(Action<PRO_ModuloGuaritaDTO> envia)
@@ -65,6 +71,59 @@ namespace Rennerio.Tests.Framework
             {
                 g.ApagarControle(controle.Code);
                 Assert.ThrowsAny<Exception>(() => g.EnviarDispositivoParaPlaca());
+            }
+        }
+
+        [Fact]
+        public void A_tag_veicular_salva_no_dashboard_vai_ao_modulo_pelo_seu_codigo()
+        {
+            const int cliente = 99831;
+            var modulo = new TcpListener(IPAddress.Loopback, 0);
+            modulo.Start();
+            // Stored modules are not in client mode (no mapped column holds ModoClient): the module is reached on its second port.
+            var guarita = new PRO_ModuloGuaritaDAO().GravarOuAtualizar(new PRO_ModuloGuaritaDTO { CodigoCliente = cliente, Descricao = "GUARITA", HostIP = "127.0.0.1",
+                PortaTCPDois = ((IPEndPoint)modulo.LocalEndpoint).Port.ToString() });
+            var unidade = new PRT_ApartamentoDAO().GravarOuAtualizar(new PRT_ApartamentoDTO { CodigoCliente = cliente, NumeroApartamento = "101" });
+            try
+            {
+                // The dashboard's TAG VEICULAR screen (its card has no facility), saved with the module on receiver 1; "Deseja Enviar ao Módulo?" answered Yes.
+                using (var tela = new frmDispositivoVeiculo(unidade, "TAG-VEICULAR", false))
+                {
+                    tela.Show();
+                    Tela.Controle<TextEdit>(tela, "txtCode").Text = "0A12C3";
+                    Tela.Controle<CheckEdit>(tela, "ckUtilizaModuloGuarita").Checked = true;
+                    Tela.Controle<CheckEdit>(tela, "ckReceptor1").Checked = true;
+                    var relogio = new Timer { Interval = 300 };
+                    relogio.Tick += (s, e) =>
+                    {
+                        foreach (var aberta in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                            aberta.DialogResult = aberta.Text == "Atenção" ? DialogResult.Yes : DialogResult.OK;
+                    };
+                    relogio.Start();
+                    typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Tela.Controle<SimpleButton>(tela, "btnSalvar"), new object[] { EventArgs.Empty });
+                    relogio.Stop();
+                }
+
+                Assert.True(modulo.Pending());
+                using (var conexao = modulo.AcceptTcpClient())
+                {
+                    conexao.ReceiveTimeout = 5000;
+                    var quadro = new byte[43];
+                    int lidos = 0, n;
+                    while (lidos < quadro.Length && (n = conexao.GetStream().Read(quadro, lidos, quadro.Length - lidos)) > 0)
+                        lidos += n;
+                    Assert.Equal(43, lidos);
+                    Assert.Equal(new byte[] { 0x00, 0x43, 0x00, 0x30, 0x0A, 0x12, 0xC3 }, quadro.Take(7).ToArray());
+                    Assert.Equal(0x01, quadro[13]);
+                }
+            }
+            finally
+            {
+                modulo.Stop();
+                foreach (var d in new PRT_DispositivoDAO().RetornaListaDispositivosPorCliente(cliente)) new PRT_DispositivoDAO().Excluir(d);
+                foreach (var v in new PRT_VeiculoDAO().RetornaListaPorCliente(cliente)) new PRT_VeiculoDAO().Excluir(v);
+                new PRT_ApartamentoDAO().Excluir(unidade);
+                new PRO_ModuloGuaritaDAO().Excluir(guarita);
             }
         }
     }
