@@ -6,7 +6,8 @@ namespace Rennerio.Framework.Zabbix
 {
     /// <summary>
     /// Client of a Zabbix monitoring server's JSON-RPC API. The server's address comes from the
-    /// parameters (ZabbixUrl); a session opens with login and its token signs every request.
+    /// parameters (ZabbixHost, typed as the server's IP, or a URL); a session opens with login and
+    /// its token signs every request.
     /// </summary>
     public class ZabbixAPI
     {
@@ -23,6 +24,8 @@ namespace Rennerio.Framework.Zabbix
             _usuario = pUsuario;
             _senha = pSenha;
             _url = (pUrl ?? "").TrimEnd('/');
+            if (!_url.Contains("://"))
+                _url = "http://" + _url;
             if (!_url.EndsWith("api_jsonrpc.php"))
                 _url += "/api_jsonrpc.php";
         }
