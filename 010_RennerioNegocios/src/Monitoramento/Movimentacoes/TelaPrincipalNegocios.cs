@@ -43,15 +43,15 @@ namespace Rennerio.Negocios.Monitoramento.Movimentacoes
             try
             {
                 List<PRT_EventoDTO> eventos = eventoDAO.RetornaTodosEventosMonitoramento(UsuarioConectado.NomeUsuario);
+                if (ListaCodigoCliente != null)
+                    eventos = eventos.Where(w => ListaCodigoCliente.Contains(w.CodigoCliente)).ToList();
+
                 if (pRecarregar || listaClientes == null || eventos.Any(e => !listaClientes.Any(c => c.Codigo == e.CodigoCliente)))
                 {
                     listaClientes = new PRT_ClienteDAO().RetornarTodos();
                     listaContactIDs = new ADM_ContactIDDAO().RetornarTodos();
                     listaPlacas = new PRO_PlacaDAO().RetornarTodos();
                 }
-
-                if (ListaCodigoCliente != null)
-                    eventos = eventos.Where(w => ListaCodigoCliente.Contains(w.CodigoCliente)).ToList();
 
                 List<EventoPV> lista = eventos.Select(RetornaEventoPV).ToList();
                 pAguardando = lista.Where(w => w.StatusEvento == "A").ToList();
@@ -88,10 +88,12 @@ namespace Rennerio.Negocios.Monitoramento.Movimentacoes
             eventoPV.Titulo = eventoPV.EventoTitulo + Environment.NewLine + pEvento.CodigoCliente.ToString("0000") + " - " + cliente.NomeFantasia;
             eventoPV.EventoDataHora = pEvento.DataHoraChegada.ToShortDateString() + " - " + pEvento.DataHoraChegada.ToShortTimeString();
             eventoPV.EventoTipoSerialBateria = "TIPO: " + pEvento.TipoDispositivo + "\nSERIAL: " + pEvento.SerialDispositivo + "\nSTATUS BATERIA: " + pEvento.BateriaDispositivo;
-            // The reader by its description on the board, as ManutencaoNegocios names it (readers 1 to 4, any other the first).
-            string[] leitoras = placa == null ? null : new[] { placa.LeitorUmDescricao, placa.LeitorDoisDescricao, placa.LeitorTresDescricao, placa.LeitorQuatroDescricao };
             if (placa != null && pEvento.CodigoPlaca > 0)
+            {
+                // The reader by its description on the board, as ManutencaoNegocios names it (readers 1 to 4, any other the first).
+                string[] leitoras = { placa.LeitorUmDescricao, placa.LeitorDoisDescricao, placa.LeitorTresDescricao, placa.LeitorQuatroDescricao };
                 eventoPV.EventoPlacaLeitor = "PLACA: " + placa.Descricao + "\nLEITORA: " + leitoras[pEvento.NumeroLeitora >= 1 && pEvento.NumeroLeitora <= 4 ? pEvento.NumeroLeitora - 1 : 0];
+            }
             if (!string.IsNullOrWhiteSpace(pEvento.NumeroApartamento))
                 eventoPV.EventoSetorApartamentoResponsavel = "APARTAMENTO: " + pEvento.NumeroApartamento + (string.IsNullOrEmpty(pEvento.ResponsavelDispositivo) ? "" : "\nRESPONSAVEL: " + pEvento.ResponsavelDispositivo);
 
