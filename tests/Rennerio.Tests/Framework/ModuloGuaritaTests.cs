@@ -80,7 +80,7 @@ namespace Rennerio.Tests.Framework
             const int cliente = 99831;
             var modulo = new TcpListener(IPAddress.Loopback, 0);
             modulo.Start();
-            // Stored modules are not in client mode (no mapped column holds ModoClient): the module is reached on its second port.
+            // A module whose screen left "Modo Cliente" unticked is reached on its second port.
             var guarita = new PRO_ModuloGuaritaDAO().GravarOuAtualizar(new PRO_ModuloGuaritaDTO { CodigoCliente = cliente, Descricao = "GUARITA", HostIP = "127.0.0.1",
                 PortaTCPDois = ((IPEndPoint)modulo.LocalEndpoint).Port.ToString() });
             var unidade = new PRT_ApartamentoDAO().GravarOuAtualizar(new PRT_ApartamentoDTO { CodigoCliente = cliente, NumeroApartamento = "101" });
@@ -90,31 +90,44 @@ namespace Rennerio.Tests.Framework
                 using (var tela = new frmDispositivoVeiculo(unidade, "TAG-VEICULAR", false))
                 {
                     tela.Show();
-                    Tela.Controle<TextEdit>(tela, "txtCode").Text = "0A12C3";
-                    Tela.Controle<CheckEdit>(tela, "ckUtilizaModuloGuarita").Checked = true;
-                    Tela.Controle<CheckEdit>(tela, "ckReceptor1").Checked = true;
-                    var relogio = new Timer { Interval = 300 };
-                    relogio.Tick += (s, e) =>
+                    Action salvar = () =>
                     {
-                        foreach (var aberta in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                            aberta.DialogResult = aberta.Text == "Atenção" ? DialogResult.Yes : DialogResult.OK;
+                        Tela.Controle<CheckEdit>(tela, "ckUtilizaModuloGuarita").Checked = true;
+                        Tela.Controle<CheckEdit>(tela, "ckReceptor1").Checked = true;
+                        var relogio = new Timer { Interval = 300 };
+                        relogio.Tick += (s, e) =>
+                        {
+                            foreach (var aberta in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                                aberta.DialogResult = aberta.Text == "Atenção" ? DialogResult.Yes : DialogResult.OK;
+                        };
+                        relogio.Start();
+                        typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Tela.Controle<SimpleButton>(tela, "btnSalvar"), new object[] { EventArgs.Empty });
+                        relogio.Stop();
                     };
-                    relogio.Start();
-                    typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Tela.Controle<SimpleButton>(tela, "btnSalvar"), new object[] { EventArgs.Empty });
-                    relogio.Stop();
+                    Tela.Controle<TextEdit>(tela, "txtCode").Text = "0A12C3";
+                    salvar();
+                    // The saved tag opened by a double click, LIMPAR, and a new tag saved: the opened one stays on the module.
+                    typeof(frmDispositivoVeiculo).GetMethod("gvDispositivo_RowClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(tela, new object[] { null, new DevExpress.XtraGrid.Views.Grid.RowClickEventArgs(new DevExpress.Utils.DXMouseEventArgs(MouseButtons.Left, 2, 0, 0, 0), 0) });
+                    Tela.Clicar(tela, "btnLimpar");
+                    Tela.Controle<TextEdit>(tela, "txtCode").Text = "0B0B0B";
+                    salvar();
                 }
 
-                Assert.True(modulo.Pending());
-                using (var conexao = modulo.AcceptTcpClient())
+                foreach (var serial in new[] { new byte[] { 0x0A, 0x12, 0xC3 }, new byte[] { 0x0B, 0x0B, 0x0B } })
                 {
-                    conexao.ReceiveTimeout = 5000;
-                    var quadro = new byte[43];
-                    int lidos = 0, n;
-                    while (lidos < quadro.Length && (n = conexao.GetStream().Read(quadro, lidos, quadro.Length - lidos)) > 0)
-                        lidos += n;
-                    Assert.Equal(43, lidos);
-                    Assert.Equal(new byte[] { 0x00, 0x43, 0x00, 0x30, 0x0A, 0x12, 0xC3 }, quadro.Take(7).ToArray());
-                    Assert.Equal(0x01, quadro[13]);
+                    Assert.True(modulo.Pending());
+                    using (var conexao = modulo.AcceptTcpClient())
+                    {
+                        conexao.ReceiveTimeout = 5000;
+                        var quadro = new byte[86];
+                        int lidos = 0, n;
+                        while (lidos < quadro.Length && (n = conexao.GetStream().Read(quadro, lidos, quadro.Length - lidos)) > 0)
+                            lidos += n;
+                        Assert.Equal(43, lidos);
+                        Assert.Equal(new byte[] { 0x00, 0x43, 0x00, 0x30 }.Concat(serial), quadro.Take(7));
+                        Assert.Equal(0x01, quadro[13]);
+                    }
                 }
             }
             finally

@@ -25,8 +25,8 @@ namespace Rennerio.Tests.Framework
         public void Um_link_fora_no_Zabbix_do_IP_dos_parametros_gera_o_evento_QL10_do_cliente()
         {
             const int cliente = 9931;
-            // The problem began 7 minutes before today's midnight: past the watch's 7-minute grace on any hour of today.
-            long relogio = new DateTimeOffset(DateTime.Today.AddMinutes(-7)).ToUnixTimeSeconds();
+            // The problem began at 23:50 yesterday: past the watch's 7-minute grace, and later in the day than now (save from 23:50 on).
+            long relogio = new DateTimeOffset(DateTime.Today.AddMinutes(-10)).ToUnixTimeSeconds();
             using (var zabbix = new ServidorHttpTeste((pedido, corpo) =>
             {
                 switch ((string)JObject.Parse(corpo)["method"])

@@ -361,6 +361,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
         private void btnLimpar_Click(object sender, EventArgs e)
         {
             Dispositivo = null;
+            CodeDispDeleteAtualizar = null;
         }
         private void btnExcluir_Click(object sender, EventArgs e)
         {

@@ -875,13 +875,11 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 
                                                         // There is a 7-minute grace period. For example,
                                                         // with an event clocked at 10:00 local time,
-                                                        // dataHora is 10:07 and data is today's date at the
-                                                        // current time, so the event fires from 10:07 onward
-                                                        // on that day. An event clocked on an earlier day
-                                                        // always passes the check.
+                                                        // dataHora is 10:07 and data is the current date and
+                                                        // time, so the event fires from 10:07 onward.
                                                         DateTime dataHora = time.AddMinutes(7);
 
-                                                        DateTime data = new DateTime(dataHora.Year, dataHora.Month, dataHora.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second);
+                                                        DateTime data = DateTime.Now;
 
                                                         // The client code is taken from the first four
                                                         // characters of the host name. A host name shorter
