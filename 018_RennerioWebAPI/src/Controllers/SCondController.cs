@@ -2310,7 +2310,7 @@ namespace Rennerio.Web.API.Controllers
                             item.Visitante = visitante != null ? new Rennerio.Classes.visitante
                             {
                                 id = visitante.Codigo,
-                                documento = visitante.Documento,
+                                documento = informacoesDeVisitanteComMaisDeUmaQuebraDeLinha ? visitante.Observacao.Split(Environment.NewLine)[1] : "",
                                 email = informacoesDeVisitanteComMaisDeUmaQuebraDeLinha ? visitante.Observacao.Split(Environment.NewLine)[0] : "",
                                 fotoBase64 = imagem != null ? Convert.ToBase64String(imagem.Imagem) : "",
                                 nome = visitante.NomeVisitante.Split(' ').FirstOrDefault(),

@@ -116,6 +116,7 @@ namespace Rennerio.Web.Tests.Api018
             Assert.Equal((int)ids["visitante_id"], (int)lida["visitante"]["id"]);
             Assert.Equal("Souza", (string)lida["visitante"]["sobrenome"]);
             Assert.Equal("ABC1234", (string)lida["visitante"]["placa"]);
+            Assert.Equal("RG1", (string)lida["visitante"]["documento"]);
         }
 
         [Fact]
