@@ -608,11 +608,11 @@ namespace Rennerio.Web.API.Controllers
 
                 using (var db = new DataAccess.DataAccess())
                 {
-                    var dado = db.PRT_Pessoa.Where(w => w.CodigoCliente == 0 && w.CodigoPessoa == pIDPerson).FirstOrDefault();
+                    var dado = db.PRT_Pessoa.Where(w => w.CodigoCliente == pIDAccount && w.CodigoPessoa == pIDPerson).FirstOrDefault();
 
                     var veiculo = new PRT_VeiculoDTO()
                     {
-                        CodigoCliente = 0,
+                        CodigoCliente = pIDAccount,
                         CodigoImagem = 0,
                         Codigo = 0,
                         Cor = pVeiculo.cor,

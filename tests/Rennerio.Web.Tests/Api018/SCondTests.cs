@@ -120,6 +120,19 @@ namespace Rennerio.Web.Tests.Api018
         }
 
         [Fact]
+        public void PostVehicle_OfAPersonOfTheAccount_IsStoredAndListed()
+        {
+            var pessoa = JObject.Parse(Enviar(HttpMethod.Post, $"/accounts/{mFixture.CodigoCliente}/people/", Pessoa("Davi Reis", "52998224725", "davi@exemplo.com", NovaUnidade())).Content.ReadAsStringAsync().Result);
+            string rota = $"/accounts/{mFixture.CodigoCliente}/person/{(int)pessoa["id"]}/vehicles/";
+
+            var resposta = Enviar(HttpMethod.Post, rota, new { placa = "XYZ9A88", marca = "Fiat", modelo = "Uno", cor = "Prata" });
+            Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
+
+            var lista = JObject.Parse(Enviar(HttpMethod.Get, rota).Content.ReadAsStringAsync().Result);
+            Assert.Equal("XYZ9A88", (string)lista["veiculos"].Single()["placa"]);
+        }
+
+        [Fact]
         public void PutDoorActivate_OfALinearBoardOverUdp_SendsTheBoardItsDatagram()
         {
             using (var placaUdp = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
