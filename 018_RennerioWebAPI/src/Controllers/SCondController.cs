@@ -451,7 +451,7 @@ namespace Rennerio.Web.API.Controllers
 
                 using (var db = new DataAccess.DataAccess())
                 {
-                    var unidade = db.PRT_Apartamento.Where(w => w.CodigoCliente == 0 && w.IDUnidade == pIDUnits).FirstOrDefault();
+                    var unidade = db.PRT_Apartamento.Where(w => w.CodigoCliente == pIDAccount && w.IDUnidade == pIDUnits).FirstOrDefault();
 
                     if (unidade != null)
                     {

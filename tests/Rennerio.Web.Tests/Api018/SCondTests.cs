@@ -133,6 +133,17 @@ namespace Rennerio.Web.Tests.Api018
         }
 
         [Fact]
+        public void DeleteUnit_RemovesTheUnitOfTheAccount()
+        {
+            int unidade = NovaUnidade();
+
+            Assert.Equal(HttpStatusCode.OK, Enviar(HttpMethod.Delete, $"/accounts/{mFixture.CodigoCliente}/units/{unidade}/").StatusCode);
+
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+                Assert.False(db.PRT_Apartamento.Any(w => w.IDUnidade == unidade));
+        }
+
+        [Fact]
         public void PutDoorActivate_OfALinearBoardOverUdp_SendsTheBoardItsDatagram()
         {
             using (var placaUdp = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
