@@ -1206,7 +1206,7 @@ namespace Rennerio.Web.API.Controllers
 
             using (var db = new DataAccess.DataAccess())
             {
-                var dado = db.PRT_Pessoa.Where(w => w.CodigoCliente == 0 && w.CodigoPessoa == pIDPerson).ToList();
+                var dado = db.PRT_Pessoa.Where(w => w.CodigoCliente == pIDAccount && w.CodigoPessoa == pIDPerson).ToList();
 
                 if (dado != null)
                 {

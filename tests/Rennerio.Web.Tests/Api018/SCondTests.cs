@@ -133,6 +133,17 @@ namespace Rennerio.Web.Tests.Api018
         }
 
         [Fact]
+        public void PutPhoto_OfAPersonOfTheAccount_IsReadBack()
+        {
+            var pessoa = JObject.Parse(Enviar(HttpMethod.Post, $"/accounts/{mFixture.CodigoCliente}/people/", Pessoa("Eva Dias", "52998224725", "eva@exemplo.com", NovaUnidade())).Content.ReadAsStringAsync().Result);
+            string rota = $"/accounts/{mFixture.CodigoCliente}/person/{(int)pessoa["id"]}/photo/";
+
+            Assert.Equal(HttpStatusCode.OK, Enviar(HttpMethod.Put, rota, new { base64 = "AQID" }).StatusCode);
+
+            Assert.Equal("AQID", (string)JObject.Parse(Enviar(HttpMethod.Get, rota).Content.ReadAsStringAsync().Result)["base64"]);
+        }
+
+        [Fact]
         public void DeleteUnit_RemovesTheUnitOfTheAccount()
         {
             int unidade = NovaUnidade();
