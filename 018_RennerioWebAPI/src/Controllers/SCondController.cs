@@ -2140,7 +2140,7 @@ namespace Rennerio.Web.API.Controllers
         #endregion
         #region Métodos Previsão de Visita
 
-        [Route("GET /accounts/{pIDAccount}/zones/")]
+        [Route("/accounts/{pIDAccount}/zones/")]
         [HttpGet]
         [Produces("application/json")]
         public ActionResult<Zones> GetAccountZones([FromHeader] string token, int pIDAccount)

@@ -144,6 +144,19 @@ namespace Rennerio.Web.Tests.Api018
         }
 
         [Fact]
+        public void GetZones_ListsTheSectorsOfTheAccount()
+        {
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                db.PRT_Setores.Add(new PRT_SetoresDTO { CodigoCliente = mFixture.CodigoCliente, Descricao = "GARAGEM" });
+                db.SaveChanges();
+            }
+
+            var lista = JObject.Parse(Enviar(HttpMethod.Get, $"/accounts/{mFixture.CodigoCliente}/zones/").Content.ReadAsStringAsync().Result);
+            Assert.Contains(lista["zones"], z => (string)z["nome"] == "GARAGEM");
+        }
+
+        [Fact]
         public void DeleteUnit_RemovesTheUnitOfTheAccount()
         {
             int unidade = NovaUnidade();
