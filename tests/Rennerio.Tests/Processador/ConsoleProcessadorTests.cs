@@ -385,6 +385,40 @@ namespace Rennerio.Tests.Processador
             }
         }
 
+        [Fact]
+        public void A_porta_violada_no_receptor_CTW_do_modulo_grava_a_passagem_com_o_nome_do_receptor_e_da_entrada()
+        {
+            GravarCliente();
+            var escuta = new TcpListener(IPAddress.Loopback, 0);
+            escuta.Start();
+            var modulo = new PRO_ModuloGuaritaDAO().GravarOuAtualizar(new PRO_ModuloGuaritaDTO { CodigoCliente = Cliente, Descricao = "GUARITA RECEPTOR", HostIP = "127.0.0.1", PortaTCPUm = ((IPEndPoint)escuta.LocalEndpoint).Port.ToString(), DataCadastro = DateTime.Now, UltimoRecebimento = DateTime.Now });
+            // As the receiver screen (frmLinearGuaritaReceptor) saves it: type CTW, address 1.
+            var receptor = new PRO_GuaritaReceptorDAO().GravarOuAtualizar(new PRO_GuaritaReceptorDTO { CodigoCliente = Cliente, CodigoModulo = modulo.Codigo, Descricao = "PORTAO GARAGEM", Tipo = "CTW", Endereco = "1", Entrada1 = "SENSOR PORTA", Entrada2 = "", Entrada3 = "", Entrada4 = "", DataCadastro = DateTime.Now });
+            var inicio = new PRO_PassagemDAO().RetornaUltimaPassagem()?.Codigo ?? 0;
+            try
+            {
+                var conexao = new csConexaoLinearModulo(modulo, null);
+                new Thread(() => conexao.CriaConexao()) { IsBackground = true }.Start();
+                var cliente = escuta.AcceptTcpClient();
+                // Receiver event (type 12) "Porta violada" (0xF9) from the CT/CTW receiver at address 1, output 1.
+                var quadro = new byte[20];
+                quadro[1] = 0x04;
+                new byte[] { 0xC0, 0, 0, 0, 0x10, 0x30, 0x00, 0x18, 0x12, 0x26, 0x30, 0, 0, 0, 0, 0xF9 }.CopyTo(quadro, 3);
+                cliente.GetStream().Write(quadro, 0, 20);
+                Thread.Sleep(3000);
+
+                var passagem = Assert.Single(new PRO_PassagemDAO().RetornaListaPassagens(inicio, Cliente).Where(p => p.CodigoEquipamento == modulo.Codigo));
+                Assert.Equal("PORTAO GARAGEM (CT/CTW-1)", passagem.Tipo);
+                Assert.Equal("SENSOR PORTA (Saída 1)", passagem.Saida);
+            }
+            finally
+            {
+                escuta.Stop();
+                new PRO_GuaritaReceptorDAO().Excluir(receptor);
+                new PRO_ModuloGuaritaDAO().Excluir(modulo);
+            }
+        }
+
         /// <summary>
         /// A UTech PABX on this machine: keeps every message and, on a DIAL, reports the call
         /// from the dialling device to the dialled number as established.

@@ -562,9 +562,10 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                                     if (Receptores != null && Receptores.Count > 0)
                                     {
                                         // The receiver is matched by the two halves of "Tipo-N":
-                                        // "CT/CTW-1" gives Tipo "CT/CTW" and Endereco "1".
+                                        // "CT/CTW-1" holds the registered type "CTW" (TX, TA, CTW,
+                                        // TP as the receiver screen saves it) and Endereco "1".
                                         var receptor =
-                                            Receptores.Where(w => w.Tipo == passagem.Tipo.Split('-').FirstOrDefault() &&
+                                            Receptores.Where(w => w.Tipo != null && passagem.Tipo.Split('-').FirstOrDefault().Contains(w.Tipo) &&
                                                                   w.Endereco == passagem.Tipo.Split('-').LastOrDefault()).FirstOrDefault();
 
                                         if (receptor != null)
