@@ -49,5 +49,30 @@ namespace Rennerio.Tests.PortariaVirtual
                 foreach (var r in dao.RetornaListaRotaPorCliente(cliente)) dao.Excluir(r);
             }
         }
+
+        [Fact]
+        public void Veiculo_da_unidade_aparece_ao_reabrir_veiculos()
+        {
+            var unidadeDAO = new PRT_ApartamentoDAO();
+            var veiculoDAO = new PRT_VeiculoDAO();
+            var unidade = unidadeDAO.GravarOuAtualizar(new PRT_ApartamentoDTO { CodigoCliente = 99821, NumeroApartamento = "101" });
+            try
+            {
+                // VEICULOS of the dashboard: frmVeiculos(unidade, Cancelado) of a client not cancelled, saved, closed, opened again
+                for (int vez = 0; vez < 2; vez++)
+                    using (var tela = new frmVeiculos(unidade, false))
+                    {
+                        tela.Show();
+                        if (vez == 1) Assert.Equal("ABC1D23", Tela.Controle<BindingSource>(tela, "BSVeiculoDTO").Cast<PRT_VeiculoDTO>().Single().Placa);
+                        Tela.Controle<TextEdit>(tela, "txtPlaca").Text = "ABC1D23";
+                        if (vez == 0) Tela.Clicar(tela, "btnSalvar");
+                    }
+            }
+            finally
+            {
+                foreach (var v in veiculoDAO.RetornaListaPorCliente(99821)) veiculoDAO.Excluir(v);
+                unidadeDAO.Excluir(unidade);
+            }
+        }
     }
 }

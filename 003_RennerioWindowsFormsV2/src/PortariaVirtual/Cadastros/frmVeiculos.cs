@@ -154,7 +154,10 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
         private void frmVeiculos_Load(object sender, EventArgs e)
         {
             Veiculo = null;
-            this._negocios.RetornaListaVeiculosPorCodigo();
+            if (UtililzaVisitante)
+                this._negocios.RetornaListaVeiculosPorCodigo();
+            else
+                this._negocios.RetornaListaVeiculosPorCodigoCliente();
             this._negocios.RetornaListaRotas();
 
             if (UtililzaVisitante)
