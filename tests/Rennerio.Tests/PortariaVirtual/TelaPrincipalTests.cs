@@ -100,10 +100,12 @@ namespace Rennerio.Tests.PortariaVirtual
             var eventoDAO = new PRT_EventoDAO();
             var visitanteDAO = new PRT_VisitanteDAO();
             var dao = new PRT_ClienteDAO();
+            var residenteDAO = new PRT_ResidenteDAO();
             PRT_EventoDTO evento = null;
             try
             {
                 Cadastrar(codigo, "CONDOMINIO DA FILA PV");
+                residenteDAO.GravarOuAtualizar(new PRT_ResidenteDTO { CodigoCliente = codigo, NumeroApartamento = "101", Nome = "MORADORA DA FILA PV" });
                 // A call raised for the client, waiting in the queue; its number column is NULL.
                 evento = eventoDAO.GravarOuAtualizar(new PRT_EventoDTO { CodigoCliente = codigo, ContactID = "L110", StatusEvento = "A", NumeroTelefone = null,
                     DataHoraChegada = DateTime.Now, DataHoraAtendimento = DateTime.Now, DataHoraGerouEvento = DateTime.Now, DataHoraFechamento = DateTime.Now }, "", false);
@@ -124,11 +126,15 @@ namespace Rennerio.Tests.PortariaVirtual
 
                     Tela.Clicar(mesa, "btnEventoVisitante");
                     Tela.Controle<TextEdit>(mesa, "vtxtNomeVisitante").Text = "VISITANTE DA FILA PV";
+                    // PERMITIDO POR: the resident picked in the list
+                    var permitidoPor = Tela.Controle<LookUpEdit>(mesa, "vtxtLiberadoPor");
+                    permitidoPor.ItemIndex = permitidoPor.Items.Cast<PRT_PessoaDTO>().ToList().FindIndex(f => f.Nome == "MORADORA DA FILA PV");
                     Tela.Clicar(mesa, "vbtnAdicionar");
                 }
                 var visitante = visitanteDAO.RetornarVisitantePorCodigoEvento(evento.Codigo).Single();
                 Assert.Equal("VISITANTE DA FILA PV", visitante.NomeVisitante);
                 Assert.Equal(codigo, visitante.CodigoCliente);
+                Assert.Equal("MORADORA DA FILA PV", visitante.LiberadoPor);
             }
             finally
             {
@@ -138,6 +144,7 @@ namespace Rennerio.Tests.PortariaVirtual
                     var aberto = eventoDAO.RetornarPorCodigo(evento.Codigo);
                     if (aberto != null) eventoDAO.Excluir(aberto);
                 }
+                foreach (var r in residenteDAO.RetornaListaPorClienteApartamento(codigo, "101")) residenteDAO.Excluir(r);
                 var cliente = dao.RetornarPorCodigo(codigo);
                 if (cliente != null) dao.Excluir(cliente);
             }

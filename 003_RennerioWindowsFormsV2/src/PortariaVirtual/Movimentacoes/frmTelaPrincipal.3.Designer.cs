@@ -631,7 +631,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
             this.vtxtLiberadoPor.Properties.NullText = "SELECIONE UMA PESSOA";
             this.vtxtLiberadoPor.Properties.PopupFilterMode = DevExpress.XtraEditors.PopupFilterMode.StartsWith;
             this.vtxtLiberadoPor.Properties.PopupWidth = 667;
-            this.vtxtLiberadoPor.Properties.ValueMember = "CodigoReferencia";
+            this.vtxtLiberadoPor.Properties.ValueMember = "Nome";
             this.vtxtLiberadoPor.Properties.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.vtxtLiberadoPor_Properties_ButtonClick);
             this.vtxtLiberadoPor.Size = new System.Drawing.Size(332, 22);
             this.vtxtLiberadoPor.TabIndex = 8;
