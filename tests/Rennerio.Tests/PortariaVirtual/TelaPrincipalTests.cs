@@ -151,6 +151,47 @@ namespace Rennerio.Tests.PortariaVirtual
         }
 
         [Fact]
+        public void A_pesquisa_da_pagina_do_visitante_procura_o_nome_digitado_nela()
+        {
+            const int codigo = 99821;
+            var visitanteDAO = new PRT_VisitanteDAO();
+            PRT_EventoDTO evento = null;
+            string[] listados = null;
+            try
+            {
+                Cadastrar(codigo, "CONDOMINIO DA PESQUISA PV");
+                foreach (var nome in new[] { "CARLOS DA PESQUISA PV", "ANA DA PESQUISA PV" })
+                    visitanteDAO.GravarOuAtualizar(new PRT_VisitanteDTO { CodigoCliente = codigo, NomeVisitante = nome, TipoVisitante = "VISITANTE" });
+                evento = NaFila(codigo);
+                using (var mesa = new frmTelaPrincipal())
+                {
+                    mesa.Show();
+                    Atender(mesa, evento.Codigo);
+                    Tela.Clicar(mesa, "btnEventoVisitante");
+                    Tela.Controle<TextEdit>(mesa, "vtxtNomeVisitante").Text = "CARLOS";
+                    var relogio = new Timer { Interval = 300 };
+                    relogio.Tick += (s, e) =>
+                    {
+                        var pesquisa = Application.OpenForms.OfType<frmCVisitante>().FirstOrDefault();
+                        if (pesquisa == null) return;
+                        relogio.Stop();
+                        listados = Tela.Controle<BindingSource>(pesquisa, "BSVisitanteDTO").List.Cast<PRT_VisitanteDTO>().Select(v => v.NomeVisitante).ToArray();
+                        pesquisa.Close();
+                    };
+                    relogio.Start();
+                    Tela.Controle<SimpleButton>(mesa, "vbtnPesquisar").PerformClick();
+                    relogio.Stop();
+                }
+                Assert.Equal(new[] { "CARLOS DA PESQUISA PV" }, listados);
+            }
+            finally
+            {
+                foreach (var v in visitanteDAO.RetornarTodos().Where(w => w.CodigoCliente == codigo)) visitanteDAO.Excluir(v);
+                Limpar(codigo, evento);
+            }
+        }
+
+        [Fact]
         public void O_X12_da_mesa_entra_na_fila_legivel_com_o_cliente()
         {
             const int codigo = 99813;

@@ -346,9 +346,8 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
 
         private void vbtnPesquisar_Click(object sender, EventArgs e)
         {
-            // The search dialog opens prefilled with the contractor name, company and document
-            // fields, even when started from the visitor tab.
-            using (var form = new frmCVisitante(_codigoClienteFiltro, ptxtNomeVisitante.Text, ptxtMotivo.Text, ptxtDocumento.Text))
+            // The search takes the visitor tab's name and document; the tab has no company field.
+            using (var form = new frmCVisitante(_codigoClienteFiltro, vtxtNomeVisitante.Text, "", vtxtDocumento.Text))
             {
                 if (form.ShowDialog() == DialogResult.OK)
                 {
