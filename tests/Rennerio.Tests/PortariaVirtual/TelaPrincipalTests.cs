@@ -165,10 +165,6 @@ namespace Rennerio.Tests.PortariaVirtual
                 evento = NaFila(codigo);
                 using (var mesa = new frmTelaPrincipal())
                 {
-                    mesa.Show();
-                    Atender(mesa, evento.Codigo);
-                    Tela.Clicar(mesa, "btnEventoVisitante");
-                    Tela.Controle<TextEdit>(mesa, "vtxtNomeVisitante").Text = "CARLOS";
                     var relogio = new Timer { Interval = 300 };
                     relogio.Tick += (s, e) =>
                     {
@@ -178,6 +174,10 @@ namespace Rennerio.Tests.PortariaVirtual
                         listados = Tela.Controle<BindingSource>(pesquisa, "BSVisitanteDTO").List.Cast<PRT_VisitanteDTO>().Select(v => v.NomeVisitante).ToArray();
                         pesquisa.Close();
                     };
+                    mesa.Show();
+                    Atender(mesa, evento.Codigo);
+                    Tela.Clicar(mesa, "btnEventoVisitante");
+                    Tela.Controle<TextEdit>(mesa, "vtxtNomeVisitante").Text = "CARLOS";
                     relogio.Start();
                     Tela.Controle<SimpleButton>(mesa, "vbtnPesquisar").PerformClick();
                     relogio.Stop();
