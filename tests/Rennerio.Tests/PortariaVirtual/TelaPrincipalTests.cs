@@ -100,10 +100,12 @@ namespace Rennerio.Tests.PortariaVirtual
             var eventoDAO = new PRT_EventoDAO();
             var visitanteDAO = new PRT_VisitanteDAO();
             var dao = new PRT_ClienteDAO();
+            var residenteDAO = new PRT_ResidenteDAO();
             PRT_EventoDTO evento = null;
             try
             {
                 Cadastrar(codigo, "CONDOMINIO DA FILA PV");
+                residenteDAO.GravarOuAtualizar(new PRT_ResidenteDTO { CodigoCliente = codigo, NumeroApartamento = "101", Nome = "MORADORA DA FILA PV" });
                 // A call raised for the client, waiting in the queue; its number column is NULL.
                 evento = eventoDAO.GravarOuAtualizar(new PRT_EventoDTO { CodigoCliente = codigo, ContactID = "L110", StatusEvento = "A", NumeroTelefone = null,
                     DataHoraChegada = DateTime.Now, DataHoraAtendimento = DateTime.Now, DataHoraGerouEvento = DateTime.Now, DataHoraFechamento = DateTime.Now }, "", false);
@@ -124,11 +126,15 @@ namespace Rennerio.Tests.PortariaVirtual
 
                     Tela.Clicar(mesa, "btnEventoVisitante");
                     Tela.Controle<TextEdit>(mesa, "vtxtNomeVisitante").Text = "VISITANTE DA FILA PV";
+                    // PERMITIDO POR: the resident picked in the list
+                    var permitidoPor = Tela.Controle<LookUpEdit>(mesa, "vtxtLiberadoPor");
+                    permitidoPor.ItemIndex = permitidoPor.Items.Cast<PRT_PessoaDTO>().ToList().FindIndex(f => f.Nome == "MORADORA DA FILA PV");
                     Tela.Clicar(mesa, "vbtnAdicionar");
                 }
                 var visitante = visitanteDAO.RetornarVisitantePorCodigoEvento(evento.Codigo).Single();
                 Assert.Equal("VISITANTE DA FILA PV", visitante.NomeVisitante);
                 Assert.Equal(codigo, visitante.CodigoCliente);
+                Assert.Equal("MORADORA DA FILA PV", visitante.LiberadoPor);
             }
             finally
             {
@@ -138,8 +144,50 @@ namespace Rennerio.Tests.PortariaVirtual
                     var aberto = eventoDAO.RetornarPorCodigo(evento.Codigo);
                     if (aberto != null) eventoDAO.Excluir(aberto);
                 }
+                foreach (var r in residenteDAO.RetornaListaPorClienteApartamento(codigo, "101")) residenteDAO.Excluir(r);
                 var cliente = dao.RetornarPorCodigo(codigo);
                 if (cliente != null) dao.Excluir(cliente);
+            }
+        }
+
+        [Fact]
+        public void A_pesquisa_da_pagina_do_visitante_procura_o_nome_digitado_nela()
+        {
+            const int codigo = 99821;
+            var visitanteDAO = new PRT_VisitanteDAO();
+            PRT_EventoDTO evento = null;
+            string[] listados = null;
+            try
+            {
+                Cadastrar(codigo, "CONDOMINIO DA PESQUISA PV");
+                foreach (var nome in new[] { "CARLOS DA PESQUISA PV", "ANA DA PESQUISA PV" })
+                    visitanteDAO.GravarOuAtualizar(new PRT_VisitanteDTO { CodigoCliente = codigo, NomeVisitante = nome, TipoVisitante = "VISITANTE" });
+                evento = NaFila(codigo);
+                using (var mesa = new frmTelaPrincipal())
+                {
+                    var relogio = new Timer { Interval = 300 };
+                    relogio.Tick += (s, e) =>
+                    {
+                        var pesquisa = Application.OpenForms.OfType<frmCVisitante>().FirstOrDefault();
+                        if (pesquisa == null) return;
+                        relogio.Stop();
+                        listados = Tela.Controle<BindingSource>(pesquisa, "BSVisitanteDTO").List.Cast<PRT_VisitanteDTO>().Select(v => v.NomeVisitante).ToArray();
+                        pesquisa.Close();
+                    };
+                    mesa.Show();
+                    Atender(mesa, evento.Codigo);
+                    Tela.Clicar(mesa, "btnEventoVisitante");
+                    Tela.Controle<TextEdit>(mesa, "vtxtNomeVisitante").Text = "CARLOS";
+                    relogio.Start();
+                    Tela.Controle<SimpleButton>(mesa, "vbtnPesquisar").PerformClick();
+                    relogio.Stop();
+                }
+                Assert.Equal(new[] { "CARLOS DA PESQUISA PV" }, listados);
+            }
+            finally
+            {
+                foreach (var v in visitanteDAO.RetornarTodos().Where(w => w.CodigoCliente == codigo)) visitanteDAO.Excluir(v);
+                Limpar(codigo, evento);
             }
         }
 
