@@ -604,20 +604,27 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!IsMainView) return;
             if (e.RowIndex < 0) return;
             if (FocusedRowHandle != e.RowIndex) SetFocusedRow(e.RowIndex);
-            var args = new DXMouseEventArgs(e.Button, 1, e.X, e.Y, e.Delta);
-            RowClick?.Invoke(this, new RowClickEventArgs(args, e.RowIndex));
+            RaiseClicks(e, 1);
+        }
+
+        // Raised once the grid has handled the mouse: a handler that reloads the list (a released row gone) must not
+        // leave Mono's grid finishing the click on a row that no longer stands.
+        private void RaiseClicks(DataGridViewCellMouseEventArgs e, int clicks)
+        {
+            var args = new DXMouseEventArgs(e.Button, clicks, e.X, e.Y, e.Delta);
             GridColumn column = e.ColumnIndex >= 0 ? Grid.Columns[e.ColumnIndex].Tag as GridColumn : null;
-            if (column != null) RowCellClick?.Invoke(this, new RowCellClickEventArgs(args, e.RowIndex, column, GetRowCellValue(e.RowIndex, column)));
+            Grid.BeginInvoke((Action)(() =>
+            {
+                RowClick?.Invoke(this, new RowClickEventArgs(args, e.RowIndex));
+                if (column != null) RowCellClick?.Invoke(this, new RowCellClickEventArgs(args, e.RowIndex, column, GetRowCellValue(e.RowIndex, column)));
+            }));
         }
 
         private void GridCellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             if (!IsMainView) return;
             if (e.RowIndex < 0) return;
-            var args = new DXMouseEventArgs(e.Button, 2, e.X, e.Y, e.Delta);
-            RowClick?.Invoke(this, new RowClickEventArgs(args, e.RowIndex));
-            GridColumn column = e.ColumnIndex >= 0 ? Grid.Columns[e.ColumnIndex].Tag as GridColumn : null;
-            if (column != null) RowCellClick?.Invoke(this, new RowCellClickEventArgs(args, e.RowIndex, column, GetRowCellValue(e.RowIndex, column)));
+            RaiseClicks(e, 2);
         }
 
         private void GridCellContentClick(object sender, DataGridViewCellEventArgs e)
