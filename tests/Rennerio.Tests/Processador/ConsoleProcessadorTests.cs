@@ -271,6 +271,7 @@ namespace Rennerio.Tests.Processador
                 var clique = new MouseEventArgs(MouseButtons.Left, 1, celula.X + celula.Width / 2, celula.Y + celula.Height / 2, 0);
                 foreach (string metodo in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
                     typeof(DataGridView).GetMethod(metodo, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(grade, new object[] { clique });
+                Application.DoEvents(); // the row click is raised once the grid has handled the mouse
                 Assert.Equal(descricao, tela.Serial.Descricao);
 
                 tela.Serial.Com = "COM2";
