@@ -1,5 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid;
 using Rennerio.Classes;
 using Rennerio.DataAccess;
@@ -9,18 +13,51 @@ using Xunit;
 
 namespace Rennerio.Tests.Forms
 {
-    /// <summary>IMAGENS (015): the registered DVRs are listed; opening one whose login fails says so.</summary>
+    /// <summary>IMAGENS (015): the registered DVRs are listed; opening one whose login fails says so, with its SDK's error.</summary>
     [Collection("RENNERIO_DB")]
     public class ImagensTests
     {
         [Fact]
         public void Lista_o_DVR_cadastrado_e_avisa_quando_o_login_no_DVR_falha()
         {
+            ComDVRAberto("INTELBRAS", (tela, grade) =>
+                Assert.EndsWith(":Erro ao efetuar login no DVR.", Tela.Clicar(tela, "btnTodasAsCameras").Single()));
+        }
+
+        [Fact]
+        public void Login_falho_no_DVR_Hikvision_mostra_o_erro_do_SDK_Hikvision()
+        {
+            ComDVRAberto("HIKVISION", (tela, grade) =>
+            {
+                // The message box's text (Mono's MessageBoxForm keeps it in msgbox_text) is read before it is closed.
+                var textos = new List<string>();
+                var relogio = new Timer { Interval = 300 };
+                relogio.Tick += (s, e) =>
+                {
+                    foreach (Form aberta in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        textos.Add(aberta.Text + ":" + aberta.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(aberta));
+                        aberta.Close();
+                    }
+                };
+                relogio.Start();
+                typeof(frmPrincipal).GetMethod("gvDVRs_RowClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(tela, new object[] { grade, new RowClickEventArgs(new DXMouseEventArgs(MouseButtons.Left, 1, 0, 0, 0), grade.FocusedRowHandle) });
+                relogio.Stop();
+
+                // The Hikvision stand-in refuses every login with NET_DVR_NETWORK_FAIL_CONNECT (7).
+                Assert.Equal(new[] { "Erro ao efetuar login no DVR.:7" }, textos);
+            });
+        }
+
+        /// <summary>Registers a client with one DVR of the brand, opens IMAGENS with that DVR focused, and removes both after.</summary>
+        private static void ComDVRAberto(string pMarca, Action<frmPrincipal, GridView> pUso)
+        {
             int codigoCliente = new Random().Next(100000, int.MaxValue);
             IDominioDataAccess<PRT_ClienteDTO> clienteDAO = new PRT_ClienteDAO();
             var dvrDAO = new PRT_DVRDAO();
             clienteDAO.GravarOuAtualizar(new PRT_ClienteDTO { Codigo = codigoCliente, RazaoSocial = "CONDOMINIO DVR", UtilizaFiltroAcionadorPerfil = false }, "TESTE", true, "CADASTRO CLIENTE", "");
-            var dvr = dvrDAO.GravarOuAtualizar(new PRT_DVRDTO { CodigoCliente = codigoCliente, Descricao = "DVR PORTARIA", Marca = "INTELBRAS", HostIP = "127.0.0.1", Porta = "37777", Usuario = "admin", Senha = "admin" });
+            var dvr = dvrDAO.GravarOuAtualizar(new PRT_DVRDTO { CodigoCliente = codigoCliente, Descricao = "DVR PORTARIA", Marca = pMarca, HostIP = "127.0.0.1", Porta = "37777", Usuario = "admin", Senha = "admin" });
             try
             {
                 using (var tela = new frmPrincipal())
@@ -29,8 +66,9 @@ namespace Rennerio.Tests.Forms
                     int linha = tela.ListaDeDVR.FindIndex(d => d.Codigo == dvr.Codigo);
                     Assert.True(linha >= 0);
 
-                    Tela.Controle<GridView>(tela, "gvDVRs").FocusedRowHandle = linha;
-                    Assert.EndsWith(":Erro ao efetuar login no DVR.", Tela.Clicar(tela, "btnTodasAsCameras").Single());
+                    var grade = Tela.Controle<GridView>(tela, "gvDVRs");
+                    grade.FocusedRowHandle = linha;
+                    pUso(tela, grade);
                 }
             }
             finally

@@ -616,7 +616,7 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
                         AbrirCamerasHiki(pExibirTodasCam, cameras);
                     }
                     else
-                        XtraMessageBox.Show(this, NETClient.GetLastError(), "Erro ao efetuar login no DVR.");
+                        XtraMessageBox.Show(this, iLastErr.ToString(), "Erro ao efetuar login no DVR.");
                 }
             }
             catch (Exception ex) {
