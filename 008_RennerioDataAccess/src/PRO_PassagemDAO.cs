@@ -27,10 +27,7 @@ namespace Rennerio.DataAccess
                 ObterSessao.Flush();
                 var query = ObterSessao.QueryOver<PRO_PassagemDTO>();
 
-                // The end bound is the day after pDataHoraFinal minus one minute, so a date-only
-                // final value like 10/05 00:00 becomes 10/05 23:59, and events in the last minute
-                // fall outside the range.
-                query.Where(w => w.DataHora.IsBetween(pDataHoraInicial).And(pDataHoraFinal.AddDays(1).AddMinutes(-1)));
+                query.Where(w => w.DataHora.IsBetween(pDataHoraInicial).And(pDataHoraFinal));
 
                 //Clientes
                 if (clientesCodigos != null && clientesCodigos.Count > 0)

@@ -201,6 +201,30 @@ namespace Rennerio.Tests.PortariaVirtual
         }
 
         [Fact]
+        public void O_relatorio_de_acessos_nao_lista_as_passagens_depois_do_fim_do_periodo()
+        {
+            var dao = new PRO_PassagemDAO();
+            var hoje = dao.GravarOuAtualizar(new PRO_PassagemDTO { CodigoCliente = 990975, Evento = "PASSAGEM HOJE", Tipo = "QR", DataHora = DateTime.Today.AddHours(10), DataHoraGerou = DateTime.Now });
+            var amanha = dao.GravarOuAtualizar(new PRO_PassagemDTO { CodigoCliente = 990975, Evento = "PASSAGEM AMANHA", Tipo = "QR", DataHora = DateTime.Today.AddDays(1).AddHours(10), DataHoraGerou = DateTime.Now });
+            try
+            {
+                using (var tela = new frmPassagens())
+                {
+                    tela.Show();
+                    Tela.Clicar(tela, "btnConsultarAcessos");
+                    var lista = Tela.Controle<BindingSource>(tela, "BSEventoPlacaDTO").Cast<PRO_PassagemDTO>().ToList();
+                    Assert.Contains(lista, p => p.Codigo == hoje.Codigo);
+                    Assert.DoesNotContain(lista, p => p.Codigo == amanha.Codigo);
+                }
+            }
+            finally
+            {
+                dao.Excluir(hoje);
+                dao.Excluir(amanha);
+            }
+        }
+
+        [Fact]
         public void O_relatorio_de_ligacoes_compartilhadas_conta_as_ligacoes_de_cada_cliente()
         {
             new PRT_ClienteDAO().GravarOuAtualizar(new PRT_ClienteDTO { Codigo = 990973, RazaoSocial = "CONDOMINIO COMPARTILHADO", NomeFantasia = "COMPARTILHADO", TipoDePortaria = "CONDOMINIO", UtilizaFiltroAcionadorPerfil = false });
