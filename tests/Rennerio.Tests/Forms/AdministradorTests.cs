@@ -147,6 +147,33 @@ namespace Rennerio.Tests.Forms
         }
 
         [Fact]
+        public void O_perfil_exclui_conforme_a_permissao_de_excluir_da_tela()
+        {
+            var perfilDAO = new ADM_PerfilUsuarioDAO();
+            var perfil = perfilDAO.GravarOuAtualizar(new ADM_PerfilUsuarioDTO { Descricao = "PERFIL TESTE EXCLUIR" });
+            Rennerio.Negocios.Base.Logado._usuarioConectado = new ADM_UsuarioDTO("TESTE.EXCLUI.PERFIL") { CodigoPerfil = perfil.Codigo };
+            Rennerio.Negocios.Base.Logado._listaPermissaoPorTela = new System.Collections.Generic.List<ADM_AssociaTelaPorPerfilDTO>
+                { new ADM_AssociaTelaPorPerfilDTO(perfil.Codigo) { NomeTela = "PERFIL", Abrir = true, Gravar = false, Excluir = true } };
+            try
+            {
+                using (var tela = new frmPerfil())
+                {
+                    tela.Show();
+                    tela.Perfil = perfil;
+                    Assert.EndsWith(":SUCESSO", Tela.Clicar(tela, "btnExcluir").Single());
+                }
+                Assert.Null(perfilDAO.RetornarPorCodigo(perfil.Codigo));
+            }
+            finally
+            {
+                Rennerio.Negocios.Base.Logado._usuarioConectado = null;
+                Rennerio.Negocios.Base.Logado._listaPermissaoPorTela = null;
+                foreach (var restante in perfilDAO.RetornarTodos().Where(p => p.Codigo == perfil.Codigo))
+                    perfilDAO.Excluir(restante);
+            }
+        }
+
+        [Fact]
         public void O_importador_grava_os_veiculos_do_arquivo_e_cria_a_unidade()
         {
             int codigoCliente = new System.Random().Next(100000, int.MaxValue);

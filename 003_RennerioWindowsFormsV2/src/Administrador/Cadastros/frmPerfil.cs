@@ -137,7 +137,7 @@ namespace Rennerio.WindowsForms.V2.Administrador.Cadastros
         {
             try
             {
-                if (!_negocios.PermiteGravarTela("PERFIL"))
+                if (!_negocios.PermiteExcluirTela("PERFIL"))
                 {
                     XtraMessageBox.Show("O USUÁRIO NÃO TEM PERMISSÃO PARA EXCLUIR.", "ATENÇÃO");
                     return;
