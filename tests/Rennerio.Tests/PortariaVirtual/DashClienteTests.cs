@@ -1,4 +1,6 @@
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -72,6 +74,49 @@ namespace Rennerio.Tests.PortariaVirtual
             {
                 foreach (var v in veiculoDAO.RetornaListaPorCliente(99821)) veiculoDAO.Excluir(v);
                 unidadeDAO.Excluir(unidade);
+            }
+        }
+
+        [Fact]
+        public void Controle_desbloqueado_volta_ao_modulo_guarita()
+        {
+            const int cliente = 99841;
+            var modulo = new TcpListener(IPAddress.Loopback, 0);
+            modulo.Start();
+            var guaritaDAO = new PRO_ModuloGuaritaDAO();
+            var dispositivoDAO = new PRT_DispositivoDAO();
+            var guarita = guaritaDAO.GravarOuAtualizar(new PRO_ModuloGuaritaDTO { CodigoCliente = cliente, Descricao = "GUARITA", HostIP = "127.0.0.1", ModoClient = true,
+                PortaTCPUm = ((IPEndPoint)modulo.LocalEndpoint).Port.ToString() });
+            // a remote control the blocking service took off the module after 90 days unused
+            dispositivoDAO.GravarOuAtualizar(new PRT_DispositivoDTO { CodigoCliente = cliente, NumeroApartamento = "101", Tipo = "CONTROLE REMOTO", Code = "1ABCDEF",
+                Bloqueado = true, UtilizaModuloGuarita = true, LeitorGuarita1 = true });
+            try
+            {
+                // ACESSO > DISPOSITIVOS > CONTROLE REMOTO > BLOQUEADOS: the row ticked, DESBLOQUEAR DISPOSITIVO
+                using (var tela = new frmControlesBloqueados(cliente))
+                {
+                    tela.Show();
+                    Tela.Controle<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "gvControlesBloqueados").SelectRow(0);
+                    Tela.Clicar(tela, "btnDesbloquearDispositivo");
+                }
+
+                Assert.False(dispositivoDAO.RetornaListaControlesBloqueados(cliente).Single().Bloqueado);
+                using (var conexao = modulo.AcceptTcpClient())
+                using (var recebido = new System.IO.MemoryStream())
+                {
+                    conexao.ReceiveTimeout = 5000;
+                    conexao.GetStream().CopyTo(recebido); // until the screen closes its connection
+                    // the last frame the module receives registers the control again (0x00), not an erase (0x04)
+                    Assert.Equal(new byte[] { 0x00, 0x43, 0x00, 0x11, 0xAB, 0xCD, 0xEF }, recebido.ToArray().Skip((int)recebido.Length - 43).Take(7));
+                }
+            }
+            finally
+            {
+                modulo.Stop();
+                var logDAO = new ADM_LogBloqueioDipositivoDAO();
+                foreach (var l in logDAO.RetornarTodos().Where(l => l.CodigoCliente == cliente)) logDAO.Excluir(l);
+                foreach (var d in dispositivoDAO.RetornaListaControlesBloqueados(cliente)) dispositivoDAO.Excluir(d);
+                guaritaDAO.Excluir(guarita);
             }
         }
     }

@@ -39,7 +39,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                 BSControlesBloqueados.Clear();
                 // Only blocked devices are bound, even if the business layer returns others; a
                 // null list throws here.
-                BSControlesBloqueados.DataSource = value.Where(b => b.Bloqueado);
+                BSControlesBloqueados.DataSource = value.Where(b => b.Bloqueado).ToList();
             }
         }
 

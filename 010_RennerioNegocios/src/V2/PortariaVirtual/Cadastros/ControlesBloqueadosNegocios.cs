@@ -110,7 +110,7 @@ namespace Rennerio.Negocios.V2.PortariaVirtual.Cadastros
                 if (pDispositivo.UtilizaModuloGuarita)
                 {
 
-                    if (this.SincronizarDispostitivo(pDispositivo, true))
+                    if (this.SincronizarDispostitivo(pDispositivo, false))
                     {
                         string mensagem = "Desbloqueado por usuario "+ UsuarioConectado.NomeUsuario;
                         // The log is saved before the device so that its Codigo is available to
