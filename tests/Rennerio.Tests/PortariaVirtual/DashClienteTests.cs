@@ -78,6 +78,38 @@ namespace Rennerio.Tests.PortariaVirtual
         }
 
         [Fact]
+        public void Portao_excluido_leva_os_equipamentos_associados()
+        {
+            var clienteDAO = new PRT_ClienteDAO();
+            var portaoDAO = new PRT_PortoesDAO();
+            var associaDAO = new PRT_AssociaEquipamentoPortaoDAO();
+            var cliente = clienteDAO.GravarOuAtualizar(new PRT_ClienteDTO { Codigo = 99851, RazaoSocial = "TESTE PORTAO", NomeFantasia = "TESTE PORTAO" });
+            var portao = portaoDAO.GravarOuAtualizar(new PRT_PortaoDTO { CodigoCliente = cliente.Codigo, Descricao = "PORTAO SOCIAL", Tipo = "PEDESTRE" });
+            associaDAO.GravarOuAtualizar(new PRT_AssociaEquipamentoPortaoDTO { CodigoCliente = cliente.Codigo, CodigoPortao = portao.Codigo, CodigoEquipamento = 1,
+                TipoEquipamento = "Linear - Modulo Guarita", Descricao = "RX PORTAO", Endereco = "1" });
+            try
+            {
+                // CONFIGURAÇÕES > PORTÃO: the gate opened by a double click and EXCLUIR
+                using (var tela = new frmPortao(cliente.Codigo, false))
+                {
+                    tela.Show();
+                    typeof(frmPortao).GetMethod("gvPortao_RowClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(tela, new object[] { null, new DevExpress.XtraGrid.Views.Grid.RowClickEventArgs(new DevExpress.Utils.DXMouseEventArgs(MouseButtons.Left, 2, 0, 0, 0), 0) });
+                    Tela.Clicar(tela, "btnExcluir");
+                }
+
+                Assert.Empty(portaoDAO.RetornaListaPortoesPorCliente(cliente.Codigo));
+                Assert.Empty(associaDAO.RetornaListaPorCliente(cliente.Codigo));
+            }
+            finally
+            {
+                foreach (var a in associaDAO.RetornaListaPorCliente(cliente.Codigo)) associaDAO.Excluir(a);
+                foreach (var p in portaoDAO.RetornaListaPortoesPorCliente(cliente.Codigo)) portaoDAO.Excluir(p);
+                clienteDAO.Excluir(cliente);
+            }
+        }
+
+        [Fact]
         public void Controle_desbloqueado_volta_ao_modulo_guarita()
         {
             const int cliente = 99841;

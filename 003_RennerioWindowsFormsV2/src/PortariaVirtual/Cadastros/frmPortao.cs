@@ -125,7 +125,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
             var portao = Portao;
             if (_negocios.ExcluirPortao())
             {
-                _negocios.ExcluirEquipamentosAtrelados(this.CodigoCliente, Portao.Codigo);
+                _negocios.ExcluirEquipamentosAtrelados(this.CodigoCliente, portao.Codigo);
 
                 excluirAuditoriaErroSucesso(portao, 
                     String.Format(Componentes.ResourceStrings.Tela_PortariaVirtual_Cadastros_Portao, this.CodigoCliente), true);
