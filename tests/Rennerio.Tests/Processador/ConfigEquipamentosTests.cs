@@ -24,7 +24,7 @@ namespace Rennerio.Tests.Processador
         private const int Cliente = 990909;
 
         [Fact]
-        public void O_DeviceID_do_terminal_ControlID_e_gravado_e_recusado_em_outro_terminal()
+        public void O_DeviceID_do_terminal_ControlID_e_gravado_de_novo_no_mesmo_terminal_e_recusado_em_outro()
         {
             var dao = new PRO_TerminalBiometricoDAO();
             string deviceID = (DateTime.Now.Ticks % 1000000000).ToString();
@@ -40,6 +40,8 @@ namespace Rennerio.Tests.Processador
                 {
                     Assert.Equal("GRAVAR DEVICE ID: DeviceID " + deviceID + " gravado", Clicar(new frmConfigTerminalControlID(terminal), "btnDeviceID"));
                     Assert.Equal(terminal.Codigo, dao.RetornaTerminalControlIDPorID(deviceID).Codigo);
+                    // The terminal that already holds the DeviceID (as the console's ControlID loop stores it) saves it again.
+                    Assert.Equal("GRAVAR DEVICE ID: DeviceID " + deviceID + " gravado", Clicar(new frmConfigTerminalControlID(terminal), "btnDeviceID"));
 
                     Assert.StartsWith("GRAVAR DEVICE ID: ERRO - DeviceID em duplicidade", Clicar(new frmConfigTerminalControlID(outro), "btnDeviceID"));
                     Assert.Equal(terminal.Codigo, dao.RetornaTerminalControlIDPorID(deviceID).Codigo);

@@ -35,13 +35,12 @@ namespace Rennerio.Negocios.Processador.Movimentacoes
             {
                 // Searches every client's terminals for this DeviceID.
                 var dispositivos = terminalBiometricoDAO.RetornaTerminalControlIDPorID(pTerminalBiometricoDTO.DeviceIDControlID);
-                // Any existing terminal with the DeviceID blocks the save, even the one being
-                // edited. This differs from the facial version, which allows a match on the same
-                // Codigo.
-                if(dispositivos != null)
+                // A match on the same Codigo is the terminal being edited; only another terminal
+                // with the DeviceID counts as a duplicate.
+                if(dispositivos != null && dispositivos.Codigo != pTerminalBiometricoDTO.Codigo)
                     throw new InvalidOperationException("DeviceID em duplicidade com terminal já cadastrado para o cliente: " + dispositivos.CodigoCliente.ToString());
 
-                // Reached only when no terminal holds the DeviceID.
+                // Reached only when no other terminal holds the DeviceID.
                 terminalBiometricoDAO.GravarOuAtualizar(pTerminalBiometricoDTO, UsuarioConectado.NomeUsuario, true, "CONFIG CONTROL ID", "");
 
             }
