@@ -472,6 +472,40 @@ namespace Rennerio.Tests.PortariaVirtual
             }
         }
 
+        [Fact]
+        public void O_enter_no_documento_do_prestador_passa_ao_nome_e_traz_o_terceiro_cadastrado()
+        {
+            const int codigo = 99822;
+            var terceiroDAO = new PRT_TerceiroDAO();
+            var terceiro = terceiroDAO.GravarOuAtualizar(new PRT_TerceiroDTO { TipoDocumento = "CPF", Documento = "99822001", Nome = "TERCEIRO DO PRESTADOR PV" });
+            PRT_EventoDTO evento = null;
+            try
+            {
+                Cadastrar(codigo, "CONDOMINIO DO PRESTADOR PV");
+                evento = NaFila(codigo);
+                using (var mesa = new frmTelaPrincipal())
+                {
+                    mesa.Show();
+                    Atender(mesa, evento.Codigo);
+                    Tela.Clicar(mesa, "btnEventoPrestador");
+                    Tela.Controle<ComboBoxEdit>(mesa, "pcbxTipoDocumento").Text = "CPF";
+                    var documento = Tela.Controle<TextEdit>(mesa, "ptxtDocumento");
+                    documento.Focus();
+                    documento.Text = "99822001";
+                    // Enter, as the operator ends the document
+                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(documento, new object[] { new KeyEventArgs(Keys.Return) });
+                    Application.DoEvents();
+                    Assert.Same(Tela.Controle<TextEdit>(mesa, "ptxtNomeVisitante"), mesa.ActiveControl);
+                    Assert.Equal("TERCEIRO DO PRESTADOR PV", Tela.Controle<TextEdit>(mesa, "ptxtNomeVisitante").Text);
+                }
+            }
+            finally
+            {
+                terceiroDAO.Excluir(terceiro);
+                Limpar(codigo, evento);
+            }
+        }
+
         /// <summary>The event's row in FILA, once the desk's refresh shows it.</summary>
         private static EventoPV NaFilaDaMesa(frmTelaPrincipal pMesa, int pCodigoEvento)
         {

@@ -262,6 +262,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
             this.ptxtDocumento.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Question;
             this.ptxtDocumento.ToolTipTitle = "Atenção";
             this.ptxtDocumento.Validating += new System.ComponentModel.CancelEventHandler(this.ptxtDocumento_Validating);
+            this.ptxtDocumento.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ptxtDocumento_KeyDown);
             // 
             // lblPDocumento
             // 
