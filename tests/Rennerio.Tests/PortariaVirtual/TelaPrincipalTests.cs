@@ -165,22 +165,11 @@ namespace Rennerio.Tests.PortariaVirtual
                 evento = NaFila(codigo);
                 using (var mesa = new frmTelaPrincipal())
                 {
-                    var relogio = new Timer { Interval = 300 };
-                    relogio.Tick += (s, e) =>
-                    {
-                        var pesquisa = Application.OpenForms.OfType<frmCVisitante>().FirstOrDefault();
-                        if (pesquisa == null) return;
-                        relogio.Stop();
-                        listados = Tela.Controle<BindingSource>(pesquisa, "BSVisitanteDTO").List.Cast<PRT_VisitanteDTO>().Select(v => v.NomeVisitante).ToArray();
-                        pesquisa.Close();
-                    };
                     mesa.Show();
                     Atender(mesa, evento.Codigo);
                     Tela.Clicar(mesa, "btnEventoVisitante");
                     Tela.Controle<TextEdit>(mesa, "vtxtNomeVisitante").Text = "CARLOS";
-                    relogio.Start();
-                    Tela.Controle<SimpleButton>(mesa, "vbtnPesquisar").PerformClick();
-                    relogio.Stop();
+                    listados = Pesquisados(mesa, "vbtnPesquisar");
                 }
                 Assert.Equal(new[] { "CARLOS DA PESQUISA PV" }, listados);
             }
@@ -504,6 +493,56 @@ namespace Rennerio.Tests.PortariaVirtual
                 terceiroDAO.Excluir(terceiro);
                 Limpar(codigo, evento);
             }
+        }
+
+        [Fact]
+        public void A_pesquisa_do_prestador_na_ligacao_de_um_celular_procura_no_cliente_da_ligacao()
+        {
+            const int codigo = 99823;
+            var visitanteDAO = new PRT_VisitanteDAO();
+            PRT_EventoDTO evento = null;
+            string[] listados = null;
+            try
+            {
+                Cadastrar(codigo, "CONDOMINIO DO CELULAR PV");
+                visitanteDAO.GravarOuAtualizar(new PRT_VisitanteDTO { CodigoCliente = codigo, NomeVisitante = "JOSE DO CELULAR PV", TipoVisitante = "PRESTADOR" });
+                // A call from a mobile number, as the PABX connection records it.
+                evento = new PRT_EventoDAO().GravarOuAtualizar(new PRT_EventoDTO { CodigoCliente = codigo, ContactID = "L110", StatusEvento = "A", NumeroTelefone = "11987654321",
+                    DataHoraChegada = DateTime.Now, DataHoraAtendimento = DateTime.Now, DataHoraGerouEvento = DateTime.Now, DataHoraFechamento = DateTime.Now }, "", false);
+                using (var mesa = new frmTelaPrincipal())
+                {
+                    mesa.Show();
+                    Atender(mesa, evento.Codigo);
+                    Tela.Clicar(mesa, "btnEventoPrestador");
+                    Tela.Controle<TextEdit>(mesa, "ptxtNomeVisitante").Text = "JOSE";
+                    listados = Pesquisados(mesa, "pBtnPesquisar");
+                }
+                Assert.Equal(new[] { "JOSE DO CELULAR PV" }, listados);
+            }
+            finally
+            {
+                foreach (var v in visitanteDAO.RetornarTodos().Where(w => w.CodigoCliente == codigo)) visitanteDAO.Excluir(v);
+                Limpar(codigo, evento);
+            }
+        }
+
+        /// <summary>The names the page's search button lists in frmCVisitante, which is then closed.</summary>
+        private static string[] Pesquisados(frmTelaPrincipal pMesa, string pBotao)
+        {
+            string[] listados = null;
+            var relogio = new Timer { Interval = 300 };
+            relogio.Tick += (s, e) =>
+            {
+                var pesquisa = Application.OpenForms.OfType<frmCVisitante>().FirstOrDefault();
+                if (pesquisa == null) return;
+                relogio.Stop();
+                listados = Tela.Controle<BindingSource>(pesquisa, "BSVisitanteDTO").List.Cast<PRT_VisitanteDTO>().Select(v => v.NomeVisitante).ToArray();
+                pesquisa.Close();
+            };
+            relogio.Start();
+            Tela.Controle<SimpleButton>(pMesa, pBotao).PerformClick();
+            relogio.Stop();
+            return listados;
         }
 
         /// <summary>The event's row in FILA, once the desk's refresh shows it.</summary>

@@ -311,6 +311,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                         if (value.CodigoCliente > 0 && value.StatusEvento != "A")
                         {
                             CodigoCliente = value.CodigoCliente;
+                            _codigoClienteFiltro = value.CodigoCliente;
                             Apartamentos = _negocios.RetornaApartamentosPorCliente(value.CodigoCliente);
                             InformacoesClientes = _negocios.RetornaInformacaoPorCliente(value.CodigoCliente);
 
@@ -339,10 +340,6 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                                 int codEvento = ((!value.NumeroTelefone.Equals(""))) ? Convert.ToInt32(value.NumeroTelefone) : 0;
                                 SetImagemDVRSelbeLia(value.CodigoCliente, 1, codEvento);
                                 SelecionaLayoutDGuard(value.EventoClienteNomeLayoutDGuard1);
-
-                                // The filter client is stored only after the camera setup
-                                // succeeds, so a failure keeps the previous value.
-                                _codigoClienteFiltro = value.CodigoCliente;
                             }
                             catch (Exception ex)
                             {
