@@ -64,5 +64,36 @@ namespace Rennerio.Web.Tests.Api014
                 Assert.Equal(new DateTime(2031, 1, 1, 10, 0, 0), db.PRO_Intelbras_Facial.Single(f => f.Host == "127.0.0.1").UltimoAcesso);
             }
         }
+
+        /// <summary>A plate read by an Intelbras LPR camera is a passage of the vehicle's unit, and the gates the camera
+        /// is tied to count the opening (client with gate maintenance notice).</summary>
+        [Fact]
+        public void LprPlate_IsStoredAndCountsTheGateOfTheCamera()
+        {
+            int codigoPortao;
+            using (var db = new Banco())
+            {
+                db.PRT_Cliente.Add(new PRT_ClienteDTO { Codigo = mFixture.CodigoCliente + 13, RazaoSocial = "COND LPR", NomeFantasia = "COND LPR", UtilizaAvisoManutencaoPortao = true });
+                var lpr = new PRO_IntelbrasLPRDTO { CodigoCliente = mFixture.CodigoCliente + 13, Descricao = "LPR entrada", Serial = "LPR-T1", Direcao = "ENTRADA" };
+                db.PRO_IntelbrasLPR.Add(lpr);
+                var portao = new PRT_PortaoDTO { CodigoCliente = mFixture.CodigoCliente + 13, Descricao = "Portão 1" };
+                db.PRT_Portao.Add(portao);
+                db.SaveChanges();
+                db.PRT_AssociaEquipamentoPortao.Add(new PRT_AssociaEquipamentoPortaoDTO { CodigoCliente = mFixture.CodigoCliente + 13, CodigoPortao = portao.Codigo, TipoEquipamento = "INTELBRAS - LPR", CodigoEquipamento = lpr.Codigo });
+                db.PRT_Veiculo.Add(new PRT_VeiculoDTO { CodigoCliente = mFixture.CodigoCliente + 13, NumeroApartamento = "12", Placa = "LPR-1234" });
+                db.SaveChanges();
+                codigoPortao = portao.Codigo;
+            }
+            string leitura = "{\"Picture\":{\"Plate\":{\"PlateNumber\":\"LPR1234\"},\"SnapInfo\":{\"DeviceID\":\"LPR-T1\"}}}";
+
+            var resposta = mFixture.Client.PostAsync("/NotificationInfo/TollgateInfo", new StringContent(leitura, System.Text.Encoding.UTF8, "application/json")).Result;
+
+            Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
+            using (var db = new Banco())
+            {
+                Assert.Equal("12", db.PRO_Passagem.Single(p => p.CodigoCliente == mFixture.CodigoCliente + 13 && p.TipoEquipamento == "INTELBRAS - LPR").NumeroApartamento);
+                Assert.Equal(1, db.PRT_Portao.Single(p => p.Codigo == codigoPortao).Contador);
+            }
+        }
     }
 }

@@ -38,7 +38,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             return Ok();
         }
 
-        public ContagemAcionamentoPortaoNegocios _negocios { get; set; }
+        public ContagemAcionamentoPortaoNegocios _negocios { get; set; } = new ContagemAcionamentoPortaoNegocios();
         public static Dictionary<string, PRO_Intelbras_FacialDTO> faciais = new Dictionary<string, PRO_Intelbras_FacialDTO>();
 
         private bool Passagem(String pTipo, String pTag, int pCodigoCliente, String pUnidade)
