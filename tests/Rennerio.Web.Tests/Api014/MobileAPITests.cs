@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
@@ -80,6 +81,40 @@ namespace Rennerio.Web.Tests.Api014
             var login = Get("/MobileAPI/Login/", ("pTokenAPI", "OUTRO_TOKEN"), ("pUsuario", usuario), ("pSenha", "s3nha"));
 
             Assert.Equal(HttpStatusCode.Unauthorized, login.StatusCode);
+        }
+
+        /// <summary>The sindico deletes a user of any unit of the client (Sindico/Usuario); a resident deletes a user of
+        /// the own unit (User/Usuario), and the sindico's route refuses a resident.</summary>
+        [Fact]
+        public void DeleteUsuario_SindicoAnyUnit_ResidentOwnUnit()
+        {
+            var usuarios = new APT_UsuarioDTO[4];
+            using (var db = new Banco())
+            {
+                string[] unidades = { "ADM", "201", "201", "202" };
+                for (int i = 0; i < usuarios.Length; i++)
+                {
+                    usuarios[i] = new APT_UsuarioDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = unidades[i], NomeUsuario = "u" + Guid.NewGuid().ToString("N").Substring(0, 10), Nome = "U", Tipo = i == 0 ? "SINDICO" : "COMUM", Token = Guid.NewGuid().ToString("N") };
+                    db.APT_Usuario.Add(usuarios[i]);
+                }
+                db.SaveChanges();
+            }
+            HttpResponseMessage Excluir(string pRota, APT_UsuarioDTO pQuem, APT_UsuarioDTO pAlvo)
+            {
+                var mensagem = new HttpRequestMessage(HttpMethod.Delete, "/MobileAPI/" + pRota + "/Usuario/" + pAlvo.Codigo + "/");
+                mensagem.Headers.Add("pTokenAPI", Api014Fixture.TokenMobileAPI);
+                mensagem.Headers.Add("pTokenUser", pQuem.Token);
+                return mFixture.Client.SendAsync(mensagem).Result;
+            }
+
+            Assert.Equal(HttpStatusCode.Unauthorized, Excluir("Sindico", usuarios[1], usuarios[2]).StatusCode);
+            Assert.Equal(HttpStatusCode.OK, Excluir("User", usuarios[1], usuarios[2]).StatusCode);
+            Assert.Equal(HttpStatusCode.OK, Excluir("Sindico", usuarios[0], usuarios[3]).StatusCode);
+
+            using (var db = new Banco())
+            {
+                Assert.False(db.APT_Usuario.Any(u => u.Codigo == usuarios[2].Codigo || u.Codigo == usuarios[3].Codigo));
+            }
         }
     }
 }

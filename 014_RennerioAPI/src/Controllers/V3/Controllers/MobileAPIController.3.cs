@@ -85,7 +85,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         }
 
         [HttpDelete]
-        [Route("User/Usuario/{pCodigo}/")]
+        [Route("Sindico/Usuario/{pCodigo}/")]
         public IActionResult DeleteUsuarioUnidade([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, int pCodigo)
         {
             if (!pTokenAPI.Equals(Tokeb))
@@ -215,7 +215,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         }
 
         [HttpDelete]
-        [Route("Sindico/Usuario/{pCodigo}/")]
+        [Route("User/Usuario/{pCodigo}/")]
         public IActionResult DeleteUsuario([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, int pCodigo)
         {
             if (!pTokenAPI.Equals(Tokeb))
