@@ -65,5 +65,29 @@ namespace Rennerio.Web.Tests.Api014
             Assert.Equal("Salão de festas", (string)area["descricao"]);
             Assert.Equal("04:00:00", (string)area["limiteTempoReserva"]);
         }
+
+        /// <summary>The daily access count of the unit counts as pedestrians only the passages that are neither a
+        /// remote control (CONTROLE, TX) nor a serial 0; the remote controls are the vehicles.</summary>
+        [Fact]
+        public void RetornaQtdAcessos_CountsRemoteControlsAsVehiclesOnly()
+        {
+            int cliente = mFixture.CodigoCliente + 14;
+            using (var db = new Banco())
+            {
+                foreach (var (tipo, serial) in new[] { ("TAG", "123"), ("TX", "555"), ("CONTROLE", "556"), ("TAG", "0") })
+                    db.PRO_Passagem.Add(new PRO_PassagemDTO { CodigoCliente = cliente, NumeroApartamento = "101", Evento = "PASSAGEM", Tipo = tipo, Serial = serial, DataHora = new DateTime(2026, 12, 18, 10, 0, 0) });
+                db.SaveChanges();
+            }
+            var mensagem = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Get, "/Mobile/RetornaQtdAcessos");
+            mensagem.Headers.Add("token", "MOBILE_API_TOKEN");
+            mensagem.Headers.Add("chaveUsuario", cliente.ToString("X") + "$101");
+            mensagem.Headers.Add("dataHoraInicial", "2026-12-18 00:00:00");
+            mensagem.Headers.Add("dataHoraFinal", "2026-12-18 23:59:59");
+
+            var dia = JArray.Parse(mFixture.Client.SendAsync(mensagem).Result.Content.ReadAsStringAsync().Result).Single();
+
+            Assert.Equal(1, (int)dia["countPedestres"]);
+            Assert.Equal(2, (int)dia["countVeiculos"]);
+        }
     }
 }

@@ -198,7 +198,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     QtdAcessos response = new QtdAcessos();
                     DateTime dtFimDoDia = new DateTime(dataAtual.Year, dataAtual.Month, dataAtual.Day, 23, 59, 59);
                     var dadosDia = Dados.Where(w => w.DataHora >= dataAtual && w.DataHora <= dtFimDoDia).ToList();
-                    response.CountPedestres = dadosDia.Where(w => !w.Tipo.Contains("CONTROLE") || (!w.Tipo.Contains("TX") && w.Serial != "0")).Count();
+                    response.CountPedestres = dadosDia.Where(w => !w.Tipo.Contains("CONTROLE") && !w.Tipo.Contains("TX") && w.Serial != "0").Count();
                     response.CountVeiculos = dadosDia.Where(w => w.Tipo.Contains("CONTROLE") || w.Tipo.Contains("TX")).Count();
 
                     response.CountBio = dadosDia.Where(w => w.Tipo.Contains("BIOMETRIA")).Count();
