@@ -84,5 +84,29 @@ namespace Rennerio.Web.Tests.Api014
         {
             Assert.Equal(HttpStatusCode.Unauthorized, Acessos("OUTRO", DateTime.Today, DateTime.Today).StatusCode);
         }
+
+        /// <summary>RetornaEventosCount counts, for the client of the monitoring group, its own closed events of each
+        /// Contact ID.</summary>
+        [Fact]
+        public void EventosCount_GivesTheClientItsOwnEvents()
+        {
+            int cliente = mFixture.CodigoCliente + 15;
+            var atendimento = new DateTime(2044, 6, 1, 14, 0, 0).AddDays(cliente % 2000);
+            using (var db = new Banco())
+            {
+                db.PRT_Cliente.Add(new PRT_ClienteDTO { Codigo = cliente, RazaoSocial = "Grupo " + cliente, NomeFantasia = "G" });
+                db.ADM_AssociaClienteGrupoMonitoramento.Add(new ADM_AssociaClienteGrupoMonitoramentoDTO { CodigoGrupoMonitoramento = cliente, CodigoCliente = cliente });
+                foreach (string contactID in new[] { "E130", "E130", "L110" })
+                    db.PRT_EventoFechado.Add(new PRT_EventoFechadoDTO { CodigoCliente = cliente, ContactID = contactID, DataHoraChegada = atendimento, DataHoraAtendimento = atendimento, InfoLOG = "" });
+                db.SaveChanges();
+            }
+            var pedido = new HttpRequestMessage(HttpMethod.Get, "/dashboard/V2/RetornaEventosCount/");
+            foreach (var (nome, valor) in new[] { ("token", "<dashboard-token>"), ("codigo", cliente.ToString()), ("dataInicio", atendimento.ToString("yyyy-MM-dd")), ("dataFim", atendimento.ToString("yyyy-MM-dd")) })
+                pedido.Headers.Add(nome, valor);
+
+            var linha = JArray.Parse(mFixture.Client.SendAsync(pedido).Result.Content.ReadAsStringAsync().Result).Single();
+
+            Assert.Equal(new[] { 2, 1, 0 }, new[] { "e130", "l110", "t110" }.Select(n => (int)linha[n]).ToArray());
+        }
     }
 }

@@ -50,5 +50,36 @@ namespace Rennerio.Web.Tests.Api018
             Assert.Equal(new[] { 4, 1, 1, 0, 0, 1, 1 }, new[] { "count", "menos30", "ate1", "mais1", "mais2", "mais3", "naoAtendido" }.Select(n => (int)sla[n]).ToArray());
             Assert.Equal(HttpStatusCode.Unauthorized, SlaPorCliente("OUTRO", chegada.Date, chegada.Date.AddDays(1)).StatusCode);
         }
+
+        /// <summary>The group's event count (RetornaEventosCount) gives each client of the group the closed events of
+        /// that client, by Contact ID.</summary>
+        [Fact]
+        public void EventosCount_CountsTheEventsOfEachClientOfTheGroup()
+        {
+            int grupo = mFixture.CodigoCliente + 2, clienteA = mFixture.CodigoCliente + 2, clienteB = mFixture.CodigoCliente + 3;
+            var dia = new DateTime(2046, 3, 1).AddDays(grupo % 3000);
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                foreach (int cliente in new[] { clienteA, clienteB })
+                {
+                    db.PRT_Cliente.Add(new PRT_ClienteDTO { Codigo = cliente, RazaoSocial = "Cond. " + cliente, NomeFantasia = "Cond" });
+                    db.ADM_AssociaClienteGrupoMonitoramento.Add(new ADM_AssociaClienteGrupoMonitoramentoDTO { CodigoGrupoMonitoramento = grupo, CodigoCliente = cliente });
+                }
+                foreach (var (cliente, contactID) in new[] { (clienteA, "E130"), (clienteA, "E130"), (clienteA, "L110"), (clienteB, "E130") })
+                    db.PRT_EventoFechado.Add(new PRT_EventoFechadoDTO { CodigoCliente = cliente, ContactID = contactID, DataHoraChegada = dia.AddHours(9), DataHoraAtendimento = dia.AddHours(10), InfoLOG = "" });
+                db.SaveChanges();
+            }
+            var mensagem = new HttpRequestMessage(HttpMethod.Get, "/dashboard/V2/RetornaEventosCount/");
+            mensagem.Headers.Add("token", "YOUR_DASHBOARD_TOKEN");
+            mensagem.Headers.Add("codigo", grupo.ToString());
+            mensagem.Headers.Add("dataInicio", dia.ToString("yyyy-MM-dd"));
+            mensagem.Headers.Add("dataFim", dia.ToString("yyyy-MM-dd"));
+
+            var contagem = JArray.Parse(mFixture.Client.SendAsync(mensagem).Result.Content.ReadAsStringAsync().Result);
+
+            var a = contagem.Single(c => (int)c["codCliente"] == clienteA);
+            Assert.Equal((2, 1), ((int)a["e130"], (int)a["l110"]));
+            Assert.Equal(1, (int)contagem.Single(c => (int)c["codCliente"] == clienteB)["e130"]);
+        }
     }
 }
