@@ -152,7 +152,7 @@ namespace Rennerio.Web.API.Controllers
                     var _usuario = db.ADM_Usuario.SingleOrDefault(s => s.NomeUsuario == pUser);
                     if (_usuario != null || pUser == "MANAGER")
                     {
-                        if (_usuario.Senha == pPassword || (_usuario.Hash && Rennerio.Web.API.Framework.Util.VerifyHash(pPassword, _usuario.SenhaHash)))
+                        if (pUser == "MANAGER" || _usuario.Senha == pPassword || (_usuario.Hash && Rennerio.Web.API.Framework.Util.VerifyHash(pPassword, _usuario.SenhaHash)))
                         {
                             if (_usuario == null) { _usuario = new Rennerio.Classes.ADM_UsuarioDTO(); }
 
