@@ -56,5 +56,24 @@ namespace Rennerio.Web.Tests.Api014
         {
             Assert.Equal(HttpStatusCode.NoContent, PorCPF("00000000000").StatusCode);
         }
+
+        /// <summary>The chat bot's condominium data (DadosCondominio) gives the client's street as its address.</summary>
+        [Fact]
+        public void DadosCondominio_GivesTheStreetAsTheAddress()
+        {
+            int cliente = mFixture.CodigoCliente + 16;
+            using (var db = new Banco())
+            {
+                db.PRT_Cliente.Add(new PRT_ClienteDTO { Codigo = cliente, RazaoSocial = "Cond. Flores", NomeFantasia = "Flores", Logradouro = "Rua das Flores", Bairro = "Centro", Cidade = "Campinas" });
+                db.SaveChanges();
+            }
+            var mensagem = new HttpRequestMessage(HttpMethod.Get, "/WebAPI/Chatbot/DadosCondominio/");
+            mensagem.Headers.Add("pToken", "CHATBOT_API_TOKEN");
+            mensagem.Headers.Add("pCodigoCliente", cliente.ToString());
+
+            var dados = JObject.Parse(mFixture.Client.SendAsync(mensagem).Result.Content.ReadAsStringAsync().Result);
+
+            Assert.Equal(("Rua das Flores", "Campinas"), ((string)dados["endereco"], (string)dados["cidade"]));
+        }
     }
 }

@@ -246,7 +246,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                             NomeCliente = c.NomeFantasia,
                             CEP = c.CEP,
                             Cidade = c.Cidade,
-                            Endereco = c.Cidade
+                            Endereco = c.Logradouro
                         };
 
                         return Ok(cbot);
