@@ -116,5 +116,38 @@ namespace Rennerio.Web.Tests.Api014
                 Assert.False(db.APT_Usuario.Any(u => u.Codigo == usuarios[2].Codigo || u.Codigo == usuarios[3].Codigo));
             }
         }
+
+        /// <summary>The sindico's photo of an authorised person (Sindico/Autorizado/Imagem) is linked to the person
+        /// (PRT_Pessoa) as well as to the authorised record, as the resident's own route links it.</summary>
+        [Fact]
+        public void SindicoAutorizadoImagem_LinksThePhotoToThePerson()
+        {
+            var sindico = new APT_UsuarioDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = "ADM", NomeUsuario = "s" + Guid.NewGuid().ToString("N").Substring(0, 10), Nome = "S", Tipo = "SINDICO", Token = Guid.NewGuid().ToString("N") };
+            var autorizado = new PRT_AutorizadoDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = "301", Nome = "Carla" };
+            var pessoa = new PRT_PessoaDTO { CodigoCliente = mFixture.CodigoCliente, Nome = "Carla", TipoReferencia = "AUTORIZADO", Unidade = "301" };
+            using (var db = new Banco())
+            {
+                db.APT_Usuario.Add(sindico);
+                db.PRT_Autorizado.Add(autorizado);
+                db.SaveChanges();
+                pessoa.CodigoReferencia = autorizado.Codigo;
+                db.PRT_Pessoa.Add(pessoa);
+                db.SaveChanges();
+            }
+            var mensagem = new HttpRequestMessage(HttpMethod.Post, "/MobileAPI/Sindico/Autorizado/Imagem/");
+            mensagem.Headers.Add("pTokenAPI", Api014Fixture.TokenMobileAPI);
+            mensagem.Headers.Add("pTokenUser", sindico.Token);
+            mensagem.Headers.Add("pCodigoAutorizado", autorizado.Codigo.ToString());
+            mensagem.Content = new StringContent("{\"base64\":\"" + Convert.ToBase64String(new byte[] { 1, 2, 3 }) + "\"}", System.Text.Encoding.UTF8, "application/json");
+
+            Assert.Equal(HttpStatusCode.OK, mFixture.Client.SendAsync(mensagem).Result.StatusCode);
+
+            using (var db = new Banco())
+            {
+                int imagem = db.PRT_Autorizado.Single(a => a.Codigo == autorizado.Codigo).CodigoImagem;
+                Assert.True(imagem > 0);
+                Assert.Equal(imagem, db.PRT_Pessoa.Single(p => p.CodigoPessoa == pessoa.CodigoPessoa).CodigoImagem);
+            }
+        }
     }
 }

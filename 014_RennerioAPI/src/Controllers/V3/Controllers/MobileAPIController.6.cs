@@ -54,6 +54,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                             else
                             {
                                 db.PRT_Imagem.Add(imagemDTO);
+                                db.SaveChanges();
 
                                 var pessoa = db.PRT_Pessoa.SingleOrDefault(p => p.CodigoReferencia == autorizado.Codigo && p.CodigoCliente == autorizado.CodigoCliente && p.TipoReferencia == "AUTORIZADO");
                                 if (pessoa != null)
