@@ -150,6 +150,39 @@ namespace Rennerio.Tests.PortariaVirtual
         }
 
         [Fact]
+        public void O_relatorio_de_eventos_lista_o_evento_que_o_MongoTransfer_arquivou()
+        {
+            DateTime dia = DateTime.Today.AddDays(-100);
+            var arquivado = new PRT_EventoFechadoDAO().GravarOuAtualizar(new PRT_EventoFechadoDTO { CodigoCliente = 990976, ContactID = "R100", StatusEvento = "F", InfoLOG = "EVENTO ARQUIVADO",
+                DataHoraGerouEvento = dia.AddHours(10), DataHoraChegada = dia.AddHours(10).AddSeconds(5), DataHoraAtendimento = dia.AddHours(10).AddMinutes(2), DataHoraFechamento = dia.AddHours(10).AddMinutes(8) });
+            // MongoTransfer's 02:00 job (as its timer runs it) moves the 100-day-old event out of SQL into the archive.
+            var servico = Activator.CreateInstance(typeof(Rennerio.Services.Processador.GeradorRonda).Assembly.GetType("Rennerio.Services.Processador.MongoTransfer"));
+            var privado = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            servico.GetType().GetField("database", privado).SetValue(servico, new MongoDB.Driver.MongoClient(Environment.GetEnvironmentVariable("RENNERIO_MONGO")).GetDatabase("RENNERIO"));
+            servico.GetType().GetMethod("TransferObjectsForMongo", privado).Invoke(servico, new object[] { new ADM_ParametroDTO() });
+            Assert.Null(new PRT_EventoFechadoDAO().RetornarPorCodigo(arquivado.Codigo));
+            using (new frmEventos()) { }
+            var parametro = Rennerio.Negocios.Base.Logado._parametro;
+            bool antes = parametro.UtilizaTransferDadosMongo;
+            parametro.UtilizaTransferDadosMongo = true;
+            try
+            {
+                using (var tela = new frmEventos())
+                {
+                    tela.Show();
+                    Tela.Controle<DateEdit>(tela, "dtPeriodoEventosDataInicial").DateTime = dia;
+                    Tela.Controle<DateEdit>(tela, "dtPeriodoEventosDataFinal").DateTime = dia;
+                    Tela.Clicar(tela, "btnConsultarEventos");
+                    Assert.Contains(Tela.Controle<BindingSource>(tela, "BSHistoricoEventoDTO").Cast<PRT_EventoFechadoDTO>(), e => e.Codigo == arquivado.Codigo && e.InfoLOG == "EVENTO ARQUIVADO");
+                }
+            }
+            finally
+            {
+                parametro.UtilizaTransferDadosMongo = antes;
+            }
+        }
+
+        [Fact]
         public void A_auditoria_lista_o_que_uma_tela_salvou()
         {
             const int cliente = 990975;

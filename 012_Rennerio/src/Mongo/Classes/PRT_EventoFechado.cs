@@ -159,11 +159,6 @@ namespace Rennerio.Mongo.Classes
 
         #region Metodos - Propridades
 
-        /// <summary>
-        /// Stored under the element name CodigoEvento, so queries and indexes on the collection
-        /// must use that name, not Codigo.
-        /// </summary>
-        [BsonElement("CodigoEvento")]
         public virtual Int32 Codigo
         {
             get { return _codigo; }
