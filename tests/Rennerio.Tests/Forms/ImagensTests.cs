@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -30,20 +29,10 @@ namespace Rennerio.Tests.Forms
             ComDVRAberto("HIKVISION", (tela, grade) =>
             {
                 // The message box's text (Mono's MessageBoxForm keeps it in msgbox_text) is read before it is closed.
-                var textos = new List<string>();
-                var relogio = new Timer { Interval = 300 };
-                relogio.Tick += (s, e) =>
-                {
-                    foreach (Form aberta in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        textos.Add(aberta.Text + ":" + aberta.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(aberta));
-                        aberta.Close();
-                    }
-                };
-                relogio.Start();
-                typeof(frmPrincipal).GetMethod("gvDVRs_RowClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(tela, new object[] { grade, new RowClickEventArgs(new DXMouseEventArgs(MouseButtons.Left, 1, 0, 0, 0), grade.FocusedRowHandle) });
-                relogio.Stop();
+                var textos = Tela.Fechando(tela, () =>
+                    typeof(frmPrincipal).GetMethod("gvDVRs_RowClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(tela, new object[] { grade, new RowClickEventArgs(new DXMouseEventArgs(MouseButtons.Left, 1, 0, 0, 0), grade.FocusedRowHandle) }),
+                    aberta => aberta.Text + ":" + aberta.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(aberta));
 
                 // The Hikvision stand-in refuses every login with NET_DVR_NETWORK_FAIL_CONNECT (7).
                 Assert.Equal(new[] { "Erro ao efetuar login no DVR.:7" }, textos);

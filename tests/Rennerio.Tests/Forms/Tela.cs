@@ -27,8 +27,11 @@ namespace Rennerio.Tests.Forms
             });
         }
 
-        /// <summary>Runs pAcao, closing the dialogs it opens over pTela (or over nothing).</summary>
-        public static List<string> Fechando(Form pTela, System.Action pAcao)
+        /// <summary>
+        /// Runs pAcao, closing the dialogs it opens over pTela (or over nothing); each is listed as pDescreve gives it
+        /// (by default its type and caption).
+        /// </summary>
+        public static List<string> Fechando(Form pTela, System.Action pAcao, System.Func<Form, string> pDescreve = null)
         {
             var abertas = new List<string>();
             var vistas = new HashSet<Form>(); // a dialog told to close may still be open at the next tick: counted once
@@ -38,7 +41,7 @@ namespace Rennerio.Tests.Forms
                 foreach (Form aberta in Application.OpenForms.Cast<Form>().ToList())
                     if (aberta != pTela && aberta.Modal)
                     {
-                        if (vistas.Add(aberta)) abertas.Add(aberta.GetType().Name + ":" + aberta.Text);
+                        if (vistas.Add(aberta)) abertas.Add(pDescreve != null ? pDescreve(aberta) : aberta.GetType().Name + ":" + aberta.Text);
                         aberta.Close();
                     }
             };
