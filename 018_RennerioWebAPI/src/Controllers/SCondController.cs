@@ -2597,7 +2597,6 @@ namespace Rennerio.Web.API.Controllers
                         prev.Hora_fim = pPrevisaoVisita.hora_fim;
                         prev.Domingo = pPrevisaoVisita.domingo;
                         prev.Enviar_chave_virtual = pPrevisaoVisita.enviar_chave_virtual;
-                        prev.Id = pPrevisaoVisita.id;
                         prev.Informar_chegada = pPrevisaoVisita.informar_chegada;
                         prev.Observacao = pPrevisaoVisita.observacao;
                         prev.Quarta = pPrevisaoVisita.quarta;

@@ -120,6 +120,20 @@ namespace Rennerio.Web.Tests.Api018
         }
 
         [Fact]
+        public void PutVisitSchedule_WithoutIdInTheBody_ChangesTheScheduleOfTheRoute()
+        {
+            string rota = $"/accounts/{mFixture.CodigoCliente}/visitschedule/";
+            var agenda = new { data_inicio = "2026-12-20", hora_inicio = "08:00", unidade_id = "101", responsavel = "Ana", Visitante = new { nome = "Joao", sobrenome = "Souza" } };
+            int id = (int)JObject.Parse(Enviar(HttpMethod.Post, rota, agenda).Content.ReadAsStringAsync().Result)["id"];
+
+            var alterada = new { data_inicio = "2026-12-24", hora_inicio = "10:00", unidade_id = "101", responsavel = "Ana", Visitante = new { nome = "Pedro", sobrenome = "Alves" } };
+            var resposta = JObject.Parse(Enviar(HttpMethod.Put, rota + id + "/", alterada).Content.ReadAsStringAsync().Result);
+
+            Assert.Equal(id, (int)resposta["id"]);
+            Assert.Equal("10:00", (string)JObject.Parse(Enviar(HttpMethod.Get, rota + id + "/").Content.ReadAsStringAsync().Result)["hora_inicio"]);
+        }
+
+        [Fact]
         public void PostVehicle_OfAPersonOfTheAccount_IsStoredAndListed()
         {
             var pessoa = JObject.Parse(Enviar(HttpMethod.Post, $"/accounts/{mFixture.CodigoCliente}/people/", Pessoa("Davi Reis", "52998224725", "davi@exemplo.com", NovaUnidade())).Content.ReadAsStringAsync().Result);
