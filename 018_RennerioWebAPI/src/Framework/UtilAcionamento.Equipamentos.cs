@@ -46,25 +46,29 @@ namespace Rennerio.Web.API.Framework
         /// </summary>
         private static void EnviarComandoProcessador(string pEquipamento, PRT_AcionadorDTO pAcionador, DataAccess.DataAccess pDb)
         {
-            var parametro = pDb.ADM_Parametro.FirstOrDefault();
-
-            var comando = new ComandoProcessador
+            try
             {
-                CodigoCliente = pAcionador.CodigoCliente,
-                Equipamento = pEquipamento,
-                CodigoEquipamento = pAcionador.CodigoEquipamento,
-                Comando = "ACIONAR RELE",
-                Parametro1 = pAcionador.CodigoCliente.ToString(),
-                Parametro2 = pAcionador.CodigoEquipamento.ToString(),
-                Parametro3 = pAcionador.Endereco.ToString(),
-                Parametro4 = pAcionador.Rele.ToString()
-            };
+                var parametro = pDb.ADM_Parametro.FirstOrDefault();
 
-            using (var tc = new TcpClient(parametro.HostServidor, Convert.ToInt32(parametro.PortaProcessador)))
-            {
-                byte[] dados = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(comando));
-                tc.GetStream().Write(dados, 0, dados.Length);
+                var comando = new ComandoProcessador
+                {
+                    CodigoCliente = pAcionador.CodigoCliente,
+                    Equipamento = pEquipamento,
+                    CodigoEquipamento = pAcionador.CodigoEquipamento,
+                    Comando = "ACIONAR RELE",
+                    Parametro1 = pAcionador.CodigoCliente.ToString(),
+                    Parametro2 = pAcionador.CodigoEquipamento.ToString(),
+                    Parametro3 = pAcionador.Endereco.ToString(),
+                    Parametro4 = pAcionador.Rele.ToString()
+                };
+
+                using (var tc = new TcpClient(parametro.HostServidor, Convert.ToInt32(parametro.PortaProcessador)))
+                {
+                    byte[] dados = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(comando));
+                    tc.GetStream().Write(dados, 0, dados.Length);
+                }
             }
+            catch { }
         }
 
         public static bool AcionarPorteiro(PRT_AcionadorDTO pAcionador, DataAccess.DataAccess pDb)

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text;
@@ -54,6 +55,28 @@ namespace Rennerio.Web.Tests.Api018
                 pedido.Result.Response.Close();
                 Assert.Equal(HttpStatusCode.OK, resposta.Result.StatusCode);
             }
+        }
+
+        [Fact]
+        public void Acionar_ARemoteWithTheProcessadorClosed_AnswersSentAndStoresThePassageAs014Does()
+        {
+            var livre = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+            livre.Start();
+            int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
+            livre.Stop();
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                db.ADM_Parametro.Add(new ADM_ParametroDTO { HostServidor = "127.0.0.1", PortaProcessador = porta.ToString() });
+                db.SaveChanges();
+            }
+            var acionador = new PRT_AcionadorDTO { CodigoCliente = mFixture.CodigoCliente, Descricao = "Remote garagem", Modelo = "REMOTE", Endereco = 1, Rele = 1 };
+
+            var resposta = mFixture.Client.PostAsync("/Mobile/Acionar/MOBILE_API_TOKEN/" + mFixture.CodigoCliente.ToString("X") + "$101/0/0/",
+                new StringContent(JsonConvert.SerializeObject(acionador), Encoding.UTF8, "application/json")).Result;
+
+            Assert.Equal("COMANDO ENVIADO COM SUCESSO.", JsonConvert.DeserializeObject<string>(resposta.Content.ReadAsStringAsync().Result));
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+                Assert.Single(db.PRO_Passagem.Where(p => p.Leitora == "Remote garagem" && p.InformacaoEvento == "ACIONADO PELO APP").ToList());
         }
     }
 }
