@@ -37,7 +37,7 @@ namespace Rennerio.Web.Tests.Api014
             }
         }
 
-        private HttpResponseMessage Notificar(string pDispositivo, string pObjeto, string pEvento, int pCausa, int pUsuario)
+        private HttpResponseMessage Notificar(string pDispositivo, string pObjeto, string pEvento, int pCausa, int pUsuario, string pRota = "/api/notification/dao")
         {
             var corpo = new
             {
@@ -47,7 +47,7 @@ namespace Rennerio.Web.Tests.Api014
                     new { @object = pObjeto, type = "inserted", values = new { id = "1", time = "1700000000", @event = pEvento, device_id = pDispositivo, user_id = pUsuario.ToString(), portal_id = "1", identification_rule_id = "1", card_value = "0", cause = pCausa } }
                 }
             };
-            return mFixture.Client.PostAsync("/api/notification/dao", new StringContent(JsonConvert.SerializeObject(corpo), Encoding.UTF8, "application/json")).Result;
+            return mFixture.Client.PostAsync(pRota, new StringContent(JsonConvert.SerializeObject(corpo), Encoding.UTF8, "application/json")).Result;
         }
 
         [Fact]
@@ -76,6 +76,33 @@ namespace Rennerio.Web.Tests.Api014
 
             using (var db = new Banco())
                 Assert.Equal("Joana - Acesso Negado", db.PRO_Passagem.Single(p => p.CodigoEquipamento == terminal.Codigo && p.TipoEquipamento == "CONTROL ID - TERM. BIOMÉTRICO").InformacaoEvento);
+        }
+
+        /// <summary>A face reader's passage (either route) counts the gates the PORTÃO screen associated with the reader.</summary>
+        [Fact]
+        public void FacialPassage_CountsTheGateOfTheReader()
+        {
+            int cliente = mFixture.CodigoCliente + 41;
+            var facial = new PRO_ControlID_FacialDTO { CodigoCliente = cliente, Descricao = "Facial hall", DeviceIDControlID = Guid.NewGuid().ToString("N") };
+            var portao = new PRT_PortaoDTO { CodigoCliente = cliente, Descricao = "Portão social" };
+            using (var db = new Banco())
+            {
+                db.PRT_Cliente.Add(new PRT_ClienteDTO { Codigo = cliente, RazaoSocial = "COND FACIAL", NomeFantasia = "COND FACIAL", UtilizaAvisoManutencaoPortao = true });
+                db.PRO_ControlID_Facial.Add(facial);
+                db.PRT_Portao.Add(portao);
+                db.SaveChanges();
+                db.PRT_AssociaEquipamentoPortao.Add(new PRT_AssociaEquipamentoPortaoDTO { CodigoCliente = cliente, CodigoPortao = portao.Codigo, TipoEquipamento = "Control ID - Leitor Facial", CodigoEquipamento = facial.Codigo });
+                db.SaveChanges();
+            }
+
+            Notificar(facial.DeviceIDControlID, "access_logs", "7", 0, 0);
+            Notificar(facial.DeviceIDControlID, "access_logs", "6", 0, 0, "/api/notifications/facial/dao");
+
+            using (var db = new Banco())
+            {
+                Assert.Equal(2, db.PRO_Passagem.Count(p => p.CodigoEquipamento == facial.Codigo && p.TipoEquipamento == "CONTROL ID - Leitor Facial"));
+                Assert.Equal(2, db.PRT_Portao.Single(p => p.Codigo == portao.Codigo).Contador);
+            }
         }
 
         [Fact]

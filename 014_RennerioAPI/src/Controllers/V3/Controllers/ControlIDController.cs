@@ -745,6 +745,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                     db.PRO_Passagem.Add(passagem);
 
                                     _negocios = new ContagemAcionamentoPortaoNegocios();
+                                    _negocios.RetornaPorClienteEquipamento(passagem.CodigoCliente, passagem.CodigoEquipamento, passagem.TipoEquipamento);
                                 }
                             }
 
