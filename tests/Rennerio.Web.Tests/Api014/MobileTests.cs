@@ -66,6 +66,24 @@ namespace Rennerio.Web.Tests.Api014
             Assert.Equal("04:00:00", (string)area["limiteTempoReserva"]);
         }
 
+        /// <summary>The notice board lists the client's notices not yet expired and those with no expiry (the minimum date).</summary>
+        [Fact]
+        public void RetornaItensMural_ListsTheUnexpiredNoticesAndThoseWithNoExpiry()
+        {
+            int cliente = mFixture.CodigoCliente + 42;
+            using (var db = new Banco())
+            {
+                db.APT_Mural.Add(new APT_MuralDTO { CodigoCliente = cliente, Titulo = "Vencido", DataHora = DateTime.Now.AddDays(-3), DataExpiracao = DateTime.Now.AddDays(-1) });
+                db.APT_Mural.Add(new APT_MuralDTO { CodigoCliente = cliente, Titulo = "Amanhã", DataHora = DateTime.Now, DataExpiracao = DateTime.Now.AddDays(1) });
+                db.APT_Mural.Add(new APT_MuralDTO { CodigoCliente = cliente, Titulo = "Sem validade", DataHora = DateTime.Now });
+                db.SaveChanges();
+            }
+
+            var resposta = mFixture.Client.GetAsync("/Mobile/RetornaItensMural/Mobile@2019/" + cliente.ToString("X") + "$101/").Result;
+
+            Assert.Equal(new[] { "Amanhã", "Sem validade" }, JArray.Parse(resposta.Content.ReadAsStringAsync().Result).Select(m => (string)m["titulo"]).OrderBy(t => t));
+        }
+
         /// <summary>The daily access count of the unit counts as pedestrians only the passages that are neither a
         /// remote control (CONTROLE, TX) nor a serial 0; the remote controls are the vehicles.</summary>
         [Fact]

@@ -441,7 +441,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
-                        return db.APT_Mural.Where(w => w.CodigoCliente == this.CodigoCliente && w.Ativo == true && (w.DataExpiracao > w.DataHora)).ToArray();
+                        return db.APT_Mural.Where(w => w.CodigoCliente == this.CodigoCliente && w.Ativo == true && (w.DataExpiracao == Util.DataHoraMinima || w.DataExpiracao > DateTime.Now)).ToArray();
                     }
                     else
                         return null;
