@@ -11,6 +11,7 @@ using Rennerio.DataAccess;
 using Rennerio.Tests.Forms;
 using Rennerio.View.Monitoramento.Movimentacoes;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros;
+using Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros.TipoAtendimento;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Consultas;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes;
 using Xunit;
@@ -522,6 +523,33 @@ namespace Rennerio.Tests.PortariaVirtual
             finally
             {
                 foreach (var v in visitanteDAO.RetornarTodos().Where(w => w.CodigoCliente == codigo)) visitanteDAO.Excluir(v);
+                Limpar(codigo, evento);
+            }
+        }
+
+        [Fact]
+        public void O_evento_do_totem_de_um_celular_abre_o_painel_da_IA_com_o_visitante()
+        {
+            const int codigo = 99824;
+            PRT_EventoDTO evento = null;
+            try
+            {
+                Cadastrar(codigo, "CONDOMINIO DO TOTEM PV");
+                // The kiosk's event as 014's Quavovio/EventoLigacao POST and PUT leave it: the totem's phone, the visitor attended.
+                var visitante = new PRT_VisitanteDTO { TipoReferencia = "EVENTO IA", TipoVisitante = "VISITANTE", NomeVisitante = "VISITANTE DO TOTEM PV", Observacao = "Dest: 101 - Obj: " };
+                evento = new PRT_EventoDAO().GravarOuAtualizar(new PRT_EventoDTO { CodigoCliente = codigo, ContactID = "IA10", StatusEvento = "A", IA = true, NumeroTelefone = "21987654321",
+                    NumeroApartamento = "101", InfoLOG = Newtonsoft.Json.JsonConvert.SerializeObject(visitante),
+                    DataHoraChegada = DateTime.Now, DataHoraAtendimento = DateTime.Now, DataHoraGerouEvento = DateTime.Now, DataHoraFechamento = DateTime.Now }, "", false);
+                using (var mesa = new frmTelaPrincipal())
+                {
+                    mesa.Show();
+                    Atender(mesa, evento.Codigo);
+                    var painel = Tela.Controle<Control>(mesa, "totenVisitante1");
+                    Assert.Equal("VISITANTE DO TOTEM PV", ((Control)typeof(TotenAtendimento).GetField("lblNome", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(painel)).Text);
+                }
+            }
+            finally
+            {
                 Limpar(codigo, evento);
             }
         }

@@ -261,7 +261,6 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                                     {
                                         Entregador = JsonConvert.DeserializeObject<PRT_VisitanteDTO>(value.infoLOG);
 
-                                        PRT_VisitaDTO qento = _negocios.RetornaVisitaPorCodigo(int.Parse(value.NumeroTelefone));
 
                                         etxtOrigemEntrega.EditValue = x[2];
                                     }
@@ -276,7 +275,6 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                                     {
                                         Prestador = JsonConvert.DeserializeObject<PRT_VisitanteDTO>(value.infoLOG);
 
-                                        PRT_VisitaDTO qento = _negocios.RetornaVisitaPorCodigo(int.Parse(value.NumeroTelefone));
                                     }
 
                                     totenPrestador1.ReceberDados(vis.NomeVisitante, value.NumeroApartamento, x[2], pess, frase, frasePadrao);
@@ -290,7 +288,6 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
 
                                         Visitante = JsonConvert.DeserializeObject<PRT_VisitanteDTO>(value.infoLOG);
 
-                                        PRT_VisitaDTO qento = _negocios.RetornaVisitaPorCodigo(int.Parse(value.NumeroTelefone));
                                     }
 
                                     totenVisitante1.ReceberDados(vis.NomeVisitante, value.NumeroApartamento, x[2], pess, frase, frasePadrao);
