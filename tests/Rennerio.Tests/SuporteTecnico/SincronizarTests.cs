@@ -1,15 +1,19 @@
+using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json.Linq;
 using Rennerio.Classes;
 using Rennerio.DataAccess;
 using Rennerio.Tests.Forms;
 using Rennerio.Tests.Integracoes;
+using Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros;
 using Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes;
 using Xunit;
 
@@ -19,6 +23,7 @@ namespace Rennerio.Tests.SuporteTecnico
     /// SINCRONIZAR of the client dashboard: the screen first brings the client's residents into its people list, then
     /// sends the people picked to each device of the client that serves their route. A ControlID terminal stand-in on
     /// 127.0.0.1 receives the person as a user; a terminal that does not answer is logged and the others still get it.
+    /// A Linear gate module (a listener on 127.0.0.1) receives the person's cards.
     /// </summary>
     [Collection("RENNERIO_DB")]
     public class SincronizarTests
@@ -92,6 +97,68 @@ namespace Rennerio.Tests.SuporteTecnico
             {
                 pessoaDAO.Excluir(pessoa);
                 residenteDAO.Excluir(residente);
+            }
+        }
+
+        [Fact]
+        public void Os_cartoes_TAG_125_vao_ao_modulo_guarita_com_facility_e_code()
+        {
+            var rota = new PRO_RotaUniversalDAO().GravarOuAtualizar(new PRO_RotaUniversalDTO { CodigoCliente = Cliente, Descricao = "ROTA GUARITA", Segunda = true });
+            var residente = new PRT_ResidenteDAO().GravarOuAtualizar(new PRT_ResidenteDTO { CodigoCliente = Cliente, NumeroApartamento = "104", Nome = "MORADOR GUARITA", CodigoRota = rota.Codigo });
+            var pessoa = new PRT_PessoaDAO().GravarOuAtualizar(new PRT_PessoaDTO { CodigoCliente = Cliente, Nome = residente.Nome, Unidade = "104", TipoReferencia = "RESIDENTE", CodigoReferencia = residente.Codigo, CodigoRota = rota.Codigo });
+            var unidade = new PRT_ApartamentoDAO().GravarOuAtualizar(new PRT_ApartamentoDTO { CodigoCliente = Cliente, NumeroApartamento = "104" });
+            var escuta = new TcpListener(IPAddress.Loopback, 0);
+            escuta.Start();
+            var modulo = new PRO_ModuloGuaritaDAO().GravarOuAtualizar(new PRO_ModuloGuaritaDTO { CodigoCliente = Cliente, Descricao = "GUARITA", HostIP = "127.0.0.1", ModoClient = true, PortaTCPUm = ((IPEndPoint)escuta.LocalEndpoint).Port.ToString() });
+            var receptor = new PRO_GuaritaReceptorDAO().GravarOuAtualizar(new PRO_GuaritaReceptorDTO { CodigoCliente = Cliente, CodigoModulo = modulo.Codigo, Descricao = "PORTAO", Tipo = "CTW", Endereco = "1", Entrada1 = "", Entrada2 = "", Entrada3 = "", Entrada4 = "" });
+            var associa = new PRO_AssociaRotaEquipamentoDAO().GravarOuAtualizar(new PRO_AssociaRotaEquipamentoDTO { CodigoCliente = Cliente, CodigoRota = rota.Codigo, TipoEquipamento = "Linear - Modulo Guarita", CodigoEquipamento = receptor.Codigo, Descricao = "PORTAO" });
+            // The module: each record (0x43) and the receivers' update (0x1D) answered as done.
+            var seriais = new List<string>();
+            new System.Threading.Thread(() =>
+            {
+                using (var conexao = escuta.AcceptTcpClient())
+                    for (byte[] quadro = new byte[64]; conexao.GetStream().Read(quadro, 0, 64) > 0;)
+                    {
+                        if (quadro[1] == 0x43) seriais.Add(BitConverter.ToString(quadro, 3, 4));
+                        conexao.GetStream().Write(new byte[] { 0, quadro[1], 0, 0, quadro[1] }, 0, quadro[1] == 0x43 ? 5 : 4);
+                    }
+            }) { IsBackground = true }.Start();
+            try
+            {
+                // ACESSO > DISPOSITIVOS > TAG 125 of the unit: the resident's two cards typed with facility and code.
+                using (var tela = new frmDispositivo(unidade, "TAG-125"))
+                {
+                    tela.Show();
+                    foreach (var cartao in new[] { new[] { "10", "300" }, new[] { "12", "5000" } })
+                    {
+                        Tela.Controle<TextEdit>(tela, "txtFacility").Text = cartao[0];
+                        Tela.Controle<TextEdit>(tela, "txtCode").Text = cartao[1];
+                        Tela.Controle<LookUpEdit>(tela, "luResponsavel").EditValue = pessoa.CodigoPessoa;
+                        Tela.Clicar(tela, "btnSalvar");
+                    }
+                }
+                using (var tela = new frmSincronizar(Cliente))
+                {
+                    tela.Show();
+                    var relogio = Stopwatch.StartNew();
+                    while (!Tela.Controle<bool>(tela, "finalizouProcesso") && relogio.ElapsedMilliseconds < 20000) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    Tela.Controle<GridView>(tela, "gvPessoas").SelectAll();
+                    Tela.Clicar(tela, "pbtnSincronizar");
+                }
+
+                Assert.Equal(new[] { "30-0A-01-2C", "30-0C-13-88" }, seriais);
+            }
+            finally
+            {
+                escuta.Stop();
+                foreach (var d in new PRT_DispositivoDAO().RetornaListaDispositivosPorCliente(Cliente)) new PRT_DispositivoDAO().Excluir(d);
+                foreach (var p in new PRT_PessoaDAO().RetornaListaPorCliente(Cliente)) new PRT_PessoaDAO().Excluir(p);
+                new PRO_AssociaRotaEquipamentoDAO().Excluir(associa);
+                new PRO_GuaritaReceptorDAO().Excluir(receptor);
+                new PRO_ModuloGuaritaDAO().Excluir(modulo);
+                new PRT_ApartamentoDAO().Excluir(unidade);
+                new PRT_ResidenteDAO().Excluir(residente);
+                new PRO_RotaUniversalDAO().Excluir(rota);
             }
         }
 

@@ -1012,12 +1012,11 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 var fac = pDispositivo.Code;
                 switch (pDispositivo.Tipo)
                 {
-                    case "CARTÃO - TAG":
+                    case "CARTÃO (TAG)":
                         Tipo = 0x03;
-                        // Card tags combine facility and code as hex, e.g. facility 10 and code
-                        // 300 give "0A12C".
-                        fac = Convert.ToInt64(pDispositivo.Facility).ToString("X").PadLeft(2, '0');
-                        fac += Convert.ToInt64(pDispositivo.Code).ToString("X").PadLeft(2, '0');
+                        // A 125 kHz card goes as its stored FacilityCodeHex: facility << 16 | code
+                        // (10 and 300 give 0A012C), or the code alone for a card with no facility.
+                        fac = pDispositivo.FacilityCodeHex;
                         break;
                     case "CONTROLE REMOTO":
                         Tipo = 0x01;
