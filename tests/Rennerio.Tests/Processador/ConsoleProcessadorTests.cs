@@ -281,6 +281,28 @@ namespace Rennerio.Tests.Processador
         }
 
         [Fact]
+        public void O_Contact_ID_repetido_na_receptora_serial_acha_o_evento_aberto_e_nao_abre_outro()
+        {
+            const int cliente = 9909; // the frame carries the client as 4 digits
+            if (new PRT_ClienteDAO().RetornaPorCodigoCliente(cliente) == null)
+                new PRT_ClienteDAO().GravarOuAtualizar(new PRT_ClienteDTO { Codigo = cliente, RazaoSocial = "CONDOMINIO RECEPTORA", NomeFantasia = "RECEPTORA", UtilizaFiltroAcionadorPerfil = false });
+            if (new ADM_ContactIDDAO().RetornarTodos().All(c => c.Codigo != "E130"))
+                new ADM_ContactIDDAO().GravarOuAtualizar(new ADM_ContactIDDTO("E130") { Descricao = "DISPARO DE ALARME" });
+            // As the console's GerenciaConexaoSeriais opens a serial (receiver 1, line 1: frames start "5011"); its COM port
+            // does not open here, so each read the port would hand on is raised as Datareceived raises it.
+            using (var tela = new frmConexaoSerial(new PRO_SerialDTO { Descricao = "RECEPTORA" }))
+            {
+                tela.Show();
+                var recepcao = (EventHandler)typeof(frmConexaoSerial).GetField("onRecepcaoEvento", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tela);
+                recepcao("5011 189909E13001003\x14", null);
+                recepcao("5011 189909E13001003\x14", null);
+            }
+            var abertos = new PRT_EventoDAO().RetornaTodosEventosPorStatus("A").Where(e => e.CodigoCliente == cliente && e.ContactID == "E130").ToList();
+            abertos.ForEach(e => new PRT_EventoDAO().Excluir(e));
+            Assert.Single(abertos);
+        }
+
+        [Fact]
         public void O_EDITAR_da_placa_edita_a_placa_escolhida_e_nao_a_primeira_do_cliente()
         {
             GravarCliente();

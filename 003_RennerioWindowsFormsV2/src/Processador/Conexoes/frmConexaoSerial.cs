@@ -103,7 +103,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                             catch { }
                             
 
-                            evento = _negocios.ValidaExistenciaDoEventoEmAberto(cliente.Codigo, strQualCode, 1, "");
+                            evento = _negocios.ValidaExistenciaDoEventoEmAberto(cliente.Codigo, strQualCode, 0, "");
 
                             if (evento == null)
                             {
