@@ -110,6 +110,34 @@ namespace Rennerio.Tests.PortariaVirtual
         }
 
         [Fact]
+        public void Rota_excluida_leva_os_equipamentos_associados()
+        {
+            const int cliente = 99861;
+            var rotaDAO = new PRO_RotaUniversalDAO();
+            var associaDAO = new PRO_AssociaRotaEquipamentoDAO();
+            var rota = rotaDAO.GravarOuAtualizar(new PRO_RotaUniversalDTO { CodigoCliente = cliente, NumeroRota = 1, Descricao = "MORADORES" });
+            associaDAO.GravarOuAtualizar(new PRO_AssociaRotaEquipamentoDTO { CodigoCliente = cliente, CodigoRota = rota.Codigo, CodigoEquipamento = 1,
+                TipoEquipamento = "Control ID - Terminal Biométrico", Descricao = "TERMINAL" });
+            try
+            {
+                // CONFIGURAÇÕES > ROTAS opens on route 1; EXCLUIR
+                using (var tela = new frmRotas(cliente))
+                {
+                    tela.Show();
+                    Tela.Clicar(tela, "btnExcluir");
+                }
+
+                Assert.Empty(rotaDAO.RetornaListaRotaPorCliente(cliente));
+                Assert.Empty(associaDAO.RetornaListaPorClienteRota(cliente, rota.Codigo));
+            }
+            finally
+            {
+                foreach (var a in associaDAO.RetornaListaPorClienteRota(cliente, rota.Codigo)) associaDAO.Excluir(a);
+                foreach (var r in rotaDAO.RetornaListaRotaPorCliente(cliente)) rotaDAO.Excluir(r);
+            }
+        }
+
+        [Fact]
         public void Controle_desbloqueado_volta_ao_modulo_guarita()
         {
             const int cliente = 99841;

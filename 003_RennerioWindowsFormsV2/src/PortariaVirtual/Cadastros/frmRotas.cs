@@ -182,6 +182,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
             PRO_RotaUniversalDTO rota = Rota;
             if (_negocios.ExcluirRota())
             {
+                _negocios.ExcluirEquipamentosAtrelados(CodigoCliente, rota.Codigo);
                 excluirAuditoriaErroSucesso(rota, string.Format(ResourceStrings.Tela_PortariaVirtual_Cadastros_Rota, CodigoCliente), true);
             }
             else
