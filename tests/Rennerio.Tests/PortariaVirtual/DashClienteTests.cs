@@ -138,6 +138,31 @@ namespace Rennerio.Tests.PortariaVirtual
         }
 
         [Fact]
+        public void Tag_sem_parar_sem_veiculo_e_pintada_como_na_tag_veicular()
+        {
+            const int cliente = 99871;
+            var dispositivoDAO = new PRT_DispositivoDAO();
+            dispositivoDAO.GravarOuAtualizar(new PRT_DispositivoDTO { CodigoCliente = cliente, NumeroApartamento = "101", Tipo = "CARTÃO (VEICULAR)", Marca = "S", Code = "123456" });
+            try
+            {
+                // ACESSO > DISPOSITIVOS > TAG SEM PARAR of unit 101: its tag has no vehicle
+                using (var tela = new frmDispositivoSemParar(new PRT_ApartamentoDTO { CodigoCliente = cliente, NumeroApartamento = "101" }, "TAG SEMPARAR", false))
+                {
+                    tela.Show();
+                    var grade = Tela.Controle<DevExpress.XtraGrid.GridControl>(tela, "gcDispositivo").Controls.OfType<DataGridView>().Single();
+                    System.Drawing.Color? fundo = null;
+                    grade.CellFormatting += (s, e) => { if (e.RowIndex == 0) fundo = e.CellStyle.BackColor; };
+                    grade.DrawToBitmap(new System.Drawing.Bitmap(grade.Width, grade.Height), grade.ClientRectangle);
+                    Assert.Equal(System.Drawing.Color.Orange, fundo);
+                }
+            }
+            finally
+            {
+                foreach (var d in dispositivoDAO.RetornaListaDispositivosPorCliente(cliente)) dispositivoDAO.Excluir(d);
+            }
+        }
+
+        [Fact]
         public void Controle_desbloqueado_volta_ao_modulo_guarita()
         {
             const int cliente = 99841;

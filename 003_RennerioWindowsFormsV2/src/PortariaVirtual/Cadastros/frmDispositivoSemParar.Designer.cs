@@ -345,6 +345,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
             this.gvDispositivo.OptionsView.ShowViewCaption = true;
             this.gvDispositivo.ViewCaption = "LISTA DE DISPOSITIVO";
             this.gvDispositivo.RowClick += new DevExpress.XtraGrid.Views.Grid.RowClickEventHandler(this.gvDispositivo_RowClick_1);
+            this.gvDispositivo.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.gvDispositivo_RowStyle);
             // 
             // colCodigo
             // 
