@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Rennerio.Classes;
@@ -160,7 +161,9 @@ namespace Rennerio.Tests.Forms
                 {
                     tela.Show();
                     tela.Perfil = perfil;
-                    Assert.EndsWith(":SUCESSO", Tela.Clicar(tela, "btnExcluir").Single());
+                    // the box's text (Mono's MessageBoxForm keeps it in msgbox_text) is the profile screen's own
+                    Assert.Equal(new[] { "SUCESSO:PERFIL EXCLUIDO COM SUCESSO." }, Tela.Clicar(tela, "btnExcluir",
+                        aberta => aberta.Text + ":" + aberta.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(aberta)));
                 }
                 Assert.Null(perfilDAO.RetornarPorCodigo(perfil.Codigo));
             }

@@ -17,14 +17,14 @@ namespace Rennerio.Tests.Forms
             return (T)pTela.GetType().GetField(pNome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pTela);
         }
 
-        public static List<string> Clicar(Form pTela, string pNome)
+        public static List<string> Clicar(Form pTela, string pNome, System.Func<Form, string> pDescreve = null)
         {
             return Fechando(pTela, () =>
             {
                 object controle = pTela.GetType().GetField(pNome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pTela);
                 if (controle is ToolStripItem item) item.PerformClick();
                 else typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(controle, new object[] { System.EventArgs.Empty });
-            });
+            }, pDescreve);
         }
 
         /// <summary>

@@ -145,7 +145,7 @@ namespace Rennerio.WindowsForms.V2.Administrador.Cadastros
                 // Deletes the profile that is loaded in the form, so if nothing was loaded the
                 // code passed is 0.
                 if (_negocios.ExcluirPerfilDoUsuario(Perfil))
-                    XtraMessageBox.Show("CATEGORIA DE EVENTOS EXCLUIDA COM SUCESSO.", "SUCESSO");
+                    XtraMessageBox.Show("PERFIL EXCLUIDO COM SUCESSO.", "SUCESSO");
                 else XtraMessageBox.Show("OCORREU UM ERRO DURANTE O PROCESSO.", "ERRO");
             }
             catch (Exception ex)
