@@ -77,67 +77,106 @@ namespace Rennerio.Tests.Framework
         [Fact]
         public void A_tag_veicular_salva_no_dashboard_vai_ao_modulo_pelo_seu_codigo()
         {
-            const int cliente = 99831;
+            var enviados = NaTagVeicular(99831, tela =>
+            {
+                Salvar(tela, "0A12C3");
+                // The saved tag opened by a double click, LIMPAR, and a new tag saved: the opened one stays on the module.
+                Abrir(tela, 0);
+                Tela.Clicar(tela, "btnLimpar");
+                Salvar(tela, "0B0B0B");
+            });
+
+            Assert.Equal(2, enviados.Count);
+            foreach (var (quadro, serial) in enviados.Zip(new[] { new byte[] { 0x0A, 0x12, 0xC3 }, new byte[] { 0x0B, 0x0B, 0x0B } }, (q, s) => (q, s)))
+            {
+                Assert.Equal(43, quadro.Length);
+                Assert.Equal(new byte[] { 0x00, 0x43, 0x00, 0x30 }.Concat(serial), quadro.Take(7));
+                Assert.Equal(0x01, quadro[13]);
+            }
+        }
+
+        [Fact]
+        public void A_tag_nova_depois_de_uma_atualizacao_nao_apaga_a_tag_atualizada()
+        {
+            var enviados = NaTagVeicular(99832, tela =>
+            {
+                Salvar(tela, "A1B2C3");
+                // The saved tag opened by a double click, changed and updated; then, with no LIMPAR, a new tag saved.
+                Abrir(tela, 0);
+                Salvar(tela, "0A1B2C");
+                Salvar(tela, "0BEEF4");
+            });
+
+            Assert.Equal(3, enviados.Count);
+            // the update erases the opened code (0x04), then writes the new one; the new tag is only written
+            Assert.Equal(new byte[] { 0x00, 0x43, 0x04, 0x30, 0xA1, 0xB2, 0xC3 }, enviados[1].Take(7));
+            Assert.Equal(new byte[] { 0x00, 0x43, 0x00, 0x30, 0x0A, 0x1B, 0x2C }, enviados[1].Skip(43).Take(7));
+            Assert.Equal(new byte[] { 0x00, 0x43, 0x00, 0x30, 0x0B, 0xEE, 0xF4 }, enviados[2].Take(7));
+            Assert.Equal(43, enviados[2].Length);
+        }
+
+        /// <summary>
+        /// The dashboard's TAG VEICULAR screen of unit 101 of pCliente (its card has no facility), whose guard module is a
+        /// listener here; a module whose screen left "Modo Cliente" unticked is reached on its second port. Returns what
+        /// each connection of the screen sent.
+        /// </summary>
+        private static System.Collections.Generic.List<byte[]> NaTagVeicular(int pCliente, Action<frmDispositivoVeiculo> pUso)
+        {
             var modulo = new TcpListener(IPAddress.Loopback, 0);
             modulo.Start();
-            // A module whose screen left "Modo Cliente" unticked is reached on its second port.
-            var guarita = new PRO_ModuloGuaritaDAO().GravarOuAtualizar(new PRO_ModuloGuaritaDTO { CodigoCliente = cliente, Descricao = "GUARITA", HostIP = "127.0.0.1",
+            var guarita = new PRO_ModuloGuaritaDAO().GravarOuAtualizar(new PRO_ModuloGuaritaDTO { CodigoCliente = pCliente, Descricao = "GUARITA", HostIP = "127.0.0.1",
                 PortaTCPDois = ((IPEndPoint)modulo.LocalEndpoint).Port.ToString() });
-            var unidade = new PRT_ApartamentoDAO().GravarOuAtualizar(new PRT_ApartamentoDTO { CodigoCliente = cliente, NumeroApartamento = "101" });
+            var unidade = new PRT_ApartamentoDAO().GravarOuAtualizar(new PRT_ApartamentoDTO { CodigoCliente = pCliente, NumeroApartamento = "101" });
             try
             {
-                // The dashboard's TAG VEICULAR screen (its card has no facility), saved with the module on receiver 1; "Deseja Enviar ao Módulo?" answered Yes.
                 using (var tela = new frmDispositivoVeiculo(unidade, "TAG-VEICULAR", false))
                 {
                     tela.Show();
-                    Action salvar = () =>
-                    {
-                        Tela.Controle<CheckEdit>(tela, "ckUtilizaModuloGuarita").Checked = true;
-                        Tela.Controle<CheckEdit>(tela, "ckReceptor1").Checked = true;
-                        var relogio = new Timer { Interval = 300 };
-                        relogio.Tick += (s, e) =>
-                        {
-                            foreach (var aberta in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                                aberta.DialogResult = aberta.Text == "Atenção" ? DialogResult.Yes : DialogResult.OK;
-                        };
-                        relogio.Start();
-                        typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Tela.Controle<SimpleButton>(tela, "btnSalvar"), new object[] { EventArgs.Empty });
-                        relogio.Stop();
-                    };
-                    Tela.Controle<TextEdit>(tela, "txtCode").Text = "0A12C3";
-                    salvar();
-                    // The saved tag opened by a double click, LIMPAR, and a new tag saved: the opened one stays on the module.
-                    typeof(frmDispositivoVeiculo).GetMethod("gvDispositivo_RowClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                        .Invoke(tela, new object[] { null, new DevExpress.XtraGrid.Views.Grid.RowClickEventArgs(new DevExpress.Utils.DXMouseEventArgs(MouseButtons.Left, 2, 0, 0, 0), 0) });
-                    Tela.Clicar(tela, "btnLimpar");
-                    Tela.Controle<TextEdit>(tela, "txtCode").Text = "0B0B0B";
-                    salvar();
+                    pUso(tela);
                 }
-
-                foreach (var serial in new[] { new byte[] { 0x0A, 0x12, 0xC3 }, new byte[] { 0x0B, 0x0B, 0x0B } })
-                {
-                    Assert.True(modulo.Pending());
+                var enviados = new System.Collections.Generic.List<byte[]>();
+                while (modulo.Pending())
                     using (var conexao = modulo.AcceptTcpClient())
+                    using (var recebido = new System.IO.MemoryStream())
                     {
                         conexao.ReceiveTimeout = 5000;
-                        var quadro = new byte[86];
-                        int lidos = 0, n;
-                        while (lidos < quadro.Length && (n = conexao.GetStream().Read(quadro, lidos, quadro.Length - lidos)) > 0)
-                            lidos += n;
-                        Assert.Equal(43, lidos);
-                        Assert.Equal(new byte[] { 0x00, 0x43, 0x00, 0x30 }.Concat(serial), quadro.Take(7));
-                        Assert.Equal(0x01, quadro[13]);
+                        conexao.GetStream().CopyTo(recebido); // until the screen closes its connection
+                        enviados.Add(recebido.ToArray());
                     }
-                }
+                return enviados;
             }
             finally
             {
                 modulo.Stop();
-                foreach (var d in new PRT_DispositivoDAO().RetornaListaDispositivosPorCliente(cliente)) new PRT_DispositivoDAO().Excluir(d);
-                foreach (var v in new PRT_VeiculoDAO().RetornaListaPorCliente(cliente)) new PRT_VeiculoDAO().Excluir(v);
+                foreach (var d in new PRT_DispositivoDAO().RetornaListaDispositivosPorCliente(pCliente)) new PRT_DispositivoDAO().Excluir(d);
+                foreach (var v in new PRT_VeiculoDAO().RetornaListaPorCliente(pCliente)) new PRT_VeiculoDAO().Excluir(v);
                 new PRT_ApartamentoDAO().Excluir(unidade);
                 new PRO_ModuloGuaritaDAO().Excluir(guarita);
             }
+        }
+
+        /// <summary>The code typed and saved with the module on receiver 1; "Deseja Enviar ao Módulo?" answered Yes.</summary>
+        private static void Salvar(frmDispositivoVeiculo pTela, string pCode)
+        {
+            Tela.Controle<TextEdit>(pTela, "txtCode").Text = pCode;
+            Tela.Controle<CheckEdit>(pTela, "ckUtilizaModuloGuarita").Checked = true;
+            Tela.Controle<CheckEdit>(pTela, "ckReceptor1").Checked = true;
+            var relogio = new Timer { Interval = 300 };
+            relogio.Tick += (s, e) =>
+            {
+                foreach (var aberta in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    aberta.DialogResult = aberta.Text == "Atenção" ? DialogResult.Yes : DialogResult.OK;
+            };
+            relogio.Start();
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Tela.Controle<SimpleButton>(pTela, "btnSalvar"), new object[] { EventArgs.Empty });
+            relogio.Stop();
+        }
+
+        /// <summary>A double click on the row.</summary>
+        private static void Abrir(frmDispositivoVeiculo pTela, int pLinha)
+        {
+            typeof(frmDispositivoVeiculo).GetMethod("gvDispositivo_RowClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(pTela, new object[] { null, new DevExpress.XtraGrid.Views.Grid.RowClickEventArgs(new DevExpress.Utils.DXMouseEventArgs(MouseButtons.Left, 2, 0, 0, 0), pLinha) });
         }
     }
 }

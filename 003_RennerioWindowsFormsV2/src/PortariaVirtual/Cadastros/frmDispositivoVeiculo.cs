@@ -341,6 +341,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                             }
                         }
                     }
+                    CodeDispDeleteAtualizar = null;
                     // The audit reads Dispositivo again, which returns the same DTO as D.
                     salvarAuditoriaSalvar(Dispositivo, string.Format(ResourceStrings.Tela_PortariaVirtual_Cadastros_DispositivoVeiculo, CodigoCliente), true);
 
