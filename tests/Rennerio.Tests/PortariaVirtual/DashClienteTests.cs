@@ -110,6 +110,59 @@ namespace Rennerio.Tests.PortariaVirtual
         }
 
         [Fact]
+        public void Rota_excluida_leva_os_equipamentos_associados()
+        {
+            const int cliente = 99861;
+            var rotaDAO = new PRO_RotaUniversalDAO();
+            var associaDAO = new PRO_AssociaRotaEquipamentoDAO();
+            var rota = rotaDAO.GravarOuAtualizar(new PRO_RotaUniversalDTO { CodigoCliente = cliente, NumeroRota = 1, Descricao = "MORADORES" });
+            associaDAO.GravarOuAtualizar(new PRO_AssociaRotaEquipamentoDTO { CodigoCliente = cliente, CodigoRota = rota.Codigo, CodigoEquipamento = 1,
+                TipoEquipamento = "Control ID - Terminal Biométrico", Descricao = "TERMINAL" });
+            try
+            {
+                // CONFIGURAÇÕES > ROTAS opens on route 1; EXCLUIR
+                using (var tela = new frmRotas(cliente))
+                {
+                    tela.Show();
+                    Tela.Clicar(tela, "btnExcluir");
+                }
+
+                Assert.Empty(rotaDAO.RetornaListaRotaPorCliente(cliente));
+                Assert.Empty(associaDAO.RetornaListaPorClienteRota(cliente, rota.Codigo));
+            }
+            finally
+            {
+                foreach (var a in associaDAO.RetornaListaPorClienteRota(cliente, rota.Codigo)) associaDAO.Excluir(a);
+                foreach (var r in rotaDAO.RetornaListaRotaPorCliente(cliente)) rotaDAO.Excluir(r);
+            }
+        }
+
+        [Fact]
+        public void Tag_sem_parar_sem_veiculo_e_pintada_como_na_tag_veicular()
+        {
+            const int cliente = 99871;
+            var dispositivoDAO = new PRT_DispositivoDAO();
+            dispositivoDAO.GravarOuAtualizar(new PRT_DispositivoDTO { CodigoCliente = cliente, NumeroApartamento = "101", Tipo = "CARTÃO (VEICULAR)", Marca = "S", Code = "123456" });
+            try
+            {
+                // ACESSO > DISPOSITIVOS > TAG SEM PARAR of unit 101: its tag has no vehicle
+                using (var tela = new frmDispositivoSemParar(new PRT_ApartamentoDTO { CodigoCliente = cliente, NumeroApartamento = "101" }, "TAG SEMPARAR", false))
+                {
+                    tela.Show();
+                    var grade = Tela.Controle<DevExpress.XtraGrid.GridControl>(tela, "gcDispositivo").Controls.OfType<DataGridView>().Single();
+                    System.Drawing.Color? fundo = null;
+                    grade.CellFormatting += (s, e) => { if (e.RowIndex == 0) fundo = e.CellStyle.BackColor; };
+                    grade.DrawToBitmap(new System.Drawing.Bitmap(grade.Width, grade.Height), grade.ClientRectangle);
+                    Assert.Equal(System.Drawing.Color.Orange, fundo);
+                }
+            }
+            finally
+            {
+                foreach (var d in dispositivoDAO.RetornaListaDispositivosPorCliente(cliente)) dispositivoDAO.Excluir(d);
+            }
+        }
+
+        [Fact]
         public void Controle_desbloqueado_volta_ao_modulo_guarita()
         {
             const int cliente = 99841;
