@@ -62,6 +62,25 @@ namespace Rennerio.Web.Tests.Api014
             }
         }
 
+        /// <summary>The older push (/Bravas, board found by its serial) stores the access as a passage of the board's client.</summary>
+        [Fact]
+        public void OlderPush_StoresThePassageWithTheClientOfTheBoard()
+        {
+            int cliente = mFixture.CodigoCliente + 17;
+            string serial = "BRV-" + cliente;
+            using (var db = new Banco())
+            {
+                db.PRO_PlacaBrava.Add(new PRO_PlacaBravaDTO { CodigoCliente = cliente, Descricao = "Bravas", DeviceID = serial });
+                db.SaveChanges();
+            }
+            var corpo = new { @event = new { type = "Acesso", name = "Credencial tag", user = "Ivo", date = "2031-02-04", time = "09:00:00", device = new { serialNumber = serial }, target = new { name = "Eclusa" } } };
+
+            Assert.Equal(HttpStatusCode.OK, mFixture.Client.PostAsync("/Bravas", new StringContent(JsonConvert.SerializeObject(corpo), Encoding.UTF8, "application/json")).Result.StatusCode);
+
+            using (var db = new Banco())
+                Assert.Equal(cliente, db.PRO_Passagem.Single(p => p.Leitora == serial).CodigoCliente);
+        }
+
         [Fact]
         public void ForcedDoorAlarm_OpensABreakInEvent()
         {

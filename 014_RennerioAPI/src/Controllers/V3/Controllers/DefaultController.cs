@@ -686,6 +686,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                 PRO_PassagemDTO passagem = new PRO_PassagemDTO();
 
                                 passagem.NomePessoa = evento.@event.user == "" ? evento.@event.name : evento.@event.user;
+                                passagem.CodigoCliente = placaBrava.CodigoCliente;
                                 passagem.TipoEquipamento = evento.@event.target.name;
 
                                 var data = evento.@event.date + " " + evento.@event.time;
