@@ -1070,11 +1070,12 @@ namespace Rennerio.Web.API.Controllers
                         double total1 = obj.Count <= 0 ? 0 : (obj.CountMaior * 100) / Convert.ToDouble(obj.Count);
                         String total = Convert.ToString(decimal.Round(Convert.ToDecimal(total1)) + "%");
                         obj.TotalPorCent = total;
+                        obj.Total = Convert.ToInt32(total1);
                         obj.Cliente = item.Descricao;
                         list.Add(obj);
                     }
 
-                    return Ok(list.OrderByDescending(o => o.TotalPorCent));
+                    return Ok(list.OrderByDescending(o => o.Total));
                 }
             }
             catch (Exception e)

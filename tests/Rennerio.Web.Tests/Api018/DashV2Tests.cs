@@ -51,6 +51,33 @@ namespace Rennerio.Web.Tests.Api018
             Assert.Equal(HttpStatusCode.Unauthorized, SlaPorCliente("OUTRO", chegada.Date, chegada.Date.AddDays(1)).StatusCode);
         }
 
+        /// <summary>RetornaPerdidasGrupo lists the monitoring groups by their share of lost calls, the highest first.</summary>
+        [Fact]
+        public void PerdidasGrupo_ListsTheGroupWithMoreLostCallsFirst()
+        {
+            int cliente = mFixture.CodigoCliente + 4;
+            var dia = new DateTime(2043, 1, 1).AddDays(cliente % 3000).AddHours(10);
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                foreach (var (grupo, perdidas, atendidas) in new[] { (cliente, 1, 1), (cliente + 1, 1, 0) })
+                {
+                    db.ADM_GrupoMonitoramento.Add(new ADM_GrupoMonitoramentoDTO { Codigo = grupo, Descricao = "MON " + grupo });
+                    db.ADM_AssociaClienteGrupoMonitoramento.Add(new ADM_AssociaClienteGrupoMonitoramentoDTO { CodigoGrupoMonitoramento = grupo, CodigoCliente = grupo });
+                    foreach (string observacoes in Enumerable.Repeat("LIGAÇÃO PERDIDA", perdidas).Concat(Enumerable.Repeat("LIGAÇÃO ATENDIDA", atendidas)))
+                        db.PRT_EventoFechado.Add(new PRT_EventoFechadoDTO { CodigoCliente = grupo, ContactID = "L110", DataHoraChegada = dia, DataHoraAtendimento = dia, Observacoes = observacoes, InfoLOG = "" });
+                }
+                db.SaveChanges();
+            }
+            var pedido = new HttpRequestMessage(HttpMethod.Get, "/dashboard/V2/RetornaPerdidasGrupo/");
+            pedido.Headers.Add("dataInicial", dia.ToString("yyyy-MM-dd"));
+            pedido.Headers.Add("dataFinal", dia.ToString("yyyy-MM-dd"));
+
+            var esperados = new[] { "MON " + (cliente + 1), "MON " + cliente };
+            var grupos = JArray.Parse(mFixture.Client.SendAsync(pedido).Result.Content.ReadAsStringAsync().Result).Select(g => (string)g["cliente"]).Where(esperados.Contains);
+
+            Assert.Equal(esperados, grupos.ToArray());
+        }
+
         /// <summary>The group's event count (RetornaEventosCount) gives each client of the group the closed events of
         /// that client, by Contact ID.</summary>
         [Fact]

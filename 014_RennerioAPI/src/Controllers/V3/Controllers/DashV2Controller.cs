@@ -1116,11 +1116,12 @@ namespace Rennerio.API.Controllers.V3.Controllers
                         string totalpercent = Convert.ToString(Decimal.Round(Convert.ToDecimal(tp)) + "%");
 
                         dado.TotalPorCent = totalpercent;
+                        dado.Total = Convert.ToInt32(tp);
                         dado.Cliente = item1.Descricao;
 
                         listaRetorno.Add(dado);
                     }
-                    return Ok(listaRetorno.OrderByDescending(o => o.TotalPorCent));
+                    return Ok(listaRetorno.OrderByDescending(o => o.Total));
                 }
             }
             catch (Exception e)
