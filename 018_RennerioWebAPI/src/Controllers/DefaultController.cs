@@ -476,6 +476,7 @@ namespace Rennerio.Web.API.Controllers
                             {
                                 PRO_PassagemDTO Passagem = new PRO_PassagemDTO();
                                 Passagem.NomePessoa = evento.@event.user == "" ? evento.@event.name : evento.@event.user;
+                                Passagem.CodigoCliente = Equipamento.CodigoCliente;
                                 Passagem.TipoEquipamento = evento.@event.target.name;
                                 string dataeHora = evento.@event.date + " " + evento.@event.time;
                                 Passagem.DataHora = Convert.ToDateTime(dataeHora);
