@@ -1,11 +1,13 @@
 using Rennerio.Classes;
 using Rennerio.DataAccess;
 using Rennerio.Framework.Intelbras;
+using Rennerio.Framework.Utils;
 using Rennerio.Tests.Forms;
 using Rennerio.WindowsForms.V2.Processador.Cadastros;
 using Rennerio.WindowsForms.V2.Processador.Conexoes;
 using Rennerio.WindowsForms.V2.Processador.Movimentacoes;
 using DevExpress.XtraEditors;
+using Newtonsoft.Json;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -13,6 +15,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using Xunit;
@@ -212,6 +215,71 @@ namespace Rennerio.Tests.Processador
                 Assert.EndsWith(":Sucesso", Tela.Clicar(tela, "btnSalvar").Single());
             }
             return central;
+        }
+
+        /// <summary>
+        /// The console as the Processador program runs it, opened once: its UDP command ports (7500, 7550) stay open
+        /// while it runs. Each call runs its Remote/MIP manager GerenciaConexaoRemote on its own thread, as
+        /// IniciarConexoes starts it, until the manager has connected pCentral.
+        /// </summary>
+        private static frmPrincipalOficial processador;
+
+        private static frmPrincipalOficial ConsoleProcessador(Central pCentral)
+        {
+            if (processador == null)
+            {
+                processador = new frmPrincipalOficial();
+                processador.Show();
+                typeof(frmPrincipalOficial).GetMethod("InicializaSocketUDP", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(processador, null);
+            }
+            typeof(frmPrincipalOficial).GetField("_telaFechada", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(processador, false);
+            new Thread((ThreadStart)Delegate.CreateDelegate(typeof(ThreadStart), processador, "GerenciaConexaoRemote")) { IsBackground = true }.Start();
+            Esperar(() => pCentral.Comandos("hab_desab_envio_eventos").Any());
+            return processador;
+        }
+
+        /// <summary>Ends the manager at its next pass and closes the connections it opened to this client's centrals.</summary>
+        private static void FecharConsole(frmPrincipalOficial pConsole)
+        {
+            typeof(frmPrincipalOficial).GetField("_telaFechada", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(pConsole, true);
+            foreach (var aux in ((List<frmPrincipalOficial.AuxExecucao>)typeof(frmPrincipalOficial).GetField("ListaEquipamentos", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pConsole)).Where(a => a.CodigoCliente == Cliente))
+                ((frmConexaoRemoteMIP)aux.Conexao).Fechar();
+        }
+
+        /// <summary>A command as a client of the Processador sends it: JSON in one datagram to port 7500.</summary>
+        private static void EnviarUDP(ComandoProcessador pComando)
+        {
+            using (var udp = new UdpClient())
+            {
+                byte[] dados = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(pComando));
+                udp.Send(dados, dados.Length, "127.0.0.1", 7500);
+            }
+        }
+
+        [Fact]
+        public void O_comando_UDP_ACIONAR_RELE_aciona_o_rele_na_central_que_o_console_conectou()
+        {
+            LimparCliente();
+            using (var central = new Central())
+            {
+                PRO_Int_Remote_MipDTO remote = CadastrarCentral(central.Porta);
+                frmPrincipalOficial console = ConsoleProcessador(central);
+                try
+                {
+                    EnviarUDP(new ComandoProcessador { Equipamento = "REMOTE", Comando = "ACIONAR RELE", CodigoCliente = Cliente, CodigoEquipamento = remote.Codigo, Parametro3 = "3", Parametro4 = "1" });
+                    Esperar(() => central.Pacotes().Any());
+
+                    // The relay command (0x18) of the device at address 3, relay 1.
+                    List<byte> pacote = central.Pacotes().Single();
+                    Assert.Equal(0x18, pacote[4]);
+                    Assert.Equal(new byte[] { 3, 1 }, pacote.Skip(21).Take(2));
+                }
+                finally
+                {
+                    FecharConsole(console);
+                    LimparCliente();
+                }
+            }
         }
 
         [Fact]

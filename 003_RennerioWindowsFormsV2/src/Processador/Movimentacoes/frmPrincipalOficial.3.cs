@@ -46,32 +46,32 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                             switch (comando.Equipamento)
                             {
                                 case "REMOTE":
-                                    var conexao = ConexoesAtivasRemoteMIP.Where(w => w.CodigoCliente == Convert.ToInt32(comando.CodigoCliente) && w.CodigoEquipamento == Convert.ToInt32(comando.CodigoEquipamento)).FirstOrDefault();
+                                    var conexao = ListaEquipamentos.Where(w => w.CodigoCliente == Convert.ToInt32(comando.CodigoCliente) && w.Tipo == "REMOTE" && w.Codigo == Convert.ToInt32(comando.CodigoEquipamento)).FirstOrDefault();
                                     if (conexao == null)
                                         break;
                                     switch (comando.Comando)
                                     {
                                         case "CAD. USUARIO":
-                                            ((frmConexaoRemoteMIP)conexao.Formulario).AcionarReleDispositivo(Convert.ToInt32(comando.Parametro3), Convert.ToInt32(comando.Parametro4));
+                                            ((frmConexaoRemoteMIP)conexao.Conexao).AcionarReleDispositivo(Convert.ToInt32(comando.Parametro3), Convert.ToInt32(comando.Parametro4));
                                             break;
                                         case "CAD. TEMPLATE":
-                                            ((frmConexaoRemoteMIP)conexao.Formulario).AcionarReleDispositivo(Convert.ToInt32(comando.Parametro3), Convert.ToInt32(comando.Parametro4));
+                                            ((frmConexaoRemoteMIP)conexao.Conexao).AcionarReleDispositivo(Convert.ToInt32(comando.Parametro3), Convert.ToInt32(comando.Parametro4));
                                             break;
                                         case "ACIONAR RELE":
-                                            ((frmConexaoRemoteMIP)conexao.Formulario).AcionarReleDispositivo(Convert.ToInt32(comando.Parametro3), Convert.ToInt32(comando.Parametro4));
+                                            ((frmConexaoRemoteMIP)conexao.Conexao).AcionarReleDispositivo(Convert.ToInt32(comando.Parametro3), Convert.ToInt32(comando.Parametro4));
                                             break;
                                         case "INICIA COLETA":
-                                            ((frmConexaoRemoteMIP)conexao.Formulario).ColetaRemota(Convert.ToInt32(comando.Parametro1));
+                                            ((frmConexaoRemoteMIP)conexao.Conexao).ColetaRemota(Convert.ToInt32(comando.Parametro1));
                                             break;
                                         case "STATUS COLETA":
                                             try
                                             {
                                                 RepostaColeta resposta = new RepostaColeta();
-                                                resposta.Status = ((frmConexaoRemoteMIP)conexao.Formulario).StatusAtualColeta;
+                                                resposta.Status = ((frmConexaoRemoteMIP)conexao.Conexao).StatusAtualColeta;
                                                 if(resposta.Status == "CONCLUIDA")                                                
-                                                    resposta.Biometria = ((frmConexaoRemoteMIP)conexao.Formulario).Biometria;
+                                                    resposta.Biometria = ((frmConexaoRemoteMIP)conexao.Conexao).Biometria;
                                                 else
-                                                    ((frmConexaoRemoteMIP)conexao.Formulario).StatusColeta();
+                                                    ((frmConexaoRemoteMIP)conexao.Conexao).StatusColeta();
                                                 var retorno = JsonConvert.SerializeObject(resposta);
                                             }
                                             catch
