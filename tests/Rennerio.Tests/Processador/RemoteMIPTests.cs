@@ -220,7 +220,7 @@ namespace Rennerio.Tests.Processador
         /// <summary>
         /// The console as the Processador program runs it, opened once: its UDP command ports (7500, 7550) stay open
         /// while it runs. Each call runs its Remote/MIP manager GerenciaConexaoRemote on its own thread, as
-        /// IniciarConexoes starts it, until the manager has connected pCentral.
+        /// IniciarConexoes starts it, until the manager has connected pCentral and subscribed to its events.
         /// </summary>
         private static frmPrincipalOficial processador;
 
@@ -234,7 +234,9 @@ namespace Rennerio.Tests.Processador
             }
             typeof(frmPrincipalOficial).GetField("_telaFechada", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(processador, false);
             new Thread((ThreadStart)Delegate.CreateDelegate(typeof(ThreadStart), processador, "GerenciaConexaoRemote")) { IsBackground = true }.Start();
-            Esperar(() => pCentral.Comandos("hab_desab_envio_eventos").Any());
+            // Subscribed at login and again by its keep-alive; then quiet once the central has answered.
+            Esperar(() => pCentral.Comandos("hab_desab_eventos_prot_sca").Count == 2);
+            Thread.Sleep(1000);
             return processador;
         }
 
@@ -273,6 +275,37 @@ namespace Rennerio.Tests.Processador
                     List<byte> pacote = central.Pacotes().Single();
                     Assert.Equal(0x18, pacote[4]);
                     Assert.Equal(new byte[] { 3, 1 }, pacote.Skip(21).Take(2));
+                }
+                finally
+                {
+                    FecharConsole(console);
+                    LimparCliente();
+                }
+            }
+        }
+
+        [Fact]
+        public void O_STATUS_COLETA_por_UDP_responde_na_porta_7555_o_estado_da_coleta_na_central()
+        {
+            LimparCliente();
+            using (var central = new Central())
+            using (var resposta = new UdpClient(new IPEndPoint(IPAddress.Loopback, 7555)))
+            {
+                // The central gives the capture started at a device (0x45/0x1F) its id.
+                central.RespostaPacote = p => p[4] == 0x45 && p[5] == 0x1F ? Remote.RetornaStringComTamanho("resp_prot_sca|tam:?|" + Quadro(0x0A, 0x45, new byte[] { 7, 0, 0, 0 }) + "|") : null;
+                PRO_Int_Remote_MipDTO remote = CadastrarCentral(central.Porta);
+                frmPrincipalOficial console = ConsoleProcessador(central);
+                try
+                {
+                    var comando = new ComandoProcessador { Equipamento = "REMOTE", Comando = "INICIA COLETA", CodigoCliente = Cliente, CodigoEquipamento = remote.Codigo, Parametro1 = "3" };
+                    EnviarUDP(comando);
+                    Esperar(() => central.Pacotes().Count(p => p[4] == 0x45) == 2);
+                    comando.Comando = "STATUS COLETA";
+                    EnviarUDP(comando);
+
+                    resposta.Client.ReceiveTimeout = 10000;
+                    IPEndPoint origem = null;
+                    Assert.Equal("INICIADA", JsonConvert.DeserializeObject<RepostaColeta>(Encoding.UTF8.GetString(resposta.Receive(ref origem))).Status);
                 }
                 finally
                 {

@@ -73,6 +73,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                                                 else
                                                     ((frmConexaoRemoteMIP)conexao.Conexao).StatusColeta();
                                                 var retorno = JsonConvert.SerializeObject(resposta);
+                                                var payload = Encoding.UTF8.GetBytes(retorno);
+                                                using (var socketRetorno = new UdpClient())
+                                                    socketRetorno.Send(payload, payload.Count(), recEP.Address.ToString(), 7555);
                                             }
                                             catch
                                             {
