@@ -108,6 +108,37 @@ namespace Rennerio.Tests.Processador
         }
 
         [Fact]
+        public void ATUALIZA_DATA_HORA_EM_MASSA_envia_a_hora_do_pc_aos_terminais_ControlID()
+        {
+            var pedidos = new List<string>();
+            using (var servidor = new ServidorHttpTeste((pedido, corpo) =>
+            {
+                lock (pedidos) pedidos.Add(pedido.Url.AbsolutePath + " " + corpo);
+                return (200, pedido.Url.AbsolutePath == "/login.fcgi" ? "{\"session\":\"s1\"}" : "{}", null);
+            }))
+            {
+                var terminal = new PRO_TerminalBiometricoDAO().GravarOuAtualizar(new PRO_TerminalBiometricoDTO { CodigoCliente = Cliente, Descricao = "CONTROLID DO CONSOLE", Modelo = "CONTROL ID - IDACCESS", HostIP = "127.0.0.1", Porta = servidor.Porta.ToString(), Usuario = "admin", Senha = "admin", StatusColeta = "" });
+                try
+                {
+                    using (var console = AbrirConsole())
+                    {
+                        typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(console, new object[] { new KeyEventArgs(Keys.F5) });
+                        Application.DoEvents();
+                        // "Será usado a hora do pc atual para atualizar. Ok?" answered Yes.
+                        Assert.Equal(new[] { "Atenção" }, Tela.Fechando(console, () => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Tela.Controle<Control>(console, "btnAtualizaDataHoraControlID"), new object[] { System.EventArgs.Empty }), f => { f.DialogResult = DialogResult.Yes; return f.Text; }));
+                    }
+                    var hora = Newtonsoft.Json.Linq.JObject.Parse(pedidos.Single(p => p.StartsWith("/set_system_time.fcgi")).Split(new[] { ' ' }, 2)[1]);
+                    Assert.Equal(System.DateTime.Now.Day, (int)hora["day"]);
+                    Assert.Equal(System.DateTime.Now.Year, (int)hora["year"]);
+                }
+                finally
+                {
+                    new PRO_TerminalBiometricoDAO().Excluir(terminal);
+                }
+            }
+        }
+
+        [Fact]
         public void As_configuracoes_do_terminal_Anviz_que_nao_responde_abrem_sem_conexao()
         {
             var terminal = new PRO_TerminalBiometricoDAO().GravarOuAtualizar(new PRO_TerminalBiometricoDTO { CodigoCliente = Cliente, Descricao = "ANVIZ DO CONSOLE", Modelo = "ANVIZ - T5", HostIP = "127.0.0.1", Porta = "5010", StatusColeta = "" });

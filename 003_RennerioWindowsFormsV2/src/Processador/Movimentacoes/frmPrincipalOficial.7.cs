@@ -698,6 +698,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 						{
 							try
 							{
+								using (Rennerio.Integracoes.ControlID.ConexaoControlIDStandAPI conexaoControlIDStandAPI = new Rennerio.Integracoes.ControlID.ConexaoControlIDStandAPI(item))
+									conexaoControlIDStandAPI.setDataHora(DateTime.Now);
 								// AtualizaDadosTerminalControlID catches its own errors and
 								// returns a summary, so this catch runs only for exceptions thrown
 								// outside its try.
