@@ -1,11 +1,13 @@
 using Rennerio.Classes;
 using Rennerio.DataAccess;
 using Rennerio.Framework.Intelbras;
+using Rennerio.Framework.Utils;
 using Rennerio.Tests.Forms;
 using Rennerio.WindowsForms.V2.Processador.Cadastros;
 using Rennerio.WindowsForms.V2.Processador.Conexoes;
 using Rennerio.WindowsForms.V2.Processador.Movimentacoes;
 using DevExpress.XtraEditors;
+using Newtonsoft.Json;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -13,6 +15,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using Xunit;
@@ -212,6 +215,104 @@ namespace Rennerio.Tests.Processador
                 Assert.EndsWith(":Sucesso", Tela.Clicar(tela, "btnSalvar").Single());
             }
             return central;
+        }
+
+        /// <summary>
+        /// The console as the Processador program runs it, opened once: its UDP command ports (7500, 7550) stay open
+        /// while it runs. Each call runs its Remote/MIP manager GerenciaConexaoRemote on its own thread, as
+        /// IniciarConexoes starts it, until the manager has connected pCentral and subscribed to its events.
+        /// </summary>
+        private static frmPrincipalOficial processador;
+
+        private static frmPrincipalOficial ConsoleProcessador(Central pCentral)
+        {
+            if (processador == null)
+            {
+                processador = new frmPrincipalOficial();
+                processador.Show();
+                typeof(frmPrincipalOficial).GetMethod("InicializaSocketUDP", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(processador, null);
+            }
+            typeof(frmPrincipalOficial).GetField("_telaFechada", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(processador, false);
+            new Thread((ThreadStart)Delegate.CreateDelegate(typeof(ThreadStart), processador, "GerenciaConexaoRemote")) { IsBackground = true }.Start();
+            // Subscribed at login and again by its keep-alive; then quiet once the central has answered.
+            Esperar(() => pCentral.Comandos("hab_desab_eventos_prot_sca").Count == 2);
+            Thread.Sleep(1000);
+            return processador;
+        }
+
+        /// <summary>Ends the manager at its next pass and closes the connections it opened to this client's centrals.</summary>
+        private static void FecharConsole(frmPrincipalOficial pConsole)
+        {
+            typeof(frmPrincipalOficial).GetField("_telaFechada", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(pConsole, true);
+            foreach (var aux in ((List<frmPrincipalOficial.AuxExecucao>)typeof(frmPrincipalOficial).GetField("ListaEquipamentos", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pConsole)).Where(a => a.CodigoCliente == Cliente))
+                ((frmConexaoRemoteMIP)aux.Conexao).Fechar();
+        }
+
+        /// <summary>A command as a client of the Processador sends it: JSON in one datagram to port 7500.</summary>
+        private static void EnviarUDP(ComandoProcessador pComando)
+        {
+            using (var udp = new UdpClient())
+            {
+                byte[] dados = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(pComando));
+                udp.Send(dados, dados.Length, "127.0.0.1", 7500);
+            }
+        }
+
+        [Fact]
+        public void O_comando_UDP_ACIONAR_RELE_aciona_o_rele_na_central_que_o_console_conectou()
+        {
+            LimparCliente();
+            using (var central = new Central())
+            {
+                PRO_Int_Remote_MipDTO remote = CadastrarCentral(central.Porta);
+                frmPrincipalOficial console = ConsoleProcessador(central);
+                try
+                {
+                    EnviarUDP(new ComandoProcessador { Equipamento = "REMOTE", Comando = "ACIONAR RELE", CodigoCliente = Cliente, CodigoEquipamento = remote.Codigo, Parametro3 = "3", Parametro4 = "1" });
+                    Esperar(() => central.Pacotes().Any());
+
+                    // The relay command (0x18) of the device at address 3, relay 1.
+                    List<byte> pacote = central.Pacotes().Single();
+                    Assert.Equal(0x18, pacote[4]);
+                    Assert.Equal(new byte[] { 3, 1 }, pacote.Skip(21).Take(2));
+                }
+                finally
+                {
+                    FecharConsole(console);
+                    LimparCliente();
+                }
+            }
+        }
+
+        [Fact]
+        public void O_STATUS_COLETA_por_UDP_responde_na_porta_7555_o_estado_da_coleta_na_central()
+        {
+            LimparCliente();
+            using (var central = new Central())
+            using (var resposta = new UdpClient(new IPEndPoint(IPAddress.Loopback, 7555)))
+            {
+                // The central gives the capture started at a device (0x45/0x1F) its id.
+                central.RespostaPacote = p => p[4] == 0x45 && p[5] == 0x1F ? Remote.RetornaStringComTamanho("resp_prot_sca|tam:?|" + Quadro(0x0A, 0x45, new byte[] { 7, 0, 0, 0 }) + "|") : null;
+                PRO_Int_Remote_MipDTO remote = CadastrarCentral(central.Porta);
+                frmPrincipalOficial console = ConsoleProcessador(central);
+                try
+                {
+                    var comando = new ComandoProcessador { Equipamento = "REMOTE", Comando = "INICIA COLETA", CodigoCliente = Cliente, CodigoEquipamento = remote.Codigo, Parametro1 = "3" };
+                    EnviarUDP(comando);
+                    Esperar(() => central.Pacotes().Count(p => p[4] == 0x45) == 2);
+                    comando.Comando = "STATUS COLETA";
+                    EnviarUDP(comando);
+
+                    resposta.Client.ReceiveTimeout = 10000;
+                    IPEndPoint origem = null;
+                    Assert.Equal("INICIADA", JsonConvert.DeserializeObject<RepostaColeta>(Encoding.UTF8.GetString(resposta.Receive(ref origem))).Status);
+                }
+                finally
+                {
+                    FecharConsole(console);
+                    LimparCliente();
+                }
+            }
         }
 
         [Fact]
