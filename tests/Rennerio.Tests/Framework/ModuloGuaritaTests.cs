@@ -161,15 +161,11 @@ namespace Rennerio.Tests.Framework
             Tela.Controle<TextEdit>(pTela, "txtCode").Text = pCode;
             Tela.Controle<CheckEdit>(pTela, "ckUtilizaModuloGuarita").Checked = true;
             Tela.Controle<CheckEdit>(pTela, "ckReceptor1").Checked = true;
-            var relogio = new Timer { Interval = 300 };
-            relogio.Tick += (s, e) =>
+            Tela.Clicar(pTela, "btnSalvar", aberta =>
             {
-                foreach (var aberta in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    aberta.DialogResult = aberta.Text == "Atenção" ? DialogResult.Yes : DialogResult.OK;
-            };
-            relogio.Start();
-            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Tela.Controle<SimpleButton>(pTela, "btnSalvar"), new object[] { EventArgs.Empty });
-            relogio.Stop();
+                aberta.DialogResult = aberta.Text == "Atenção" ? DialogResult.Yes : DialogResult.OK;
+                return aberta.Text;
+            });
         }
 
         /// <summary>A double click on the row.</summary>

@@ -86,8 +86,7 @@ namespace Rennerio.Tests.SuporteTecnico
                 using (var tela = new frmSincronizar(Cliente))
                 {
                     tela.Show();
-                    var relogio = Stopwatch.StartNew();
-                    while (!Tela.Controle<bool>(tela, "finalizouProcesso") && relogio.ElapsedMilliseconds < 20000) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    EsperarCarga(tela);
                     var pessoas = Tela.Controle<GridView>(tela, "gvPessoas");
                     int linha = Enumerable.Range(0, pessoas.RowCount).First(h => ((PRT_PessoaDTO)pessoas.GetRow(h)).CodigoPessoa == pessoa.CodigoPessoa);
                     Assert.Equal("CHEGA DEPOIS DAS 22H", pessoas.GetRowCellValue(linha, Tela.Controle<DevExpress.XtraGrid.Columns.GridColumn>(tela, "colObservacoes")));
@@ -140,8 +139,7 @@ namespace Rennerio.Tests.SuporteTecnico
                 using (var tela = new frmSincronizar(Cliente))
                 {
                     tela.Show();
-                    var relogio = Stopwatch.StartNew();
-                    while (!Tela.Controle<bool>(tela, "finalizouProcesso") && relogio.ElapsedMilliseconds < 20000) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    EsperarCarga(tela);
                     Tela.Controle<GridView>(tela, "gvPessoas").SelectAll();
                     Tela.Clicar(tela, "pbtnSincronizar");
                 }
@@ -178,6 +176,13 @@ namespace Rennerio.Tests.SuporteTecnico
                     lock (pUsuarios) pUsuarios.AddRange(pedido["values"].Cast<JObject>());
             }
             return (200, "{\"ids\":[11]}", null);
+        }
+
+        /// <summary>Waits for the screen's opening to bring the client's people into its list.</summary>
+        private static void EsperarCarga(frmSincronizar pTela)
+        {
+            var relogio = Stopwatch.StartNew();
+            while (!Tela.Controle<bool>(pTela, "finalizouProcesso") && relogio.ElapsedMilliseconds < 20000) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
         }
 
         /// <summary>A mouse click on the row's check box, as DataGridView takes it.</summary>
@@ -218,8 +223,7 @@ namespace Rennerio.Tests.SuporteTecnico
                 using (var tela = new frmSincronizar(Cliente))
                 {
                     tela.Show();
-                    var relogio = Stopwatch.StartNew();
-                    while (!Tela.Controle<bool>(tela, "finalizouProcesso") && relogio.ElapsedMilliseconds < 20000) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    EsperarCarga(tela);
                     Assert.True(Tela.Controle<DevExpress.XtraTab.XtraTabControl>(tela, "xtcPrincipal").Enabled);
 
                     var pessoas = Tela.Controle<GridView>(tela, "gvPessoas");

@@ -23,13 +23,20 @@ namespace Rennerio.Web.Tests.Api018
             mFixture = pFixture;
         }
 
-        [Fact]
-        public void Acionar_AHikvisionFacialReader_OpensItsDoorsAsTheOtherOpeningsDo()
+        /// <summary>A port of this machine on which nothing listens.</summary>
+        private static int PortaLivre()
         {
             var livre = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
             livre.Start();
             int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
             livre.Stop();
+            return porta;
+        }
+
+        [Fact]
+        public void Acionar_AHikvisionFacialReader_OpensItsDoorsAsTheOtherOpeningsDo()
+        {
+            int porta = PortaLivre();
             using (var leitor = new HttpListener())
             {
                 leitor.Prefixes.Add("http://127.0.0.1:" + porta + "/");
@@ -60,10 +67,7 @@ namespace Rennerio.Web.Tests.Api018
         [Fact]
         public void Acionar_ARemoteWithTheProcessadorClosed_AnswersSentAndStoresThePassageAs014Does()
         {
-            var livre = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
-            livre.Start();
-            int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
-            livre.Stop();
+            int porta = PortaLivre();
             using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
             {
                 db.ADM_Parametro.Add(new ADM_ParametroDTO { HostServidor = "127.0.0.1", PortaProcessador = porta.ToString() });
