@@ -115,6 +115,27 @@ namespace Rennerio.Tests.Framework
             Assert.Equal(43, enviados[2].Length);
         }
 
+        [Fact]
+        public void A_tag_nova_depois_de_um_EXCLUIR_que_a_deixou_no_modulo_nao_a_apaga()
+        {
+            var enviados = NaTagVeicular(99833, tela =>
+            {
+                Salvar(tela, "00FACE");
+                // The saved tag opened, EXCLUIR answering No to "Deseja excluir do Módulo?", then a new tag saved.
+                Abrir(tela, 0);
+                Tela.Clicar(tela, "btnExcluir", aberta =>
+                {
+                    aberta.DialogResult = aberta.Text == "Atenção" ? DialogResult.No : DialogResult.OK;
+                    return aberta.Text;
+                });
+                Salvar(tela, "88BB88");
+            });
+
+            Assert.Equal(2, enviados.Count);
+            Assert.Equal(43, enviados[1].Length);
+            Assert.Equal(new byte[] { 0x00, 0x43, 0x00, 0x30, 0x88, 0xBB, 0x88 }, enviados[1].Take(7));
+        }
+
         /// <summary>
         /// The dashboard's TAG VEICULAR screen of unit 101 of pCliente (its card has no facility), whose guard module is a
         /// listener here; a module whose screen left "Modo Cliente" unticked is reached on its second port. Returns what

@@ -409,6 +409,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                 // This branch is reached when ListaGuarita is null and nothing is deleted.
                 excluirAuditoriaErroFalha(D, string.Format(ResourceStrings.Tela_PortariaVirtual_Cadastros_DispositivoVeiculo, CodigoCliente), true);
             }
+            if (_dispositivo == null) CodeDispDeleteAtualizar = null;
         }
         private void gvDispositivo_RowClick(object sender, RowClickEventArgs e)
         {
