@@ -2210,7 +2210,7 @@ namespace Rennerio.Web.API.Controllers
                 using (var db = new DataAccess.DataAccess())
                 {
                     // Recupear os dados sempre da view
-                    var dado = db.PRT_PrevisaoVisitaSCond.ToList();
+                    var dado = db.PRT_PrevisaoVisitaSCond.Where(w => w.CodigoCliente == pIDAccount).ToList();
 
                     if (dado != null && dado.Count > 0)
                     {

@@ -120,6 +120,19 @@ namespace Rennerio.Web.Tests.Api018
         }
 
         [Fact]
+        public void GetVisitSchedules_ListsOnlyTheSchedulesOfTheAccount()
+        {
+            var agenda = new { data_inicio = "2026-12-20", hora_inicio = "08:00", unidade_id = "101", responsavel = "Ana", Visitante = new { nome = "Rita", sobrenome = "Lopes" } };
+            int nossa = (int)JObject.Parse(Enviar(HttpMethod.Post, $"/accounts/{mFixture.CodigoCliente}/visitschedule/", agenda).Content.ReadAsStringAsync().Result)["id"];
+            int outra = (int)JObject.Parse(Enviar(HttpMethod.Post, $"/accounts/{mFixture.CodigoCliente + 1}/visitschedule/", agenda).Content.ReadAsStringAsync().Result)["id"];
+
+            var lista = JArray.Parse(Enviar(HttpMethod.Get, $"/accounts/{mFixture.CodigoCliente}/visitschedule/").Content.ReadAsStringAsync().Result);
+
+            Assert.Contains(lista, a => (int)a["id"] == nossa);
+            Assert.DoesNotContain(lista, a => (int)a["id"] == outra);
+        }
+
+        [Fact]
         public void PutVisitSchedule_WithoutIdInTheBody_ChangesTheScheduleOfTheRoute()
         {
             string rota = $"/accounts/{mFixture.CodigoCliente}/visitschedule/";
