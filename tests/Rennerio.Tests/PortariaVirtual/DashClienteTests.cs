@@ -78,6 +78,30 @@ namespace Rennerio.Tests.PortariaVirtual
         }
 
         [Fact]
+        public void Veiculos_do_painel_de_cliente_cancelado_abrem_os_da_unidade_sem_salvar()
+        {
+            var unidadeDAO = new PRT_ApartamentoDAO();
+            var unidade = unidadeDAO.GravarOuAtualizar(new PRT_ApartamentoDTO { CodigoCliente = 99822, NumeroApartamento = "101" });
+            try
+            {
+                // the dashboard of a cancelled client (as the console opens it), VEICULOS, unit 101 picked
+                using (var painel = new WindowsForms.V2.PortariaVirtual.Movimentacoes.frmDashCliente(99822, true))
+                {
+                    var abertas = Tela.Clicar(painel, "tsmVeiculos", f =>
+                    {
+                        if (f is WindowsForms.V2.PortariaVirtual.Consultas.frmCApartamento picker) { picker.ApartamentoSelecionado = unidade; picker.DialogResult = DialogResult.OK; }
+                        return f.Text + ":" + (f is frmVeiculos ? Tela.Controle<SimpleButton>(f, "btnSalvar").Enabled.ToString() : "");
+                    });
+                    Assert.Equal("VEICULOS - UNIDADE: 101:False", abertas.Last());
+                }
+            }
+            finally
+            {
+                unidadeDAO.Excluir(unidade);
+            }
+        }
+
+        [Fact]
         public void Portao_excluido_leva_os_equipamentos_associados()
         {
             var clienteDAO = new PRT_ClienteDAO();

@@ -358,7 +358,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                 {
                     // ApartamentoSelecionado is read only after an OK result, so a cancelled pick
                     // never reaches the vehicle screen.
-                    using (frmVeiculos formVeiculos = new frmVeiculos(fCApartamento.ApartamentoSelecionado, this.Cancelado))
+                    using (frmVeiculos formVeiculos = new frmVeiculos(fCApartamento.ApartamentoSelecionado, this.Cancelado, false))
                     {
                         formVeiculos.ShowDialog();
                     }
