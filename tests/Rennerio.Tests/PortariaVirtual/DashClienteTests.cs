@@ -102,6 +102,20 @@ namespace Rennerio.Tests.PortariaVirtual
         }
 
         [Fact]
+        public void Facial_de_cliente_cancelado_nao_valida_faciais_depois_da_sincronia()
+        {
+            // ACESSO > FACIAL of a cancelled client's dashboard: the people are synchronised once it is shown
+            using (var tela = new frmPessoa(99823, true))
+            {
+                tela.Show();
+                var relogio = System.Diagnostics.Stopwatch.StartNew();
+                while (!Tela.Controle<bool>(tela, "finalizouProcesso") && relogio.ElapsedMilliseconds < 10000) Application.DoEvents();
+                Assert.True(Tela.Controle<GroupControl>(tela, "gpcPessoas").Enabled);
+                Assert.False(Tela.Controle<SimpleButton>(tela, "btnValidarFaciais").Enabled);
+            }
+        }
+
+        [Fact]
         public void Portao_excluido_leva_os_equipamentos_associados()
         {
             var clienteDAO = new PRT_ClienteDAO();

@@ -140,7 +140,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
 
             pnlPrincipal.Enabled = finalizouProcesso;
             gpcPessoas.Enabled = finalizouProcesso;  
-            btnValidarFaciais.Enabled = finalizouProcesso;
+            btnValidarFaciais.Enabled = finalizouProcesso && !Cancelado;
 
             finalizouProcesso = true;
         }
