@@ -554,6 +554,33 @@ namespace Rennerio.Tests.PortariaVirtual
             }
         }
 
+        [Fact]
+        public void O_despertador_da_mesa_diz_excluido_ao_excluir_o_alarme()
+        {
+            const int codigo = 99825;
+            var dao = new PRT_DespertadorDAO();
+            var alarme = dao.GravarOuAtualizar(new PRT_DespertadorDTO { CodigoCliente = codigo, Descricao = "RONDA PV", Hora = DateTime.Now, InicioVigencia = DateTime.Today, FimVigencia = DateTime.Today.AddDays(1), DataCadastro = DateTime.Now });
+            try
+            {
+                // as the desk's DESPERTADOR button opens it for the event's client; the alarm double-clicked in its list
+                using (var tela = new frmDespertador(codigo, (PRT_DespertadorDTO)null))
+                {
+                    tela.Show();
+                    var grade = Tela.Controle<GridView>(tela, "gvAlarmes");
+                    int linha = Enumerable.Range(0, grade.RowCount).First(h => ((PRT_DespertadorDTO)grade.GetRow(h)).Codigo == alarme.Codigo);
+                    typeof(frmDespertador).GetMethod("gvAlarmes_RowClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(tela, new object[] { grade, new RowClickEventArgs(new DXMouseEventArgs(MouseButtons.Left, 2, 0, 0, 0), linha) });
+                    Assert.Equal(new[] { "Atenção:Excluído com successo." }, Tela.Clicar(tela, "btnExcluir",
+                        aberta => aberta.Text + ":" + aberta.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(aberta)));
+                }
+                Assert.Null(dao.RetornarPorCodigo(alarme.Codigo));
+            }
+            finally
+            {
+                foreach (var restante in dao.RetornaListaPorCliente(codigo)) dao.Excluir(restante);
+            }
+        }
+
         /// <summary>The names the page's search button lists in frmCVisitante, which is then closed.</summary>
         private static string[] Pesquisados(frmTelaPrincipal pMesa, string pBotao)
         {

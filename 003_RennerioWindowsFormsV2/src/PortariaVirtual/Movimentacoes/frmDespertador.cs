@@ -147,7 +147,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
         private void btnExcluir_Click(object sender, EventArgs e)
         {
             if (_negocios.ExcluirDespertador())
-                DevExpress.XtraEditors.XtraMessageBox.Show("Salvo com successo.", "Atenção");
+                DevExpress.XtraEditors.XtraMessageBox.Show("Excluído com successo.", "Atenção");
             else
                 DevExpress.XtraEditors.XtraMessageBox.Show("Erro ao salvar.", "Atenção");
         }
