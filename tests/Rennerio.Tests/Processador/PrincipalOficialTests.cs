@@ -108,6 +108,33 @@ namespace Rennerio.Tests.Processador
         }
 
         [Fact]
+        public void A_aba_de_DVRs_Hikvision_pinta_o_DVR_pelo_seu_ultimo_recebimento()
+        {
+            // An Intelbras DVR heard just now and a Hikvision DVR silent for two days.
+            var intelbras = new PRT_DVRDAO().GravarOuAtualizar(new PRT_DVRDTO { CodigoCliente = Cliente, Descricao = "DVR INTELBRAS DO CONSOLE", Marca = "INTELBRAS", HostIP = "127.0.0.1", Porta = "37777", UltimoRecebimento = System.DateTime.Now });
+            var hikvision = new PRT_DVRDAO().GravarOuAtualizar(new PRT_DVRDTO { CodigoCliente = Cliente, Descricao = "DVR HIKVISION DO CONSOLE", Marca = "HIKVISION", HostIP = "127.0.0.1", Porta = "8000", UltimoRecebimento = System.DateTime.Now.AddDays(-2) });
+            try
+            {
+                using (var console = AbrirConsole())
+                {
+                    Application.DoEvents();
+                    var visao = Tela.Controle<GridView>(console, "gvEquipHikDVRs");
+                    int linha = Enumerable.Range(0, visao.RowCount).First(h => ((PRT_DVRDTO)visao.GetRow(h))?.Codigo == hikvision.Codigo);
+                    var grade = Tela.Controle<DevExpress.XtraGrid.GridControl>(console, "gcEquipHikDVRs").Controls.OfType<DataGridView>().Single();
+                    System.Drawing.Color? fundo = null;
+                    grade.CellFormatting += (s, e) => { if (e.RowIndex == linha) fundo = e.CellStyle.BackColor; };
+                    grade.DrawToBitmap(new System.Drawing.Bitmap(grade.Width, grade.Height), grade.ClientRectangle);
+                    Assert.Equal(System.Drawing.Color.Yellow.ToArgb(), fundo?.ToArgb());
+                }
+            }
+            finally
+            {
+                new PRT_DVRDAO().Excluir(intelbras);
+                new PRT_DVRDAO().Excluir(hikvision);
+            }
+        }
+
+        [Fact]
         public void ATUALIZA_DATA_HORA_EM_MASSA_envia_a_hora_do_pc_aos_terminais_ControlID()
         {
             var pedidos = new List<string>();

@@ -111,7 +111,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
         {
             if (e.RowHandle >= 0)
             {
-                PRT_DVRDTO dvr = (PRT_DVRDTO)gvEquipDVRs.GetRow(e.RowHandle);
+                PRT_DVRDTO dvr = (PRT_DVRDTO)((DevExpress.XtraGrid.Views.Grid.GridView)sender).GetRow(e.RowHandle);
                 if (dvr != null)
                 {
                     // DVRs have a single fixed window of 13 hours and no low-use exception.
