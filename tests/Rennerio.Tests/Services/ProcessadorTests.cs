@@ -216,6 +216,44 @@ namespace Rennerio.Tests.Services
             }
         }
 
+        [Fact]
+        public void ConexaoNiceModuloGuaritaServer_stores_the_biometric_passage_with_the_person_of_its_code()
+        {
+            string mac = "BIO" + cliente;
+            new PRO_ModuloGuaritaDAO().GravarOuAtualizar(new PRO_ModuloGuaritaDTO { CodigoCliente = cliente + 3, Descricao = "GUARITA", MacAddress = mac, DataCadastro = DateTime.Now, UltimoRecebimento = DateTime.Now });
+            var pessoa = new PRT_PessoaDAO().GravarOuAtualizar(new PRT_PessoaDTO { CodigoCliente = cliente + 3, Nome = "MORADOR DA DIGITAL", Unidade = "101" });
+            var servico = Servico("ConexaoNiceModuloGuaritaServer");
+            ((Rennerio.Negocios.Services.Processador.ConexaoNiceModuloGuaritaNegocios)Campo(servico, "_negocios").GetValue(servico)).Parametro.HostServidor = "127.0.0.1";
+            // A service stopped just before frees port 9050 at the next pass of its accept loop.
+            Thread.Sleep(1000);
+            Chamar(servico, "OnStart", new object[] { new string[0] });
+            try
+            {
+                // A valid passage read by the biometric receptor 1: the person's code in bytes 2 and 3.
+                using (var placa = Conectar(9050))
+                {
+                    var s = placa.GetStream();
+                    s.Write(Encoding.ASCII.GetBytes("@" + mac), 0, mac.Length + 1);
+                    Thread.Sleep(500);
+                    var frame = new byte[20];
+                    frame[1] = 0x04;
+                    byte[] dados = { 0x05, 0x00, (byte)(pessoa.CodigoPessoa >> 8), (byte)pessoa.CodigoPessoa, 0x10, 0x20, 0x30, 0x15, 0x01, 0x24, 0x50, 0, 0, 0, 0x00, 0 };
+                    Array.Copy(dados, 0, frame, 3, 16);
+                    s.Write(frame, 0, frame.Length);
+                    Thread.Sleep(2000);
+                }
+                var passagem = new PRO_PassagemDAO().RetornaPassagemPorClienteData(cliente + 3, DateTime.Now.AddMinutes(-5), DateTime.Now.AddMinutes(1)).Single();
+                Assert.Equal("BIOMETRIA", passagem.Tipo);
+                Assert.Equal(pessoa.CodigoPessoa, passagem.CodigoPessoa);
+                Assert.Equal("MORADOR DA DIGITAL", passagem.NomePessoa);
+            }
+            finally
+            {
+                Chamar(servico, "OnStop");
+                Thread.Sleep(1000);
+            }
+        }
+
         static TcpClient Conectar(int porta)
         {
             for (int i = 0; ; i++)

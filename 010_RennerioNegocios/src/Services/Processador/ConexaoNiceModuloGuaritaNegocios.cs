@@ -554,9 +554,6 @@ namespace Rennerio.Negocios.Services.Processador
                 pAcessoDTO.Bloco = "";
                 pAcessoDTO.Observacao = "";
 
-                // Every field is filled only inside this block, so a code-of-access match (type 5)
-                // leaves the passage blank even when a person is found, because that path never
-                // loads a device.
                 if (dispositivoDTO != null)
                 {
                     if (dispositivoDTO.NumeroApartamento != null)
@@ -570,6 +567,7 @@ namespace Rennerio.Negocios.Services.Processador
                         pAcessoDTO.Observacao = dispositivoDTO.Observacao;
                     if (dispositivoDTO.Tipo != null)
                         pAcessoDTO.Tipo = dispositivoDTO.Tipo;
+                }
 
                     if (pessoaDTO != null)
                     {
@@ -598,7 +596,6 @@ namespace Rennerio.Negocios.Services.Processador
                         pAcessoDTO.CodigoImagem = veiculoDTO.CodigoImagem;
                         pAcessoDTO.TipoResponsavel = "VEICULO";
                     }
-                }
             }
             catch (Exception ex)
             {
