@@ -117,6 +117,29 @@ namespace Rennerio.Web.Tests.Api014
             }
         }
 
+        /// <summary>A reservation the resident makes (POST User/MeusEventos) is stored in the resident's client and unit,
+        /// as the older app's CadastrarOuAtualizarReserva stores it, so the resident's list (GET User/MeusEventos) shows it.</summary>
+        [Fact]
+        public void MeusEventos_StoresTheReservationInTheResidentsUnit()
+        {
+            var morador = new APT_UsuarioDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = "401", NomeUsuario = "r" + Guid.NewGuid().ToString("N").Substring(0, 10), Nome = "R", Tipo = "COMUM", Token = Guid.NewGuid().ToString("N") };
+            using (var db = new Banco())
+            {
+                db.APT_Usuario.Add(morador);
+                db.SaveChanges();
+            }
+            var mensagem = new HttpRequestMessage(HttpMethod.Post, "/MobileAPI/User/MeusEventos/");
+            mensagem.Headers.Add("pTokenAPI", Api014Fixture.TokenMobileAPI);
+            mensagem.Headers.Add("pTokenUser", morador.Token);
+            mensagem.Content = new StringContent("{\"codigoArea\":0,\"descricaoArea\":\"Minha Unidade\",\"dataReserva\":\"2026-12-26T00:00:00\",\"horaInicial\":\"2026-12-26T14:00:00\",\"horaFinal\":\"2026-12-26T18:00:00\",\"observacao\":\"Aniversário\"}", System.Text.Encoding.UTF8, "application/json");
+            Assert.Equal(HttpStatusCode.OK, mFixture.Client.SendAsync(mensagem).Result.StatusCode);
+
+            var lista = Get("/MobileAPI/User/MeusEventos/", ("pTokenAPI", Api014Fixture.TokenMobileAPI), ("pTokenUser", morador.Token), ("pDataHoraInicial", "2026-12-20 00:00:00"), ("pDataHoraFinal", "2026-12-31 00:00:00"));
+
+            Assert.Equal(HttpStatusCode.OK, lista.StatusCode);
+            Assert.Equal("Aniversário", (string)JArray.Parse(lista.Content.ReadAsStringAsync().Result).Single()["observacao"]);
+        }
+
         /// <summary>The sindico's photo of an authorised person (Sindico/Autorizado/Imagem) is linked to the person
         /// (PRT_Pessoa) as well as to the authorised record, as the resident's own route links it.</summary>
         [Fact]

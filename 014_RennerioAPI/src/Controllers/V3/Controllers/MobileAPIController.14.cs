@@ -114,6 +114,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                 aprovarEvt = !validarAgenda; //  true para não validar;
                             }
 
+                            pReserva.CodigoCliente = usuario.CodigoCliente;
+                            pReserva.NumeroApartamento = usuario.NumeroApartamento;
                             pReserva.Aprovado = aprovarEvt;
                             pReserva.CodigoPeriodo = 0;
                             pReserva.Desaprovado = false;
