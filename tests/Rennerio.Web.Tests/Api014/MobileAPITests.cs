@@ -140,6 +140,44 @@ namespace Rennerio.Web.Tests.Api014
             Assert.Equal("Aniversário", (string)JArray.Parse(lista.Content.ReadAsStringAsync().Result).Single()["observacao"]);
         }
 
+        /// <summary>The resident's opening (Open/Acionador) of an Intelbras door phone, whose trigger the desktop stores as
+        /// "INTEL - PORT.", sends the door phone its unlock, as the desk's WebAPI/Open/Acionador does.</summary>
+        [Fact]
+        public void OpenAcionador_TheDesktopsIntelbrasDoorPhone_SendsItsUnlock()
+        {
+            int cliente = mFixture.CodigoCliente + 51;
+            var livre = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+            livre.Start();
+            int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
+            livre.Stop();
+            var morador = new APT_UsuarioDTO { CodigoCliente = cliente, NumeroApartamento = "12", NomeUsuario = "p" + Guid.NewGuid().ToString("N").Substring(0, 10), Nome = "P", Tipo = "COMUM", Token = Guid.NewGuid().ToString("N") };
+            var acionador = new PRT_AcionadorDTO { CodigoCliente = cliente, Descricao = "PORTA HALL", Modelo = "INTEL - PORT.", Rele = 1, HabilitaApp = true };
+            using (var db = new Banco())
+            {
+                var porteiro = new PRO_Int_PorteiroDTO { CodigoCliente = cliente, Descricao = "Porteiro hall", HostIP = "127.0.0.1", Porta = porta.ToString(), Usuario = "admin", Senha = "admin", SenhaAbertura = "1234", Modelo = "TVIP 300" };
+                db.PRT_Cliente.Add(new PRT_ClienteDTO { Codigo = cliente, RazaoSocial = "Cond. Hall", NomeFantasia = "Hall" });
+                db.APT_Usuario.Add(morador);
+                db.PRO_Int_Porteiro.Add(porteiro);
+                db.SaveChanges();
+                acionador.CodigoEquipamento = porteiro.Codigo;
+                db.PRT_Acionador.Add(acionador);
+                db.SaveChanges();
+            }
+            using (var aparelho = new HttpListener())
+            {
+                aparelho.Prefixes.Add("http://127.0.0.1:" + porta + "/");
+                aparelho.Start();
+                var pedido = aparelho.GetContextAsync();
+
+                var resposta = System.Threading.Tasks.Task.Run(() => Get("/MobileAPI/Open/Acionador/" + acionador.Codigo + "/", ("pTokenAPI", Api014Fixture.TokenMobileAPI), ("pTokenUser", morador.Token)));
+
+                Assert.True(pedido.Wait(TimeSpan.FromSeconds(10)));
+                Assert.Equal("/cgi-bin/ConfigManApp.com?key=F_LOCK&code=1234", pedido.Result.Request.RawUrl);
+                pedido.Result.Response.Close();
+                Assert.Equal(HttpStatusCode.OK, resposta.Result.StatusCode);
+            }
+        }
+
         /// <summary>The sindico's photo of an authorised person (Sindico/Autorizado/Imagem) is linked to the person
         /// (PRT_Pessoa) as well as to the authorised record, as the resident's own route links it.</summary>
         [Fact]

@@ -120,6 +120,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     }
 
                     case "INTEL - PORT":
+                    case "INTEL - PORT.":
                     {
                         var IntelPorteiroDTO = db.PRO_Int_Porteiro.SingleOrDefault(s => s.Codigo == pAcionadorDTO.CodigoEquipamento);
                         if (IntelPorteiroDTO != null)
