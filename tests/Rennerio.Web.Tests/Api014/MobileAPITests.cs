@@ -117,6 +117,67 @@ namespace Rennerio.Web.Tests.Api014
             }
         }
 
+        /// <summary>A reservation the resident makes (POST User/MeusEventos) is stored in the resident's client and unit,
+        /// as the older app's CadastrarOuAtualizarReserva stores it, so the resident's list (GET User/MeusEventos) shows it.</summary>
+        [Fact]
+        public void MeusEventos_StoresTheReservationInTheResidentsUnit()
+        {
+            var morador = new APT_UsuarioDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = "401", NomeUsuario = "r" + Guid.NewGuid().ToString("N").Substring(0, 10), Nome = "R", Tipo = "COMUM", Token = Guid.NewGuid().ToString("N") };
+            using (var db = new Banco())
+            {
+                db.APT_Usuario.Add(morador);
+                db.SaveChanges();
+            }
+            var mensagem = new HttpRequestMessage(HttpMethod.Post, "/MobileAPI/User/MeusEventos/");
+            mensagem.Headers.Add("pTokenAPI", Api014Fixture.TokenMobileAPI);
+            mensagem.Headers.Add("pTokenUser", morador.Token);
+            mensagem.Content = new StringContent("{\"codigoArea\":0,\"descricaoArea\":\"Minha Unidade\",\"dataReserva\":\"2026-12-26T00:00:00\",\"horaInicial\":\"2026-12-26T14:00:00\",\"horaFinal\":\"2026-12-26T18:00:00\",\"observacao\":\"Aniversário\"}", System.Text.Encoding.UTF8, "application/json");
+            Assert.Equal(HttpStatusCode.OK, mFixture.Client.SendAsync(mensagem).Result.StatusCode);
+
+            var lista = Get("/MobileAPI/User/MeusEventos/", ("pTokenAPI", Api014Fixture.TokenMobileAPI), ("pTokenUser", morador.Token), ("pDataHoraInicial", "2026-12-20 00:00:00"), ("pDataHoraFinal", "2026-12-31 00:00:00"));
+
+            Assert.Equal(HttpStatusCode.OK, lista.StatusCode);
+            Assert.Equal("Aniversário", (string)JArray.Parse(lista.Content.ReadAsStringAsync().Result).Single()["observacao"]);
+        }
+
+        /// <summary>The resident's opening (Open/Acionador) of an Intelbras door phone, whose trigger the desktop stores as
+        /// "INTEL - PORT.", sends the door phone its unlock, as the desk's WebAPI/Open/Acionador does.</summary>
+        [Fact]
+        public void OpenAcionador_TheDesktopsIntelbrasDoorPhone_SendsItsUnlock()
+        {
+            int cliente = mFixture.CodigoCliente + 51;
+            var livre = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+            livre.Start();
+            int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
+            livre.Stop();
+            var morador = new APT_UsuarioDTO { CodigoCliente = cliente, NumeroApartamento = "12", NomeUsuario = "p" + Guid.NewGuid().ToString("N").Substring(0, 10), Nome = "P", Tipo = "COMUM", Token = Guid.NewGuid().ToString("N") };
+            var acionador = new PRT_AcionadorDTO { CodigoCliente = cliente, Descricao = "PORTA HALL", Modelo = "INTEL - PORT.", Rele = 1, HabilitaApp = true };
+            using (var db = new Banco())
+            {
+                var porteiro = new PRO_Int_PorteiroDTO { CodigoCliente = cliente, Descricao = "Porteiro hall", HostIP = "127.0.0.1", Porta = porta.ToString(), Usuario = "admin", Senha = "admin", SenhaAbertura = "1234", Modelo = "TVIP 300" };
+                db.PRT_Cliente.Add(new PRT_ClienteDTO { Codigo = cliente, RazaoSocial = "Cond. Hall", NomeFantasia = "Hall" });
+                db.APT_Usuario.Add(morador);
+                db.PRO_Int_Porteiro.Add(porteiro);
+                db.SaveChanges();
+                acionador.CodigoEquipamento = porteiro.Codigo;
+                db.PRT_Acionador.Add(acionador);
+                db.SaveChanges();
+            }
+            using (var aparelho = new HttpListener())
+            {
+                aparelho.Prefixes.Add("http://127.0.0.1:" + porta + "/");
+                aparelho.Start();
+                var pedido = aparelho.GetContextAsync();
+
+                var resposta = System.Threading.Tasks.Task.Run(() => Get("/MobileAPI/Open/Acionador/" + acionador.Codigo + "/", ("pTokenAPI", Api014Fixture.TokenMobileAPI), ("pTokenUser", morador.Token)));
+
+                Assert.True(pedido.Wait(TimeSpan.FromSeconds(10)));
+                Assert.Equal("/cgi-bin/ConfigManApp.com?key=F_LOCK&code=1234", pedido.Result.Request.RawUrl);
+                pedido.Result.Response.Close();
+                Assert.Equal(HttpStatusCode.OK, resposta.Result.StatusCode);
+            }
+        }
+
         /// <summary>The sindico's photo of an authorised person (Sindico/Autorizado/Imagem) is linked to the person
         /// (PRT_Pessoa) as well as to the authorised record, as the resident's own route links it.</summary>
         [Fact]
