@@ -117,8 +117,7 @@ namespace Rennerio.DataAccess
                 {
                     query.And(a => a.CodigoCliente.IsIn(clientesCodigos));
                 }
-                // With no wildcard, this LIKE matches only a log equal to the exact text.
-                if (pFechadosAutomaticamente) query.And(x => x.InfoLOG.IsLike("EVENTO FECHADO AUTOMATICAMENTE"));
+                if (pFechadosAutomaticamente) query.And(x => x.InfoLOG.IsLike("EVENTO FECHADO AUTOMATICAMENTE", MatchMode.Anywhere));
                 var retorno = query.OrderBy(o => o.DataHoraChegada).Desc.List<PRT_EventoFechadoDTO>().ToList();
                 // The session is cleared here, not closed, so it stays available to later calls.
                 sessao.Clear();

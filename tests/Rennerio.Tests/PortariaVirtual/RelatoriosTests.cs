@@ -150,6 +150,28 @@ namespace Rennerio.Tests.PortariaVirtual
         }
 
         [Fact]
+        public void O_relatorio_de_eventos_com_fechados_automaticamente_lista_o_evento_que_o_processador_fechou()
+        {
+            DateTime dia = DateTime.Today.AddDays(-30);
+            var dao = new PRT_EventoFechadoDAO();
+            Func<string, PRT_EventoFechadoDTO> evento = info => dao.GravarOuAtualizar(new PRT_EventoFechadoDTO { CodigoCliente = 990977, ContactID = "E130", StatusEvento = "F", InfoLOG = info,
+                DataHoraGerouEvento = dia.AddHours(9), DataHoraChegada = dia.AddHours(9), DataHoraAtendimento = dia.AddHours(9), DataHoraFechamento = dia.AddHours(9) });
+            var automatico = evento("EVENTO FECHADO AUTOMATICAMENTE DEVIDO AO MONITORAMENTO ESTAR DESABILITADO.");
+            var atendido = evento("ATENDIDO PELO OPERADOR");
+            using (var tela = new frmEventos())
+            {
+                tela.Show();
+                Tela.Controle<DateEdit>(tela, "dtPeriodoEventosDataInicial").DateTime = dia;
+                Tela.Controle<DateEdit>(tela, "dtPeriodoEventosDataFinal").DateTime = dia;
+                Tela.Controle<CheckEdit>(tela, "ckEventosFechadosAutomaticamente").Checked = true;
+                Tela.Clicar(tela, "btnConsultarEventos");
+                var codigos = Tela.Controle<BindingSource>(tela, "BSHistoricoEventoDTO").Cast<PRT_EventoFechadoDTO>().Select(e => e.Codigo).ToList();
+                Assert.Contains(automatico.Codigo, codigos);
+                Assert.DoesNotContain(atendido.Codigo, codigos);
+            }
+        }
+
+        [Fact]
         public void O_relatorio_de_eventos_lista_o_evento_que_o_MongoTransfer_arquivou()
         {
             DateTime dia = DateTime.Today.AddDays(-100);
