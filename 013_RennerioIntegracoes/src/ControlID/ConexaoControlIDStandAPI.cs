@@ -656,8 +656,7 @@ namespace Rennerio.Integracoes.ControlID
             switch (obj)
             {
                 case "templates":
-                    var request_template = new RequestDeleteTemplatesObject(objeto, Convert.ToInt64(id));
-                    jsonPayload = JsonConvert.SerializeObject(request_template);
+                    jsonPayload = Rennerio.Framework.ControlID.TerminalBiometrico.UtilControlID.WebServices.ObjectsWS.Metodos.DestruirObjeto(obj, tipo, id.ToString());
                     break;
                 case "cards":
                     var request_card = new RequestDeleteCardsObject(objeto, Convert.ToInt64(id));

@@ -1,11 +1,16 @@
 using System.Linq;
+using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
+using Newtonsoft.Json.Linq;
 using Rennerio.Classes;
 using Rennerio.DataAccess;
+using Rennerio.Framework.Util;
 using Rennerio.Tests.Forms;
+using Rennerio.Tests.Integracoes;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros;
+using Rennerio.WindowsForms.V2.PortariaVirtual.Consultas;
 using Xunit;
 
 namespace Rennerio.Tests.PortariaVirtual
@@ -148,6 +153,46 @@ namespace Rennerio.Tests.PortariaVirtual
                 foreach (var r in residenteDAO.RetornaListaPorClienteApartamento(cliente, "101")) residenteDAO.Excluir(r);
                 foreach (var u in unidadeDAO.RetornarListaPorCodigoCliente(cliente)) unidadeDAO.Excluir(u);
                 foreach (var b in blocoDAO.RetornaListaPorCodigoCliente(cliente)) blocoDAO.Excluir(b);
+            }
+        }
+
+        [Fact]
+        public void A_coleta_ControlID_apaga_do_terminal_o_template_coletado_pelo_seu_id()
+        {
+            // TEMPLATE CONTROL ID of the dashboard: the terminal enrols the finger as its template 7; the screen keeps it and erases that template there.
+            var pessoa = new PRT_PessoaDTO { CodigoPessoa = 99807, CodigoCliente = 99807, Nome = "MORADOR COLETA", Unidade = "101" };
+            string apagado = null;
+            var dao = new PRT_TemplateDAO();
+            using (var terminal = new ServidorHttpTeste((pedido, corpo) =>
+            {
+                switch (pedido.Url.AbsolutePath)
+                {
+                    case "/login.fcgi": return (200, "{\"session\":\"s1\"}", null);
+                    case "/enroller_state.fcgi": return (200, "{\"enroller_state\":\"NORMAL_STATE\",\"last_enroll\":true,\"last_enroll_error\":\"UNKNOWN\"}", null);
+                    case "/load_objects.fcgi": return (200, "{\"templates\":[{\"id\":7,\"user_id\":99807,\"template\":\"QUJD\"}]}", null);
+                    case "/destroy_objects.fcgi": apagado = corpo; break;
+                }
+                return (200, "{}", null);
+            }))
+            try
+            {
+                using (var tela = new frmTemplate(pessoa, MarcasTermBiometrico.CONTROLID))
+                {
+                    Tela.Fechando(tela, tela.Show);
+                    Tela.Clicar(tela, "btnColetar", f =>
+                    {
+                        if (f is frmCBiometrico picker) { picker.TerminalSelecionado = new PRO_TerminalBiometricoDTO { CodigoCliente = 99807, HostIP = "127.0.0.1", Porta = terminal.Porta.ToString(), Usuario = "admin", Senha = "admin" }; picker.DialogResult = DialogResult.OK; }
+                        return f.Text;
+                    });
+                }
+                var onde = JObject.Parse(apagado)["where"]["templates"];
+                Assert.Equal(7, (int?)onde["id"]);
+                Assert.Null(onde["user_id"]);
+                Assert.Equal("QUJD", dao.RetornaListaTemplatePorPessoa(99807, "101", "CONTROLID", 99807).Single().Template);
+            }
+            finally
+            {
+                foreach (var t in dao.RetornaListaTemplatePorPessoa(99807, "101", "CONTROLID", 99807)) dao.Excluir(t);
             }
         }
     }
