@@ -30,7 +30,7 @@ namespace Rennerio.Tests.SuporteTecnico
                 pedidos.Add(rota + " " + corpo);
                 if (rota == "/load_objects.fcgi")
                     return (200, "{\"users\":[{\"id\":5,\"name\":\"COM FOTO\"},{\"id\":6,\"name\":\"SEM FOTO\"}]}", null);
-                return corpo.Contains("5") ? (200, "", null) : (404, "", null);
+                return pedido.QueryString["user_id"] == "5" ? (200, "", null) : (404, "", null);
             }))
             using (var tela = new frmObterImagens(new PRO_ControlID_FacialDTO { CodigoCliente = 99970, Host = "127.0.0.1", Porta = leitor.Porta.ToString(), Usuario = "admin", Senha = "admin" }))
             {

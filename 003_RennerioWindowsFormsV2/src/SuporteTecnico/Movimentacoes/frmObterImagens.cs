@@ -67,7 +67,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
                               userGrid.salt = user.salt;
                               // One extra request per user only to learn whether the terminal
                               // holds a face photo; any failure leaves Faces at its default.
-                              sucesso = control.comandosSS("user_get_image.fcgi", user.id.ToString());
+                              sucesso = control.ObterFotoUsuario(EnumComandos.UserGetImage, user.id.ToString()) != null;
                               if (sucesso)
                               {
                                   userGrid.Faces = 1;
