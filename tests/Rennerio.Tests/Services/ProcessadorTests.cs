@@ -175,53 +175,42 @@ namespace Rennerio.Tests.Services
         [Fact]
         public void ConexaoNiceModuloGuaritaServer_stores_the_passage_and_the_panic_event_a_board_sends_on_port_9050()
         {
-            string mac = "MAC" + cliente;
-            var modulo = new PRO_ModuloGuaritaDAO().GravarOuAtualizar(new PRO_ModuloGuaritaDTO { CodigoCliente = cliente, Descricao = "GUARITA", MacAddress = mac, DataCadastro = DateTime.Now, UltimoRecebimento = DateTime.Now });
-            var servico = Servico("ConexaoNiceModuloGuaritaServer");
-            var negocios = (Rennerio.Negocios.Services.Processador.ConexaoNiceModuloGuaritaNegocios)Campo(servico, "_negocios").GetValue(servico);
-            negocios.Parametro.HostServidor = "127.0.0.1";
-            Chamar(servico, "OnStart", new object[] { new string[0] });
-            try
-            {
-                // A board: announces its MAC, then sends a valid passage of tag 001-00002 on
-                // tag receptor 1 (BCD date 15/01/24 10:20:30).
-                using (var placa = Conectar(9050))
-                {
-                    var s = placa.GetStream();
-                    s.Write(Encoding.ASCII.GetBytes("@" + mac), 0, mac.Length + 1);
-                    Thread.Sleep(500);
-                    var frame = new byte[20];
-                    frame[1] = 0x04;
-                    byte[] dados = { 0x00, 0x01, 0x00, 0x02, 0x10, 0x20, 0x30, 0x15, 0x01, 0x24, 0x60, 0, 0, 0, 0x00, 0 };
-                    Array.Copy(dados, 0, frame, 3, 16);
-                    s.Write(frame, 0, frame.Length);
-                    Thread.Sleep(500);
-                    // The same tag's panic button.
-                    frame[3] = 0x90;
-                    s.Write(frame, 0, frame.Length);
-                    Thread.Sleep(2000);
-                }
-                var passagem = new PRO_PassagemDAO().RetornaPassagemPorClienteData(cliente, DateTime.Now.AddMinutes(-5), DateTime.Now.AddMinutes(1)).Single();
-                Assert.Equal(modulo.Codigo, passagem.CodigoEquipamento);
-                Assert.Equal("PASSAGEM", passagem.Evento);
-                Assert.Equal("001-00002", passagem.Serial);
-                // The board's date is day/month/year, read in the pt-BR culture the services run in (LANG=pt_BR.UTF-8).
-                Assert.Equal(new DateTime(2024, 1, 15, 10, 20, 30), passagem.DataHoraGerou);
-                var panico = new PRT_EventoDAO().ValidaExistenciaDoEventoEmAbertoSemLeitora(cliente, "E130");
-                Assert.NotNull(panico);
-            }
-            finally
-            {
-                Chamar(servico, "OnStop");
-            }
+            // A valid passage of tag 001-00002 on tag receptor 1 (BCD date 15/01/24 10:20:30), then the same tag's panic button.
+            byte[] passagemTag = { 0x00, 0x01, 0x00, 0x02, 0x10, 0x20, 0x30, 0x15, 0x01, 0x24, 0x60, 0, 0, 0, 0x00, 0 };
+            byte[] panicoTag = (byte[])passagemTag.Clone();
+            panicoTag[0] = 0x90;
+            var modulo = NaGuarita(cliente, "MAC" + cliente, passagemTag, panicoTag);
+
+            var passagem = new PRO_PassagemDAO().RetornaPassagemPorClienteData(cliente, DateTime.Now.AddMinutes(-5), DateTime.Now.AddMinutes(1)).Single();
+            Assert.Equal(modulo.Codigo, passagem.CodigoEquipamento);
+            Assert.Equal("PASSAGEM", passagem.Evento);
+            Assert.Equal("001-00002", passagem.Serial);
+            // The board's date is day/month/year, read in the pt-BR culture the services run in (LANG=pt_BR.UTF-8).
+            Assert.Equal(new DateTime(2024, 1, 15, 10, 20, 30), passagem.DataHoraGerou);
+            var panico = new PRT_EventoDAO().ValidaExistenciaDoEventoEmAbertoSemLeitora(cliente, "E130");
+            Assert.NotNull(panico);
         }
 
         [Fact]
         public void ConexaoNiceModuloGuaritaServer_stores_the_biometric_passage_with_the_person_of_its_code()
         {
-            string mac = "BIO" + cliente;
-            new PRO_ModuloGuaritaDAO().GravarOuAtualizar(new PRO_ModuloGuaritaDTO { CodigoCliente = cliente + 3, Descricao = "GUARITA", MacAddress = mac, DataCadastro = DateTime.Now, UltimoRecebimento = DateTime.Now });
             var pessoa = new PRT_PessoaDAO().GravarOuAtualizar(new PRT_PessoaDTO { CodigoCliente = cliente + 3, Nome = "MORADOR DA DIGITAL", Unidade = "101" });
+            // A valid passage read by the biometric receptor 1: the person's code in bytes 2 and 3.
+            NaGuarita(cliente + 3, "BIO" + cliente, new byte[] { 0x05, 0x00, (byte)(pessoa.CodigoPessoa >> 8), (byte)pessoa.CodigoPessoa, 0x10, 0x20, 0x30, 0x15, 0x01, 0x24, 0x50, 0, 0, 0, 0x00, 0 });
+
+            var passagem = new PRO_PassagemDAO().RetornaPassagemPorClienteData(cliente + 3, DateTime.Now.AddMinutes(-5), DateTime.Now.AddMinutes(1)).Single();
+            Assert.Equal("BIOMETRIA", passagem.Tipo);
+            Assert.Equal(pessoa.CodigoPessoa, passagem.CodigoPessoa);
+            Assert.Equal("MORADOR DA DIGITAL", passagem.NomePessoa);
+        }
+
+        /// <summary>
+        /// The guard-module server on port 9050 with a module of pCliente whose MAC is pMac; a board announces the MAC and
+        /// sends one 20-byte frame for each pDados (its 16 data bytes from byte 3). Returns the module.
+        /// </summary>
+        static PRO_ModuloGuaritaDTO NaGuarita(int pCliente, string pMac, params byte[][] pDados)
+        {
+            var modulo = new PRO_ModuloGuaritaDAO().GravarOuAtualizar(new PRO_ModuloGuaritaDTO { CodigoCliente = pCliente, Descricao = "GUARITA", MacAddress = pMac, DataCadastro = DateTime.Now, UltimoRecebimento = DateTime.Now });
             var servico = Servico("ConexaoNiceModuloGuaritaServer");
             ((Rennerio.Negocios.Services.Processador.ConexaoNiceModuloGuaritaNegocios)Campo(servico, "_negocios").GetValue(servico)).Parametro.HostServidor = "127.0.0.1";
             // A service stopped just before frees port 9050 at the next pass of its accept loop.
@@ -229,23 +218,21 @@ namespace Rennerio.Tests.Services
             Chamar(servico, "OnStart", new object[] { new string[0] });
             try
             {
-                // A valid passage read by the biometric receptor 1: the person's code in bytes 2 and 3.
                 using (var placa = Conectar(9050))
                 {
                     var s = placa.GetStream();
-                    s.Write(Encoding.ASCII.GetBytes("@" + mac), 0, mac.Length + 1);
-                    Thread.Sleep(500);
-                    var frame = new byte[20];
-                    frame[1] = 0x04;
-                    byte[] dados = { 0x05, 0x00, (byte)(pessoa.CodigoPessoa >> 8), (byte)pessoa.CodigoPessoa, 0x10, 0x20, 0x30, 0x15, 0x01, 0x24, 0x50, 0, 0, 0, 0x00, 0 };
-                    Array.Copy(dados, 0, frame, 3, 16);
-                    s.Write(frame, 0, frame.Length);
+                    s.Write(Encoding.ASCII.GetBytes("@" + pMac), 0, pMac.Length + 1);
+                    foreach (var dados in pDados)
+                    {
+                        Thread.Sleep(500);
+                        var frame = new byte[20];
+                        frame[1] = 0x04;
+                        Array.Copy(dados, 0, frame, 3, 16);
+                        s.Write(frame, 0, frame.Length);
+                    }
                     Thread.Sleep(2000);
                 }
-                var passagem = new PRO_PassagemDAO().RetornaPassagemPorClienteData(cliente + 3, DateTime.Now.AddMinutes(-5), DateTime.Now.AddMinutes(1)).Single();
-                Assert.Equal("BIOMETRIA", passagem.Tipo);
-                Assert.Equal(pessoa.CodigoPessoa, passagem.CodigoPessoa);
-                Assert.Equal("MORADOR DA DIGITAL", passagem.NomePessoa);
+                return modulo;
             }
             finally
             {
