@@ -254,6 +254,31 @@ namespace Rennerio.Tests.Processador
         }
 
         [Fact]
+        public void O_socket_excluido_nao_fica_na_tela_como_o_socket_em_edicao()
+        {
+            var descricao = "SOCKET " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var tela = new frmSocket())
+            {
+                tela.Show();
+                foreach (var nome in new[] { descricao + " A", descricao + " B" })
+                {
+                    tela.Socket.Descricao = nome;
+                    tela.Socket.HostIP = "127.0.0.1";
+                    Assert.EndsWith(":Sucesso", Tela.Clicar(tela, "btnSalvar").Single());
+                }
+                var visao = Tela.Controle<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "gvItens");
+                int linha = Enumerable.Range(0, visao.RowCount).Single(l => ((PRO_SocketDTO)visao.GetRow(l)).Descricao == descricao + " A");
+                visao.FocusedRowHandle = linha + 1; // B, then A: the operator moves to the socket A in the list
+                visao.FocusedRowHandle = linha;
+                int excluido = tela.Socket.Codigo;
+                Assert.Equal(descricao + " A", tela.Socket.Descricao);
+                Assert.Equal(new[] { "Atenção" }, Tela.Clicar(tela, "btnExcluir", f => { f.DialogResult = DialogResult.Yes; return f.Text; }));
+                Assert.DoesNotContain(new PRO_SocketDAO().RetornarTodos(), s => s.Codigo == excluido);
+                Assert.NotEqual(excluido, tela.Socket.Codigo); // as the serial's EXCLUIR, the editor leaves the deleted socket
+            }
+        }
+
+        [Fact]
         public void A_serial_salva_e_escolhida_na_lista_e_editada_na_mesma_linha()
         {
             var descricao = "SERIAL " + Guid.NewGuid().ToString("N").Substring(0, 8);

@@ -63,10 +63,10 @@ namespace Rennerio.Negocios.Processador.Cadastros
 
             try
             {
-                // Deletes the socket given as an argument, not View.Socket, and leaves the view's
-                // current record untouched.
+                // Deletes the socket given as an argument, not View.Socket.
                 new PRO_SocketDAO().Excluir(pSocket, base.UsuarioConectado.NomeUsuario, true, "CADASTRAR - SOCKET");
                 RetornaListaDeSockets();
+                View.Socket = null;
                 excluiu = true;
             }
             catch (Exception ex)
