@@ -205,6 +205,42 @@ namespace Rennerio.Tests.PortariaVirtual
         }
 
         [Fact]
+        public void O_log_de_uso_mostra_o_log_que_o_MongoTransfer_arquivou_na_hora_local_em_que_foi_gravado()
+        {
+            string fuso = Environment.GetEnvironmentVariable("TZ");
+            Environment.SetEnvironmentVariable("TZ", "America/Sao_Paulo");
+            TimeZoneInfo.ClearCachedData();
+            using (new frmLOG()) { }
+            var parametro = Rennerio.Negocios.Base.Logado._parametro;
+            bool antes = parametro.UtilizaTransferDadosMongo;
+            try
+            {
+                DateTime dia = DateTime.Today.AddDays(-20);
+                string texto = "LOG ARQUIVADO " + DateTime.Now.Ticks;
+                new ADM_LOGDAO().GravarOuAtualizar(new ADM_LOGDTO { Modulo = "RELATORIOS", NomeUsuario = "ARQUIVO", NomeTela = "LOG", Observacao = texto, DataHora = dia.AddHours(11) });
+                var servico = Activator.CreateInstance(typeof(Rennerio.Services.Processador.GeradorRonda).Assembly.GetType("Rennerio.Services.Processador.MongoTransfer"));
+                var privado = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                servico.GetType().GetField("database", privado).SetValue(servico, new MongoDB.Driver.MongoClient(Environment.GetEnvironmentVariable("RENNERIO_MONGO")).GetDatabase("RENNERIO"));
+                servico.GetType().GetMethod("TransferObjectsForMongo", privado).Invoke(servico, new object[] { new ADM_ParametroDTO() });
+                parametro.UtilizaTransferDadosMongo = true;
+                using (var tela = new frmLOG())
+                {
+                    tela.Show();
+                    Tela.Controle<DateEdit>(tela, "dtPeriodoLOGDataInicial").DateTime = dia;
+                    Tela.Controle<DateEdit>(tela, "dtPeriodoLOGDataFinal").DateTime = dia;
+                    Tela.Clicar(tela, "btnConsultarLOGs");
+                    Assert.Equal(new[] { dia.AddHours(11) }, Tela.Controle<BindingSource>(tela, "BSLogDTO").Cast<ADM_LOGDTO>().Where(l => l.Observacao == texto).Select(l => l.DataHora).ToArray());
+                }
+            }
+            finally
+            {
+                parametro.UtilizaTransferDadosMongo = antes;
+                Environment.SetEnvironmentVariable("TZ", fuso);
+                TimeZoneInfo.ClearCachedData();
+            }
+        }
+
+        [Fact]
         public void A_auditoria_lista_o_que_uma_tela_salvou()
         {
             const int cliente = 990975;

@@ -85,7 +85,7 @@ namespace Rennerio.Mongo.Classes
         public ADM_LOGDTO Convert(ADM_LOGDTO dto)
         {
             dto.Codigo        = this.Codigo;
-            dto.DataHora      = this.DataHora;
+            dto.DataHora      = this.DataHora.ToLocalTime();
             dto.Modulo        = this.Modulo;
             dto.NomeUsuario   = this.NomeUsuario;
             dto.NomeTela      = this.NomeTela;
