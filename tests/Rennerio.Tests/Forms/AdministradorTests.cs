@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Rennerio.Classes;
@@ -161,9 +160,8 @@ namespace Rennerio.Tests.Forms
                 {
                     tela.Show();
                     tela.Perfil = perfil;
-                    // the box's text (Mono's MessageBoxForm keeps it in msgbox_text) is the profile screen's own
-                    Assert.Equal(new[] { "SUCESSO:PERFIL EXCLUIDO COM SUCESSO." }, Tela.Clicar(tela, "btnExcluir",
-                        aberta => aberta.Text + ":" + aberta.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(aberta)));
+                    // the box's text is the profile screen's own
+                    Assert.Equal(new[] { "SUCESSO:PERFIL EXCLUIDO COM SUCESSO." }, Tela.Clicar(tela, "btnExcluir", Tela.Mensagem));
                 }
                 Assert.Null(perfilDAO.RetornarPorCodigo(perfil.Codigo));
             }

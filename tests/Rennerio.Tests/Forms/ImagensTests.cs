@@ -28,11 +28,11 @@ namespace Rennerio.Tests.Forms
         {
             ComDVRAberto("HIKVISION", (tela, grade) =>
             {
-                // The message box's text (Mono's MessageBoxForm keeps it in msgbox_text) is read before it is closed.
+                // The message box's text is read before it is closed.
                 var textos = Tela.Fechando(tela, () =>
                     typeof(frmPrincipal).GetMethod("gvDVRs_RowClick", BindingFlags.NonPublic | BindingFlags.Instance)
                         .Invoke(tela, new object[] { grade, new RowClickEventArgs(new DXMouseEventArgs(MouseButtons.Left, 1, 0, 0, 0), grade.FocusedRowHandle) }),
-                    aberta => aberta.Text + ":" + aberta.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(aberta));
+                    Tela.Mensagem);
 
                 // The Hikvision stand-in refuses every login with NET_DVR_NETWORK_FAIL_CONNECT (7).
                 Assert.Equal(new[] { "Erro ao efetuar login no DVR.:7" }, textos);

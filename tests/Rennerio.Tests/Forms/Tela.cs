@@ -27,6 +27,12 @@ namespace Rennerio.Tests.Forms
             }, pDescreve);
         }
 
+        /// <summary>A message box as caption:text (Mono's MessageBoxForm keeps its text in msgbox_text), to describe dialogs.</summary>
+        public static string Mensagem(Form pAberta)
+        {
+            return pAberta.Text + ":" + pAberta.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(pAberta);
+        }
+
         /// <summary>
         /// Runs pAcao, closing the dialogs it opens over pTela (or over nothing); each is listed as pDescreve gives it
         /// (by default its type and caption).

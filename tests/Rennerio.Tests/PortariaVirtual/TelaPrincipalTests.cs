@@ -570,8 +570,7 @@ namespace Rennerio.Tests.PortariaVirtual
                     int linha = Enumerable.Range(0, grade.RowCount).First(h => ((PRT_DespertadorDTO)grade.GetRow(h)).Codigo == alarme.Codigo);
                     typeof(frmDespertador).GetMethod("gvAlarmes_RowClick", BindingFlags.NonPublic | BindingFlags.Instance)
                         .Invoke(tela, new object[] { grade, new RowClickEventArgs(new DXMouseEventArgs(MouseButtons.Left, 2, 0, 0, 0), linha) });
-                    Assert.Equal(new[] { "Atenção:Excluído com successo." }, Tela.Clicar(tela, "btnExcluir",
-                        aberta => aberta.Text + ":" + aberta.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(aberta)));
+                    Assert.Equal(new[] { "Atenção:Excluído com successo." }, Tela.Clicar(tela, "btnExcluir", Tela.Mensagem));
                 }
                 Assert.Null(dao.RetornarPorCodigo(alarme.Codigo));
             }
