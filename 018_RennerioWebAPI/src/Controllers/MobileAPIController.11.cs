@@ -434,14 +434,13 @@ namespace Rennerio.Web.API.Controllers
                         // that weekday.
                         if (vValidacao)
                         {
-                            // An existing booking counts as a clash only when the new start or the
-                            // new end falls strictly inside it, so shared endpoints never clash
+                            // An existing booking clashes when it starts before the new one ends
+                            // and ends after it starts, so the same or an enclosing slot clashes
                             // and back-to-back bookings are allowed. The time filter runs in the
                             // database; the area filter runs in memory after ToList, and
                             // CodigoArea > 0 means bookings with area 0 never clash with anything.
                             var existente = _context.APT_ReservaAreaComum.Where(w => w.CodigoCliente == usuario.CodigoCliente
-                                    && ((w.HoraInicial < pReserva.HoraInicial && w.HoraFinal > pReserva.HoraInicial)
-                                    || (w.HoraInicial < pReserva.HoraFinal && w.HoraFinal > pReserva.HoraFinal))).ToList().Where(w => w.CodigoArea > 0 && w.CodigoArea == pReserva.CodigoArea).ToList();
+                                    && w.HoraInicial < pReserva.HoraFinal && w.HoraFinal > pReserva.HoraInicial).ToList().Where(w => w.CodigoArea > 0 && w.CodigoArea == pReserva.CodigoArea).ToList();
 
                             // A single clashing booking in the same area is enough to reject the
                             // new one.

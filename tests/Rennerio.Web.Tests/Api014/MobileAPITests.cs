@@ -117,27 +117,56 @@ namespace Rennerio.Web.Tests.Api014
             }
         }
 
-        /// <summary>A reservation the resident makes (POST User/MeusEventos) is stored in the resident's client and unit,
-        /// as the older app's CadastrarOuAtualizarReserva stores it, so the resident's list (GET User/MeusEventos) shows it.</summary>
-        [Fact]
-        public void MeusEventos_StoresTheReservationInTheResidentsUnit()
+        private APT_UsuarioDTO NovoMoradorComToken(string pUnidade)
         {
-            var morador = new APT_UsuarioDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = "401", NomeUsuario = "r" + Guid.NewGuid().ToString("N").Substring(0, 10), Nome = "R", Tipo = "COMUM", Token = Guid.NewGuid().ToString("N") };
+            var morador = new APT_UsuarioDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = pUnidade, NomeUsuario = "r" + Guid.NewGuid().ToString("N").Substring(0, 10), Nome = "R", Tipo = "COMUM", Token = Guid.NewGuid().ToString("N") };
             using (var db = new Banco())
             {
                 db.APT_Usuario.Add(morador);
                 db.SaveChanges();
             }
+            return morador;
+        }
+
+        private HttpStatusCode Reservar(string pTokenUser, int pCodigoArea, string pInicio, string pFim)
+        {
             var mensagem = new HttpRequestMessage(HttpMethod.Post, "/MobileAPI/User/MeusEventos/");
             mensagem.Headers.Add("pTokenAPI", Api014Fixture.TokenMobileAPI);
-            mensagem.Headers.Add("pTokenUser", morador.Token);
-            mensagem.Content = new StringContent("{\"codigoArea\":0,\"descricaoArea\":\"Minha Unidade\",\"dataReserva\":\"2026-12-26T00:00:00\",\"horaInicial\":\"2026-12-26T14:00:00\",\"horaFinal\":\"2026-12-26T18:00:00\",\"observacao\":\"Aniversário\"}", System.Text.Encoding.UTF8, "application/json");
-            Assert.Equal(HttpStatusCode.OK, mFixture.Client.SendAsync(mensagem).Result.StatusCode);
+            mensagem.Headers.Add("pTokenUser", pTokenUser);
+            mensagem.Content = new StringContent("{\"codigoArea\":" + pCodigoArea + ",\"descricaoArea\":\"Minha Unidade\",\"dataReserva\":\"2026-12-26T00:00:00\",\"horaInicial\":\"2026-12-26T" + pInicio + ":00\",\"horaFinal\":\"2026-12-26T" + pFim + ":00\",\"observacao\":\"Aniversário\"}", System.Text.Encoding.UTF8, "application/json");
+            return mFixture.Client.SendAsync(mensagem).Result.StatusCode;
+        }
+
+        /// <summary>A reservation the resident makes (POST User/MeusEventos) is stored in the resident's client and unit,
+        /// as the older app's CadastrarOuAtualizarReserva stores it, so the resident's list (GET User/MeusEventos) shows it.</summary>
+        [Fact]
+        public void MeusEventos_StoresTheReservationInTheResidentsUnit()
+        {
+            var morador = NovoMoradorComToken("401");
+            Assert.Equal(HttpStatusCode.OK, Reservar(morador.Token, 0, "14:00", "18:00"));
 
             var lista = Get("/MobileAPI/User/MeusEventos/", ("pTokenAPI", Api014Fixture.TokenMobileAPI), ("pTokenUser", morador.Token), ("pDataHoraInicial", "2026-12-20 00:00:00"), ("pDataHoraFinal", "2026-12-31 00:00:00"));
 
             Assert.Equal(HttpStatusCode.OK, lista.StatusCode);
             Assert.Equal("Aniversário", (string)JArray.Parse(lista.Content.ReadAsStringAsync().Result).Single()["observacao"]);
+        }
+
+        /// <summary>A common area's booking clashes with one that starts before it ends and ends after it starts: the same
+        /// slot and an enclosing slot are refused and not stored, a back-to-back booking is stored.</summary>
+        [Fact]
+        public void MeusEventos_RefusesTheSameOrAnEnclosingSlotOfTheArea_AndTakesTheNextSlot()
+        {
+            int area = new Random().Next(1000, 9999);
+            Assert.Equal(HttpStatusCode.OK, Reservar(NovoMoradorComToken("402").Token, area, "14:00", "18:00"));
+            string outro = NovoMoradorComToken("403").Token;
+
+            Assert.Equal(HttpStatusCode.BadRequest, Reservar(outro, area, "14:00", "18:00"));
+            Assert.Equal(HttpStatusCode.BadRequest, Reservar(outro, area, "13:00", "19:00"));
+            Assert.Equal(HttpStatusCode.OK, Reservar(outro, area, "18:00", "20:00"));
+            using (var db = new Banco())
+            {
+                Assert.Equal(2, db.APT_ReservaAreaComum.Count(r => r.CodigoArea == area));
+            }
         }
 
         /// <summary>The resident's opening (Open/Acionador) of an Intelbras door phone, whose trigger the desktop stores as

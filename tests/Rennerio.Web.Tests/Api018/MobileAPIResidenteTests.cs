@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text;
@@ -11,7 +12,7 @@ namespace Rennerio.Web.Tests.Api018
 {
     /// <summary>
     /// The unit's key words of the resident app (MobileAPI/Unidade/PalavraChave), which only 018
-    /// has: the user is found by pTokenUser.
+    /// has, and the resident's common-area bookings (User/MeusEventos): the user is found by pTokenUser.
     /// </summary>
     [Collection("Api018")]
     public class MobileAPIResidenteTests
@@ -60,6 +61,38 @@ namespace Rennerio.Web.Tests.Api018
             var resposta = Enviar(HttpMethod.Post, Guid.NewGuid().ToString("N"), new { SenhaDeltaOmega = "1", ContraSenhaDeltaOmega = "2" });
 
             Assert.Equal(HttpStatusCode.NoContent, resposta.StatusCode);
+        }
+
+        private HttpStatusCode Reservar(string pTokenUser, int pCodigoArea, string pInicio, string pFim)
+        {
+            var mensagem = new HttpRequestMessage(HttpMethod.Post, "/MobileAPI/User/MeusEventos/");
+            mensagem.Headers.Add("pTokenAPI", Api018Fixture.TokenMobileAPI);
+            mensagem.Headers.Add("pTokenUser", pTokenUser);
+            mensagem.Content = new StringContent(JsonConvert.SerializeObject(new { CodigoArea = pCodigoArea, DataReserva = "2026-12-26T00:00:00", HoraInicial = "2026-12-26T" + pInicio + ":00", HoraFinal = "2026-12-26T" + pFim + ":00" }), Encoding.UTF8, "application/json");
+            return mFixture.Client.SendAsync(mensagem).Result.StatusCode;
+        }
+
+        /// <summary>A common area's booking (User/MeusEventos) clashes with one that starts before it ends and ends after it
+        /// starts: the same slot and an enclosing slot are refused and not stored, a back-to-back booking is stored.</summary>
+        [Fact]
+        public void MeusEventos_RefusesTheSameOrAnEnclosingSlotOfTheArea_AndTakesTheNextSlot()
+        {
+            string token = Guid.NewGuid().ToString("N");
+            int area = new Random().Next(1000, 9999);
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                db.APT_Usuario.Add(new APT_UsuarioDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = "402", Token = token, Nome = "Rui" });
+                db.SaveChanges();
+            }
+
+            Assert.Equal(HttpStatusCode.OK, Reservar(token, area, "14:00", "18:00"));
+            Assert.Equal(HttpStatusCode.BadRequest, Reservar(token, area, "14:00", "18:00"));
+            Assert.Equal(HttpStatusCode.BadRequest, Reservar(token, area, "13:00", "19:00"));
+            Assert.Equal(HttpStatusCode.OK, Reservar(token, area, "18:00", "20:00"));
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                Assert.Equal(2, db.APT_ReservaAreaComum.Count(r => r.CodigoArea == area));
+            }
         }
     }
 }

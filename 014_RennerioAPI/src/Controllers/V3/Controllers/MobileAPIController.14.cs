@@ -92,8 +92,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                         {
                             var listaeventos = dao.APT_ReservaAreaComum.Where(w =>
                                 w.CodigoCliente == usuario.CodigoCliente && (
-                                   (w.HoraInicial < pReserva.HoraInicial && w.HoraFinal > pReserva.HoraInicial) ||
-                                   (w.HoraInicial < pReserva.HoraFinal && w.HoraFinal > pReserva.HoraFinal)
+                                   w.HoraInicial < pReserva.HoraFinal && w.HoraFinal > pReserva.HoraInicial
                                    )).ToList();
 
                             listaeventos = listaeventos.Where(w => w.CodigoArea > 0 && w.CodigoArea == pReserva.CodigoArea).ToList();
