@@ -86,6 +86,7 @@ namespace Rennerio.Web.API.Controllers
                         }
                         break;
                     case "INTEL - PORT":
+                    case "INTEL - PORT.":
                         PRO_Int_PorteiroDTO porteiroDTO = new PRO_Int_PorteiroDTO();
                         porteiroDTO = db.PRO_Int_Porteiro.
                                 SingleOrDefault(s => s.Codigo == pAcionadorDTO.CodigoEquipamento);

@@ -94,5 +94,44 @@ namespace Rennerio.Web.Tests.Api018
                 Assert.Equal(2, db.APT_ReservaAreaComum.Count(r => r.CodigoArea == area));
             }
         }
+
+        /// <summary>The resident's opening (Open/Acionador) of an Intelbras door phone, whose trigger the desktop stores as
+        /// "INTEL - PORT.", sends the door phone its unlock, as 018's WebAPI/Open/Acionador and 014's route do.</summary>
+        [Fact]
+        public void OpenAcionador_TheDesktopsIntelbrasDoorPhone_SendsItsUnlock()
+        {
+            var livre = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+            livre.Start();
+            int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
+            livre.Stop();
+            var morador = new APT_UsuarioDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = "12", Nome = "P", Token = Guid.NewGuid().ToString("N") };
+            var acionador = new PRT_AcionadorDTO { CodigoCliente = mFixture.CodigoCliente, Descricao = "PORTA HALL", Modelo = "INTEL - PORT.", Rele = 1, HabilitaApp = true };
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                var porteiro = new PRO_Int_PorteiroDTO { CodigoCliente = mFixture.CodigoCliente, Descricao = "Porteiro hall", HostIP = "127.0.0.1", Porta = porta.ToString(), Usuario = "admin", Senha = "admin", SenhaAbertura = "1234", Modelo = "TVIP 300" };
+                db.APT_Usuario.Add(morador);
+                db.PRO_Int_Porteiro.Add(porteiro);
+                db.SaveChanges();
+                acionador.CodigoEquipamento = porteiro.Codigo;
+                db.PRT_Acionador.Add(acionador);
+                db.SaveChanges();
+            }
+            using (var aparelho = new HttpListener())
+            {
+                aparelho.Prefixes.Add("http://127.0.0.1:" + porta + "/");
+                aparelho.Start();
+                var pedido = aparelho.GetContextAsync();
+                var mensagem = new HttpRequestMessage(HttpMethod.Get, "/MobileAPI/Open/Acionador/" + acionador.Codigo + "/");
+                mensagem.Headers.Add("pTokenAPI", Api018Fixture.TokenMobileAPI);
+                mensagem.Headers.Add("pTokenUser", morador.Token);
+
+                var resposta = System.Threading.Tasks.Task.Run(() => mFixture.Client.SendAsync(mensagem).Result);
+
+                Assert.True(pedido.Wait(TimeSpan.FromSeconds(10)));
+                Assert.Equal("/cgi-bin/ConfigManApp.com?key=F_LOCK&code=1234", pedido.Result.Request.RawUrl);
+                pedido.Result.Response.Close();
+                Assert.Equal(HttpStatusCode.OK, resposta.Result.StatusCode);
+            }
+        }
     }
 }
