@@ -419,7 +419,7 @@ namespace Rennerio.Web.API.Controllers
 
                             if (codigoAcionador > 0)
                             {
-                                PRT_AcionadorDTO acionador = db.PRT_Acionador.SingleOrDefault(w => w.Codigo == codigoAcionador && w.CodigoCliente == chave.CodigoCliente && w.HabilitaApp);
+                                PRT_AcionadorDTO acionador = db.PRT_Acionador.SingleOrDefault(w => w.Codigo == codigoAcionador && w.CodigoCliente == chave.CodigoCliente && w.HabilitaAppVisitante);
 
                                 if (acionador != null)
                                 {

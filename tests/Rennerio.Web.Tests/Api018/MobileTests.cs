@@ -82,5 +82,31 @@ namespace Rennerio.Web.Tests.Api018
             using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
                 Assert.Single(db.PRO_Passagem.Where(p => p.Leitora == "Remote garagem" && p.InformacaoEvento == "ACIONADO PELO APP").ToList());
         }
+
+        /// <summary>A visitor's QR read at the gate (Mobile/VisitantePassivo) opens a trigger enabled for visitors, as 014's
+        /// route does and as the visitor's app lists them (HabilitaAppVisitante): the V110 event and the passage are stored.</summary>
+        [Fact]
+        public void VisitantePassivo_ATriggerEnabledForVisitors_StoresTheVisitorsPassage()
+        {
+            var acionador = new PRT_AcionadorDTO { CodigoCliente = mFixture.CodigoCliente, Descricao = "Portao visitantes", Modelo = "REMOTE", HabilitaApp = false, HabilitaAppVisitante = true };
+            var chave = new PRT_ChaveVirtualDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = "101", Nome = "Joao Visitante", Data = DateTime.Today,
+                HoraInicial = DateTime.Now.AddHours(-1), HoraFinal = DateTime.Now.AddHours(1), TipoDocumento = "RG", Documento = "123", Observacao = "" };
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                db.PRT_Acionador.Add(acionador);
+                db.PRT_ChaveVirtual.Add(chave);
+                db.SaveChanges();
+            }
+            var mensagem = new HttpRequestMessage(HttpMethod.Post, "/Mobile/VisitantePassivo/");
+            mensagem.Headers.Add("pToken", "Mobile@2019");
+            mensagem.Content = new StringContent(JsonConvert.SerializeObject(new { token = chave.Codigo.ToString("X"),
+                qrLido = Convert.ToBase64String(Encoding.UTF8.GetBytes(acionador.Codigo.ToString())) }), Encoding.UTF8, "application/json");
+
+            var resposta = mFixture.Client.SendAsync(mensagem).Result;
+
+            Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+                Assert.Single(db.PRO_Passagem.Where(p => p.Serial == chave.Codigo.ToString() && p.Leitora == "Portao visitantes").ToList());
+        }
     }
 }
