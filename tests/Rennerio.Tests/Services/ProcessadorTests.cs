@@ -195,8 +195,9 @@ namespace Rennerio.Tests.Services
         public void ConexaoNiceModuloGuaritaServer_stores_the_biometric_passage_with_the_person_of_its_code()
         {
             var pessoa = new PRT_PessoaDAO().GravarOuAtualizar(new PRT_PessoaDTO { CodigoCliente = cliente + 3, Nome = "MORADOR DA DIGITAL", Unidade = "101" });
-            // A valid passage read by the biometric receptor 1: the person's code in bytes 2 and 3.
-            NaGuarita(cliente + 3, "BIO" + cliente, new byte[] { 0x05, 0x00, (byte)(pessoa.CodigoPessoa >> 8), (byte)pessoa.CodigoPessoa, 0x10, 0x20, 0x30, 0x15, 0x01, 0x24, 0x50, 0, 0, 0, 0x00, 0 });
+            // A valid passage read by the biometric reader on CT/CTW receptor 1 (receptor type 3 in byte 10, device type 5 in
+            // byte 0, as the console's guard-module connections read it): the person's code in bytes 2 and 3.
+            NaGuarita(cliente + 3, "BIO" + cliente, new byte[] { 0x05, 0x00, (byte)(pessoa.CodigoPessoa >> 8), (byte)pessoa.CodigoPessoa, 0x10, 0x20, 0x30, 0x15, 0x01, 0x24, 0x30, 0, 0, 0, 0x00, 0 });
 
             var passagem = new PRO_PassagemDAO().RetornaPassagemPorClienteData(cliente + 3, DateTime.Now.AddMinutes(-5), DateTime.Now.AddMinutes(1)).Single();
             Assert.Equal("BIOMETRIA", passagem.Tipo);

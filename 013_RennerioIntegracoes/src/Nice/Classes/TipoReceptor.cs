@@ -2,8 +2,8 @@ namespace Rennerio.Integracoes.Nice.Classes
 {
 	/// <summary>
 	/// Values are the receiver type codes of the board's event frame and are not consecutive; 4
-	/// is unused. A100 (remote control) and BIO (biometrics and password, event frames carry 5
-	/// for the device type) name codes by what reads them; cartao, qrcode, wiegand and tag, and
+	/// and 5 are unused. A100 (remote control) and BIO (biometrics and password, read on the CT/CTW
+	/// receptor; byte 0 carries 5 or 7 for the device type) name codes by what reads them; cartao, qrcode, wiegand and tag, and
 	/// the Leitora names, are the same codes under the names the services and screens use.
 	/// </summary>
 	public enum TipoReceptor
@@ -11,7 +11,7 @@ namespace Rennerio.Integracoes.Nice.Classes
 		TX = 1,
 		TA = 2,
 		CTW = 3,
-		BIO = 5,
+		BIO = CTW,
 		TP = 6,
 		NA = 7,
 		A100 = TX,
