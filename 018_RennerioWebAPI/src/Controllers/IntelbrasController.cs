@@ -277,7 +277,7 @@ namespace Rennerio.Web.API.Controllers
                             .FirstOrDefault();
                         if (Equipamento != null)
                         {
-                            var Veiculo = c.PRT_Veiculo.Where(w => w.Placa.Replace("-", "").Replace(" ", "") == picture.Picture.Plate.PlateNumber).FirstOrDefault();
+                            var Veiculo = c.PRT_Veiculo.Where(w => w.CodigoCliente == Equipamento.CodigoCliente && w.Placa.Replace("-", "").Replace(" ", "") == picture.Picture.Plate.PlateNumber).FirstOrDefault();
 
                             if (Veiculo != null)
                             {

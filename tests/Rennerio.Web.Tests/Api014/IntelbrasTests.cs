@@ -95,5 +95,31 @@ namespace Rennerio.Web.Tests.Api014
                 Assert.Equal(1, db.PRT_Portao.Single(p => p.Codigo == codigoPortao).Contador);
             }
         }
+
+        /// <summary>A plate also registered in another client is a passage of the camera's client, with the unit the
+        /// plate has there (as the desktop's plate reading looks only among the camera client's vehicles).</summary>
+        [Fact]
+        public void LprPlate_AlsoRegisteredInAnotherClient_IsAPassageOfTheCameraClient()
+        {
+            int cliente = mFixture.CodigoCliente + 14;
+            using (var db = new Banco())
+            {
+                db.PRT_Veiculo.Add(new PRT_VeiculoDTO { CodigoCliente = cliente + 1, NumeroApartamento = "88", Placa = "LPR-5678" });
+                db.SaveChanges();
+                db.PRO_IntelbrasLPR.Add(new PRO_IntelbrasLPRDTO { CodigoCliente = cliente, Descricao = "LPR garagem", Serial = "LPR-T2", Direcao = "ENTRADA" });
+                db.PRT_Veiculo.Add(new PRT_VeiculoDTO { CodigoCliente = cliente, NumeroApartamento = "7", Placa = "LPR-5678" });
+                db.SaveChanges();
+            }
+            string leitura = "{\"Picture\":{\"Plate\":{\"PlateNumber\":\"LPR5678\"},\"SnapInfo\":{\"DeviceID\":\"LPR-T2\"}}}";
+
+            Assert.Equal(HttpStatusCode.OK, mFixture.Client.PostAsync("/NotificationInfo/TollgateInfo", new StringContent(leitura, System.Text.Encoding.UTF8, "application/json")).Result.StatusCode);
+
+            using (var db = new Banco())
+            {
+                var passagem = db.PRO_Passagem.Single(p => p.Serial == "LPR-T2");
+                Assert.Equal(cliente, passagem.CodigoCliente);
+                Assert.Equal("7", passagem.NumeroApartamento);
+            }
+        }
     }
 }

@@ -342,7 +342,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                     if (intelbrasLpr != null)
                     {
-                        var veiculo = _DAO.PRT_Veiculo.Where(w => w.Placa.Replace("-", "").Replace(" ", "") == picture.Picture.Plate.PlateNumber).FirstOrDefault();
+                        var veiculo = _DAO.PRT_Veiculo.Where(w => w.CodigoCliente == intelbrasLpr.CodigoCliente && w.Placa.Replace("-", "").Replace(" ", "") == picture.Picture.Plate.PlateNumber).FirstOrDefault();
 
                         if (veiculo != null)
                         {
