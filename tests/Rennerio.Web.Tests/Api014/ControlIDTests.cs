@@ -119,5 +119,30 @@ namespace Rennerio.Web.Tests.Api014
                 Assert.Equal("Joana", evento.NomePessoa);
             }
         }
+
+        /// <summary>An alarm log of the UHF antenna (antena/dao) opens an event that arrives now, as the terminal's alarm does,
+        /// so the period reports by arrival find it.</summary>
+        [Fact]
+        public void AntennaAlarmLog_OpensAnEventArrivedNow()
+        {
+            var antena = new PRO_AntenaUHFDTO { CodigoCliente = mFixture.CodigoCliente, Descricao = "Antena garagem", DeviceIDControlID = Guid.NewGuid().ToString("N") };
+            var veiculo = new PRT_VeiculoDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = "31", Placa = "UHF-1010", Modelo = "Onix", Cor = "Preto" };
+            using (var db = new Banco())
+            {
+                db.PRO_AntenaUHF.Add(antena);
+                db.PRT_Veiculo.Add(veiculo);
+                db.SaveChanges();
+            }
+            DateTime antes = DateTime.Now.AddMinutes(-1);
+
+            Assert.Equal(HttpStatusCode.OK, Notificar(antena.DeviceIDControlID, "alarm_logs", "1", 6, veiculo.Codigo, "/api/notifications/antena/dao").StatusCode);
+
+            using (var db = new Banco())
+            {
+                var evento = db.PRT_Evento.Single(e => e.CodigoPlaca == antena.Codigo && e.TipoEquipamento == "Control ID - ANTENA VEICULAR");
+                Assert.Equal("E140", evento.ContactID);
+                Assert.True(evento.DataHoraChegada > antes, "chegada " + evento.DataHoraChegada);
+            }
+        }
     }
 }

@@ -234,7 +234,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                     evento.DescricaoEquipamento = add.Descricao;
                                     evento.CodigoPessoa = resultado.values.user_id != "" ? Convert.ToInt32(resultado.values.user_id) : 0;
                                     evento.NomePessoa = veiculo.Modelo + " " + veiculo.Cor + " - " + veiculo.Placa;
-                                    evento.DataHoraAtendimento = add.UltimoAcesso;
+                                    evento.DataHoraChegada = add.UltimoAcesso;
                                     evento.Observacao = "";
                                     evento.CodigoImagem = veiculo.CodigoImagem;
                                     switch (resultado.values.cause)
