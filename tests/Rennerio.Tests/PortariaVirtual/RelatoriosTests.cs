@@ -110,6 +110,32 @@ namespace Rennerio.Tests.PortariaVirtual
         }
 
         [Fact]
+        public void A_auditoria_mostra_a_entrada_na_hora_local_em_que_foi_feita()
+        {
+            string fuso = Environment.GetEnvironmentVariable("TZ");
+            Environment.SetEnvironmentVariable("TZ", "America/Sao_Paulo");
+            TimeZoneInfo.ClearCachedData();
+            try
+            {
+                // Stamped as salvarAuditoria stamps it (the entry's own UtcNow).
+                string usuario = "HORA LOCAL " + DateTime.Now.Ticks;
+                new Rennerio.Mongo.DataAccess.ADM_AuditoriaDAO("SYS_LOGAuditoria").Gravar(new ADM_Auditoria { NomeUsuario = usuario, Acao = "SALVAR" });
+                using (var tela = new frmAuditoria())
+                {
+                    tela.Show();
+                    Tela.Clicar(tela, "btnConsultar");
+                    var hora = Tela.Controle<BindingSource>(tela, "BSLogsAuditoria").Cast<ADM_Auditoria>().Single(a => a.NomeUsuario == usuario).DataHora;
+                    Assert.InRange((hora - DateTime.Now).TotalMinutes, -2, 2);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", fuso);
+                TimeZoneInfo.ClearCachedData();
+            }
+        }
+
+        [Fact]
         public void O_relatorio_de_eventos_mostra_os_tempos_de_cada_pesquisa_a_media_e_a_chegada()
         {
             var dao = new PRT_EventoFechadoDAO();

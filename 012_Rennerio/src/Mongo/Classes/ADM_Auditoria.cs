@@ -93,6 +93,7 @@ namespace Rennerio.Mongo.Classes
             set { _maquina = value; }
         }
 
+        [BsonDateTimeOptions(Kind = DateTimeKind.Local)]
         public virtual DateTime DataHora
         {
             get { return _dataHora; }
