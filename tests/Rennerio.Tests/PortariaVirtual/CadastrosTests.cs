@@ -195,5 +195,38 @@ namespace Rennerio.Tests.PortariaVirtual
                 foreach (var t in dao.RetornaListaTemplatePorPessoa(99807, "101", "CONTROLID", 99807)) dao.Excluir(t);
             }
         }
+
+        [Fact]
+        public void Excluir_um_controle_Intelbras_o_bloqueia_como_a_tela_avisa()
+        {
+            // The remote-control screen says "O controle não pode ser excluido apenas bloqueado": EXCLUIR keeps the control, blocked (status I).
+            var usuario = new PRT_Int_UsuarioDTO { Codigo = 6, CodigoCliente = 99809, Numero = 4, NumeroApartamento = "101" };
+            var dao = new PRT_Int_ControlesDAO();
+            try
+            {
+                using (var tela = new frmControlesIntelbras(usuario))
+                {
+                    tela.Show();
+                    Tela.Controle<TextEdit>(tela, "txtIDControle").Text = "4321";
+                    Tela.Controle<TextEdit>(tela, "txtTimeSpan").Text = "7";
+                    Tela.Clicar(tela, "btnSalvar");
+                    Assert.Equal("A", dao.RetornaListaPorClienteUsuario(99809, 6).Single().Status);
+                    var grade = Tela.Controle<GridView>(tela, "gvControles");
+                    grade.FocusedRowHandle = 0;
+                    typeof(frmControlesIntelbras).GetMethod("gvControles_RowClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(tela, new object[] { grade, new RowClickEventArgs(new DXMouseEventArgs(MouseButtons.Left, 2, 0, 0, 0), 0) });
+                    Assert.EndsWith("Será bloqueado automatico", Tela.Clicar(tela, "btnExcluir", Tela.Mensagem).Single());
+                }
+                var controle = dao.RetornaListaPorClienteUsuario(99809, 6).Single();
+                Assert.Equal(4321, controle.IDControle);
+                Assert.Equal("I", controle.Status);
+            }
+            finally
+            {
+                foreach (var c in dao.RetornaListaPorClienteUsuario(99809, 6)) dao.Excluir(c);
+                var relacaoDAO = new PRT_Int_RelacaoDAO();
+                foreach (var r in relacaoDAO.RetornaListaPorCliente(99809)) relacaoDAO.Excluir(r);
+            }
+        }
     }
 }

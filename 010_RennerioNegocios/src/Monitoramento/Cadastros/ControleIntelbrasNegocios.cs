@@ -103,8 +103,9 @@ namespace Rennerio.Negocios.Monitoramento.Cadastros
             {
                 // Deletion only sets status "I" and saves, so the record stays in the database. No
                 // previous state is passed to the log.
-                View.Controle.Status = "I";
-                View.Controle = new PRT_Int_ControlesDAO().GravarOuAtualizar(View.Controle, UsuarioConectado.NomeUsuario, true, "CADASTRAR - CONTROLES INTELBRAS");
+                var controle = View.Controle;
+                controle.Status = "I";
+                View.Controle = new PRT_Int_ControlesDAO().GravarOuAtualizar(controle, UsuarioConectado.NomeUsuario, true, "CADASTRAR - CONTROLES INTELBRAS");
                 RetornaListaPorClienteUsuario(View.Controle.CodigoCliente, View.Controle.CodigoUsuario);
                 View.Controle = null;
 
