@@ -8,7 +8,7 @@ using Rennerio.View.Monitoramento.Cadastros;
 namespace Rennerio.Negocios.Monitoramento.Cadastros
 {
     /// <summary>
-    /// Access-control key fobs: lists users and fobs, and saves or deletes a fob.
+    /// Access-control key fobs: lists users and fobs, and saves or blocks a fob.
     /// </summary>
     public class ChaveiroIntelbrasNegocios : DominioNegocios<IChaveiroIntelbrasView>
     {
@@ -85,15 +85,17 @@ namespace Rennerio.Negocios.Monitoramento.Cadastros
 
         }
         /// <summary>
-        /// Deletes the view's current fob, refreshes that user's list and clears the selection.
-        /// Returns true only on success.
+        /// Blocks the view's current fob (status "I"), as the screen tells the user; refreshes that
+        /// user's list and clears the selection. Returns true only on success.
         /// </summary>
         public bool ExcluirChaveiro()
         {
             bool retorno = false;
             try
             {
-                new PRT_Int_ChaveiroDAO().Excluir(View.Chaveiro, UsuarioConectado.NomeUsuario, true, "CADASTRO CHAVEIRO INTELBRAS");
+                var chaveiro = View.Chaveiro;
+                chaveiro.Status = "I";
+                View.Chaveiro = new PRT_Int_ChaveiroDAO().GravarOuAtualizar(chaveiro, UsuarioConectado.NomeUsuario, true, "CADASTRO CHAVEIRO INTELBRAS");
                 RetornaListaPorClienteUsuario(View.Chaveiro.CodigoCliente, View.Chaveiro.CodigoUsuario);
                 View.Chaveiro = null;
                 retorno = true;
