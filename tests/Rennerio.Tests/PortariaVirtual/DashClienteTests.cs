@@ -116,6 +116,17 @@ namespace Rennerio.Tests.PortariaVirtual
         }
 
         [Fact]
+        public void Rotas_do_painel_de_cliente_cancelado_abrem_sem_salvar()
+        {
+            // the dashboard of a cancelled client (as the console opens it), CONFIGURAÇÕES > ROTAS
+            using (var painel = new WindowsForms.V2.PortariaVirtual.Movimentacoes.frmDashCliente(99824, true))
+            {
+                var abertas = Tela.Clicar(painel, "tsmRotas", f => f.Text + ":" + (f is frmRotas ? Tela.Controle<SimpleButton>(f, "btnSalvar").Enabled.ToString() : ""));
+                Assert.Equal("ROTAS :False", abertas.Single());
+            }
+        }
+
+        [Fact]
         public void Portao_excluido_leva_os_equipamentos_associados()
         {
             var clienteDAO = new PRT_ClienteDAO();

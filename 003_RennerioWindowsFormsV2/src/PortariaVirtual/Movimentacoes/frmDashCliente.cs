@@ -407,9 +407,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
 
         private void tsmRotas_Click(object sender, EventArgs e)
         {
-            // Unlike the other screens, the route screen takes only the client code and not the
-            // cancelled flag.
-            using (frmRotas form = new frmRotas(this.CodigoCliente))
+            using (frmRotas form = new frmRotas(this.CodigoCliente, this.Cancelado))
             {
                 form.ShowDialog();
             }
