@@ -175,6 +175,37 @@ namespace Rennerio.Tests.Forms
         }
 
         [Fact]
+        public void Depois_de_excluir_um_perfil_o_SALVAR_cadastra_um_perfil_novo()
+        {
+            var perfilDAO = new ADM_PerfilUsuarioDAO();
+            var perfil = perfilDAO.GravarOuAtualizar(new ADM_PerfilUsuarioDTO { Descricao = "PERFIL TESTE APAGADO" });
+            try
+            {
+                using (var tela = new frmPerfil())
+                {
+                    tela.Show();
+                    var grade = Tela.Controle<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "gvPerfil");
+                    grade.FocusedRowHandle = Enumerable.Range(0, grade.RowCount).First(h => ((ADM_PerfilUsuarioDTO)grade.GetRow(h)).Codigo == perfil.Codigo);
+                    typeof(frmPerfil).GetMethod("gvPerfil_RowClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(tela, new object[] { grade, new DevExpress.XtraGrid.Views.Grid.RowClickEventArgs(new DevExpress.Utils.DXMouseEventArgs(MouseButtons.Left, 2, 0, 0, 0), grade.FocusedRowHandle) });
+                    Assert.Equal(new[] { "SUCESSO:PERFIL EXCLUIDO COM SUCESSO." }, Tela.Clicar(tela, "btnExcluir", Tela.Mensagem));
+
+                    // the editor is empty again, as after a save: the next profile typed is a new one
+                    Assert.Equal("", Tela.Controle<TextEdit>(tela, "txtDescricao").Text);
+                    Tela.Controle<TextEdit>(tela, "txtDescricao").Text = "PERFIL TESTE NOVO";
+                    Assert.Equal(new[] { "SUCESSO:PERFIL SALVO COM SUCESSO." }, Tela.Clicar(tela, "btnSalvar", Tela.Mensagem));
+                }
+                Assert.Null(perfilDAO.RetornarPorCodigo(perfil.Codigo));
+                Assert.Single(perfilDAO.RetornarTodos(), p => p.Descricao == "PERFIL TESTE NOVO");
+            }
+            finally
+            {
+                foreach (var restante in perfilDAO.RetornarTodos().Where(p => p.Codigo == perfil.Codigo || p.Descricao == "PERFIL TESTE NOVO"))
+                    perfilDAO.Excluir(restante);
+            }
+        }
+
+        [Fact]
         public void O_importador_grava_os_veiculos_do_arquivo_e_cria_a_unidade()
         {
             int codigoCliente = new System.Random().Next(100000, int.MaxValue);

@@ -73,6 +73,7 @@ namespace Rennerio.Negocios.Administrador.Cadastros
             try
             {
                 perfilUsuarioDAO.Excluir(pPerfilDoUsuarioDTO, UsuarioConectado.NomeUsuario, true, "CADASTRAR - PERFIL");
+                View.Perfil = null;
                 RetornaTodosPerfils();
                 valida = true;
             }
