@@ -68,6 +68,39 @@ namespace Rennerio.Tests.Forms
         }
 
         [Fact]
+        public void Depois_de_excluir_o_usuario_aberto_o_SALVAR_nao_o_cadastra_de_novo()
+        {
+            const string nome = "TESTE.USUARIO.EXCLUIDO";
+            var usuarioDAO = new ADM_UsuarioDAO();
+            try
+            {
+                using (var tela = new frmUsuario())
+                {
+                    tela.Show();
+                    Tela.Controle<TextEdit>(tela, "txtNomeUsuario").Text = nome;
+                    Tela.Controle<TextEdit>(tela, "txtNomeCompleto").Text = "USUARIO EXCLUIDO";
+                    Tela.Controle<TextEdit>(tela, "txtSenha").Text = "senha123";
+                    Assert.Equal(new[] { "Atenção:Salvo com sucesso!" }, Tela.Clicar(tela, "btnSalvarUsuario", Tela.Mensagem));
+
+                    var grade = Tela.Controle<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "gvUsuarios");
+                    grade.FocusedRowHandle = Enumerable.Range(0, grade.RowCount).First(h => ((ADM_UsuarioDTO)grade.GetRow(h)).NomeUsuario == nome);
+                    typeof(frmUsuario).GetMethod("gvUsuarios_RowClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(tela, new object[] { grade, new DevExpress.XtraGrid.Views.Grid.RowClickEventArgs(new DevExpress.Utils.DXMouseEventArgs(MouseButtons.Left, 2, 0, 0, 0), grade.FocusedRowHandle) });
+                    Assert.Equal(new[] { "Atenção:Excluido com sucesso." }, Tela.Clicar(tela, "tsmUsuarioExcluir", Tela.Mensagem));
+
+                    // the deleted user is no longer in the editor, so SALVAR has nothing to save
+                    Assert.Equal(new[] { "Atenção:Não é permitido salvar sem informação!" }, Tela.Clicar(tela, "btnSalvarUsuario", Tela.Mensagem));
+                }
+                Assert.Null(usuarioDAO.ValidarUsuarioSenha(nome));
+            }
+            finally
+            {
+                var usuario = usuarioDAO.ValidarUsuarioSenha(nome);
+                if (usuario != null) usuarioDAO.Excluir(usuario);
+            }
+        }
+
+        [Fact]
         public void Um_usuario_salvo_direto_do_nome_fica_com_o_perfil_mostrado()
         {
             const string nome = "TESTE.PERFIL.MOSTRADO";

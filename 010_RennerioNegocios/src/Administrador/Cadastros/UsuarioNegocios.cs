@@ -110,6 +110,7 @@ namespace Rennerio.Negocios.Administrador.Cadastros
             {
                 usuarioDAO.Excluir(pUsuarioDTO, UsuarioConectado.NomeUsuario, true, "CADASTRO USUARIOS");
                 RetornaTodosUsuarios();
+                View.Usuario = null;
                 valida = true;
             }
             catch (Exception ex)
