@@ -228,37 +228,5 @@ namespace Rennerio.Tests.PortariaVirtual
                 foreach (var r in relacaoDAO.RetornaListaPorCliente(99809)) relacaoDAO.Excluir(r);
             }
         }
-
-        [Fact]
-        public void Excluir_um_chaveiro_Intelbras_o_bloqueia_como_a_tela_avisa()
-        {
-            // The fob screen says "O chaveiro não pode ser excluido apenas bloqueado": EXCLUIR keeps the fob, blocked (status I), as the remote-control screen does.
-            var usuario = new PRT_Int_UsuarioDTO { Codigo = 5, CodigoCliente = 99808, Numero = 3, NumeroApartamento = "101" };
-            var dao = new PRT_Int_ChaveiroDAO();
-            try
-            {
-                using (var tela = new frmChaveiroIntelbras(usuario))
-                {
-                    tela.Show();
-                    Tela.Controle<TextEdit>(tela, "txtIDChaveiro").Text = "1234";
-                    Tela.Clicar(tela, "btnSalvar");
-                    Assert.Equal("A", dao.RetornaListaPorClienteUsuario(99808, 5).Single().Status);
-                    var grade = Tela.Controle<GridView>(tela, "gvChaveiros");
-                    grade.FocusedRowHandle = 0;
-                    typeof(frmChaveiroIntelbras).GetMethod("gvChaveiros_RowClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                        .Invoke(tela, new object[] { grade, new RowClickEventArgs(new DXMouseEventArgs(MouseButtons.Left, 2, 0, 0, 0), 0) });
-                    Assert.EndsWith("Será bloqueado automatico", Tela.Clicar(tela, "btnExcluir", Tela.Mensagem).Single());
-                }
-                var chaveiro = dao.RetornaListaPorClienteUsuario(99808, 5).Single();
-                Assert.Equal(1234, chaveiro.IDChaveiro);
-                Assert.Equal("I", chaveiro.Status);
-            }
-            finally
-            {
-                foreach (var c in dao.RetornaListaPorClienteUsuario(99808, 5)) dao.Excluir(c);
-                var relacaoDAO = new PRT_Int_RelacaoDAO();
-                foreach (var r in relacaoDAO.RetornaListaPorCliente(99808)) relacaoDAO.Excluir(r);
-            }
-        }
     }
 }

@@ -52,5 +52,43 @@ namespace Rennerio.Tests.SuporteTecnico
                 }
             }
         }
+
+        [Fact]
+        public void O_EXCLUIR_do_chaveiro_o_bloqueia_e_o_proximo_chaveiro_tem_numero_proprio()
+        {
+            const int cliente = 99981;
+            var usuarioDAO = new PRT_Int_UsuarioDAO();
+            var chaveiroDAO = new PRT_Int_ChaveiroDAO();
+            try
+            {
+                PRT_Int_UsuarioDTO usuario = usuarioDAO.GravarOuAtualizar(new PRT_Int_UsuarioDTO { CodigoCliente = cliente, NumeroApartamento = "101", Numero = 1, Nome = "MORADOR MIP", Senha = "123" });
+                using (var tela = new frmChaverioIntelbrasMIP(cliente, "101", false))
+                {
+                    tela.Show();
+                    foreach (int id in new[] { 0xA1, 0xA2 })
+                    {
+                        tela.Chaveiro = new PRT_Int_ChaveiroDTO { IDChaveiro = id };
+                        Tela.Clicar(tela, "btnSalvar");
+                    }
+                    tela.Chaveiro = chaveiroDAO.RetornaListaPorClienteUsuario(cliente, usuario.Codigo).Single(c => c.IDChaveiro == 0xA1);
+                    Tela.Clicar(tela, "btnExcluir");
+
+                    // kept, blocked, as the remote controls' EXCLUIR keeps them: the console's sync erases a blocked fob from the central
+                    Assert.Equal("I", chaveiroDAO.RetornaListaPorClienteUsuario(cliente, usuario.Codigo).Single(c => c.IDChaveiro == 0xA1).Status);
+
+                    tela.Chaveiro = new PRT_Int_ChaveiroDTO { IDChaveiro = 0xA3 };
+                    Tela.Clicar(tela, "btnSalvar");
+                }
+                Assert.Equal(new[] { 1, 2, 3 }, chaveiroDAO.RetornaListaPorClienteUsuario(cliente, usuario.Codigo).Select(c => c.NumeroChaveiro).OrderBy(n => n));
+            }
+            finally
+            {
+                foreach (var u in usuarioDAO.RetornaListaPorClienteApartamento(cliente, "101"))
+                {
+                    foreach (var c in chaveiroDAO.RetornaListaPorClienteUsuario(cliente, u.Codigo)) chaveiroDAO.Excluir(c);
+                    usuarioDAO.Excluir(u);
+                }
+            }
+        }
     }
 }
