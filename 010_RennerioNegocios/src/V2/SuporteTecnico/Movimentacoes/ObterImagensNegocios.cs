@@ -89,9 +89,9 @@ namespace Rennerio.Negocios.V2.SuporteTecnico.Movimentacoes
                 // The person is written first; the type-specific record below then takes
                 // CodigoImagem from it, so both point to the same image.
                 pessoaDAO.GravarOuAtualizar(pPessoaDTO, UsuarioConectado.NomeUsuario, true, "SINCRONISMO", logObjeto);
-                // TipoCadastro must be non-null or Equals throws, which the catch turns into
+                // TipoReferencia must be non-null or Equals throws, which the catch turns into
                 // false. Values other than the three checked below only update the person record.
-                if (pPessoaDTO.TipoCadastro.Equals("FUNCIONARIO"))
+                if (pPessoaDTO.TipoReferencia.Equals("FUNCIONARIO"))
                 {
                     // CodigoReferencia is the code of the record in the table for that type. If
                     // that lookup returns null, setting CodigoImagem throws after the person was
@@ -100,13 +100,13 @@ namespace Rennerio.Negocios.V2.SuporteTecnico.Movimentacoes
                     func.CodigoImagem = pPessoaDTO.CodigoImagem;
                     funcDAO.GravarOuAtualizar(func);
                 }
-                if (pPessoaDTO.TipoCadastro.Equals("AUTORIZADO"))
+                if (pPessoaDTO.TipoReferencia.Equals("AUTORIZADO"))
                 {
                     var aut = autDAO.RetornarPorCodigo(pPessoaDTO.CodigoReferencia);
                     aut.CodigoImagem = pPessoaDTO.CodigoImagem;
                     autDAO.GravarOuAtualizar(aut);
                 }
-                if (pPessoaDTO.TipoCadastro.Equals("RESIDENTE"))
+                if (pPessoaDTO.TipoReferencia.Equals("RESIDENTE"))
                 {
                     var resi = residDAO.RetornarPorCodigo(pPessoaDTO.CodigoReferencia);
                     resi.CodigoImagem = pPessoaDTO.CodigoImagem;
