@@ -160,6 +160,59 @@ namespace Rennerio.Tests.SuporteTecnico
             }
         }
 
+        [Fact]
+        public void O_leitor_facial_ControlID_recebe_o_cartao_de_quem_nao_tem_foto()
+        {
+            var rota = new PRO_RotaUniversalDAO().GravarOuAtualizar(new PRO_RotaUniversalDTO { CodigoCliente = Cliente, NumeroRota = 1, Descricao = "ROTA FACIAL", Segunda = true });
+            var residente = new PRT_ResidenteDAO().GravarOuAtualizar(new PRT_ResidenteDTO { CodigoCliente = Cliente, NumeroApartamento = "107", Nome = "MORADOR SEM FOTO", CodigoRota = rota.Codigo });
+            var pessoa = new PRT_PessoaDAO().GravarOuAtualizar(new PRT_PessoaDTO { CodigoCliente = Cliente, Nome = residente.Nome, Unidade = "107", TipoReferencia = "RESIDENTE", CodigoReferencia = residente.Codigo, CodigoRota = rota.Codigo });
+            var cartao = new PRT_DispositivoDAO().GravarOuAtualizar(new PRT_DispositivoDTO { CodigoCliente = Cliente, NumeroApartamento = "107", CodigoPessoa = pessoa.CodigoPessoa, Tipo = "CARTÃO (TAG)", Facility = "10", Code = "300" });
+            var criados = new List<JObject>();
+            string nomeRota = "ROTA 1 (" + rota.Codigo + ")";
+            // The face reader already holds the route's group, time zone and rule; it keeps what it is sent.
+            using (var leitor = new ServidorHttpTeste((pedido, corpo) =>
+            {
+                string caminho = pedido.Url.AbsolutePath;
+                if (caminho == "/login.fcgi") return (200, "{\"session\":\"s1\"}", null);
+                if (caminho == "/load_objects.fcgi")
+                {
+                    string objeto = (string)JObject.Parse(corpo.StartsWith("\"") ? JToken.Parse(corpo).ToString() : corpo)["object"];
+                    return (200, "{\"" + objeto + "\":[{\"id\":11,\"name\":\"" + nomeRota + "\"}]}", null);
+                }
+                if (caminho == "/create_objects.fcgi")
+                    lock (criados) criados.Add(JObject.Parse(corpo.StartsWith("\"") ? JToken.Parse(corpo).ToString() : corpo));
+                return (200, "{\"ids\":[12]}", null);
+            }))
+            {
+                var facial = new PRO_ControlIDFacialDAO().GravarOuAtualizar(new PRO_ControlID_FacialDTO { CodigoCliente = Cliente, Descricao = "FACIAL", Host = "127.0.0.1", Porta = leitor.Porta.ToString(), Usuario = "admin", Senha = "admin" });
+                var associa = new PRO_AssociaRotaEquipamentoDAO().GravarOuAtualizar(new PRO_AssociaRotaEquipamentoDTO { CodigoCliente = Cliente, CodigoRota = rota.Codigo, TipoEquipamento = "Control ID - Leitor Facial", CodigoEquipamento = facial.Codigo, Descricao = "FACIAL" });
+                try
+                {
+                    using (var tela = new frmSincronizar(Cliente))
+                    {
+                        tela.Show();
+                        EsperarCarga(tela);
+                        Tela.Controle<GridView>(tela, "gvPessoas").SelectAll();
+                        Tela.Clicar(tela, "pbtnSincronizar");
+                    }
+
+                    Assert.Contains(criados, c => (string)c["object"] == "users" && (long)c["values"][0]["id"] == pessoa.CodigoPessoa);
+                    JObject enviado = criados.Single(c => (string)c["object"] == "cards");
+                    Assert.Equal(pessoa.CodigoPessoa, (long)enviado["values"][0]["user_id"]);
+                    Assert.Equal(10L * 4294967296L + 300, (long)enviado["values"][0]["value"]);
+                }
+                finally
+                {
+                    new PRO_AssociaRotaEquipamentoDAO().Excluir(associa);
+                    new PRO_ControlIDFacialDAO().Excluir(facial);
+                    new PRT_DispositivoDAO().Excluir(cartao);
+                    foreach (var p in new PRT_PessoaDAO().RetornaListaPorCliente(Cliente)) new PRT_PessoaDAO().Excluir(p);
+                    new PRT_ResidenteDAO().Excluir(residente);
+                    new PRO_RotaUniversalDAO().Excluir(rota);
+                }
+            }
+        }
+
         /// <summary>
         /// A ControlID terminal with nothing registered: it logs in, lists no objects and answers each creation with a
         /// new id; the users it is sent are kept.

@@ -1002,7 +1002,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
 
                                     PRT_ImagemDTO imagem = _negocios.RetornarImagemPorCodigo(itemPessoa.CodigoImagem);
                                     int timestamp = (int)DateTime.UtcNow.Subtract(new DateTime(1970, 1, 1)).TotalSeconds;
-                                    bool aux = Conexao.enviarImagens(imagem, timestamp, itemPessoa).isSuccessful;
+                                    bool aux = imagem != null && Conexao.enviarImagens(imagem, timestamp, itemPessoa).isSuccessful;
 
                                     List<PRT_DispositivoDTO> listaDisp = _negocios.RetornaDispositivosPorPessoa(itemPessoa.CodigoPessoa);
                                     if (listaDisp != null && listaDisp.Count > 0)
