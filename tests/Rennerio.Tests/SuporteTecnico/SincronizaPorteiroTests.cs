@@ -59,13 +59,13 @@ namespace Rennerio.Tests.SuporteTecnico
                     var rfkey = pedidos.Where(p => (string)p["list"] == "rfkey").ToList();
                     var privatekey = pedidos.Where(p => (string)p["list"] == "privatekey").ToList();
                     Assert.Equal("del", (string)rfkey[0]["method"]);
-                    Assert.Equal("0000C159", (string)rfkey[0]["params"]["item"][0]["code"]);
+                    Assert.Equal("000C0159", (string)rfkey[0]["params"]["item"][0]["code"]);
                     Assert.Equal("4321", (string)privatekey[0]["params"]["item"][0]["code"]);
                     if (pBotao == "btnEnviar")
                     {
                         Assert.Equal("add", (string)rfkey[1]["method"]);
                         Assert.Equal(Cliente + "-101", (string)rfkey[1]["params"]["item"][0]["username"]);
-                        Assert.Equal("0000C159", (string)rfkey[1]["params"]["item"][0]["code"]);
+                        Assert.Equal("000C0159", (string)rfkey[1]["params"]["item"][0]["code"]);
                         Assert.Equal("add", (string)privatekey[1]["method"]);
                     }
                     else

@@ -124,10 +124,10 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacao
                     { 
                         try
                         {
-                            // A card code is the hex of Facility followed by the hex of Code, with
-                            // the whole string left-padded to 8. For example, Facility 12 and Code
-                            // 345 give "C" + "159" = "0000C159".
-                            code = ((long.Parse(itemD.Facility).ToString("X")) + (long.Parse(itemD.Code).ToString("X"))).PadLeft(8, '0');
+                            // A card code is the hex of Facility followed by the hex of Code in 4
+                            // digits, with the whole string left-padded to 8. For example, Facility
+                            // 12 and Code 345 give "C" + "0159" = "000C0159".
+                            code = ((long.Parse(itemD.Facility).ToString("X")) + (long.Parse(itemD.Code).ToString("X").PadLeft(4, '0'))).PadLeft(8, '0');
                         }
                         catch (Exception err)
                         {
