@@ -580,6 +580,37 @@ namespace Rennerio.Tests.PortariaVirtual
             }
         }
 
+        [Fact]
+        public void A_ficha_do_funcionario_aberta_na_mesa_mostra_os_dias_e_o_endereco_dele_habilitados()
+        {
+            const int codigo = 99826;
+            var funcionarioDAO = new PRT_FuncionarioDAO();
+            try
+            {
+                Cadastrar(codigo, "CONDOMINIO DA FICHA PV");
+                funcionarioDAO.GravarOuAtualizar(new PRT_FuncionarioDTO { CodigoCliente = codigo, NumeroApartamento = "101", Nome = "FUNCIONARIA DA FICHA PV",
+                    DiasDaSemanaQueTrabalha = "SEG;QUA", Endereco = "RUA DAS FLORES 10" });
+                using (var mesa = new frmTelaPrincipal())
+                {
+                    mesa.Show();
+                    BuscarCliente(mesa, codigo);
+                    // PESSOAS: the employee's row double-clicked opens frmFichaPessoa
+                    var pessoas = Tela.Controle<GridView>(mesa, "gvUnidadePessoas");
+                    int linha = Enumerable.Range(0, pessoas.RowCount).First(h => ((PRT_PessoaDTO)pessoas.GetRow(h)).Nome == "FUNCIONARIA DA FICHA PV");
+                    var ficha = Tela.Fechando(mesa, () => typeof(frmTelaPrincipal).GetMethod("gvUnidadePessoas_RowClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(mesa, new object[] { pessoas, new RowClickEventArgs(new DXMouseEventArgs(MouseButtons.Left, 2, 0, 0, 0), linha) }),
+                        f => string.Join(" ", new[] { "ckFichaSeg", "ckFichaTer", "ckFichaQua" }.Select(c => c + ":" + Tela.Controle<CheckEdit>(f, c).Checked + "/" + Tela.Controle<CheckEdit>(f, c).Enabled))
+                            + " lblFichaEndereco:" + Tela.Controle<LabelControl>(f, "lblFichaEndereco").Enabled);
+                    Assert.Equal(new[] { "ckFichaSeg:True/True ckFichaTer:False/True ckFichaQua:True/True lblFichaEndereco:True" }, ficha);
+                }
+            }
+            finally
+            {
+                foreach (var f in funcionarioDAO.RetornaListaPorClienteApartamento(codigo, "101")) funcionarioDAO.Excluir(f);
+                Limpar(codigo, null);
+            }
+        }
+
         /// <summary>The names the page's search button lists in frmCVisitante, which is then closed.</summary>
         private static string[] Pesquisados(frmTelaPrincipal pMesa, string pBotao)
         {

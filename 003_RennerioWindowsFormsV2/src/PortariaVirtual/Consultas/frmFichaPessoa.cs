@@ -87,14 +87,14 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Consultas
                 ckFichaDom.Checked = true;
                 ckFichaFer.Checked = true;
 
-                ckFichaSeg.Enabled = value.TipoCadastro == "Funcionario";
-                ckFichaTer.Enabled = value.TipoCadastro == "Funcionario";
-                ckFichaQua.Enabled = value.TipoCadastro == "Funcionario";
-                ckFichaQui.Enabled = value.TipoCadastro == "Funcionario";
-                ckFichaSex.Enabled = value.TipoCadastro == "Funcionario";
-                ckFichaSab.Enabled = value.TipoCadastro == "Funcionario";
-                ckFichaDom.Enabled = value.TipoCadastro == "Funcionario";
-                ckFichaFer.Enabled = value.TipoCadastro == "Funcionario";
+                ckFichaSeg.Enabled = value.TipoCadastro == "FUNCIONARIO";
+                ckFichaTer.Enabled = value.TipoCadastro == "FUNCIONARIO";
+                ckFichaQua.Enabled = value.TipoCadastro == "FUNCIONARIO";
+                ckFichaQui.Enabled = value.TipoCadastro == "FUNCIONARIO";
+                ckFichaSex.Enabled = value.TipoCadastro == "FUNCIONARIO";
+                ckFichaSab.Enabled = value.TipoCadastro == "FUNCIONARIO";
+                ckFichaDom.Enabled = value.TipoCadastro == "FUNCIONARIO";
+                ckFichaFer.Enabled = value.TipoCadastro == "FUNCIONARIO";
 
                 lblFichaCadastro.Text = value.TipoCadastro;
                 lblFichaCadastro.Appearance.ForeColor = System.Drawing.Color.Black;
@@ -154,7 +154,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Consultas
                 if (value.Observacao == null || !(value.Observacao.Trim().Length > 0)) value.Observacao = "Nenhuma observação";
                 txtFichaObservacoes.Text = value.Observacao;
                 
-                lblFichaEndereco.Enabled = value.TipoCadastro == "Funcionario";
+                lblFichaEndereco.Enabled = value.TipoCadastro == "FUNCIONARIO";
                 lblFichaEndereco.Text = value.MotivoBloqueio;
                 ckFichaAcessoLiberado.Checked = value.TemAcessoLiberado;
                 ckFichaPermiteTerceiros.Checked = value.PermiteTerceiros;
