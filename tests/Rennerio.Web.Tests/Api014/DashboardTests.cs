@@ -78,5 +78,24 @@ namespace Rennerio.Web.Tests.Api014
             Assert.True((bool)lista.Single(f => (string)f["nomeFuncionario"] == nome + true)["seguroDeVida"]);
             Assert.False((bool)lista.Single(f => (string)f["nomeFuncionario"] == nome + false)["seguroDeVida"]);
         }
+
+        [Fact]
+        public void EventosPorData_GivesTheClosedEventItsOpenEventCode()
+        {
+            var dia = new DateTime(2041, 1, 1).AddDays(mFixture.CodigoCliente % 3000);
+            int aberto = mFixture.CodigoCliente + 4242;
+            using (var db = new Banco())
+            {
+                db.PRT_Evento.Add(new PRT_EventoDTO { CodigoCliente = mFixture.CodigoCliente, ContactID = "V110", DataHoraChegada = dia.AddHours(9), DataHoraGerouEvento = dia.AddHours(9) });
+                db.PRT_EventoFechado.Add(new PRT_EventoFechadoDTO { CodigoCliente = mFixture.CodigoCliente, ContactID = "V110", DataHoraGerouEvento = dia.AddHours(10), CodigoEventoAberto = aberto, InfoLOG = "VISITANTE" });
+                db.SaveChanges();
+            }
+
+            var resposta = mFixture.Client.GetAsync($"/dashboard/RetornaEventosPorData/{Api014Fixture.TokenDashboard}/{dia:yyyy-MM-dd}/").Result;
+
+            Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
+            var evento = JArray.Parse(resposta.Content.ReadAsStringAsync().Result).Single(e => (int)e["codigoCliente"] == mFixture.CodigoCliente);
+            Assert.Equal(aberto, (int)evento["codigoEventoAberto"]);
+        }
     }
 }

@@ -323,7 +323,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                     sem.StatusEvento = item.StatusEvento;
                                     sem.StatusLigacao = item.StatusLigacao;
                                     sem.TipoDispositivo = item.TipoDispositivo;
-                                    sem.CodigoEventoAberto = item.Codigo;
+                                    sem.CodigoEventoAberto = item.CodigoEventoAberto;
 
                                     lista.Add(sem);
                                 }
