@@ -320,7 +320,7 @@ namespace Rennerio.Web.API.Controllers
                                     aux.StatusEvento = item.StatusEvento;
                                     aux.StatusLigacao = item.StatusLigacao;
                                     aux.TipoDispositivo = item.TipoDispositivo;
-                                    aux.CodigoEventoAberto = item.Codigo;
+                                    aux.CodigoEventoAberto = item.CodigoEventoAberto;
                                     listaRelatorio.Add(aux);
                                 }
                             }

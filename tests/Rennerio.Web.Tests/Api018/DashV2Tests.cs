@@ -9,7 +9,7 @@ using Xunit;
 namespace Rennerio.Web.Tests.Api018
 {
     /// <summary>
-    /// The dashboard V2 call SLA of each client (dashboard/V2/RetornaSlaPorCliente/).
+    /// The dashboard V2 call SLA of each client (dashboard/V2/RetornaSlaPorCliente/), and the dashboard's events of a day.
     /// </summary>
     [Collection("Api018")]
     public class DashV2Tests
@@ -107,6 +107,26 @@ namespace Rennerio.Web.Tests.Api018
             var a = contagem.Single(c => (int)c["codCliente"] == clienteA);
             Assert.Equal((2, 1), ((int)a["e130"], (int)a["l110"]));
             Assert.Equal(1, (int)contagem.Single(c => (int)c["codCliente"] == clienteB)["e130"]);
+        }
+
+        /// <summary>The day's events per client (dashboard/RetornaEventosPorData) carry the closed event's open-event code, as
+        /// RetornaRelatorioEventos does, the code the dashboard V2 finds the call's visitors by.</summary>
+        [Fact]
+        public void EventosPorData_GivesTheClosedEventItsOpenEventCode()
+        {
+            var dia = new DateTime(2048, 1, 1).AddDays(mFixture.CodigoCliente % 3000);
+            int aberto = mFixture.CodigoCliente + 4242;
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                db.PRT_Evento.Add(new PRT_EventoDTO { CodigoCliente = mFixture.CodigoCliente, ContactID = "V110", DataHoraChegada = dia.AddHours(9), DataHoraGerouEvento = dia.AddHours(9) });
+                db.PRT_EventoFechado.Add(new PRT_EventoFechadoDTO { CodigoCliente = mFixture.CodigoCliente, ContactID = "V110", DataHoraGerouEvento = dia.AddHours(10), CodigoEventoAberto = aberto, InfoLOG = "VISITANTE" });
+                db.SaveChanges();
+            }
+
+            var resposta = mFixture.Client.GetAsync($"/dashboard/RetornaEventosPorData/DASHBOARD_TOKEN_PLACEHOLDER/{dia:yyyy-MM-dd}/").Result;
+
+            var evento = JArray.Parse(resposta.Content.ReadAsStringAsync().Result).Single(e => (int)e["codigoCliente"] == mFixture.CodigoCliente);
+            Assert.Equal(aberto, (int)evento["codigoEventoAberto"]);
         }
     }
 }
