@@ -11,7 +11,7 @@ namespace Rennerio.Web.Tests.Api014
 {
     /// <summary>
     /// The web desk's last access of the user's client (PortariaWEB/UltimoAcesso/) and its visitor search
-    /// by name (PortariaWEB/Visitantes/Buscar/), the user known by its token.
+    /// by name (PortariaWEB/Visitantes/Buscar/) and active visits (PortariaWEB/Visitas/Buscar/), the user known by its token.
     /// </summary>
     [Collection("Api014")]
     public class PortariaWebTests
@@ -53,7 +53,7 @@ namespace Rennerio.Web.Tests.Api014
         }
 
         [Fact]
-        public void VisitantesBuscar_FindsTheNameInAnyCase()
+        public void VisitantesBuscar_FindsTheNameInAnyCase_AmongTheVisitorsOfTheUsersClient()
         {
             string token = Guid.NewGuid().ToString("N");
             string nome = "JOAO " + token.Substring(0, 8).ToUpper();
@@ -61,6 +61,7 @@ namespace Rennerio.Web.Tests.Api014
             {
                 db.APT_Usuario.Add(new APT_UsuarioDTO { CodigoCliente = mFixture.CodigoCliente + 7, NumeroApartamento = "1", NomeUsuario = token, SenhaUsuario = "x", Token = token });
                 db.PRT_Visitante.Add(new PRT_VisitanteDTO { CodigoCliente = mFixture.CodigoCliente + 7, NomeVisitante = nome });
+                db.PRT_Visitante.Add(new PRT_VisitanteDTO { CodigoCliente = mFixture.CodigoCliente + 61, NomeVisitante = nome });
                 db.SaveChanges();
             }
 
@@ -71,6 +72,28 @@ namespace Rennerio.Web.Tests.Api014
 
             Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
             Assert.Equal(nome, (string)JObject.Parse(resposta.Content.ReadAsStringAsync().Result)["visitantes"].Single()["nomeVisitante"]);
+        }
+
+        /// <summary>The web desk's active visits (PortariaWEB/Visitas/Buscar/?pStatus=ATIVA) are those of the user's client,
+        /// as its visitor search and its saves keep to it.</summary>
+        [Fact]
+        public void VisitasBuscar_ListsTheActiveVisitsOfTheUsersClient()
+        {
+            string token = Guid.NewGuid().ToString("N");
+            using (var db = new Banco())
+            {
+                db.APT_Usuario.Add(new APT_UsuarioDTO { CodigoCliente = mFixture.CodigoCliente + 62, NumeroApartamento = "1", NomeUsuario = token, SenhaUsuario = "x", Token = token });
+                foreach (int cliente in new[] { mFixture.CodigoCliente + 62, mFixture.CodigoCliente + 63 })
+                    db.PRT_Visita.Add(new PRT_VisitaDTO { CodigoCliente = cliente, DataHoraVisita = DateTime.Now, DataHoraBaixa = new DateTime(1800, 1, 1) });
+                db.SaveChanges();
+            }
+
+            var mensagem = new HttpRequestMessage(HttpMethod.Get, "/PortariaWEB/Visitas/Buscar/?pStatus=ATIVA");
+            mensagem.Headers.Add("pTokenAPI", "<API_TOKEN>");
+            mensagem.Headers.Add("pTokenUser", token);
+            var visitas = JArray.Parse(mFixture.Client.SendAsync(mensagem).Result.Content.ReadAsStringAsync().Result);
+
+            Assert.Equal(mFixture.CodigoCliente + 62, (int)visitas.Single()["codigoCliente"]);
         }
     }
 }

@@ -48,7 +48,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     }
 
                     // Consulta inicial
-                    var query = _db.PRT_Visitante.AsQueryable();
+                    var query = _db.PRT_Visitante.Where(v => v.CodigoCliente == pUsuario.CodigoCliente);
 
                     // Filtro pela busca
                     if (!string.IsNullOrEmpty(buscarNome))
@@ -246,13 +246,13 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     if (pStatus.Equals("ATIVA"))
                     {
                         visitas = _db.PRT_Visita
-                            .Where(r => r.DataHoraBaixa == dataPadrao && r.DataHoraVisita > dataLimite)
+                            .Where(r => r.CodigoCliente == pUsuario.CodigoCliente && r.DataHoraBaixa == dataPadrao && r.DataHoraVisita > dataLimite)
                             .ToList();
                     }
                     else if (pStatus.Equals("ENCERRADA"))
                     {
                         visitas = _db.PRT_Visita
-                            .Where(r => r.DataHoraBaixa != dataPadrao && r.DataHoraVisita > dataLimite)
+                            .Where(r => r.CodigoCliente == pUsuario.CodigoCliente && r.DataHoraBaixa != dataPadrao && r.DataHoraVisita > dataLimite)
                             .ToList();
                     }
                     else
