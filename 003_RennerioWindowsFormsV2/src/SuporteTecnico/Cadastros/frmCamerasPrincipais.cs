@@ -19,6 +19,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
             InitializeComponent();
             _negocios = new CamerasPrincipaisNegocios(this);
             DVR = pDVR;
+            CodigoCliente = pDVR.CodigoCliente;
         }
 
         public PRT_DVRDTO DVR { get; set; }
