@@ -176,6 +176,8 @@ namespace Rennerio.Tests.Processador
                 new PRO_Int_Remote_MipDAO().Excluir(r);
             foreach (var u in new PRT_Int_UsuarioDAO().RetornaListaPorCliente(Cliente))
                 new PRT_Int_UsuarioDAO().Excluir(u);
+            foreach (var t in new PRT_Int_TemplateDAO().RetornaListaPorCliente(Cliente))
+                new PRT_Int_TemplateDAO().Excluir(t);
             foreach (var p in new PRO_PassagemDAO().RetornaListaPassagens(0, Cliente))
                 new PRO_PassagemDAO().Excluir(p);
             foreach (var e in new PRT_EventoDAO().RetornaListaEventos(DateTime.Today.AddYears(-1), DateTime.Today.AddYears(1), Cliente, Cliente))
@@ -415,6 +417,48 @@ namespace Rennerio.Tests.Processador
                         Assert.Equal(new byte[] { 0x23, 0x01 }, usuario.Skip(101).Take(2));
                         Assert.Equal("101", Encoding.ASCII.GetString(usuario, 109, 3));
                         Assert.Equal(7, BitConverter.ToInt32(enviados[1].ToArray(), 11));
+                    }
+                }
+                finally
+                {
+                    LimparCliente();
+                }
+            }
+        }
+
+        [Fact]
+        public void Sincronizar_selecionados_envia_so_os_templates_do_usuario_marcado()
+        {
+            LimparCliente();
+            using (var central = new Central())
+            {
+                PRO_Int_Remote_MipDTO remote = CadastrarCentral(central.Porta);
+                new PRT_Int_UsuarioDAO().GravarOuAtualizar(new PRT_Int_UsuarioDTO { CodigoCliente = Cliente, Numero = 3, NumeroApartamento = "102", Nome = "OUTRO MORADOR", Senha = "456" });
+                new PRT_Int_UsuarioDAO().GravarOuAtualizar(new PRT_Int_UsuarioDTO { CodigoCliente = Cliente, Numero = 7, NumeroApartamento = "101", Nome = "MORADOR REMOTE", Senha = "123" });
+                new PRT_Int_TemplateDAO().GravarOuAtualizar(new PRT_Int_TemplateDTO { CodigoCliente = Cliente, NumeroUsuario = 3, NumeroTemplate = 1, TamanhoCodigo = 3, Template = new byte[] { 3, 3, 3 } });
+                new PRT_Int_TemplateDAO().GravarOuAtualizar(new PRT_Int_TemplateDTO { CodigoCliente = Cliente, NumeroUsuario = 7, NumeroTemplate = 2, TamanhoCodigo = 3, Template = new byte[] { 7, 7, 7 } });
+                var ultimos = new List<byte>();
+                foreach (int id in new[] { 9, 0, 0, 0, 0, 0, 0, 0 }) ultimos.AddRange(BitConverter.GetBytes(id));
+                central.RespostaPacote = p => p[4] == 0x17 ? Remote.RetornaStringComTamanho("resp_prot_sca|tam:?|" + Quadro(0x0A, 0x17, ultimos.ToArray()) + "|") : null;
+                try
+                {
+                    using (var tela = new frmConfigRemote(remote))
+                    {
+                        tela.Show();
+                        EsperarNaTela(() => Tela.Controle<System.Windows.Forms.RichTextBox>(tela, "rtxtResposta").Text.Contains("resp_login"), 10);
+                        // The operator ticks user 7 in the list and syncs the ticked users.
+                        var grade = Tela.Controle<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "gvListaUsuarios");
+                        grade.SelectRow(Enumerable.Range(0, grade.RowCount).Single(r => ((Rennerio.View.Processador.Movimentacoes.UsuarioRemote)grade.GetRow(r)).Numero == 7));
+                        Tela.Clicar(tela, "btnSincronizarSelecionados");
+                        System.Windows.Forms.Form aviso = null;
+                        EsperarNaTela(() => (aviso = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.Text == "Atenção")) != null, 90);
+                        Assert.NotNull(aviso);
+                        aviso.Invoke((System.Windows.Forms.MethodInvoker)aviso.Close);
+
+                        // User 7 is created, then its own template (number 2, user 7); user 3's template is not sent.
+                        List<List<byte>> templates = central.Pacotes().Where(p => p[4] == 0x3a).ToList();
+                        Assert.Equal(new[] { 2 }, templates.Select(p => BitConverter.ToInt32(p.ToArray(), 11)));
+                        Assert.Equal(7, BitConverter.ToInt32(templates[0].ToArray(), 15));
                     }
                 }
                 finally

@@ -1198,7 +1198,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                                     }
 
                                     //ENVIO DE RELACAO TEMPLATES
-                                    foreach (var item in _negocios.templates)
+                                    foreach (var item in lUsuario.ListaTemplates)
                                     {
 
                                         var lTemplateBytes = FormataTemplate(item);
