@@ -295,6 +295,41 @@ namespace Rennerio.Tests.PortariaVirtual
         }
 
         [Fact]
+        public void Depois_da_baixa_da_encomenda_o_aviso_ao_morador_fica_desligado()
+        {
+            const int codigo = 99827;
+            var portaDAO = new PRT_PortasArmarioInteligenteDAO();
+            var encomendaDAO = new APT_EncomendaDAO();
+            try
+            {
+                Cadastrar(codigo, "CONDOMINIO DA BAIXA PV");
+                var encomenda = encomendaDAO.GravarOuAtualizar(new APT_EncomendaDTO { CodigoCliente = codigo, NumeroApartamento = "101", DescricaoEncomenda = "CORREIOS PV" });
+                var porta = portaDAO.GravarOuAtualizar(new PRT_PortasArmarioInteligenteDTO { CodigoCliente = codigo, Descricao = "PORTA 01", Status = "OCUPADO", CodigoEncomenda = encomenda.Codigo });
+                // the desk's ARMARIOS for a client without a Norriren locker
+                using (var tela = new frmEncomenda(codigo))
+                {
+                    tela.Show();
+                    var portas = Tela.Controle<GridView>(tela, "gvPortas");
+                    typeof(frmEncomenda).GetMethod("gvPortas_RowClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(tela, new object[] { portas, new RowClickEventArgs(new DXMouseEventArgs(MouseButtons.Left, 1, 0, 0, 0), portas.FocusedRowHandle) });
+                    Assert.True(Tela.Controle<SimpleButton>(tela, "btnNotificarMorador").Enabled);
+
+                    Tela.Clicar(tela, "btnDarBaixa");
+
+                    Assert.Equal("LIVRE", portaDAO.RetornarPorCodigo(porta.Codigo).Status);
+                    Assert.False(Tela.Controle<SimpleButton>(tela, "btnDarBaixa").Enabled);
+                    Assert.False(Tela.Controle<SimpleButton>(tela, "btnNotificarMorador").Enabled);
+                }
+            }
+            finally
+            {
+                foreach (var p in portaDAO.RetornaListaPorCodigoCliente(codigo)) portaDAO.Excluir(p);
+                foreach (var e in encomendaDAO.RetornarTodos().Where(w => w.CodigoCliente == codigo)) encomendaDAO.Excluir(e);
+                Limpar(codigo, null);
+            }
+        }
+
+        [Fact]
         public void A_encomenda_deixada_na_porta_do_armario_ocupa_a_porta()
         {
             const int codigo = 99816;

@@ -238,10 +238,9 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                     lblOrigem.Text = "";
                     lblUnidade.Text = "";
 
-                    // The notify button stays enabled after a successful handover until another
-                    // row is clicked.
                     luRetiradoPor.Enabled = false;
                     btnDarBaixa.Enabled = false;
+                    btnNotificarMorador.Enabled = false;
 
                 }
                 else baixaAuditoriaSalvarErro(Encomenda, string.Format(ResourceStrings.Tela_PortariaVirtual_Movimentacoes_Encomenda, CodigoCliente));
