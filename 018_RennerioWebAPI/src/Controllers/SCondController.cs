@@ -2319,7 +2319,7 @@ namespace Rennerio.Web.API.Controllers
                                 telefone = visitante.TelefoneUm
                             } : null;
 
-                            if (visitante.TipoDocumento == "CPF")
+                            if (visitante != null && visitante.TipoDocumento == "CPF")
                                 item.Visitante.cpf = visitante.Documento;
 
                         }

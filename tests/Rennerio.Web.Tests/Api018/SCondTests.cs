@@ -120,6 +120,18 @@ namespace Rennerio.Web.Tests.Api018
         }
 
         [Fact]
+        public void GetVisitSchedule_WithoutVisitor_ReturnsTheSchedule()
+        {
+            var agenda = new { data_inicio = "2026-12-21", hora_inicio = "09:00", unidade_id = "101", responsavel = "Ana" };
+            int id = (int)JObject.Parse(Enviar(HttpMethod.Post, $"/accounts/{mFixture.CodigoCliente}/visitschedule/", agenda).Content.ReadAsStringAsync().Result)["id"];
+
+            var resposta = Enviar(HttpMethod.Get, $"/accounts/{mFixture.CodigoCliente}/visitschedule/{id}/");
+
+            Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
+            Assert.Equal("09:00", (string)JObject.Parse(resposta.Content.ReadAsStringAsync().Result)["hora_inicio"]);
+        }
+
+        [Fact]
         public void GetVisitSchedules_ListsOnlyTheSchedulesOfTheAccount()
         {
             var agenda = new { data_inicio = "2026-12-20", hora_inicio = "08:00", unidade_id = "101", responsavel = "Ana", Visitante = new { nome = "Rita", sobrenome = "Lopes" } };
