@@ -266,11 +266,9 @@ namespace Rennerio.Tests.PortariaVirtual
             }
         }
 
-        [Fact]
-        public void A_auditoria_lista_o_que_uma_tela_salvou()
+        /// <summary>Runs pTeste with the desk's audit written to the Mongo of RENNERIO_MONGO, the parameter put back after.</summary>
+        private static void ComAuditoriaNoMongo(Action<RelatorioAuditoriaNegocios> pTeste)
         {
-            const int cliente = 990975;
-            string descricao = "ZONA AUDITADA " + DateTime.Now.Ticks;
             var mongo = new Uri(Environment.GetEnvironmentVariable("RENNERIO_MONGO"));
             using (var relatorio = new frmAuditoria())
             {
@@ -283,6 +281,25 @@ namespace Rennerio.Tests.PortariaVirtual
                 negocios.GravarParametro();
                 try
                 {
+                    pTeste(negocios);
+                }
+                finally
+                {
+                    parametro.UtilizaTransferDadosMongo = antes;
+                    negocios.GravarParametro();
+                }
+            }
+        }
+
+        [Fact]
+        public void A_auditoria_lista_o_que_uma_tela_salvou()
+        {
+            const int cliente = 990975;
+            string descricao = "ZONA AUDITADA " + DateTime.Now.Ticks;
+            try
+            {
+                ComAuditoriaNoMongo(negocios =>
+                {
                     using (var tela = new frmZonaAtendimento(cliente))
                     {
                         tela.Show();
@@ -292,14 +309,46 @@ namespace Rennerio.Tests.PortariaVirtual
                     var entrada = negocios.RetornaRelatorioLOGPorData(DateTime.Today, DateTime.Today.AddDays(1), null).Single(a => a.Observacao.Contains("Descricao: " + descricao));
                     Assert.Equal(new object[] { negocios.UsuarioConectado.NomeUsuario, "Zona Atendimento", "SALVAR", "SUCESSO", cliente, System.Environment.MachineName },
                         new object[] { entrada.NomeUsuario, entrada.NomeTela, entrada.Acao, entrada.Status, entrada.CodigoCliente, entrada.Maquina });
-                }
-                finally
+                });
+            }
+            finally
+            {
+                var zonas = new PRT_ZonaAtendimentoDAO();
+                foreach (var zona in zonas.RetornaListaZonasDeAtendimentoPorCliente(cliente)) zonas.Excluir(zona);
+            }
+        }
+
+        [Fact]
+        public void Camera_principal_do_DVR_fica_na_auditoria_do_cliente_do_DVR()
+        {
+            const int cliente = 99952;
+            var dvrDAO = new PRT_DVRDAO();
+            var cameraDAO = new PRT_CameraPrincipalDAO();
+            var dvr = dvrDAO.GravarOuAtualizar(new PRT_DVRDTO { CodigoCliente = cliente, Descricao = "DVR PORTARIA", Marca = "INTELBRAS" });
+            string descricao = "CAMERA AUDITADA " + DateTime.Now.Ticks;
+            DateTime inicio = DateTime.Now.AddSeconds(-1);
+            try
+            {
+                ComAuditoriaNoMongo(negocios =>
                 {
-                    parametro.UtilizaTransferDadosMongo = antes;
-                    negocios.GravarParametro();
-                    var zonas = new PRT_ZonaAtendimentoDAO();
-                    foreach (var zona in zonas.RetornaListaZonasDeAtendimentoPorCliente(cliente)) zonas.Excluir(zona);
-                }
+                    // DVR'S > INTELBRAS, right click on the DVR: its main cameras, one saved
+                    using (var tela = new frmCamerasPrincipais(dvr))
+                    {
+                        tela.Show();
+                        Tela.Controle<TextEdit>(tela, "txtDescricao").Text = descricao;
+                        Tela.Clicar(tela, "btnSalvar");
+                    }
+                    Assert.Equal(descricao, cameraDAO.RetornaListaPorCodigo(cliente, dvr.Codigo).Single().Descricao);
+                    // the entry of this save: the screen's camera (emptied by the save) still names the DVR
+                    var entrada = negocios.RetornaRelatorioLOGPorData(DateTime.Today, DateTime.Today.AddDays(1), null)
+                        .Single(a => a.DataHora >= inicio && a.Acao == "SALVAR" && a.Observacao.Contains("CodigoDVR: " + dvr.Codigo + Environment.NewLine));
+                    Assert.Equal(cliente, entrada.CodigoCliente);
+                });
+            }
+            finally
+            {
+                foreach (var c in cameraDAO.RetornaListaPorCodigo(cliente, dvr.Codigo)) cameraDAO.Excluir(c, "", false, "");
+                dvrDAO.Excluir(dvr, "", false, "");
             }
         }
 

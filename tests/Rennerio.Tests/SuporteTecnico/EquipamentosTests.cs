@@ -137,50 +137,6 @@ namespace Rennerio.Tests.SuporteTecnico
             }
         }
 
-        [Fact]
-        public void Camera_principal_do_DVR_fica_na_auditoria_do_cliente_do_DVR()
-        {
-            const int cliente = 99952;
-            var dvrDAO = new PRT_DVRDAO();
-            var cameraDAO = new PRT_CameraPrincipalDAO();
-            var dvr = dvrDAO.GravarOuAtualizar(new PRT_DVRDTO { CodigoCliente = cliente, Descricao = "DVR PORTARIA", Marca = "INTELBRAS" });
-            string descricao = "CAMERA AUDITADA " + DateTime.Now.Ticks;
-            DateTime inicio = DateTime.Now.AddSeconds(-1);
-            var mongo = new Uri(Environment.GetEnvironmentVariable("RENNERIO_MONGO"));
-            using (var relatorio = new WindowsForms.V2.PortariaVirtual.Relatórios.frmAuditoria())
-            {
-                var negocios = new Rennerio.Negocios.Monitoramento.Relatorio.RelatorioAuditoriaNegocios(relatorio);
-                var parametro = negocios.Parametro;
-                bool antes = parametro.UtilizaTransferDadosMongo;
-                parametro.UtilizaTransferDadosMongo = true;
-                parametro.HostMongo = mongo.Host;
-                parametro.PortaMongo = mongo.Port.ToString();
-                negocios.GravarParametro();
-                try
-                {
-                    // DVR'S > INTELBRAS, right click on the DVR: its main cameras, one saved
-                    using (var tela = new frmCamerasPrincipais(dvr))
-                    {
-                        tela.Show();
-                        Tela.Controle<DevExpress.XtraEditors.TextEdit>(tela, "txtDescricao").Text = descricao;
-                        Tela.Clicar(tela, "btnSalvar");
-                    }
-                    Assert.Equal(descricao, cameraDAO.RetornaListaPorCodigo(cliente, dvr.Codigo).Single().Descricao);
-                    // the entry of this save: the screen's camera (emptied by the save) still names the DVR
-                    var entrada = negocios.RetornaRelatorioLOGPorData(DateTime.Today, DateTime.Today.AddDays(1), null)
-                        .Single(a => a.DataHora >= inicio && a.Acao == "SALVAR" && a.Observacao.Contains("CodigoDVR: " + dvr.Codigo + Environment.NewLine));
-                    Assert.Equal(cliente, entrada.CodigoCliente);
-                }
-                finally
-                {
-                    parametro.UtilizaTransferDadosMongo = antes;
-                    negocios.GravarParametro();
-                    foreach (var c in cameraDAO.RetornaListaPorCodigo(cliente, dvr.Codigo)) cameraDAO.Excluir(c, "", false, "");
-                    dvrDAO.Excluir(dvr, "", false, "");
-                }
-            }
-        }
-
         private static (Form, string, object, object, string) Monta(string pTipo, int c)
         {
             switch (pTipo)
