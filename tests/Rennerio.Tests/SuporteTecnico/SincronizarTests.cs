@@ -176,11 +176,11 @@ namespace Rennerio.Tests.SuporteTecnico
                 if (caminho == "/login.fcgi") return (200, "{\"session\":\"s1\"}", null);
                 if (caminho == "/load_objects.fcgi")
                 {
-                    string objeto = (string)JObject.Parse(corpo.StartsWith("\"") ? JToken.Parse(corpo).ToString() : corpo)["object"];
+                    string objeto = (string)Pedido(corpo)["object"];
                     return (200, "{\"" + objeto + "\":[{\"id\":11,\"name\":\"" + nomeRota + "\"}]}", null);
                 }
                 if (caminho == "/create_objects.fcgi")
-                    lock (criados) criados.Add(JObject.Parse(corpo.StartsWith("\"") ? JToken.Parse(corpo).ToString() : corpo));
+                    lock (criados) criados.Add(Pedido(corpo));
                 return (200, "{\"ids\":[12]}", null);
             }))
             {
@@ -224,11 +224,17 @@ namespace Rennerio.Tests.SuporteTecnico
             if (rota == "/load_objects.fcgi") return (200, "{}", null);
             if (rota == "/create_objects.fcgi")
             {
-                var pedido = JObject.Parse(pCorpo.StartsWith("\"") ? JToken.Parse(pCorpo).ToString() : pCorpo);
+                var pedido = Pedido(pCorpo);
                 if ((string)pedido["object"] == "users")
                     lock (pUsuarios) pUsuarios.AddRange(pedido["values"].Cast<JObject>());
             }
             return (200, "{\"ids\":[11]}", null);
+        }
+
+        /// <summary>The JSON object a ControlID request carries, its body sent as a JSON string or as the object itself.</summary>
+        private static JObject Pedido(string pCorpo)
+        {
+            return JObject.Parse(pCorpo.StartsWith("\"") ? JToken.Parse(pCorpo).ToString() : pCorpo);
         }
 
         /// <summary>Waits for the screen's opening to bring the client's people into its list.</summary>
