@@ -49,6 +49,7 @@ namespace Rennerio.Services.Processador
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
