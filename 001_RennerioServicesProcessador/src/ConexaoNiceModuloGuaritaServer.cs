@@ -18,7 +18,7 @@ namespace Rennerio.Services.Processador
         private readonly EventLog eventLog;
         /// <summary>
         /// Connected modules, matched to incoming events by endpoint. An entry is added on each
-        /// connection and none is removed in this class. Lookups take the first entry with an equal
+        /// connection and none is removed in this class. Lookups take the latest entry with an equal
         /// endpoint.
         /// </summary>
         List<EventoModuloConectado> listaConectados { get; set; } = new List<EventoModuloConectado>();
@@ -88,7 +88,7 @@ namespace Rennerio.Services.Processador
             {
                 // If no connection has this endpoint, or the module is still unknown after
                 // retrying by MAC, the event is dropped without a log entry.
-                var equipamentoComponente = listaConectados.FirstOrDefault(l => l.endPoint.Equals(e.endpoint));
+                var equipamentoComponente = listaConectados.LastOrDefault(l => l.endPoint.Equals(e.endpoint));
                 if (equipamentoComponente != null && equipamentoComponente.modulo == null)
                     equipamentoComponente.modulo = _negocios.retornaModuloPeloMac(equipamentoComponente.mac);
 
@@ -129,7 +129,7 @@ namespace Rennerio.Services.Processador
         {
             try
             {
-                var equipamentoComponente = listaConectados.FirstOrDefault(l => l.endPoint.Equals(e.endpoint));
+                var equipamentoComponente = listaConectados.LastOrDefault(l => l.endPoint.Equals(e.endpoint));
                 if (equipamentoComponente != null && equipamentoComponente.modulo == null)
                     equipamentoComponente.modulo = _negocios.retornaModuloPeloMac(equipamentoComponente.mac);
 
@@ -169,7 +169,7 @@ namespace Rennerio.Services.Processador
         {
             try
             {
-                var equipamentoComponente = listaConectados.FirstOrDefault(l => l.endPoint.Equals(e.endpoint));
+                var equipamentoComponente = listaConectados.LastOrDefault(l => l.endPoint.Equals(e.endpoint));
                 if (equipamentoComponente != null && equipamentoComponente.modulo == null)
                     equipamentoComponente.modulo = _negocios.retornaModuloPeloMac(equipamentoComponente.mac);
 
@@ -252,7 +252,7 @@ namespace Rennerio.Services.Processador
 
         protected override void OnStop()
         {
-            guaritaServer.StopListener();
+            guaritaServer?.StopListener();
         }
     }
 }

@@ -21,7 +21,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
         private readonly EventLog eventLog;
         /// <summary>
         /// One entry per connection announcement; a reconnect from the same endpoint adds another
-        /// entry, and lookups take the first match.
+        /// entry, and lookups take the latest match.
         /// </summary>
         private List<EventoModuloConectado> listaConectados { get; set; } = new List<EventoModuloConectado>();
 
@@ -74,7 +74,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             {
                 // Events are matched to a module only by the sender's endpoint, so events from an
                 // endpoint that never announced itself are dropped.
-                EventoModuloConectado registroConexao = listaConectados.FirstOrDefault(f => f.endPoint.Equals(e.endpoint));
+                EventoModuloConectado registroConexao = listaConectados.LastOrDefault(f => f.endPoint.Equals(e.endpoint));
 
                 // Retries the MAC lookup for modules registered after they connected, and caches
                 // the result on the entry.
@@ -124,7 +124,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
         {
             try
             {
-                EventoModuloConectado registroConexao = listaConectados.FirstOrDefault(f => f.endPoint.Equals(e.endpoint));
+                EventoModuloConectado registroConexao = listaConectados.LastOrDefault(f => f.endPoint.Equals(e.endpoint));
 
                 if (registroConexao != null && registroConexao.modulo == null)
                     registroConexao.modulo = _negocios.retornaModuloPeloMac(registroConexao.mac);
@@ -173,7 +173,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
         {
             try
             {
-                EventoModuloConectado registroConexao = listaConectados.FirstOrDefault(f => f.endPoint.Equals(e.endpoint));
+                EventoModuloConectado registroConexao = listaConectados.LastOrDefault(f => f.endPoint.Equals(e.endpoint));
 
                 if (registroConexao != null && registroConexao.modulo == null)
                     registroConexao.modulo = _negocios.retornaModuloPeloMac(registroConexao.mac);
