@@ -86,9 +86,8 @@ namespace Rennerio.Services.Processador
                 foreach (ADM_AssociaClienteRondaDTO cliente in clientes)
                 {
                     _negocios.GerarRonda(cliente.CodigoCliente);
-                    // Called from the thread itself, Join on its own thread just waits out the
-                    // 6-second timeout, spacing clients 6 s apart; 10 clients take about a minute.
-                    executionThread.Join(TimeSpan.FromSeconds(6));
+                    // Waits 6 seconds between clients; 10 clients take about a minute.
+                    Thread.Sleep(TimeSpan.FromSeconds(6));
                 }
             }
             catch (Exception ex)
@@ -97,9 +96,9 @@ namespace Rennerio.Services.Processador
             }
             finally
             {
-                // Clearing the field tells OnStop there is nothing to wait for, but may also clear
-                // a newer run's thread.
-                executionThread = null;
+                // Clearing the field tells OnStop there is nothing to wait for, only when it still
+                // holds this run's thread.
+                Interlocked.CompareExchange(ref executionThread, null, Thread.CurrentThread);
             }           
         }
 
