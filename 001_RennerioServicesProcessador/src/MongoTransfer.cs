@@ -66,9 +66,9 @@ namespace Rennerio.Services.Processador
             try
             {
                 var agora = DateTime.Now;
-                if (agora.Hour == 2 && agora.Minute == 0)
+                if (agora.Hour == 2 && ultimaVolta.Date != agora.Date)
                 {
-                     // Stored but never read in the code shown.
+                     // Records the day of the last run so it happens once per day.
                      ultimaVolta = agora;
                      
                     ADM_ParametroDTO parametroDTO = _negocios.ParametroDTO;
@@ -83,8 +83,8 @@ namespace Rennerio.Services.Processador
                     // A new client and database handle are built on every run.
                     client = new MongoClient(settings);
                     database = client.GetDatabase("RENNERIO");
-                    // The method is async void, so its exceptions are not caught by the catch here
-                    // and escape to the thread pool.
+                    // The method is async void, so its exceptions are not caught by the catch here;
+                    // it logs them itself.
                     TransferObjectsForMongo(parametroDTO);
                 }
             }
@@ -113,7 +113,7 @@ namespace Rennerio.Services.Processador
             catch (Exception ex)
             {
                 eventLog.WriteEntry("Ocorreu um erro passagens: " + ex.Message, EventLogEntryType.Error);
-                throw ex;
+                return;
             }
 
             try
@@ -126,7 +126,7 @@ namespace Rennerio.Services.Processador
             catch (Exception ex)
             {
                 eventLog.WriteEntry("Ocorreu um erro eventos fechados: " + ex.Message, EventLogEntryType.Error);
-                throw ex;
+                return;
             }
 
 
@@ -140,18 +140,18 @@ namespace Rennerio.Services.Processador
             catch (Exception ex)
             {
                 eventLog.WriteEntry("Ocorreu um erro logs: " + ex.Message, EventLogEntryType.Error);
-                throw ex;
+                return;
             }
         }
 
         /// <summary>
         /// Points the shared collection field at the named collection; index creation only runs
-        /// when GetCollection returns null.
+        /// when the collection does not exist yet.
         /// </summary>
         private void criaCollection(string name, params string[] indexs)
         {
             collection = database.GetCollection<BsonDocument>(name);
-            if(collection == null)
+            if(!database.ListCollections(new ListCollectionsOptions { Filter = new BsonDocument("name", name) }).Any())
             {
                 database.CreateCollection(name);
                 collection = database.GetCollection<BsonDocument>(name);

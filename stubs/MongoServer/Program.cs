@@ -3,8 +3,9 @@
 // (OP_MSG, and the legacy OP_QUERY/OP_REPLY that the driver uses for its first hello) for the
 // commands that MongoDB.Driver 2.30 sends for the calls of 001 MongoTransfer and 012 Rennerio.Mongo:
 // hello/isMaster, buildInfo, ping, listCollections, create, insert, find, aggregate ($match, $sort,
-// $skip, $limit), update, delete, killCursors, endSessions. Data is kept in memory; no
-// authentication, no indexes; every result is returned in the first batch (cursor id 0).
+// $skip, $limit), update, delete, createIndexes, killCursors, endSessions. Data is kept in
+// memory; no authentication; indexes are kept as specs only (no lookup uses them); every result is
+// returned in the first batch (cursor id 0).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -26,6 +27,7 @@ namespace Rennerio.Stubs.MongoServer
         static readonly object trava = new object();
         // "db.collection" -> documents
         static readonly Dictionary<string, List<BsonDocument>> colecoes = new Dictionary<string, List<BsonDocument>>();
+        static readonly Dictionary<string, List<BsonDocument>> indices = new Dictionary<string, List<BsonDocument>>();
         static int proximoId, proximaConexao;
 
         public static void Main(string[] args)
@@ -215,6 +217,16 @@ namespace Rennerio.Stubs.MongoServer
                         return new BsonDocument { { "ok", 0.0 }, { "errmsg", "Collection already exists. NS: " + ns }, { "code", 48 }, { "codeName", "NamespaceExists" } };
                     colecoes[ns] = new List<BsonDocument>();
                     return ok;
+                case "createindexes":
+                    {
+                        Colecao(ns);
+                        if (!indices.TryGetValue(ns, out var lista))
+                            indices[ns] = lista = new List<BsonDocument> { new BsonDocument { { "v", 2 }, { "key", new BsonDocument("_id", 1) }, { "name", "_id_" } } };
+                        int antes = lista.Count;
+                        foreach (BsonDocument i in comando["indexes"].AsBsonArray)
+                            if (!lista.Any(x => x["name"] == i["name"])) lista.Add(i);
+                        return new BsonDocument { { "numIndexesBefore", antes }, { "numIndexesAfter", lista.Count }, { "ok", 1.0 } };
+                    }
                 case "insert":
                     {
                         var docs = comando["documents"].AsBsonArray.Select(d => d.AsBsonDocument).ToList();
