@@ -635,11 +635,17 @@ namespace Rennerio.Framework.Anviz
                 // bytes and 0xA9.
                 if (i == (bufOrigem.Length / 2))
                 {
-                    // The sum bytes are written raw, without escaping, so the sum can contain 0xC0
-                    // or 0xDB. PackTemplate_360_To_338 never copies these bytes out, so they do
-                    // not reach the 338-byte result.
+                    // The high sum byte stays below 0xAA, so it is never 0xC0 or 0xDB. A low byte
+                    // of 0xDB is escaped so PackTemplate_360_To_338 keeps its offsets, while 0xC0
+                    // passes through it as data. Neither byte reaches the 338-byte result.
                     bufDestino[Res++] = (byte)(w >> 8);
-                    bufDestino[Res++] = (byte)(w);
+                    if ((byte)w == 0xdb)
+                    {
+                        bufDestino[Res++] = 0xdb;
+                        bufDestino[Res++] = 0xdd;
+                    }
+                    else
+                        bufDestino[Res++] = (byte)(w);
                     bufDestino[Res++] = 0xc0;
                     bufDestino[Res++] = 0xc0;
                     bufDestino[Res++] = 0x08;
@@ -651,7 +657,7 @@ namespace Rennerio.Framework.Anviz
                     bufDestino[Res++] = 0xa9;
                 }
                 // Escaping doubles 0xC0 and 0xDB bytes. In the worst case the frame grows to 8 +
-                // 676 + 11 + 3 = 698 bytes, so bufDestino must be at least that large.
+                // 676 + 12 + 3 = 699 bytes, so bufDestino must be at least that large.
                 if (bufOrigem[i] == 0xc0)
                 {
                     bufDestino[Res++] = 0xdb;
@@ -1200,7 +1206,7 @@ namespace Rennerio.Framework.Anviz
         public byte[] ANVIZ_761_ONLY_UploadStaffInformation_EXTENDED(uint devAddress, byte n, byte[,] StaffInformation)
         {
             if (n > 6) n = 6;
-            ushort wBytesCmd = 0;
+            ushort wBytesCmd = 11;
             wBytesCmd += (ushort)(n * 84);
             byte[] sendBuf = new byte[wBytesCmd];
             ushort i;
@@ -1505,7 +1511,7 @@ namespace Rennerio.Framework.Anviz
             sendBuf[12] = Convert.ToByte(SleepTime);
             sendBuf[13] = Convert.ToByte(volume);
             sendBuf[14] = Convert.ToByte(linguagem);
-            sendBuf[15] = (byte)((formatoHora << 4) + (formatoHora << 4));
+            sendBuf[15] = (byte)((formataData << 4) + formatoHora);
             sendBuf[16] = AttendanceState;
             sendBuf[17] = alterarLinguagemMenu;
             sendBuf[18] = 0;
@@ -1868,7 +1874,7 @@ namespace Rennerio.Framework.Anviz
             sendBuf[wByteBuf++] = (byte)(devAddress);
             sendBuf[wByteBuf++] = 0x3D;
             sendBuf[wByteBuf++] = 0x00;
-            sendBuf[wByteBuf++] = 0x04;
+            sendBuf[wByteBuf++] = 0x00;
 
 
             ushort wData;
@@ -1897,7 +1903,8 @@ namespace Rennerio.Framework.Anviz
             sendBuf[wByteBuf++] = (byte)(devAddress);
             sendBuf[wByteBuf++] = 0x3E;
             sendBuf[wByteBuf++] = 0x00;
-            sendBuf[wByteBuf++] = 0x04;
+            sendBuf[wByteBuf++] = 0x05;
+            sendBuf[wByteBuf++] = 0x00;
             sendBuf[wByteBuf++] = (byte)(userID >> 24);
             sendBuf[wByteBuf++] = (byte)(userID >> 16);
             sendBuf[wByteBuf++] = (byte)(userID >> 8);
@@ -2029,7 +2036,7 @@ namespace Rennerio.Framework.Anviz
         /// </summary>
         public byte[] ANVIZ_UploadTARecords(uint devAddress, byte[] UserCode, byte[] DateTime, byte backupCode, byte RecordType, byte[] WorkCode)
         {
-            ushort wBytesCmd = N_BYTES_CMD_41H;
+            ushort wBytesCmd = 10 + 0x0E;
             byte[] sendBuf = new byte[wBytesCmd];
             ushort i;
             i = 0;
@@ -2415,7 +2422,7 @@ namespace Rennerio.Framework.Anviz
 
                 StringBuilder sb;
                 sb = new StringBuilder();
-                for (int i = 0; i < 8; i++)
+                for (int i = 0; i < 8 && i + 9 < buf.Length; i++)
                     sb.Append((char)buf[i + 9]);
                 deviceType = sb.ToString();
                 return buf[6];
@@ -2705,9 +2712,12 @@ namespace Rennerio.Framework.Anviz
             devAddress += (uint)(buf[3] << 8);
             devAddress += (uint)(buf[4]);
 
-            amount = (uint)(buf[9] << 16);
-            amount += (uint)(buf[10] << 8);
-            amount += (uint)(buf[11]);
+            if (buf.Length > 11)
+            {
+                amount = (uint)(buf[9] << 16);
+                amount += (uint)(buf[10] << 8);
+                amount += (uint)(buf[11]);
+            }
 
             return buf[6];
         }
@@ -3869,7 +3879,7 @@ namespace Rennerio.Framework.Anviz
                 for (int i = 0x01; i < 50; i += 0x02)
                     VendorName += ((char)buf[8 + i]).ToString();
                 for (int i = 0x01; i < 100; i += 0x02)
-                    VendorAddress += ((char)buf[51 + i]).ToString();
+                    VendorAddress += ((char)buf[58 + i]).ToString();
                 for (int i = 0x01; i < 0x0F; i += 2)
                     Vendor += ((char)buf[151 + i]).ToString();
                 for (int i = 0x01; i < 155; i += 0x02)

@@ -770,17 +770,22 @@ namespace Rennerio.Framework.SDK
                 for (ushort j = 0; j < bufOrigem.Length; j = (ushort) (j + 1))
                 {
                     // At the midpoint the first frame is closed with its checksum and a 0xC0, and
-                    // the second frame is opened. The checksum bytes themselves are not escaped.
+                    // the second frame is opened. The high checksum byte stays below 0xAA; a low
+                    // byte of 0xDB is escaped so PackTemplate_360_To_338 keeps its offsets.
                     if (j == (bufOrigem.Length / 2))
                     {
                         byte[] buffer11 = bufDestino;
                         ushort num15 = num;
                         num = (ushort) (num15 + 1);
                         buffer11[num15] = (byte) (num3 >> 8);
+                        if (((byte) num3) == 0xdb)
+                        {
+                            bufDestino[num++] = 0xdb;
+                        }
                         byte[] buffer12 = bufDestino;
                         ushort num16 = num;
                         num = (ushort) (num16 + 1);
-                        buffer12[num16] = (byte) num3;
+                        buffer12[num16] = (((byte) num3) == 0xdb) ? ((byte) 0xdd) : ((byte) num3);
                         byte[] buffer13 = bufDestino;
                         ushort num17 = num;
                         num = (ushort) (num17 + 1);
@@ -2128,7 +2133,7 @@ namespace Rennerio.Framework.SDK
         /// </summary>
         public byte[] ANVIZ_UploadTARecords(uint devAddress, byte[] UserCode, byte[] DateTime, byte backupCode, byte RecordType, byte[] WorkCode)
         {
-            ushort num = 0x17;
+            ushort num = 0x18;
             byte[] buffer = new byte[num];
             int index = 0;
             buffer[index++] = 0xa5;
@@ -2776,9 +2781,12 @@ namespace Rennerio.Framework.SDK
             devAddress += ((uint) buf[2]) << 0x10;
             devAddress += ((uint) buf[3]) << 8;
             devAddress += (uint) buf[4];
-            amount = ((uint) buf[9]) << 0x10;
-            amount += ((uint) buf[10]) << 8;
-            amount += buf[11];
+            if (buf.Length > 11)
+            {
+                amount = ((uint) buf[9]) << 0x10;
+                amount += ((uint) buf[10]) << 8;
+                amount += buf[11];
+            }
             return buf[6];
         }
 
@@ -4644,7 +4652,7 @@ namespace Rennerio.Framework.SDK
                 }
                 for (int j = 1; j < 100; j += 2)
                 {
-                    VendorAddress = string.Concat(new object[] { VendorAddress, (char) buf[0x33 + j] });
+                    VendorAddress = string.Concat(new object[] { VendorAddress, (char) buf[0x3a + j] });
                 }
                 for (int k = 1; k < 15; k += 2)
                 {
