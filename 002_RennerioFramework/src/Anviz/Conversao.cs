@@ -76,14 +76,15 @@ namespace Rennerio.Framework.Anviz
 
                                 break;
 
-                            // Takes exactly 10 characters. A longer name is cut to 10, and the
-                            // rest is skipped while scanning for the next ':'.
+                            // Takes at most 10 characters, stopping at ';', and pads a shorter name
+                            // to 10. A longer name is cut to 10, and the rest is skipped while
+                            // scanning for the next ':'.
                             case 3:
                                 byteTemp = new StringBuilder();
-                                for (int x = 0; x < 10; x++)
+                                for (int x = 0; x < 10 && userString[i] != ';'; x++)
                                     byteTemp.Append(userString[i++]);
 
-                                lName = byteTemp.ToString();
+                                lName = byteTemp.ToString().PadRight(10, '\0');
                                 break;
 
                             case 9:

@@ -596,17 +596,18 @@ namespace Rennerio.Framework.Anviz
 						{
 							case 2:
 								strTemp1 = new StringBuilder();
-								// The card and name fields are fixed width: no ';' is searched
-								// for, and exactly 8 or 10 characters are consumed after the ':'.
+								// The card field is fixed width: no ';' is searched for, and
+								// exactly 8 characters are consumed after the ':'. The name takes
+								// at most 10, stops at ';' and is padded to 10.
 								for (int i8 = 0; i8 < 8; i8++)
 									strTemp1.Append(userString[count++]);
 								Numero_cartao = strTemp1.ToString();
 								break;
 							case 3:
 								strTemp1 = new StringBuilder();
-								for (int i = 0; i < 10; i++)
+								for (int i = 0; i < 10 && userString[count] != ';'; i++)
 									strTemp1.Append(userString[count++]);
-								UserName = strTemp1.ToString();
+								UserName = strTemp1.ToString().PadRight(10, '\0');
 								break;
 							case 9:
 								strTemp1 = new StringBuilder();
