@@ -30,6 +30,7 @@ namespace Rennerio.Framework.Anviz
 
         private System.Net.Sockets.Socket serverSocket;
         List<Framework.Anviz.Struct> _DeviceList = new List<Struct>();
+        private Dictionary<System.Net.Sockets.Socket, byte[]> _Buffers = new Dictionary<System.Net.Sockets.Socket, byte[]>();
         private int numeroEventosNaoLidos = 0;
         private int numeroUsuarioTerminal = 0;
         private byte[] ipTemporarioByte = new byte[] { };
@@ -65,6 +66,7 @@ namespace Rennerio.Framework.Anviz
             catch (Exception Msg)
             {
                 Console.WriteLine(Msg.Message);
+                throw;
             }
         }
 
@@ -78,8 +80,13 @@ namespace Rennerio.Framework.Anviz
                 Console.WriteLine("Conectado Terminal! ID: " + this.CodigoInterno.ToString() + ", CLIENTE: " + this.CodigoCliente);
 
 
-                _DeviceList.Add(new Struct() { CodigoCliente = this.CodigoCliente, DeviceID = this.CodigoInterno, Socket = socket, Device = new Device() { Event = new ManualResetEvent(false) } });
-                socket.BeginReceive(this.buffer, 0, this.buffer.Length, System.Net.Sockets.SocketFlags.None, receiveCallback, socket);
+                byte[] recvBuffer = new byte[this.buffer.Length];
+                lock (_DeviceList)
+                {
+                    _DeviceList.Add(new Struct() { CodigoCliente = this.CodigoCliente, DeviceID = this.CodigoInterno, Socket = socket, Device = new Device() { Event = new ManualResetEvent(false) } });
+                    _Buffers[socket] = recvBuffer;
+                }
+                socket.BeginReceive(recvBuffer, 0, recvBuffer.Length, System.Net.Sockets.SocketFlags.None, receiveCallback, socket);
                 serverSocket.BeginAccept(new AsyncCallback(acceptCallback), null);
 
                 if (socket != null)
@@ -100,6 +107,8 @@ namespace Rennerio.Framework.Anviz
             {
 
                 socket = (System.Net.Sockets.Socket)result.AsyncState;
+                byte[] recvBuffer;
+                lock (_DeviceList) recvBuffer = _Buffers[socket];
                 if (socket.Connected)
                 {
                     int received = socket.EndReceive(result);
@@ -109,33 +118,46 @@ namespace Rennerio.Framework.Anviz
                         receiveAttempt = 0;
 
                         byte[] data = new byte[received];
-                        Buffer.BlockCopy(this.buffer, 0, data, 0, data.Length);
+                        Buffer.BlockCopy(recvBuffer, 0, data, 0, data.Length);
 
-                        Struct Device = _DeviceList.Find(f => f.Socket == socket);
+                        Struct Device;
+                        lock (_DeviceList) Device = _DeviceList.Find(f => f.Socket == socket);
 
                         TratarMessagem(data, (ushort)data.Length, data[5], Device);
 
-                        socket.BeginReceive(this.buffer, 0, this.buffer.Length, System.Net.Sockets.SocketFlags.None, receiveCallback, socket);
+                        socket.BeginReceive(recvBuffer, 0, recvBuffer.Length, System.Net.Sockets.SocketFlags.None, receiveCallback, socket);
                     }
 
                     else if (receiveAttempt < MAX_RECEIVE_ATTEMPT)
                     {
                         receiveAttempt++;
-                        socket.BeginReceive(this.buffer, 0, this.buffer.Length, System.Net.Sockets.SocketFlags.None, receiveCallback, socket);
+                        socket.BeginReceive(recvBuffer, 0, recvBuffer.Length, System.Net.Sockets.SocketFlags.None, receiveCallback, socket);
                     }
                     else
                     {
                         Console.WriteLine("receiveCallback is failed!");
                         receiveAttempt = 0;
-                        socket.Close();
+                        RemoverSocket(socket);
                     }
                 }
             }
             catch (Exception Msg)
             {
                 Console.WriteLine("receiveCallback is failed! " + Msg.ToString());
+                if (socket != null)
+                    RemoverSocket(socket);
             }
 
+        }
+
+        private void RemoverSocket(System.Net.Sockets.Socket pSocket)
+        {
+            lock (_DeviceList)
+            {
+                _DeviceList.RemoveAll(f => f.Socket == pSocket);
+                _Buffers.Remove(pSocket);
+            }
+            pSocket.Close();
         }
 
         //Processa os comandos recebidos do dispositivo
@@ -244,7 +266,7 @@ namespace Rennerio.Framework.Anviz
                                 numeroEventosNaoLidos = 0;
                             foreach (RECORD t in eventosTemporario)
                             {
-                                onDeviceRemote.Invoke(t, pDevice);
+                                onDeviceRemote?.Invoke(t, pDevice);
 
                                 // DEBUG
                                 Console.WriteLine(t.PersonID + " - " + t.recodeType + " - " + t.backupCode + " - " + t.deviceIP.ToString() + " - " + t.workTypes + " - " + t.SecondsFrom2000 +
@@ -301,7 +323,7 @@ namespace Rennerio.Framework.Anviz
 
                             foreach (PERSONINFOEX t in personTemporario)
                                 Console.WriteLine("Persona ID: " + t.PersonID + " Grupo: " + t.CardNo);
-                            onListUsuario.Invoke(personTemporario, pDevice);
+                            onListUsuario?.Invoke(personTemporario, pDevice);
                         }
                         #endregion Listar Pessoal Terminal
                         break;
@@ -365,7 +387,7 @@ namespace Rennerio.Framework.Anviz
 
                     #region CASE 178 (0xB2)
                     case 0xb2:
-                        pDevice.DeviceID |= buffer[4];
+                        pDevice.DeviceID = buffer[4];
                         pDevice.DeviceID |= buffer[3] << 8;
                         pDevice.DeviceID |= buffer[2] << 16;
                         pDevice.DeviceID |= buffer[1] << 24;
@@ -402,7 +424,8 @@ namespace Rennerio.Framework.Anviz
             {
                 if (numeroUsuarioTerminal > 0)
                 {
-                    Struct Device = _DeviceList.Find(f => f.DeviceID == this.CodigoInterno + 1);
+                    Struct Device;
+                    lock (_DeviceList) Device = _DeviceList.Find(f => f.DeviceID == this.CodigoInterno + 1);
                     if (Device != null)
                     {
                         byte qtdeDigital = 8;
@@ -421,7 +444,8 @@ namespace Rennerio.Framework.Anviz
 
         public void RetornaTemplateBiometria(PERSONINFOEX[] pPersonList)
         {
-            Struct Device = _DeviceList.Find(f => f.DeviceID == this.CodigoInterno + 1);
+            Struct Device;
+            lock (_DeviceList) Device = _DeviceList.Find(f => f.DeviceID == this.CodigoInterno + 1);
             if (Device != null)
             {
                 foreach (PERSONINFOEX t in pPersonList)
@@ -472,7 +496,8 @@ namespace Rennerio.Framework.Anviz
 
             try
             {
-                Struct Device = _DeviceList.FirstOrDefault();
+                Struct Device;
+                lock (_DeviceList) Device = _DeviceList.Find(f => f.DeviceID == pDeviceID);
                 if (Device != null)
                 {
                     Device.Device.Command = 0xB5;
@@ -515,7 +540,8 @@ namespace Rennerio.Framework.Anviz
 
             try
             {
-                Struct Device = _DeviceList.Find(f => f.DeviceID == pDeviceID);
+                Struct Device;
+                lock (_DeviceList) Device = _DeviceList.Find(f => f.DeviceID == pDeviceID);
                 if (Device != null)
                 {
                     Device.Device.Command = 0x10;
@@ -555,7 +581,8 @@ namespace Rennerio.Framework.Anviz
             int pRetorno = 0;
             try
             {
-                Struct Device = _DeviceList.Find(f => f.DeviceID == pDeviceID);
+                Struct Device;
+                lock (_DeviceList) Device = _DeviceList.Find(f => f.DeviceID == pDeviceID);
                 if (Device != null)
                 {
                     //Converter Code
