@@ -762,6 +762,7 @@ namespace Rennerio.Framework.Anviz
 			}
 			catch
 			{
+				throw;
 			}
 			return betaarray;
 		}
