@@ -41,14 +41,16 @@ namespace Rennerio.Framework.ControlID.TerminalBiometrico
         {
             try
             {
-                RestClient x = new RestClient(pURL, null, null, null);
-                RestRequest y = new RestRequest("", pTipoMetodo);
-                if (pObjetoBody != null)
-                    y.AddJsonBody(pObjetoBody, null);
-                y.AddHeader("content-type", "application/json");
-                RestResponse response = x.Execute(y);
+                using (RestClient x = new RestClient(pURL, null, null, null))
+                {
+                    RestRequest y = new RestRequest("", pTipoMetodo);
+                    if (pObjetoBody != null)
+                        y.AddJsonBody(pObjetoBody, null);
+                    y.AddHeader("content-type", "application/json");
+                    RestResponse response = x.Execute(y);
 
-                return response;
+                    return response;
+                }
             }
             catch (Exception ex)
             {
@@ -67,15 +69,17 @@ namespace Rennerio.Framework.ControlID.TerminalBiometrico
         /// </summary>
         public static RestSharp.RestResponse RetornaWSControlID(string pURL, Method pTipoMetodo, string pObjetoBody = null)
         {
-            RestClient x = new RestClient(pURL, null, null, null);
-            RestRequest y = new RestRequest("", pTipoMetodo);
-            // The string is handed to AddJsonBody as it is; it must already be JSON text.
-            if (pObjetoBody != null)
-                y.AddJsonBody(pObjetoBody, null);
-            y.AddHeader("content-type", "application/json");
-            RestResponse response = x.Execute(y);
+            using (RestClient x = new RestClient(pURL, null, null, null))
+            {
+                RestRequest y = new RestRequest("", pTipoMetodo);
+                // The string is handed to AddJsonBody as it is; it must already be JSON text.
+                if (pObjetoBody != null)
+                    y.AddJsonBody(pObjetoBody, null);
+                y.AddHeader("content-type", "application/json");
+                RestResponse response = x.Execute(y);
 
-            return response;
+                return response;
+            }
         }
 
         /// <summary>
