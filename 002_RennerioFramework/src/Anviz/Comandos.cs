@@ -1218,8 +1218,8 @@ namespace Rennerio.Framework.Anviz
             sendBuf[i++] = (byte)(devAddress >> 8);
             sendBuf[i++] = (byte)(devAddress);
             sendBuf[i++] = 0x23;
-            sendBuf[i++] = 0x00;
-            sendBuf[i++] = 0x02;
+            sendBuf[i++] = (byte)((wBytesCmd - 10) >> 8);
+            sendBuf[i++] = (byte)(wBytesCmd - 10);
             sendBuf[i++] = n;
 
             ushort j;
@@ -2001,7 +2001,7 @@ namespace Rennerio.Framework.Anviz
                 if (amount > maxRecords) amount = (byte)Math.Max(0, maxRecords);
                 for (int i = 0; i < amount; i++)
                 {
-                    record[i].PersonID = (uint)buf[10 + i * 14];
+                    record[i].PersonID = (ulong)buf[10 + i * 14] << 32;
                     record[i].PersonID += (uint)(buf[11 + i * 14] << 24);
                     record[i].PersonID += (uint)(buf[12 + i * 14] << 16);
                     record[i].PersonID += (uint)(buf[13 + i * 14] << 8);
@@ -3026,9 +3026,11 @@ namespace Rennerio.Framework.Anviz
             sendBuf[i++] = endYear;
             sendBuf[i++] = endMonth;
             sendBuf[i++] = endDay;
-            // Text is cut or zero-padded to 48 bytes, and each char is cast to its low byte.
+            // Text is cut or zero-padded to 48 chars, each cast to its low byte; the Unicode version
+            // sends each char as two bytes, high byte first.
             for (int j = 0; j < 48; j++)
             {
+                if (UnicodeVersion) sendBuf[i++] = (byte)(j < messageContent.Length ? messageContent[j] >> 8 : 0);
                 if (j < messageContent.Length) sendBuf[i++] = (byte)messageContent[j];
                 else sendBuf[i++] = 0;
             }
@@ -3510,7 +3512,7 @@ namespace Rennerio.Framework.Anviz
                 if (amount > maxPersons) amount = (byte)Math.Max(0, maxPersons);
                 for (int i = 0; i < amount; i++)
                 {
-                    person[i].PersonID = (ulong)buf[10 + i * (30 + reserved)];
+                    person[i].PersonID = (ulong)buf[10 + i * (30 + reserved)] << 32;
                     person[i].PersonID += (ulong)buf[11 + i * (30 + reserved)] << 24;
                     person[i].PersonID += (ulong)buf[12 + i * (30 + reserved)] << 16;
                     person[i].PersonID += (ulong)buf[13 + i * (30 + reserved)] << 8;

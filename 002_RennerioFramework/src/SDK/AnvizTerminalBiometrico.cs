@@ -1353,7 +1353,7 @@ namespace Rennerio.Framework.SDK
             {
                 n = 6;
             }
-            ushort num = 0;
+            ushort num = 11;
             num = (ushort) (num + ((ushort) (n * 0x54)));
             byte[] buffer = new byte[num];
             int index = 0;
@@ -1363,8 +1363,8 @@ namespace Rennerio.Framework.SDK
             buffer[index++] = (byte) (devAddress >> 8);
             buffer[index++] = (byte) devAddress;
             buffer[index++] = 0x23;
-            buffer[index++] = 0;
-            buffer[index++] = 2;
+            buffer[index++] = (byte) ((num - 10) >> 8);
+            buffer[index++] = (byte) (num - 10);
             buffer[index++] = n;
             for (int i = 0; i < n; i++)
             {
@@ -1610,7 +1610,7 @@ namespace Rennerio.Framework.SDK
             buffer[12] = Convert.ToByte(SleepTime);
             buffer[13] = Convert.ToByte(volume);
             buffer[14] = Convert.ToByte(linguagem);
-            buffer[15] = (byte)((formatoHora << 4) + (formatoHora << 4));
+            buffer[15] = (byte)((formataData << 4) + formatoHora);
             buffer[16] = AttendanceState;
             buffer[17] = alterarLinguagemMenu;
             buffer[18] = 0;
@@ -1921,7 +1921,7 @@ namespace Rennerio.Framework.SDK
             byte[] buffer9 = buffer;
             ushort num14 = num2;
             num2 = (ushort) (num14 + 1);
-            buffer9[num14] = 4;
+            buffer9[num14] = 0;
             ushort num5 = this.calcCRC(buffer, (ushort) (buffer.Length - 2));
             buffer[num - 2] = (byte) (num5 >> 8);
             buffer[num - 1] = (byte) num5;
@@ -1964,7 +1964,8 @@ namespace Rennerio.Framework.SDK
             byte[] buffer9 = buffer;
             ushort num16 = num2;
             num2 = (ushort) (num16 + 1);
-            buffer9[num16] = 4;
+            buffer9[num16] = 5;
+            num2 = (ushort) (num2 + 1);
             byte[] buffer10 = buffer;
             ushort num17 = num2;
             num2 = (ushort) (num17 + 1);
@@ -2096,7 +2097,7 @@ namespace Rennerio.Framework.SDK
                 amount = (byte) count;
                 for (int i = 0; i < amount; i++)
                 {
-                    record[i].PersonID = buf[10 + (i * 0x0e)];
+                    record[i].PersonID = ((ulong) buf[10 + (i * 0x0e)]) << 0x20;
                     record[i].PersonID += (uint) (buf[11 + (i * 0x0e)] << 0x18);
                     record[i].PersonID += (uint) (buf[12 + (i * 0x0e)] << 0x10);
                     record[i].PersonID += (uint) (buf[13 + (i * 0x0e)] << 8);
@@ -2477,6 +2478,10 @@ namespace Rennerio.Framework.SDK
                 devAddress += ((uint) buf[2]) << 0x10;
                 devAddress += ((uint) buf[3]) << 8;
                 devAddress += (uint) buf[4];
+                if (buf[6] != 0)
+                {
+                    return buf[6];
+                }
                 StringBuilder builder = new StringBuilder();
                 for (int i = 0; i < 8; i++)
                 {
@@ -3410,6 +3415,10 @@ namespace Rennerio.Framework.SDK
             buffer21[num22] = endDay;
             for (int i = 0; i < 0x30; i++)
             {
+                if (UnicodeVersion)
+                {
+                    buffer[num2++] = (byte) (messageContent[i] >> 8);
+                }
                 byte[] buffer22 = buffer;
                 ushort num23 = num2;
                 num2 = (ushort) (num23 + 1);
@@ -4090,8 +4099,8 @@ namespace Rennerio.Framework.SDK
                 amount = (byte) count;
                 for (int i = 0; i < amount; i++)
                 {
-                    person[i].PersonID = (ulong) buf[10 + (i * (30 + num))];
-                    person[i].PersonID += (ulong) (buf[11 + (i * (30 + num))] << 0x18);
+                    person[i].PersonID = ((ulong) buf[10 + (i * (30 + num))]) << 0x20;
+                    person[i].PersonID += ((ulong) buf[11 + (i * (30 + num))]) << 0x18;
                     person[i].PersonID += (ulong) (buf[12 + (i * (30 + num))] << 0x10);
                     person[i].PersonID += (ulong) (buf[13 + (i * (30 + num))] << 8);
                     person[i].PersonID += buf[14 + (i * (30 + num))];
@@ -5017,12 +5026,12 @@ namespace Rennerio.Framework.SDK
             public static PERSONINFOEX ConverteBiometriaParaTerminalBiometrico(int pCodigo, string pNome, bool pAdmin = false)
             {
                 // The parser reads the card field as exactly 8 characters and the name as exactly
-                // 10. The fields after the name decode correctly only when pNome has at least 10
-                // characters.
+                // 10. Shorter names are padded to 10 characters so the fields after the name
+                // decode correctly.
                 string cadastro = "PersonID:" + pCodigo + ";" +
                                   "Password:" + "4564" + ";" +
                                   "CardNo:" + "AAAA1111" + ";" +
-                                  "Name:" + pNome + ";" +
+                                  "Name:" + pNome.PadRight(10) + ";" +
                                   "Dept:" + "0" + ";" +
                                   "Group:" + "1" + ";" +
                                   "KQOption:" + "0" + ";" +
