@@ -24,7 +24,7 @@ namespace Rennerio.Framework.Utech
             public const string ALTERNATE = "ALTERNATE";
             public const string RECONNECT = "RECONNECT";
             public const string CONFERENCE = "CONFERENCE";
-            public const string BLIND_TRANSFER = "BLIND TRANSFER CALLID:{0} TO:{1}";
+            public const string BLIND_TRANSFER = "BLIND_TRANSFER CALLID:{0} TO:{1}";
             public const string ATTENDANT_TRANSFER = "ATTENDANT_TRANSFER CALLID:{0} TO:{1}";
             public const string GRPUP_PICKUP = "GRPUP_PICKUP";
             public const string DIRECT_PICKUP = "DIRECT_PICKUP DEV:{0}";
