@@ -61,10 +61,10 @@ namespace Rennerio.Framework.Utech
                     // through the same checks as a normal one.
                     dadoRetornado = resposta.Content.ReadAsStringAsync().GetAwaiter().GetResult();
 
-                    // Any body that is not empty, is not "{}", and contains the text "error"
-                    // anywhere is stored as the error. The test is case-sensitive and also matches
-                    // "error" inside a field value.
-                    if ((dadoRetornado.Trim() != string.Empty) && (dadoRetornado.Trim() != "{}") && (dadoRetornado.Contains("error"))) 
+                    // Any body that is not empty, is not "{}", and contains the text "error" is
+                    // stored as the error when it is a JSON object with an "error" key, or is not
+                    // JSON at all. The test is case-sensitive.
+                    if ((dadoRetornado.Trim() != string.Empty) && (dadoRetornado.Trim() != "{}") && (dadoRetornado.Contains("error")) && TemCampoErro(dadoRetornado)) 
                         error = dadoRetornado;
 
                     // Deserializes only when the check above left error empty. T must match the
@@ -129,8 +129,8 @@ namespace Rennerio.Framework.Utech
                     // Read regardless of the status code, like the generic method.
                     dadoRetornado = resposta.Content.ReadAsStringAsync().GetAwaiter().GetResult();
 
-                    // Same case-sensitive substring test for "error" as in the generic method.
-                    if ((dadoRetornado.Trim() != string.Empty) && (dadoRetornado.Trim() != "{}") && (dadoRetornado.Contains("error")))
+                    // Same case-sensitive test for "error" as in the generic method.
+                    if ((dadoRetornado.Trim() != string.Empty) && (dadoRetornado.Trim() != "{}") && (dadoRetornado.Contains("error")) && TemCampoErro(dadoRetornado))
                         error = dadoRetornado;
 
                     // Returns the raw text, so this suits commands that answer with plain text
@@ -160,8 +160,9 @@ namespace Rennerio.Framework.Utech
         /// <param name="pClasse"></param>
         public static void RetornoStringClasseAutomatico(string pUrl, string pMetodo, string pBasicAutenticacao, Object pClasse)
         {
-            // This method does not clear the error field. After it runs, error still holds
-            // whatever the last GET helper stored.
+            // The error field is cleared first, so after the call it holds only this response's
+            // error, or stays empty.
+            error = "";
             System.Net.ServicePointManager.Expect100Continue = false;
             //Enviando dados pela Url.
             try
@@ -202,10 +203,11 @@ namespace Rennerio.Framework.Utech
 
                         string dadoRetornado = "";
 
-                        // The body is read only for a 2xx status. A failed status raises no
-                        // exception and does not touch the error field.
-                        if (response.IsSuccessStatusCode)
-                            dadoRetornado = response.Content.ReadAsStringAsync().GetAwaiter().GetResult();                        
+                        // The body is read whatever the status. A failed status or an error body
+                        // raises no exception but is stored in the error field.
+                        dadoRetornado = response.Content.ReadAsStringAsync().GetAwaiter().GetResult();
+                        if (!response.IsSuccessStatusCode || (dadoRetornado.Contains("error") && TemCampoErro(dadoRetornado)))
+                            error = (dadoRetornado.Trim() != string.Empty) ? dadoRetornado : response.StatusCode.ToString();
 
                     }
                     else
@@ -216,8 +218,9 @@ namespace Rennerio.Framework.Utech
 
                         string dadoRetornado = "";
 
-                        if (response.IsSuccessStatusCode)
-                            dadoRetornado = response.Content.ReadAsStringAsync().GetAwaiter().GetResult();
+                        dadoRetornado = response.Content.ReadAsStringAsync().GetAwaiter().GetResult();
+                        if (!response.IsSuccessStatusCode || (dadoRetornado.Contains("error") && TemCampoErro(dadoRetornado)))
+                            error = (dadoRetornado.Trim() != string.Empty) ? dadoRetornado : response.StatusCode.ToString();
 
                     }
                 }
@@ -233,6 +236,19 @@ namespace Rennerio.Framework.Utech
             }
         }
 
+
+        private static bool TemCampoErro(string pDado)
+        {
+            try
+            {
+                var objeto = Newtonsoft.Json.Linq.JToken.Parse(pDado) as Newtonsoft.Json.Linq.JObject;
+                return objeto != null && objeto["error"] != null;
+            }
+            catch (Newtonsoft.Json.JsonReaderException)
+            {
+                return true;
+            }
+        }
 
         /// <summary>
         /// Último erro retornado pelo equipamento.
@@ -292,7 +308,7 @@ namespace Rennerio.Framework.Utech
                 [Newtonsoft.Json.JsonProperty("fingerprint")]
                 public string Fingerprint { get; set; }
 
-                [Newtonsoft.Json.JsonProperty("validity:")]
+                [Newtonsoft.Json.JsonProperty("validity")]
                 public long Validity { get; set; }
 
                 /// <summary>

@@ -578,7 +578,7 @@ namespace Rennerio.Web.API.Classes.Auxiliares.Utech
                 /// <summary>
                 /// validade expressa em epoch time.
                 /// </summary>
-                [JsonProperty("validity:")]
+                [JsonProperty("validity")]
                 public long Validity { get; set; }
 
                 /// <summary>
