@@ -9,7 +9,7 @@ namespace Rennerio.Framework.Utils
     /// A cache whose entries expire a fixed span after their latest Add. Expired entries are
     /// dropped on read by TryGetValue and also by a periodic timer sweep.
     /// </summary>
-    public class ExpiringDictionary<TKey, TValue>
+    public class ExpiringDictionary<TKey, TValue> : IDisposable
     {
         private readonly Dictionary<TKey, (TValue value, DateTime expiration)> _dictionary;
         private readonly Timer _cleanupTimer;
@@ -31,11 +31,16 @@ namespace Rennerio.Framework.Utils
             // Adding the same key again replaces the value and restarts its expiry. With a
             // 5-minute span, an entry added at 10:00 expires at 10:05 local time.
             var expirationTime = DateTime.Now.Add(_expirationTimeSpan);
-            _dictionary[key] = (value, expirationTime);
+            lock (_dictionary)
+            {
+                _dictionary[key] = (value, expirationTime);
+            }
         }
 
         public bool TryGetValue(TKey key, out TValue value)
         {
+            lock (_dictionary)
+            {
             if (_dictionary.TryGetValue(key, out var entry))
             {
                 // The comparison is strict, so an entry already counts as expired at its exact
@@ -53,23 +58,30 @@ namespace Rennerio.Framework.Utils
 
             value = default;
             return false;
+            }
         }
 
         public bool Remove(TKey key)
         {
-            return _dictionary.Remove(key);
+            lock (_dictionary)
+            {
+                return _dictionary.Remove(key);
+            }
         }
 
         private void CleanupExpiredItems(object sender, ElapsedEventArgs e)
         {
             // The keys are copied with ToList first because removing entries while enumerating the
             // dictionary would throw.
+            lock (_dictionary)
+            {
             var expiredKeys = _dictionary.Where(pair => pair.Value.expiration <= DateTime.Now)
                                           .Select(pair => pair.Key)
                                           .ToList();
             foreach (var key in expiredKeys)
             {
                 _dictionary.Remove(key);
+            }
             }
         }
 
@@ -84,6 +96,12 @@ namespace Rennerio.Framework.Utils
         public void StartCleanup()
         {
             _cleanupTimer.Start();
+        }
+
+        public void Dispose()
+        {
+            _cleanupTimer.Stop();
+            _cleanupTimer.Dispose();
         }
     }
 }
