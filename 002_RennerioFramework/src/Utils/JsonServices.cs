@@ -14,18 +14,19 @@ namespace Rennerio.Framework.Utils
         /// </summary>
         public static async Task<T> RetornoJsonAsync<T>(string pUrl, string pWebService, string pMetodo)
         {
-            HttpClient Cliente = new HttpClient();
-            HttpResponseMessage response = await Cliente.GetAsync(pUrl + pWebService + pMetodo);
+            using (HttpClient Cliente = new HttpClient())
+            using (HttpResponseMessage response = await Cliente.GetAsync(pUrl + pWebService + pMetodo))
+            {
+                string content = "";
+                if (response.IsSuccessStatusCode)
+                    content = await response.Content.ReadAsStringAsync();
 
-            string content = "";
-            if (response.IsSuccessStatusCode)
-                content = await response.Content.ReadAsStringAsync();
+                T retorno = default(T);
+                if (content.Trim() != string.Empty)
+                    retorno = JsonConvert.DeserializeObject<T>(content);
 
-            T retorno = default(T);
-            if (content.Trim() != string.Empty)
-                retorno = JsonConvert.DeserializeObject<T>(content);
-
-            return retorno;
+                return retorno;
+            }
         }
 
         /// <summary>
@@ -34,15 +35,16 @@ namespace Rennerio.Framework.Utils
         /// </summary>
         public static T RetornoJson<T>(string pUrl, string pWebService = "", string pMetodo = "")
         {
-            WebClient wc = new WebClient();
-            System.IO.Stream datastream = wc.OpenRead(pUrl + pWebService + pMetodo);
-            System.IO.StreamReader reader = new System.IO.StreamReader(datastream);
-
-            T retorno = default(T);
-            string jsonRetorno = reader.ReadToEnd();
-            if (jsonRetorno != string.Empty)
-                retorno = JsonConvert.DeserializeObject<T>(jsonRetorno);
-            return retorno;
+            using (WebClient wc = new WebClient())
+            using (System.IO.Stream datastream = wc.OpenRead(pUrl + pWebService + pMetodo))
+            using (System.IO.StreamReader reader = new System.IO.StreamReader(datastream))
+            {
+                T retorno = default(T);
+                string jsonRetorno = reader.ReadToEnd();
+                if (jsonRetorno != string.Empty)
+                    retorno = JsonConvert.DeserializeObject<T>(jsonRetorno);
+                return retorno;
+            }
         }
     }
 }
