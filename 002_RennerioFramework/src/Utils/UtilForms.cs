@@ -422,8 +422,11 @@ namespace Rennerio.Framework.Utils
                 retorno = retorno.Replace("\r", "").Replace("\n", "");
                 retorno = retorno.Substring(retorno.IndexOf("<span class=\"resposta\">" + tag));
                 // 31 is the length of the marker `<span class="respostadestaque">`, so the
-                // substring starts right after it. A missing marker throws and is turned into "".
-                retorno = retorno.Substring(retorno.IndexOf("<span class=\"respostadestaque\">") + 31);
+                // substring starts right after it. A missing marker is turned into "".
+                int inicioDestaque = retorno.IndexOf("<span class=\"respostadestaque\">");
+                if (inicioDestaque < 0)
+                    return string.Empty;
+                retorno = retorno.Substring(inicioDestaque + 31);
                 string result = retorno.Substring(0, retorno.IndexOf("</span>"));
 
                 return result.Trim();
@@ -478,7 +481,7 @@ namespace Rennerio.Framework.Utils
             string textoComMascara = string.Empty;
             if (pTexto.Trim().Length > 0)
             {
-                for (int i = 0; i < pTexto.Trim().Length; i++)
+                for (int i = 0; i < pTexto.Length; i++)
                 {
                     string letra = pTexto.Substring(i, 1);
 
@@ -654,13 +657,12 @@ namespace Rennerio.Framework.Utils
             try
             {
                 var retorno = new List<string>();
-                WebClient wc = new WebClient();
+                using (WebClient wc = new WebClient())
                 // Also fills ListaMarcas as a side effect. The id values kept there are what
                 // ModelosVeiculos expects as pIDMarca.
-                System.IO.Stream datastream = wc.OpenRead("http://fipeapi.appspot.com/api/1/carros/marcas.json");
-                System.IO.StreamReader reader = new System.IO.StreamReader(datastream);
-
-                ListaMarcas = JsonConvert.DeserializeObject<Marca[]>(reader.ReadToEnd()).ToList();
+                using (System.IO.Stream datastream = wc.OpenRead("http://fipeapi.appspot.com/api/1/carros/marcas.json"))
+                using (System.IO.StreamReader reader = new System.IO.StreamReader(datastream))
+                    ListaMarcas = JsonConvert.DeserializeObject<Marca[]>(reader.ReadToEnd()).ToList();
 
                 foreach (var item in ListaMarcas)
                 {
@@ -685,11 +687,11 @@ namespace Rennerio.Framework.Utils
             try
             {
                 var retorno = new List<string>();
-                WebClient wc = new WebClient();
-                System.IO.Stream datastream = wc.OpenRead("http://fipeapi.appspot.com/api/1/carros/veiculos/" + pIDMarca.ToString() + ".json");
-                System.IO.StreamReader reader = new System.IO.StreamReader(datastream);
-
-                var veiculo = JsonConvert.DeserializeObject<Modelo[]>(reader.ReadToEnd());
+                Modelo[] veiculo;
+                using (WebClient wc = new WebClient())
+                using (System.IO.Stream datastream = wc.OpenRead("http://fipeapi.appspot.com/api/1/carros/veiculos/" + pIDMarca.ToString() + ".json"))
+                using (System.IO.StreamReader reader = new System.IO.StreamReader(datastream))
+                    veiculo = JsonConvert.DeserializeObject<Modelo[]>(reader.ReadToEnd());
                 foreach (var item in veiculo)
                 {
                     retorno.Add(item.name);
@@ -750,10 +752,11 @@ namespace Rennerio.Framework.Utils
         /// <returns></returns>
         public static bool ValidaImage(ref string pImage)
         {
+            Image img = null;
             try
             {
 
-                Image img = ConvertStringInImage(pImage);
+                img = ConvertStringInImage(pImage);
 
                 // An image at most 450 pixels high is accepted and re-encoded without any other
                 // size check.
@@ -785,6 +788,11 @@ namespace Rennerio.Framework.Utils
             {
                 Debug.Print(e.Message);
             }
+            finally
+            {
+                if (img != null)
+                    img.Dispose();
+            }
 
             return false;
         }
@@ -802,9 +810,9 @@ namespace Rennerio.Framework.Utils
                 System.Drawing.Imaging.EncoderParameters encodeParams = new System.Drawing.Imaging.EncoderParameters(1);
                 // Quality 60 applies only if the chosen codec honours the quality parameter.
                 encodeParams.Param[0] = new System.Drawing.Imaging.EncoderParameter(System.Drawing.Imaging.Encoder.Quality, 60L);
-                // The codec is picked by position 1 in the installed decoder list, so the output
-                // format depends on that order.
-                System.Drawing.Imaging.ImageCodecInfo codec = System.Drawing.Imaging.ImageCodecInfo.GetImageDecoders()[1];
+                // Without pImgFormat, the codec is picked by position 1 in the installed decoder
+                // list, so the output format depends on that order.
+                System.Drawing.Imaging.ImageCodecInfo codec = pImgFormat != null ? ObterCodec(pImgFormat) : System.Drawing.Imaging.ImageCodecInfo.GetImageDecoders()[1];
 
                 pImagem.Save(m, codec, encodeParams);
                 byte[] imageBytes = m.ToArray();

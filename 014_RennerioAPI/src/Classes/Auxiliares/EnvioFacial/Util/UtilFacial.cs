@@ -55,9 +55,10 @@ namespace Rennerio.API.Classes.Auxiliares.EnvioFacial.Util
         /// </summary>
         public static bool ValidaImage(ref string pImage)
         {
+            Image vImagem = null;
             try
             {
-                Image vImagem = ConvertStringInImage(pImage);
+                vImagem = ConvertStringInImage(pImage);
 
                 // Portrait photos end up capped at 600 high: 480x640 gives a height of 853, so it
                 // scales by height to 450x600.
@@ -75,6 +76,11 @@ namespace Rennerio.API.Classes.Auxiliares.EnvioFacial.Util
                 }
             }
             catch (System.Exception) { }
+            finally
+            {
+                if (vImagem != null)
+                    vImagem.Dispose();
+            }
 
             return false;
         }
