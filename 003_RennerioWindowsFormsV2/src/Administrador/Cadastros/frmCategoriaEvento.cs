@@ -28,8 +28,8 @@ namespace Rennerio.WindowsForms.V2.Administrador.Cadastros
             {
                 if (_negocios.PermiteGravarTela("CATEGORIA DO EVENTO"))
                 {
-                    // Only empty text is rejected. A description of spaces passes.
-                    if (txtDescricao.Text.Length <= 0)
+                    // Empty text and a description of only spaces are rejected.
+                    if (string.IsNullOrWhiteSpace(txtDescricao.Text))
                     {
                         XtraMessageBox.Show("NÃO É POSSIVEL SALVAR DEVIDO A NÃO CONTER DESCRIÇÃO", "ATENÇÃO");
                         txtDescricao.Focus();
@@ -114,7 +114,7 @@ namespace Rennerio.WindowsForms.V2.Administrador.Cadastros
                 if (_categoria == null)
                     _categoria = new ADM_CategoriaEventosDTO();
                 // Reading this property writes the form's values into the held DTO. After a
-                // double-click, that DTO is the object shown in the grid row.
+                // double-click, that DTO is a copy of the grid row, so the list keeps the stored values.
                 _categoria.Descricao = txtDescricao.Text;
                 // int.Parse throws FormatException on empty or non-numeric text, because the score
                 // box has no numeric mask. Save and delete read this property, so their catch
@@ -127,7 +127,7 @@ namespace Rennerio.WindowsForms.V2.Administrador.Cadastros
             {
                 // The field stays null after clearing, so the next read creates a new DTO with
                 // Codigo 0, which the save treats as a new category.
-                _categoria = value;
+                _categoria = value == null ? null : new ADM_CategoriaEventosDTO(value.Codigo) { DataCadastro = value.DataCadastro };
                 // A fresh DTO is used only to fill the controls with defaults. It is not stored.
                 if(value == null)
                     value = new ADM_CategoriaEventosDTO();

@@ -66,8 +66,7 @@ namespace Rennerio.WindowsForms.Administrador.Cadastros
 
         /// <summary>
         /// Getter reuses the stored instance so its Codigo survives. After a double-click, that
-        /// instance is the grid row object itself, so reading this property writes the editor
-        /// values into that row.
+        /// instance is a copy of the grid row, so reading this property leaves the row as stored.
         /// </summary>
         public ADM_CategoriaEventosDTO CategoriaEventos
         {
@@ -88,7 +87,7 @@ namespace Rennerio.WindowsForms.Administrador.Cadastros
             // with a default Codigo, which shows SALVAR and keeps delete disabled.
             set
             {
-                this._categoria = value;
+                this._categoria = value == null ? null : new ADM_CategoriaEventosDTO(value.Codigo) { DataCadastro = value.DataCadastro };
                 if (value == null)
                     value = new ADM_CategoriaEventosDTO();
 
@@ -124,8 +123,8 @@ namespace Rennerio.WindowsForms.Administrador.Cadastros
         }
 
         /// <summary>
-        /// The write permission is checked before validation. A description that is empty after
-        /// upper-casing blocks the save.
+        /// The write permission is checked before validation. A description that is empty or only
+        /// spaces blocks the save.
         /// </summary>
         private void btnSalvarCategoria_Click(object sender, EventArgs e)
         {
@@ -133,7 +132,7 @@ namespace Rennerio.WindowsForms.Administrador.Cadastros
             {
                 try
                 {
-                    if (this.txtDescricao.Text.Length <= 0)
+                    if (string.IsNullOrWhiteSpace(this.txtDescricao.Text))
                     {
                         MBoxUtil.Abrir("ATENÇÃO", "NÃO É POSSIVEL SALVAR DEVIDO A NÃO CONTER DESCRIÇÃO.", this.Text, false, false, false);
                         return;
@@ -181,8 +180,8 @@ namespace Rennerio.WindowsForms.Administrador.Cadastros
         }
 
         /// <summary>
-        /// Delete sends CategoriaEventos, so the editor values are written back into the selected
-        /// DTO first.
+        /// Delete sends CategoriaEventos, so the editor values are written into the copy of the
+        /// selected DTO first.
         /// </summary>
         private void btnExcluirCategoria_Click(object sender, EventArgs e)
         {
