@@ -79,7 +79,7 @@ namespace Rennerio.WindowsForms.V2.Administrador.Cadastros
 
         private void btnSalvarFrase_Click(object sender, EventArgs e)
         {
-            if (txtTEXTOFRASE.Text.Length > 0)
+            if (txtTEXTOFRASE.Text.Trim().Length > 0)
             {
                 if (_negocios.GravarFrase(Frase))
                 {
@@ -152,7 +152,10 @@ namespace Rennerio.WindowsForms.V2.Administrador.Cadastros
             {
                 throw ex;
             }
-            UtilForms.FecharCarregar(this);
+            finally
+            {
+                UtilForms.FecharCarregar(this);
+            }
         }
 
         private void txtTEXTOFRASE_TextChanged(object sender, EventArgs e)
@@ -175,7 +178,10 @@ namespace Rennerio.WindowsForms.V2.Administrador.Cadastros
             {
                 throw ex;
             }
-            UtilForms.FecharCarregar(this);
+            finally
+            {
+                UtilForms.FecharCarregar(this);
+            }
 
         }
     }

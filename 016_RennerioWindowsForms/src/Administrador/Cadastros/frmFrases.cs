@@ -83,9 +83,9 @@ namespace Rennerio.WindowsForms.Administrador.Cadastros
 
         private void btnSalvarFrase_Click(object sender, EventArgs e)
         {
-            // Length is checked before trimming, so a box holding only spaces passes here and is
-            // saved with an empty Descricao.
-            if (txtTEXTOFRASE.Text.Length > 0)
+            // Length is checked after trimming, as the text is saved, so a box holding only spaces
+            // does not pass.
+            if (txtTEXTOFRASE.Text.Trim().Length > 0)
             {
                 if (_negocios.GravarFrase(this.Frase))
                 {
@@ -137,7 +137,6 @@ namespace Rennerio.WindowsForms.Administrador.Cadastros
 
         private void tmsExcluir_Click(object sender, EventArgs e)
         {
-            // FecharCarregar runs only when no exception escapes the try block.
             UtilForms.AbrirCarregar(this);
 
             try
@@ -152,8 +151,10 @@ namespace Rennerio.WindowsForms.Administrador.Cadastros
 
                 throw ex;
             }
-
-            UtilForms.FecharCarregar(this);
+            finally
+            {
+                UtilForms.FecharCarregar(this);
+            }
         }
 
         private void txtTEXTOFRASE_TextChanged(object sender, EventArgs e)
