@@ -30,7 +30,7 @@ namespace Rennerio.WindowsForms.V2.Administrador.Cadastros
         {
             // Reuses the DTO loaded by the setter, so its Codigo survives and a save updates that
             // record. With nothing loaded, a new DTO with Codigo 0 is created. Either way the
-            // screen values are written into that same object, which may be the grid's row object.
+            // screen values are written into that same object, which is a copy of any grid row.
             get
             {
                 if (_mesa == null)
@@ -64,7 +64,7 @@ namespace Rennerio.WindowsForms.V2.Administrador.Cadastros
             {
                 // Stored before the null substitution, so clearing leaves _mesa null and the next
                 // read of Mesa starts a fresh record.
-                this._mesa = value;
+                this._mesa = value == null ? null : CopiarMesa(value);
                 if (value == null)
                     value = new ADM_MesaDTO();
 
@@ -111,6 +111,15 @@ namespace Rennerio.WindowsForms.V2.Administrador.Cadastros
                 btnSalvar.Text = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
                 ckUtilizaGrupoAlarmes.Checked = value.UtilizaGrupoMonitoramentoAlarmes;
             }
+        }
+
+        private static ADM_MesaDTO CopiarMesa(ADM_MesaDTO origem)
+        {
+            var copia = new ADM_MesaDTO();
+            foreach (var p in typeof(ADM_MesaDTO).GetProperties())
+                if (p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0)
+                    p.SetValue(copia, p.GetValue(origem, null), null);
+            return copia;
         }
 
         public List<ADM_GrupoMonitoramentoDTO> ListaGrupoMonitoramento
