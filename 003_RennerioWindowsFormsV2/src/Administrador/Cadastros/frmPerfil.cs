@@ -92,9 +92,9 @@ namespace Rennerio.WindowsForms.V2.Administrador.Cadastros
             {
                 if (_negocios.PermiteGravarTela("PERFIL"))
                 {
-                    // The check uses the untrimmed text, so a description of only spaces passes
-                    // here and is then saved trimmed to an empty string by the Perfil getter.
-                    if (!(txtDescricao.Text.Length > 0))
+                    // The check uses the trimmed text, the same text the Perfil getter saves,
+                    // so a description of only spaces does not pass.
+                    if (!(txtDescricao.Text.Trim().Length > 0))
                     {
                         XtraMessageBox.Show("NÃO É POSSIVEL SALVAR DEVIDO A NÃO CONTER DESCRIÇÃO", "ATENÇÃO");
                         return;
