@@ -73,6 +73,7 @@ namespace DevExpress.XtraEditors.Repository
         private int maxLength;
         private CharacterCasing characterCasing;
         private char passwordChar;
+        private bool useSystemPasswordChar;
         public RepositoryItemTextEdit()
         {
             Mask = new MaskProperties();
@@ -83,6 +84,7 @@ namespace DevExpress.XtraEditors.Repository
         public int MaxLength { get { return maxLength; } set { maxLength = value; OnPropertiesChanged(); } }
         public CharacterCasing CharacterCasing { get { return characterCasing; } set { characterCasing = value; OnPropertiesChanged(); } }
         public char PasswordChar { get { return passwordChar; } set { passwordChar = value; OnPropertiesChanged(); } }
+        public bool UseSystemPasswordChar { get { return useSystemPasswordChar; } set { useSystemPasswordChar = value; OnPropertiesChanged(); } }
         public bool BeepOnError { get; set; }
         public MaskProperties Mask { get; private set; }
         public MaskSettings MaskSettings { get; private set; }

@@ -34,6 +34,7 @@ namespace DevExpress.XtraEditors
             MaxLength = p.MaxLength > 0 ? p.MaxLength : 32767;
             CharacterCasing = p.CharacterCasing;
             if (p.PasswordChar != '\0') PasswordChar = p.PasswordChar;
+            UseSystemPasswordChar = p.UseSystemPasswordChar;
             ReadOnly = p.ReadOnly;
             p.Appearance.ApplyTo(this);
             if (p.Appearance.Options.UseTextOptions)

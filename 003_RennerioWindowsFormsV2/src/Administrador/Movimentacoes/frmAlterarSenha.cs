@@ -137,6 +137,7 @@ namespace Rennerio.WindowsForms.V2.Administrador.Movimentacoes
             txtSenhaAtual.Location = new Point(43, 43);
             txtSenhaAtual.Name = "txtSenhaAtual";
             txtSenhaAtual.Properties.MaxLength = 20;
+            txtSenhaAtual.Properties.UseSystemPasswordChar = true;
             txtSenhaAtual.Size = new Size(211, 20);
             txtSenhaAtual.TabIndex = 3;
             // 
@@ -158,6 +159,7 @@ namespace Rennerio.WindowsForms.V2.Administrador.Movimentacoes
             txtNovaSenha.Location = new Point(43, 100);
             txtNovaSenha.Name = "txtNovaSenha";
             txtNovaSenha.Properties.MaxLength = 20;
+            txtNovaSenha.Properties.UseSystemPasswordChar = true;
             txtNovaSenha.Size = new Size(211, 20);
             txtNovaSenha.TabIndex = 5;
             // 
@@ -179,6 +181,7 @@ namespace Rennerio.WindowsForms.V2.Administrador.Movimentacoes
             txtConfirmarSenha.Location = new Point(43, 157);
             txtConfirmarSenha.Name = "txtConfirmarSenha";
             txtConfirmarSenha.Properties.MaxLength = 20;
+            txtConfirmarSenha.Properties.UseSystemPasswordChar = true;
             txtConfirmarSenha.Size = new Size(211, 20);
             txtConfirmarSenha.TabIndex = 7;
             // 
