@@ -36,6 +36,9 @@ namespace Rennerio.WindowsForms.V2.Administrador.Movimentacoes
             // Associa os eventos de mudança nos campos txtNomeEmpresa e txtNumeroWhatsApp
             this.txtNomeEmpresa.TextChanged += CheckButtonEnabled;
             txtNumeroWhatsApp.TextChanged += CheckButtonEnabled;
+            // An instance is started for the name and number typed; new text needs its own instance.
+            txtNomeEmpresa.TextChanged += (s, a) => possuiInstancia = false;
+            txtNumeroWhatsApp.TextChanged += (s, a) => possuiInstancia = false;
             ckHabilitarWhatsapp.CheckedChanged += ckHabilitarWhatsapp_CheckedChanged;
         }
 
@@ -208,6 +211,7 @@ namespace Rennerio.WindowsForms.V2.Administrador.Movimentacoes
             {
                 if (_negociosWhatsApp.IniciarInstancia(txtNomeEmpresa.Text, txtNumeroWhatsApp.Text))
                 {
+                    possuiInstancia = true;
                     // Gives the new instance time before its QR image is requested. This blocks
                     // the UI thread for two seconds.
                     System.Threading.Thread.Sleep(2000);
