@@ -56,8 +56,10 @@ namespace Rennerio.WindowsForms.V2.Base
             if (value is string typeName)
             {
                 // Type.GetType resolves a name without an assembly only from the calling assembly
-                // or mscorlib. Any other name returns null.
-                return Type.GetType(typeName); // Converte string para tipo (classe)
+                // or mscorlib, so the target assembly is searched first.
+                var targetAssembly = AppDomain.CurrentDomain.GetAssemblies()
+                    .FirstOrDefault(a => a.GetName().Name == _targetAssemblyName);
+                return targetAssembly?.GetType(typeName) ?? Type.GetType(typeName); // Converte string para tipo (classe)
             }
             return base.ConvertFrom(context, culture, value);
         }
