@@ -95,6 +95,7 @@ namespace Rennerio.WindowsForms.V2.Componentes
             catch (Exception ex)
             {
                 Debug.Print(ex.Message);
+                throw;
             }
         }
 
