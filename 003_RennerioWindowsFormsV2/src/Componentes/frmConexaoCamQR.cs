@@ -35,6 +35,7 @@ namespace Rennerio.WindowsForms.V2.Componentes
                 var img = new Emgu.CV.Mat();
                 _capture.Retrieve(img);
                 var BitMapTela = img.ToBitmap();
+                img.Dispose();
                 if (BitMapTela != null)
                 {
                     var reader = new BarcodeReader
@@ -42,7 +43,8 @@ namespace Rennerio.WindowsForms.V2.Componentes
                         AutoRotate = true,
                         TryInverted = true,
                     };
-                    var result = reader.Decode(img.ToBitmap());
+                    var result = reader.Decode(BitMapTela);
+                    BitMapTela.Dispose();
                     if (result != null)
                     {
                         var traducao = result.ToString().Trim();
@@ -119,6 +121,13 @@ namespace Rennerio.WindowsForms.V2.Componentes
         private void frmConexaoCamQR_FormClosing(object sender, FormClosingEventArgs e)
         {
             tmrReconecta.Stop();
+            if (_capture != null)
+            {
+                _capture.ImageGrabbed -= _capture_ImageGrabbed;
+                _capture.Stop();
+                _capture.Dispose();
+                _capture = null;
+            }
         }
 
         private void frmConexaoCamQR_Shown(object sender, EventArgs e)
