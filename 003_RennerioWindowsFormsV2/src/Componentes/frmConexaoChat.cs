@@ -32,7 +32,12 @@ namespace Rennerio.WindowsForms.V2.Componentes
             try
             {
                 socket = _socket.EndAccept(result);
-                socket.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(receberCallBack), socket);
+                byte[] bufferCliente = new byte[buffer.Length];
+                socket.BeginReceive(bufferCliente, 0, bufferCliente.Length, SocketFlags.None, new AsyncCallback(receberCallBack), Tuple.Create(socket, bufferCliente));
+            }
+            catch { }
+            try
+            {
                 _socket.BeginAccept(new AsyncCallback(AceitarConexao), null);
             }
             catch { }
@@ -44,13 +49,21 @@ namespace Rennerio.WindowsForms.V2.Componentes
             try
             {
                 String lstUsers = "%?14Yv%6?125#$%$ ";
-                foreach (var c in Conexaoes)
+                foreach (var c in CopiarConexoes())
                     lstUsers += c.Usuario + " ";
 
-                foreach (var c in Conexaoes)
+                foreach (var c in CopiarConexoes())
                 {
                     socket = c.Socket;
-                    socket.Send(Encoding.UTF8.GetBytes(lstUsers));
+                    try
+                    {
+                        socket.Send(Encoding.UTF8.GetBytes(lstUsers));
+                    }
+                    catch (Exception ex)
+                    {
+                        RemoverUsuario(socket);
+                        Console.WriteLine("Chat: " + ex);
+                    }
                 }
             }
             catch (Exception ex)
@@ -65,10 +78,18 @@ namespace Rennerio.WindowsForms.V2.Componentes
             Socket socket = null;
             try
             {
-                foreach (var c in Conexaoes)
+                foreach (var c in CopiarConexoes())
                 {
                     socket = c.Socket;
-                    socket.Send(Encoding.UTF8.GetBytes(usuario + ":" + msg));
+                    try
+                    {
+                        socket.Send(Encoding.UTF8.GetBytes(usuario + ":" + msg));
+                    }
+                    catch (Exception ex)
+                    {
+                        RemoverUsuario(socket);
+                        Console.WriteLine("Chat: " + ex);
+                    }
                 }
             }
             catch (Exception ex)
@@ -83,8 +104,8 @@ namespace Rennerio.WindowsForms.V2.Componentes
             Socket socket = null;
             try
             {
-                var UsuarioReceber = Conexaoes.Where(w => w.Socket == pReceber).FirstOrDefault().Usuario;
-                var UsuarioEnviar = Conexaoes.Where(w => w.Socket == pEnviar).FirstOrDefault().Usuario;
+                var UsuarioReceber = CopiarConexoes().Where(w => w.Socket == pReceber).FirstOrDefault().Usuario;
+                var UsuarioEnviar = CopiarConexoes().Where(w => w.Socket == pEnviar).FirstOrDefault().Usuario;
 
                 if (UsuarioReceber == UsuarioEnviar)
                 {
@@ -109,16 +130,27 @@ namespace Rennerio.WindowsForms.V2.Componentes
             }
         }
 
+        private List<View.Componentes.UsuariosChatDTO> CopiarConexoes()
+        {
+            lock (Conexaoes)
+                return Conexaoes.ToList();
+        }
+
         private void RemoverUsuario(Socket pSocket)
         {
-            foreach (var c in Conexaoes)
-                if (c.Socket == pSocket)
-                {
-                    pSocket.Close();
-                    pSocket.Dispose();
-                    Conexaoes.Remove(c);
-                    break;
-                }
+            lock (Conexaoes)
+            {
+                foreach (var c in Conexaoes)
+                    if (c.Socket == pSocket)
+                    {
+                        pSocket.Close();
+                        pSocket.Dispose();
+                        Conexaoes.Remove(c);
+                        break;
+                    }
+            }
+            if (pSocket != null)
+                pSocket.Close();
         }
 
         private void receberCallBack(IAsyncResult result)
@@ -126,19 +158,21 @@ namespace Rennerio.WindowsForms.V2.Componentes
             Socket socket = null;
             try
             {
-                socket = (Socket)result.AsyncState;
+                var estado = (Tuple<Socket, byte[]>)result.AsyncState;
+                socket = estado.Item1;
+                byte[] bufferCliente = estado.Item2;
                 if (socket.Connected)
                 {
                     int received = socket.EndReceive(result);
                     if (received > 0)
                     {
                         byte[] dataBuf = new byte[received];
-                        Array.Copy(buffer, dataBuf, dataBuf.Length);
+                        Array.Copy(bufferCliente, dataBuf, dataBuf.Length);
                         String text = Encoding.UTF8.GetString(dataBuf);
 
-                        if (Conexaoes.Where(w => w.Socket == socket).Count() == 0)
+                        if (CopiarConexoes().Where(w => w.Socket == socket).Count() == 0)
                         {
-                            Conexaoes.Add(new View.Componentes.UsuariosChatDTO() { Socket = socket, Usuario = text });
+                            lock (Conexaoes) Conexaoes.Add(new View.Componentes.UsuariosChatDTO() { Socket = socket, Usuario = text });
                             new Thread(() =>
                             UsuariosOnline()
                             ).Start();
@@ -149,14 +183,14 @@ namespace Rennerio.WindowsForms.V2.Componentes
                             {
                                 String usuario = text.Substring(text.IndexOf("para ") + 5, text.IndexOf("mensagem") - 13);
                                 text = text.Substring(text.IndexOf("mensagem") + 9);
-                                var Atual = Conexaoes.Where(w => w.Usuario == usuario).FirstOrDefault();
+                                var Atual = CopiarConexoes().Where(w => w.Usuario == usuario).FirstOrDefault();
                                 if (Atual != null)
                                     new Thread(() =>
                                     EnviarPrivado(socket, Atual.Socket, text)
                                     ).Start();
                                 else
                                 {
-                                    Atual = Conexaoes.Where(w => w.Socket == socket).FirstOrDefault();
+                                    Atual = CopiarConexoes().Where(w => w.Socket == socket).FirstOrDefault();
                                     if (Atual != null)
                                         socket.Send(Encoding.UTF8.GetBytes("%?14Y23v%6?125#$%$(24436771(*23%&#@$Mensando do " + usuario + " para " + Atual.Usuario + ":O usuário  " + usuario + " se encontra offline, tente mais tarde."));
                                 }
@@ -164,7 +198,7 @@ namespace Rennerio.WindowsForms.V2.Componentes
                         }
 
                         receiveAttempt = 0;
-                        socket.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(receberCallBack), socket);
+                        socket.BeginReceive(bufferCliente, 0, bufferCliente.Length, SocketFlags.None, new AsyncCallback(receberCallBack), estado);
 
                     }
                     else
@@ -172,7 +206,7 @@ namespace Rennerio.WindowsForms.V2.Componentes
                         if (receiveAttempt < 10)
                         {
                             receiveAttempt++;
-                            socket.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(receberCallBack), socket);
+                            socket.BeginReceive(bufferCliente, 0, bufferCliente.Length, SocketFlags.None, new AsyncCallback(receberCallBack), estado);
                         }
                         else
                         {
