@@ -493,7 +493,7 @@ namespace Rennerio.WindowsForms.V2.Componentes
                     outputFile.WriteLine("        return response ");
                     outputFile.WriteLine("    except Exception as e: ");
                     outputFile.WriteLine("        print(e) ");
-                    outputFile.WriteLine("        print(\"Error processing object { } from bucket { }. \".format(key, bucket)) ");
+                    outputFile.WriteLine("        print(\"Error processing object {} from bucket {}. \".format(key, bucket)) ");
                     outputFile.WriteLine("        raise e ");
                 }
 
