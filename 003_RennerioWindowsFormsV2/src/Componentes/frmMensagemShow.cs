@@ -24,7 +24,11 @@ namespace Rennerio.WindowsForms.V2.Componentes
         {
             // Clearing the table also removes the label, so it is added back below; this keeps
             // buttons from an earlier call from piling up.
+            Control[] anteriores = new Control[tlpPrincipal.Controls.Count];
+            tlpPrincipal.Controls.CopyTo(anteriores, 0);
             tlpPrincipal.Controls.Clear();
+            foreach (Control anterior in anteriores)
+                if (anterior != lblMensagem) anterior.Dispose();
 
             this.Text = pTitulo;
             this.Refresh();
@@ -65,9 +69,9 @@ namespace Rennerio.WindowsForms.V2.Componentes
                 tlpPrincipal.Controls.Add(btnNo, 1, 1);
 
                 if (pYesFocus)
-                    btnYes.Focus();
+                    this.ActiveControl = btnYes;
                 else
-                    btnNo.Focus();
+                    this.ActiveControl = btnNo;
             }
             else
             {
