@@ -74,14 +74,16 @@ namespace Rennerio.WindowsForms.V2.Componentes
             }
             catch (Exception ex)
             {
-                // An exception thrown inside Transferencia comes back through Invoke and is thrown
-                // again here on the worker thread, outside any handler.
-                throw ex;
+                // An exception thrown inside Transferencia comes back through Invoke and is
+                // reported on the UI thread, which then closes the dialog without OK.
+                if (IsHandleCreated && !IsDisposed)
+                    this.BeginInvoke(new MethodInvoker(() => { MessageBox.Show(ex.Message); DialogResult = DialogResult.Abort; }));
             }
         }
 
         private void Transferencia()
         {
+            List<string> Falhas = new List<string>();
             try
             {
                 if (Placa)
@@ -121,15 +123,14 @@ namespace Rennerio.WindowsForms.V2.Componentes
                         if (Cliente.Connected)
                         {
                             // Any exception while sending to a board leaves that board's remaining
-                            // items unsent. The empty catch then moves on to the next board
-                            // without reporting it.
+                            // items unsent. The catch records it for the final report and moves
+                            // on to the next board.
                             try
                             {
                                 if (Tipo.Equals("D"))
                                 {
                                     // `as` gives null when Objeto is not a device list. The Count
-                                    // below then throws, and the empty board-level catch swallows
-                                    // it.
+                                    // below then throws, and the board-level catch records it.
                                     List<PRT_DispositivoDTO> pLista = Objeto as List<PRT_DispositivoDTO>;
 
                                     pgSegundoParametro.EditValue = 0;
@@ -210,7 +211,7 @@ namespace Rennerio.WindowsForms.V2.Componentes
 
                                     // "R", "T", "F" and "J" send Objeto unchanged as one frame. A
                                     // non-byte[] Objeto throws InvalidCastException, which the
-                                    // board-level catch swallows.
+                                    // board-level catch records.
                                     byte[] DadosEnviarPlaca = (byte[])Objeto;
                                     Cliente.Client.Send(DadosEnviarPlaca, (int)DadosEnviarPlaca.Length, SocketFlags.Partial);
                                     System.Threading.Thread.Sleep(new System.TimeSpan(0, 0, 0, 0, 150));
@@ -286,8 +287,10 @@ namespace Rennerio.WindowsForms.V2.Componentes
 
                                 }
                             }
-                            catch
-                            { }
+                            catch (Exception ex)
+                            {
+                                Falhas.Add(item.HostIP + ": " + ex.Message);
+                            }
 
                             // Only connections opened in this loop are closed; a client passed in
                             // by the caller stays open.
@@ -295,6 +298,9 @@ namespace Rennerio.WindowsForms.V2.Componentes
                                 Cliente.Client.Disconnect(false);
 
                         }
+
+                        if (_tcpCliente == null)
+                            Cliente.Close();
 
                         // The pause between boards runs whether or not the board was connected.
                         System.Threading.Thread.Sleep(new System.TimeSpan(0, 0, 0, 0, 500));
@@ -465,19 +471,22 @@ namespace Rennerio.WindowsForms.V2.Componentes
                                 }
                                 catch (Exception)
                                 {
-                                    // This rethrow reaches the empty catch at the terminal level,
-                                    // so a failed administrator upload is not reported.
+                                    // This rethrow reaches the catch at the terminal level, which
+                                    // records the failed administrator upload.
                                     throw;
                                 }
 
                                 #endregion
                             }
-                            catch
-                            { }
+                            catch (Exception ex)
+                            {
+                                Falhas.Add(item.HostIP + ": " + ex.Message);
+                            }
                         }
 
-                        if (_tcpCliente == null)
+                        if (socketCliente.Connected)
                             socketCliente.Disconnect(false);
+                        socketCliente.Close();
                     }
                 }
             }
@@ -486,15 +495,21 @@ namespace Rennerio.WindowsForms.V2.Componentes
                 throw ex;
             }
 
-            // The form closes with OK only when no exception escaped the transfer. Errors
-            // swallowed per board or per user still end in OK.
-            DialogResult = DialogResult.OK;
+            // The form closes with OK only when no exception escaped the transfer and no board or
+            // terminal failed. Errors swallowed per user still end in OK.
+            if (Falhas.Count > 0)
+            {
+                MessageBox.Show(string.Join(Environment.NewLine, Falhas));
+                DialogResult = DialogResult.Abort;
+            }
+            else
+                DialogResult = DialogResult.OK;
         }
 
         /// <summary>
         /// Builds one Linear frame that writes or deletes a device. Any exception inside is
-        /// swallowed and null is returned. The caller's Send then throws on the null array, and its
-        /// board-level catch skips the rest of that board.
+        /// passed on to the caller, whose board-level catch records it and skips the rest of that
+        /// board.
         /// </summary>
         public static byte[] ConverteDispositivoParaPlaca(PRT_DispositivoDTO pDispositivo, bool pExcluir)
         {
@@ -535,7 +550,7 @@ namespace Rennerio.WindowsForms.V2.Componentes
                     UInt64 CodigoDispositivo = 0;
                     // Card and biometric devices take their code from FacilityCodeHex, other types
                     // from FacilityCode. Both are parsed as hexadecimal, so "1A" gives 26. An
-                    // empty or non-hex value throws, and the method returns null.
+                    // empty or non-hex value throws to the caller.
                     if (pDispositivo.Tipo.Contains("CARTÃO (TAG)") || pDispositivo.Tipo == "BIOMETRIA")
                         CodigoDispositivo = UInt64.Parse(pDispositivo.FacilityCodeHex, System.Globalization.NumberStyles.HexNumber);
                     else
@@ -614,7 +629,7 @@ namespace Rennerio.WindowsForms.V2.Componentes
                 }
                 catch
                 {
-
+                    throw;
                 }
             }
             catch (Exception ex)
@@ -627,7 +642,7 @@ namespace Rennerio.WindowsForms.V2.Componentes
 
         /// <summary>
         /// Same frame as for devices, but the type comes from pTipo, so one user can be sent once
-        /// as a biometric and once as a card. Failures return null, just as for devices.
+        /// as a biometric and once as a card. Failures are passed on to the caller, just as for devices.
         /// </summary>
         public static byte[] ConverteBiometriaParaPlaca(PRT_BiometriaDTO pBiometria, string pTipo, bool pExcluir, bool pIdentificacao = false)
         {
@@ -744,7 +759,7 @@ namespace Rennerio.WindowsForms.V2.Componentes
                 }
                 catch
                 {
-
+                    throw;
                 }
             }
             catch (Exception ex)
@@ -781,7 +796,7 @@ namespace Rennerio.WindowsForms.V2.Componentes
 
             string Pessoa = "PersonID:" + pBiometriaDTO.NumeroPosicao + ";" +
                   "Password:" + Senha.Substring(Senha.Length - 4, 4) + ";" +
-                  "CardNo:" + CardNoTreax + pBiometriaDTO.IdentificacaoHex.Substring(pBiometriaDTO.IdentificacaoHex.Length - 6, 6).PadLeft(6, '0') + ";" +
+                  "CardNo:" + CardNoTreax + pBiometriaDTO.IdentificacaoHex.PadLeft(6, '0').Substring(pBiometriaDTO.IdentificacaoHex.PadLeft(6, '0').Length - 6, 6) + ";" +
                   "Name:" + pBiometriaDTO.Observacao + ";" +
                   "Dept:" + "0" + ";" +
                   "Group:" + "1" + ";" +
