@@ -94,7 +94,7 @@ namespace Rennerio.WindowsForms.V2.Componentes
             try
             {
                 // The loop ends once pbxImagem.Tag is non-null, which happens after a person is
-                // identified, or once the picture box is disposed when the form closes. Load
+                // identified or when the form closes, or once the picture box is disposed. Load
                 // clears Tag so every opening starts searching again.
                 while (!pbxImagem.IsDisposed && pbxImagem.Tag == null)
                 {
@@ -113,6 +113,13 @@ namespace Rennerio.WindowsForms.V2.Componentes
                 XtraMessageBox.Show(ex.Message, "Atenção");
                 _negocios.GravarLogErro(Application.ProductName, this.GetType().Name, "", ex);
             }
+            finally
+            {
+                // Paint and closing check the field for null, so they never touch the released capture.
+                var capturaLiberada = videoCapture;
+                videoCapture = null;
+                capturaLiberada.Dispose();
+            }
         }
 
         /// <summary>
@@ -123,11 +130,10 @@ namespace Rennerio.WindowsForms.V2.Componentes
         {
             pVideo.Grab();
             // The reduced frame lowers the cost of detection and the size of the upload.
-            Mat matrix = pVideo.QuerySmallFrame();
-
+            using (Mat matrix = pVideo.QuerySmallFrame())
             {
-                Emgu.CV.Image<Emgu.CV.Structure.Rgba, byte> imagemNormal = matrix.ToImage<Emgu.CV.Structure.Rgba, byte>();
-                Emgu.CV.Image<Emgu.CV.Structure.Bgr, byte> imagemCinza = matrix.ToImage<Emgu.CV.Structure.Bgr, byte>();
+                using (Emgu.CV.Image<Emgu.CV.Structure.Rgba, byte> imagemNormal = matrix.ToImage<Emgu.CV.Structure.Rgba, byte>())
+                using (Emgu.CV.Image<Emgu.CV.Structure.Bgr, byte> imagemCinza = matrix.ToImage<Emgu.CV.Structure.Bgr, byte>())
 
                 // The cascade file is loaded from the working directory on every pass, so it must
                 // be deployed next to the executable.
@@ -144,21 +150,25 @@ namespace Rennerio.WindowsForms.V2.Componentes
                     // used up. Every other pass just refreshes the preview and lowers the count.
                     if (facesDetected.Length > 0 && frame <= 0)
                     {
-                        // The same bitmap is shown and uploaded, so the operator sees exactly the
+                        // A copy of the uploaded bitmap is shown, so the operator sees exactly the
                         // image that was searched.
                         Bitmap imagem = imagemNormal.ToBitmap();
 
                         if (pbxImagem.InvokeRequired == false)
                         {
-                            pbxImagem.Image = imagem;
+                            var anterior = pbxImagem.Image;
+                            pbxImagem.Image = new Bitmap(imagem);
                             pbxImagem.Refresh();
+                            anterior?.Dispose();
                         }
                         else
                         {
                             pbxImagem.Invoke((MethodInvoker)(() =>
                             {
-                                pbxImagem.Image = imagem;
+                                var anterior = pbxImagem.Image;
+                                pbxImagem.Image = new Bitmap(imagem);
                                 pbxImagem.Refresh();
+                                anterior?.Dispose();
                             }));
                         }
 
@@ -180,6 +190,7 @@ namespace Rennerio.WindowsForms.V2.Componentes
                                 MaxFaces = 1
                             };
                         }
+                        imagem.Dispose();
 
                         using (var rekoClient = new AmazonRekognitionClient(accessKey, secreteKey, region))
                         {
@@ -216,9 +227,11 @@ namespace Rennerio.WindowsForms.V2.Componentes
 
                                                     if (pessoaReconhecida != null)
                                                     {
+                                                        // The image lookup runs here on the worker thread.
                                                         // Invoke blocks this worker thread until the UI
-                                                        // update finishes. The image lookup inside the
-                                                        // lambda therefore also runs on the UI thread.
+                                                        // update finishes.
+                                                        PRT_ImagemDTO udtImagemPessoa = _negocios.RetornarImagemPorCodigo(pessoaReconhecida.CodigoImagem);
+
                                                         this.gpFicha.Invoke((MethodInvoker)(() =>
                                                         {
                                                             this.gpFicha.Text = pessoaReconhecida.TipoCadastro;
@@ -239,8 +252,6 @@ namespace Rennerio.WindowsForms.V2.Componentes
                                                             this.lblResposta3.Text = pessoaReconhecida.Resposta3;
 
                                                             this.rtxtObservacao.Text = pessoaReconhecida.Observacao;
-
-                                                            PRT_ImagemDTO udtImagemPessoa = _negocios.RetornarImagemPorCodigo(pessoaReconhecida.CodigoImagem);
 
                                                             if (udtImagemPessoa != null)
                                                             {
@@ -300,15 +311,19 @@ namespace Rennerio.WindowsForms.V2.Componentes
 
                         if (pbxImagem.InvokeRequired == false)
                         {
+                            var anterior = pbxImagem.Image;
                             pbxImagem.Image = imagemNormal.ToBitmap();
                             pbxImagem.Refresh();
+                            anterior?.Dispose();
                         }
                         else
                         {
                             pbxImagem.Invoke((MethodInvoker)(() =>
                             {
+                                var anterior = pbxImagem.Image;
                                 pbxImagem.Image = imagemNormal.ToBitmap();
                                 pbxImagem.Refresh();
+                                anterior?.Dispose();
                             }));
                         }
                     }
@@ -465,12 +480,14 @@ namespace Rennerio.WindowsForms.V2.Componentes
         }
 
         /// <summary>
-        /// Stopping the capture on close stops further grabbing from the stream.
+        /// Closing stops the capture and ends the capture loop, which then releases the stream.
         /// </summary>
         private void frmReconhecimentoFacialRealTime_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (videoCapture != null)
                 videoCapture.Stop();
+
+            pbxImagem.Tag = "Fechado";
         }
 
         /// <summary>
