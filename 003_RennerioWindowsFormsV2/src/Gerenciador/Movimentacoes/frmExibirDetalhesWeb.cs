@@ -106,7 +106,7 @@ namespace Rennerio.WindowsForms.V2.Gerenciador.Movimentacoes
             // since string equality is ordinal and case-sensitive; any other status only shows a
             // warning.
             if (_pedidoDTO.StatusDoPedido == "PAGO")
-                new frmAdicionarCodigoRastreioWeb(_pedidoDTO).ShowDialog();
+                using (frmAdicionarCodigoRastreioWeb frmRastreio = new frmAdicionarCodigoRastreioWeb(_pedidoDTO)) frmRastreio.ShowDialog();
             else
                 XtraMessageBox.Show("Não é possivel adicionar código de rastreio!", "Atenção");
         }
