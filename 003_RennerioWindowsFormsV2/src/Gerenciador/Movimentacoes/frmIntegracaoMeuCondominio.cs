@@ -105,7 +105,7 @@ namespace Rennerio.WindowsForms.V2.Gerenciador.Movimentacoes
         var cliente = (PRT_ClienteSimplificadoDTO)gvClientes.GetRow(row);
         #region Enviar Cliente
 
-        var client = new RestClient("https://meucondominioweb.com.br/api/");
+        using var client = new RestClient("https://meucondominioweb.com.br/api/");
 
         textoTransferencia($"TRANSFERINDO: CLIENTE({cliente.Codigo}-{cliente.NomeFantasia})");
         var responseClientes = ClientesSalvarLista(client, guidTokenEmpresa.ToString(),
