@@ -486,7 +486,7 @@ namespace Rennerio.WindowsForms.V2.Imagens.Cadastros
             this.lblPortaWeb.Name = "lblPortaWeb";
             this.lblPortaWeb.Size = new System.Drawing.Size(48, 13);
             this.lblPortaWeb.TabIndex = 6;
-            this.lblPortaWeb.Text = "P. Servico";
+            this.lblPortaWeb.Text = "P. Web";
             // 
             // lblPorta
             // 
@@ -494,7 +494,7 @@ namespace Rennerio.WindowsForms.V2.Imagens.Cadastros
             this.lblPorta.Name = "lblPorta";
             this.lblPorta.Size = new System.Drawing.Size(35, 13);
             this.lblPorta.TabIndex = 4;
-            this.lblPorta.Text = "P. Web";
+            this.lblPorta.Text = "P. Servico";
             // 
             // lblSenha
             // 
