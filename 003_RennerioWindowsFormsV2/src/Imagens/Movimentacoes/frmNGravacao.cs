@@ -133,6 +133,8 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
 
                     NETClient.NetSetSecurityKey(playBackHandle, "WDELTAGOMEGAB");
                     NETClient.NETPlayBackControl(playBackHandle, PLAY_CONTROL.RESUME);
+                    pbtnPlayPause.Tag = "PLAY";
+                    pbtnPlayPause.Image = global::Rennerio.WindowsForms.V2.Properties.Resources.pause_16x16;
 
                 }
                 else
@@ -191,6 +193,12 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
 
             if (IDRecordFile != 0)
                 NETClient.NETStopDownload(IDRecordFile);
+
+            if (intPtrValue != IntPtr.Zero)
+            {
+                Marshal.FreeHGlobal(intPtrValue);
+                intPtrValue = IntPtr.Zero;
+            }
         }
 
         private void tbcGravacao_EditValueChanged(object sender, EventArgs e)
@@ -203,13 +211,13 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
             try
             {
 
-                // Playback is paused around the seek and resumed afterwards.
-                NETClient.NETPlayBackControl(playBackHandle, PLAY_CONTROL.PAUSE);
-              
                 // This maps the track bar's 0 to 100 range onto the last total size the playback
                 // callback reported. With a total of 1000 and the bar at 25, the value is 250.
                 // Results above 65535 make Convert.ToUInt16 throw, and the catch below handles it.
                 UInt16 valor = Convert.ToUInt16(((long)dwTotalSizeAtual * tbcGravacao.Value) / 100L);
+
+                // Playback is paused around the seek and resumed afterwards.
+                NETClient.NETPlayBackControl(playBackHandle, PLAY_CONTROL.PAUSE);
                   
                 NETClient.NETPlayBackControl(playBackHandle, PLAY_CONTROL.SEEK_BY_RATE, valor);
 
@@ -299,7 +307,6 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
                 // ProgressoAtual is shared with the playback callback, so it is reset here, or the
                 // first download percentages could be skipped as unchanged.
                 ProgressoAtual = 0;
-                IDRecordFile = 0;
                 pgbDownload.EditValue = 0;
 
                 // The default file name comes from the client code, the camera and the range, with
@@ -313,6 +320,8 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
                     // Playback is stopped before the download of the same range starts.
                     NETClient.NETPlayBackControl(playBackHandle, PLAY_CONTROL.STOP);
 
+                    if (IDRecordFile != 0)
+                        NETClient.NETStopDownload(IDRecordFile);
                     fileName = sfdGravacao.FileName;
                     IDRecordFile = NETClient.NETDownloadByTime(IDLogin, cbxCamera.SelectedIndex, 0, DataInicial, DataFinal, fileName, downTimeCallBack, IntPtr.Zero);
                     // A download ID of 0 means the download did not start. FormClosing stops a
