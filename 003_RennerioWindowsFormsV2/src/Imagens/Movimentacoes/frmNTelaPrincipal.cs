@@ -72,6 +72,7 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
 
         IPEndPoint recEP = new IPEndPoint(IPAddress.Any, 0);
         string ultimoRecebido = "";
+        UdpClient server;
 
 
         public int IDLogin = 0;
@@ -84,6 +85,7 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
         DateTime fim = DateTime.Now;
 
         int playback = 0;
+        int canalMenu = 0;
         public frmNTelaPrincipal(bool pAbertoPeloGerenciador = false)
         {
             InitializeComponent();
@@ -161,6 +163,7 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
                 if (ListaRealPlayHandle == null || indice >= ListaRealPlayHandle.Count)
                     return;
                 this.cmsMenuImagem.Tag = ListaRealPlayHandle[indice];
+                canalMenu = indice;
                 this.cmsMenuImagem.Show(MousePosition);
             }
         }
@@ -228,7 +231,7 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
 
             try
             {
-                UdpClient server = new UdpClient(7650);
+                server = new UdpClient(7650);
                 server.BeginReceive(ReceiveCallback, server);
             }
             catch (Exception err)
@@ -243,11 +246,14 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
             {
                 byte[] received = ((UdpClient)result.AsyncState).EndReceive(result, ref recEP);
                 if (received.Length != 0)
-                    Task.Run(() => { })
-                    .ContinueWith(Download =>
+                    BeginInvoke(new Action(() =>
                     {
                         MensagemRecebidaSocket(received);
-                    }, TaskScheduler.FromCurrentSynchronizationContext());
+                    }));
+            }
+            catch (ObjectDisposedException)
+            {
+                return;
             }
             catch (Exception err)
             {
@@ -404,7 +410,6 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
                 Debug.Print(err.Message);
                 _negocios.GravarLogErro(Application.ProductName, this.GetType().Name, "", err);
                 XtraMessageBox.Show(err.Message, "Atenção");
-                _negocios.GravarLogErro(Application.ProductName, this.GetType().Name, "", err);
             }
         }
 
@@ -422,8 +427,7 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
                     {
                         var RealPlayHandle = NETClient.NETRealPlayEx(IDLogin, i, pStreamPrincipal ? REALPLAY_TYPE.REALPLAY_0 : REALPLAY_TYPE.REALPLAY_1, ListaRealPlay[i].Handle);
                         ListaRealPlay[i].Tag = i;
-                        if (RealPlayHandle > 0)
-                            ListaRealPlayHandle.Add(RealPlayHandle);
+                        ListaRealPlayHandle.Add(RealPlayHandle);
                     }
                 }
                 catch (Exception err)
@@ -469,7 +473,7 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
                 int contador = 0;
                 for (int i = 0; i < QtdeRow; i++)
                 {
-                    for (int j = 0; j < QtdeCol; j++)
+                    for (int j = 0; j < QtdeCol && contador < ListaRealPlay.Count; j++)
                     {
                         tlpCameras.Controls.Add(ListaRealPlay[contador], j, i);
                         contador++;
@@ -535,6 +539,7 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
         {
             try
             {
+                server?.Close();
                 if (!AbertoPeloGerenciador)
                 {
                     NETClient.NETCleanup();
@@ -687,7 +692,7 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
             NETClient.NETStopRealPlay((int)cmsMenuImagem.Tag);
             inicio = DateTime.Now.AddMinutes(-1);
             fim = DateTime.Now;
-            int retorno = NETClient.NETPlayBackByTime(IDLogin, 0, inicio, fim, ListaRealPlay[0].Handle, downCallBack, IntPtr.Zero);
+            int retorno = NETClient.NETPlayBackByTime(IDLogin, canalMenu, inicio, fim, ListaRealPlay[canalMenu].Handle, downCallBack, IntPtr.Zero);
             if (retorno != 0)
             {
                 playback = retorno;
@@ -705,7 +710,7 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
 
             inicio = DateTime.Now.AddMinutes(-3);
             fim = DateTime.Now;
-            int retorno = NETClient.NETPlayBackByTime(IDLogin, 0, inicio, fim, ListaRealPlay[0].Handle, downCallBack, IntPtr.Zero);
+            int retorno = NETClient.NETPlayBackByTime(IDLogin, canalMenu, inicio, fim, ListaRealPlay[canalMenu].Handle, downCallBack, IntPtr.Zero);
             if (retorno != 0)
             {
                 playback = retorno;
@@ -723,7 +728,7 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
 
             inicio = DateTime.Now.AddMinutes(-5);
             fim = DateTime.Now;
-            var retorno = NETClient.NETPlayBackByTime(IDLogin, 0, inicio, fim, ListaRealPlay[0].Handle, downCallBack, IntPtr.Zero);
+            var retorno = NETClient.NETPlayBackByTime(IDLogin, canalMenu, inicio, fim, ListaRealPlay[canalMenu].Handle, downCallBack, IntPtr.Zero);
             if (retorno != 0)
             {
                 playback = retorno;

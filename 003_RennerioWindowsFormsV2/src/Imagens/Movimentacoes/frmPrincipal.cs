@@ -161,7 +161,7 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
         {
             try
             {
-                UdpClient receivingUdpClient = new UdpClient(new IPEndPoint(IPAddress.Loopback, 7650));
+                receivingUdpClient = new UdpClient(new IPEndPoint(IPAddress.Loopback, 7650));
                 receivingUdpClient.BeginReceive(new AsyncCallback(ReceiveCallback), receivingUdpClient);
             }
             catch (Exception e)
@@ -171,6 +171,7 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
         }
 
         IPEndPoint recEP = new IPEndPoint(IPAddress.Any, 0);
+        UdpClient receivingUdpClient;
 
         private void ReceiveCallback(IAsyncResult result)
         {
@@ -191,6 +192,10 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
                         MensagemRecebidaSocket(receiveBytes);
 
                     }, TaskScheduler.FromCurrentSynchronizationContext());
+            }
+            catch (ObjectDisposedException)
+            {
+                return;
             }
             catch (Exception e)
             {
@@ -1038,6 +1043,7 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
         {
             base.OnClosed(e);
 
+            receivingUdpClient?.Close();
             NETClient.Cleanup();
             HikivisionDVR.CHCNetSDK.NET_DVR_Cleanup();
 
