@@ -29,6 +29,8 @@ namespace Rennerio.WindowsForms.V2.Gerenciador.Movimentacoes
 
         Imagens.Movimentacoes.frmPrincipal imagens = null;
 
+        private NetSDK.fDisConnect cbDisConnect;
+
         #endregion
 
 
@@ -44,10 +46,9 @@ namespace Rennerio.WindowsForms.V2.Gerenciador.Movimentacoes
             InitializeComponent();
             _negocios = new TelaPrincipalNegocios(this);
 
-            // The delegate is held only in this local. Once the constructor returns, nothing in
-            // this form keeps it reachable, so the garbage collector may free it while native code
-            // still holds the callback pointer.
-            NetSDK.fDisConnect cbDisConnect = new NetSDK.fDisConnect(EventDesconexaoDVR_Handle);
+            // The delegate is held in a field so it stays reachable for as long as this form
+            // lives, while native code holds the callback pointer.
+            cbDisConnect = new NetSDK.fDisConnect(EventDesconexaoDVR_Handle);
 
             try
             {
@@ -166,7 +167,12 @@ namespace Rennerio.WindowsForms.V2.Gerenciador.Movimentacoes
                     XtraMessageBox.Show("Usuário não tem acesso a está tela.", "Atenção", MessageBoxButtons.OK);
                 }
                 else
-                    new Rennerio.WindowsForms.V2.Administrador.Movimentacoes.frmTelaPrincipal().ShowDialog();
+                {
+                    using (Rennerio.WindowsForms.V2.Administrador.Movimentacoes.frmTelaPrincipal f = new Rennerio.WindowsForms.V2.Administrador.Movimentacoes.frmTelaPrincipal())
+                    {
+                        f.ShowDialog();
+                    }
+                }
             }
             else
             {
@@ -239,7 +245,12 @@ namespace Rennerio.WindowsForms.V2.Gerenciador.Movimentacoes
                 XtraMessageBox.Show("Usuário não tem acesso a está tela.", "Atenção", MessageBoxButtons.OK);
             }
             else
-                new frmGerenciadorWeb().ShowDialog();
+            {
+                using (frmGerenciadorWeb f = new frmGerenciadorWeb())
+                {
+                    f.ShowDialog();
+                }
+            }
         }
 
         private void btnRelatorios_Click(object sender, EventArgs e)
@@ -249,7 +260,12 @@ namespace Rennerio.WindowsForms.V2.Gerenciador.Movimentacoes
                 XtraMessageBox.Show("Usuário não tem acesso a está tela.", "Atenção", MessageBoxButtons.OK);
             }
             else
-                new frmMenuRelatorio().ShowDialog();
+            {
+                using (frmMenuRelatorio f = new frmMenuRelatorio())
+                {
+                    f.ShowDialog();
+                }
+            }
         }
 
         /// <summary>

@@ -86,6 +86,7 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
 
         int playback = 0;
         int canalMenu = 0;
+        fDisConnect cbDisConnect;
         public frmNTelaPrincipal(bool pAbertoPeloGerenciador = false)
         {
             InitializeComponent();
@@ -101,7 +102,7 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
 
             AbertoPeloGerenciador = pAbertoPeloGerenciador;
 
-            fDisConnect cbDisConnect = new fDisConnect(EventDesconexaoDVR_Handle);
+            cbDisConnect = new fDisConnect(EventDesconexaoDVR_Handle);
             if (!pAbertoPeloGerenciador)
             {
                 try

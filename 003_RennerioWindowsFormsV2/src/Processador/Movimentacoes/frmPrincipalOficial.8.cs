@@ -30,6 +30,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 {
     public partial class frmPrincipalOficial : Form, IPrincipalView
     {
+        private NetSDK.fDisConnect fun;
+
         private void btnAtualizaDataHoraDVRS_Click(object sender, EventArgs e)
         {
             if (XtraMessageBox.Show("Será usado a hora do pc atual para atualizar. Ok?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.Yes)
@@ -41,7 +43,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                 {
                     // The NetSDK must be initialised before NETLogin is called. The disconnect
                     // callback is passed to the native library on each click.
-                    NetSDK.fDisConnect fun = new NetSDK.fDisConnect(DisConnectEvent);
+                    fun = new NetSDK.fDisConnect(DisConnectEvent);
                     NetSDK.NETClient.NETInit(fun, IntPtr.Zero);
 
                     // Only the recorders currently in the BSPRTDVRDTO binding list are updated.

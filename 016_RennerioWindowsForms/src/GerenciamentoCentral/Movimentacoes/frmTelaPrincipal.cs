@@ -26,6 +26,7 @@ namespace Rennerio.WindowsForms.GerenciamentoCentral.Movimentacoes
     {
         TelaPrincipalNegocios _negocios;
         frmNTelaPrincipal imagens = null;
+        NetSDK.fDisConnect pFunction;
 
         /// <summary>
         /// Construtor da classe que inicializa os componentes da interface
@@ -38,7 +39,7 @@ namespace Rennerio.WindowsForms.GerenciamentoCentral.Movimentacoes
 
             // The delegate is passed to native code; the SDK may call it on its own thread, so the
             // handler must not touch controls directly.
-            NetSDK.fDisConnect pFunction = this.EventDesconexaoDVR_Handle;
+            pFunction = this.EventDesconexaoDVR_Handle;
 
             try
             {
@@ -117,7 +118,7 @@ namespace Rennerio.WindowsForms.GerenciamentoCentral.Movimentacoes
                 return;
             }
             
-            new Administrador.Movimentacoes.frmTelaPrincipal().ShowDialog();
+            using (var f = new Administrador.Movimentacoes.frmTelaPrincipal()) f.ShowDialog();
         }
 
         /// <summary>
@@ -206,7 +207,7 @@ namespace Rennerio.WindowsForms.GerenciamentoCentral.Movimentacoes
                 MessageBox.Show(@"Usuário não tem acesso a está tela.", @"Atenção", MessageBoxButtons.OK);
                 return;
             }
-                new frmGerenciadorWeb().ShowDialog();
+                using (var f = new frmGerenciadorWeb()) f.ShowDialog();
         }
 
         /// <summary>
@@ -220,7 +221,7 @@ namespace Rennerio.WindowsForms.GerenciamentoCentral.Movimentacoes
                 return;
             }
 
-                new frmMenuRelatorio().ShowDialog();
+                using (var f = new frmMenuRelatorio()) f.ShowDialog();
         }
         
         /// <summary>

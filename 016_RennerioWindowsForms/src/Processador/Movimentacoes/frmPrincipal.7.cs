@@ -654,6 +654,8 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
             }
         }
 
+        private fDisConnect cbDisConnect;
+
         private void btnAtualizaDataHoraDVRS_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("Será usado a hora do pc atual para atualizar. Ok?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.Yes)
@@ -663,10 +665,10 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                 Application.UseWaitCursor = true;
                 try
                 {
-                    fDisConnect fDisConnect = new fDisConnect(DisConnectEvent);
+                    cbDisConnect = new fDisConnect(DisConnectEvent);
                     // The SDK is initialised on every click, and there is no matching cleanup call
                     // in this method.
-                    NETClient.NETInit(fDisConnect, IntPtr.Zero);
+                    NETClient.NETInit(cbDisConnect, IntPtr.Zero);
 
                     var lstDVR = BSPRTDVRDTO.List.Cast<PRT_DVRDTO>().ToList();
                     if (lstDVR != null && lstDVR.Count > 0)
