@@ -181,17 +181,10 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
             {
                 byte[] receiveBytes = ((UdpClient)result.AsyncState).EndReceive(result, ref recEP);
 
-                // The empty task only serves to hop onto the UI thread: the continuation runs on
-                // the synchronization context captured here, so MensagemRecebidaSocket can touch
+                // BeginInvoke hops onto the UI thread, so MensagemRecebidaSocket can touch
                 // controls.
                 if (receiveBytes.Length != 0)
-                    Task.Run(() =>
-                    {
-                    }).ContinueWith(Download =>
-                    {
-                        MensagemRecebidaSocket(receiveBytes);
-
-                    }, TaskScheduler.FromCurrentSynchronizationContext());
+                    this.BeginInvoke(new Action(() => MensagemRecebidaSocket(receiveBytes)));
             }
             catch (ObjectDisposedException)
             {
@@ -373,9 +366,8 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
                 String str = pathcapture + "\\"+filename;
                 byte[] bytePic = new byte[RevLen];
                 System.Runtime.InteropServices.Marshal.Copy(pBuf, bytePic, 0, (int)RevLen);
-                // OpenOrCreate does not truncate, so a shorter image written over a longer old
-                // file keeps the old tail bytes.
-                using (FileStream writer = new FileStream(str, FileMode.OpenOrCreate))
+                // Create truncates any existing file, so no old tail bytes remain.
+                using (FileStream writer = new FileStream(str, FileMode.Create))
                 {
                     writer.Write(bytePic, 0, (int)RevLen);
                     writer.Flush();
@@ -747,11 +739,11 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
                     ListaRealPlayHandle.Add(rtPlay);
                     if (IntPtr.Zero == rtPlay)
                     {
-                        // Here tiles are indexed by channel number rather than by position i.
-                        ListaRealPlay[canais[i]].Image = null;
+                        // Tiles are indexed by position i; the Tag keeps the channel number.
+                        ListaRealPlay[i].Image = null;
                     }
                     else
-                        ListaRealPlay[canais[i]].Tag = i;
+                        ListaRealPlay[i].Tag = canais[i];
 
                     pbcCameras.Position++;
                     pbcCameras.Refresh();
@@ -763,6 +755,8 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
                 }
             btnTodasAsCameras.Enabled = true;
             }
+            else
+                AbrirCameras(pExibirTodasCam, pCameras, pType);
         }
 
         /// <summary>
@@ -1186,8 +1180,10 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Debug.Print(ex.Message);
+                _negocios.GravarLogErro(Application.ProductName, this.GetType().Name, "", ex);
             }
         }
 
