@@ -138,6 +138,7 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
                         ListaRealPlay[i].Image = null;
                     }
                     NETClient.NETLogout(pLoginID);
+                    pLoginID = 0;
                 }
             }
             catch (Exception ex)
@@ -158,7 +159,7 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
         {
             if (pLoginID != 0)
             {
-                if (dvrInformacao.byChanNum < 7) btn4x4_Click(null, null);
+                if (dvrInformacao.byChanNum < 5) btn4x4_Click(null, null);
                 else if (dvrInformacao.byChanNum < 10) btn9x9_Click(null, null);
                 else if (dvrInformacao.byChanNum < 19) btn16x16_Click(null, null);
                 else btn32x32_Click(null, null);
@@ -239,7 +240,7 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
 
         private void EventDesconexaoDVR_Handle(int lLoginID, StringBuilder pchDVRIP, int nDVRPort, IntPtr dwUser)
         {
-            Text = Text + " DVR DESCONECTADO";
+            this.BeginInvoke(new MethodInvoker(delegate () { Text = Text + " DVR DESCONECTADO"; }));
         }
 
         private void cbRealDataFun(int lRealHandle, uint dwDataType, IntPtr pBuffer, uint dwBufSize, IntPtr dwUser)
@@ -328,6 +329,11 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
             catch
             {
             }
+            finally
+            {
+                if (listener != null)
+                    listener.Close();
+            }
         }
 
         private void frmTelaPrincipal_FormClosed(object sender, FormClosedEventArgs e)
@@ -400,7 +406,14 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
                 {
                     Thread threadReceiveCallback = new Thread((t) =>
                     {
-                        ComandoRecebido(ByteRecebido);
+                        try
+                        {
+                            this.Invoke(new MethodInvoker(delegate () { ComandoRecebido(ByteRecebido); }));
+                        }
+                        catch (Exception ex)
+                        {
+                            Console.WriteLine(ex.Message);
+                        }
                     });
                     threadReceiveCallback.Start();
                 }
@@ -507,7 +520,7 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
                 PopulaQuadroPictureBox(1, 1, picture);
             else
             {
-                if (dvrInformacao.byChanNum < 7) btn4x4_Click(null, null);
+                if (dvrInformacao.byChanNum < 5) btn4x4_Click(null, null);
                 else if (dvrInformacao.byChanNum < 10) btn9x9_Click(null, null);
                 else if (dvrInformacao.byChanNum < 19) btn16x16_Click(null, null);
                 else btn32x32_Click(null, null);
