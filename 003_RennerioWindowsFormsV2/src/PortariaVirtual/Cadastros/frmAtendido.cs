@@ -245,9 +245,9 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                 // Visitante is read again for the audit call, which runs the getter a second time
                 // and refreshes DataHora once more.
                 if (_negocios.SalvarOuAtualizarAtendido(Visitante, null, Evento))
-                    salvarAuditoriaSalvar(this.Visitante, string.Format(ResourceStrings.Tela_PortariaVirtual_Cadastros_Acionadores, CodigoCliente), true);
+                    salvarAuditoriaSalvar(this.Visitante, string.Format(ResourceStrings.Tela_PortariaVirtual_Cadastros_Atendido, CodigoCliente), true);
                 else
-                    salvarAuditoriaSalvarErro(this.Visitante, string.Format(ResourceStrings.Tela_PortariaVirtual_Cadastros_Acionadores, CodigoCliente), true);
+                    salvarAuditoriaSalvarErro(this.Visitante, string.Format(ResourceStrings.Tela_PortariaVirtual_Cadastros_Atendido, CodigoCliente), true);
 
                 // Reloads from storage before clearing the editors, so the grid shows the saved
                 // state whether or not the save succeeded.
@@ -272,9 +272,8 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
             {
                 if (e.RowHandle >= 0)
                 {
-                    // Uses the focused row rather than e.RowHandle. This relies on the click
-                    // having already moved focus to that row.
-                    var visitante = (PRT_VisitanteDTO)gvVisitantes.GetFocusedRow();
+                    // Uses the clicked row from e.RowHandle, which need not be the focused row.
+                    var visitante = (PRT_VisitanteDTO)gvVisitantes.GetRow(e.RowHandle);
 
                     // Double left click loads the row for editing. A single right click asks
                     // before deleting.
