@@ -48,10 +48,11 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                 _autorizado.TemAcessoLiberado = ckTemAcessoLiberado.Checked;
                 _autorizado.DataAcessoInicial = dtInicioAcesso.DateTime;
                 _autorizado.DataAcessoFinal   = dtFimAcesso.DateTime;
-                // With no route selected, CodigoRota keeps whatever the cached object already
-                // holds rather than being reset.
+                // With no route selected, CodigoRota is reset to zero.
                 if (luRota.EditValue != null)
                     _autorizado.CodigoRota = (int)luRota.EditValue;
+                else
+                    _autorizado.CodigoRota = 0;
                 _autorizado.PermiteTerceiros = ckbPermiteTerceiros.Checked;
                 _autorizado.Favorito          = ckFavorito.Checked;
 
@@ -93,7 +94,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                 // Codigo greater than zero marks a stored record. This switches the button to
                 // update mode and allows deletion.
                 this.btnSalvar.Text   = (value.Codigo > 0 ? "ATUALIZAR" : "SALVAR");
-                this.btnExcluir.Enabled = value.Codigo > 0;
+                this.btnExcluir.Enabled = value.Codigo > 0 && !Cancelado;
             }
         }
 
