@@ -428,9 +428,9 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                 }
                 catch (Exception ex)
                 {
-                    // Exceptions here are only logged and printed to debug output, so the user
-                    // sees no message.
+                    // Exceptions here are logged, printed to debug output and shown to the user.
                     Debug.Print(ex.Message);
+                    DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "Atenção");
                     _negocios.GravarLogErro(Application.ProductName, this.GetType().Name, "", ex);
                     return;
                 }
@@ -481,15 +481,18 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                 // string form that the save button sends, and it stays empty until an image is
                 // loaded here.
                 Image Img = Image.FromFile(ofdImagem.FileName);
+                Image anterior = pbxImagem.Image;
                 pbxImagem.Image = Img;
+                // The box's error and initial pictures are shared, so only a loaded picture is freed.
+                if (anterior != pbxImagem.ErrorImage && anterior != pbxImagem.InitialImage) anterior?.Dispose();
                 Imagem = UtilForms.ConvertImageInString(Img, null);
             }
         }
         private bool IsImagemCarregada()
         {
-            // This is true from the start because the designer puts a placeholder picture in the
-            // box, so the check does not prove the user loaded a file.
-            return pbxImagem.Image != null;
+            // The designer puts a placeholder picture in the box, so the string form must also be
+            // filled, which happens only when the user loads a file.
+            return pbxImagem.Image != null && !string.IsNullOrEmpty(Imagem);
         }
         private void btnSalvarImagem_Click(object sender, EventArgs e)
         {
