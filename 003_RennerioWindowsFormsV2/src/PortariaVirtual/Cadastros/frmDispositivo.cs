@@ -151,7 +151,8 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                 if (value.CodigoRota > 0) luRota.EditValue = value.CodigoRota;
                 luResponsavel.EditValue = null;
                 if (value.CodigoPessoa > 0) luResponsavel.EditValue = value.CodigoPessoa;
-                else if (value.CodigoVeiculo > 0) luResponsavel.EditValue = value.CodigoVeiculo;
+                // A device linked only to a vehicle has no person to show in this lookup.
+                else if (value.CodigoVeiculo > 0) luResponsavel.EditValue = null;
                 switch (value.Marca)
                 {
                     case "L":
@@ -188,7 +189,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                 // A stored record (Codigo > 0) turns the button into an update and enables delete.
                 // A new one cannot be deleted.
                 btnSalvar.Text = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
-                btnExcluir.Enabled = value.Codigo > 0;
+                btnExcluir.Enabled = value.Codigo > 0 && !Cancelado;
             }
         }
         public List<PRT_DispositivoDTO> ListaDispositivo

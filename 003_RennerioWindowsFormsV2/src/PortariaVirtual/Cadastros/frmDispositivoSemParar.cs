@@ -97,7 +97,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                 // The button caption and the delete button depend on Codigo > 0, which marks an
                 // already saved record.
                 btnSalvar.Text = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
-                btnExcluir.Enabled = value.Codigo > 0;
+                btnExcluir.Enabled = value.Codigo > 0 && !Cancelado;
                 txtConsultaPlaca.Text = "";
                 txtConsultaTag.Text = "";
             }
