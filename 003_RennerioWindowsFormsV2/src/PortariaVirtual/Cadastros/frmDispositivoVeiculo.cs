@@ -127,11 +127,8 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                 if (value.CodigoRota > 0)
                     luRota.EditValue = value.CodigoRota;
                 luVeiculo.EditValue = null;
-                // CodigoPessoa takes precedence over CodigoVeiculo when choosing the vehicle
-                // lookup value.
-                if (value.CodigoPessoa > 0)
-                    luVeiculo.EditValue = value.CodigoPessoa;
-                else if (value.CodigoVeiculo > 0)
+                // CodigoVeiculo chooses the vehicle lookup value.
+                if (value.CodigoVeiculo > 0)
                     luVeiculo.EditValue = value.CodigoVeiculo;
 
                 switch (value.Marca)
@@ -172,7 +169,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                 // The button caption and delete availability follow whether the record already
                 // exists.
                 btnSalvar.Text = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
-                btnExcluir.Enabled = value.Codigo > 0;
+                btnExcluir.Enabled = value.Codigo > 0 && !Cancelado;
             }
         }
 
@@ -393,7 +390,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                     excluirAuditoriaErroSucesso(D, string.Format(ResourceStrings.Tela_PortariaVirtual_Cadastros_DispositivoVeiculo, CodigoCliente), true);
                 }
             }
-            else if (ListaGuarita.Count == 0)
+            else if (ListaGuarita != null && ListaGuarita.Count == 0)
             {
                 if (_negocios.ExcluirDispositivo())
                 {
