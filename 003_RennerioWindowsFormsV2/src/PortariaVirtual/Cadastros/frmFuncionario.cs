@@ -67,10 +67,11 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                 _funcionario.PeriodoDeTrabalho = this.txtPeriodoDeTrabalho.Text;
                 _funcionario.PermiteEntradaTerceiro = this.ckPermiteAEntradeDeTerceiros.Checked;
                 _funcionario.TemAcessoLiberado = this.ckTemAcessoLiberado.Checked;
-                // With no route selected, CodigoRota keeps whatever value the held DTO already
-                // had.
+                // With no route selected, CodigoRota is reset to zero.
                 if (this.luRota.EditValue != null)
                     _funcionario.CodigoRota = (int)this.luRota.EditValue;
+                else
+                    _funcionario.CodigoRota = 0;
 
                 this._funcionario.Favorito = this.ckFavorito.Checked;
 
@@ -145,7 +146,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                 this.btnSalvar.Text = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
 
                 //-- REGRA PRA NAO EXCLUIR AUDITORIA  
-                this.btnExcluir.Enabled = value.Codigo > 0;
+                this.btnExcluir.Enabled = value.Codigo > 0 && !this.Cancelado;
             }
         }
 
@@ -238,8 +239,8 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
             // cleared controls select from the current lists.
             this._negocios.RetornaListaPerguntas();
             this._negocios.RetornaListaRotas();
-            // Clearing runs before the Cancelado check, because the setter re-enables btnExcluir.
-            // Swapping these steps would undo the lock.
+            // Clearing runs before the Cancelado check, so the lock below is applied last.
+            // The setter also keeps btnExcluir disabled while Cancelado is set.
             this.Funcionario = null; //Limpa o que esta na tela
 
             //-- REGRA PRA NAO EXCLUIR AUDITORIA
