@@ -45,7 +45,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
             this.tlpPrincipalMosaico.ColumnCount = 1;
             this.tlpPrincipalMosaico.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tlpPrincipalMosaico.Controls.Add(this.btnGerarMosaico, 0, 0);
-            this.tlpPrincipalMosaico.Controls.Add(this.flpMosaico, 1, 1);
+            this.tlpPrincipalMosaico.Controls.Add(this.flpMosaico, 0, 1);
             this.tlpPrincipalMosaico.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tlpPrincipalMosaico.Location = new System.Drawing.Point(0, 0);
             this.tlpPrincipalMosaico.Name = "tlpPrincipalMosaico";
