@@ -106,7 +106,17 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
 
                 //Criar Imagem e add dentro do flp
 
+                var lstControlesAntigos = flpMosaico.Controls.Cast<Control>().ToList();
                 flpMosaico.Controls.Clear();
+                foreach (Control ctrl in lstControlesAntigos)
+                {
+                    if (ctrl is PictureBox pic && pic.Image != null)
+                    {
+                        pic.Image.Dispose();
+                        pic.Image = null;
+                    }
+                    ctrl.Dispose();
+                }
                 // Each photo becomes a fixed 150x150 tile, and the panel wraps them into rows.
                 // With the designer size of 794 pixels wide, about five tiles fit per row before
                 // wrapping.
