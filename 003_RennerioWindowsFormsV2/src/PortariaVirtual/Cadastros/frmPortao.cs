@@ -80,10 +80,10 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                 txtDescricao.Text = value.Descricao;
                 cbxTipo.Text = value.Tipo;
                 // A Codigo above zero marks a stored gate: the button turns into update and delete
-                // and device linking become available.
+                // and device linking become available unless the form is read-only.
                 btnSalvar.Text = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
-                btnExcluir.Enabled = value.Codigo > 0;
-                btnAssociaEquipamentoPortao.Enabled = value.Codigo > 0;
+                btnExcluir.Enabled = value.Codigo > 0 && !Cancelado;
+                btnAssociaEquipamentoPortao.Enabled = value.Codigo > 0 && !Cancelado;
             }
         }
         #endregion
