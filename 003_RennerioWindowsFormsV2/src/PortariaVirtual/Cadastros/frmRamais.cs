@@ -34,9 +34,8 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                 _ramal.CodigoCliente = CodigoCliente;
                 _ramal.Telefone = txtNumero.Text.Trim();
                 _ramal.Descricao = txtDescricao.Text.Trim();
-                // Throws if no camera is selected, because the lookup's EditValue is then null and
-                // cannot be unboxed to int.
-                _ramal.CodigoCamera = (int)luCameras.EditValue;
+                // With no camera selected the lookup's EditValue is null, which converts to 0.
+                _ramal.CodigoCamera = Convert.ToInt32(luCameras.EditValue);
                 int ordem = 1;
                 // A blank or non-numeric order falls back to 1, not to the combo's default of "0".
                 bool ret = int.TryParse(txtOrdem.Text.Trim(), out ordem);
@@ -67,7 +66,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
 
                 // Codigo > 0 marks an existing record; only then can it be updated or deleted.
                 btnSalvar.Text = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
-                btnExcluir.Enabled = value.Codigo > 0;
+                btnExcluir.Enabled = value.Codigo > 0 && !Cancelado;
             }
         }
 
@@ -119,7 +118,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
             {
                 txtOrdem.Properties.Items.Add(i);
             }
-            // Cancelled is only read in Load, so it must be set before the form is shown.
+            // Cancelled is read in Load and when a record is loaded, so it must be set before the form is shown.
             Cancelado = pCancelado;
         }
 
