@@ -75,9 +75,11 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                 this._residente.PermiteEntradaTerceiros = this.ckPermiteAEntradeDeTerceiros.Checked;
                 this._residente.DataNascimento = this.dtNascimento.DateTime;
                 this._residente.Favorito = this.ckFavorito.Checked;
-                // CodigoRota is written only when a route is selected in the lookup.
+                // CodigoRota is taken from the lookup, or cleared when no route is selected.
                 if (luRota.EditValue != null)
                     this._residente.CodigoRota = (int)luRota.EditValue;
+                else
+                    this._residente.CodigoRota = 0;
 
                 return this._residente;
             }
@@ -124,7 +126,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                 // Codigo > 0 marks an entry that already exists. It drives both the button caption
                 // and whether delete is allowed.
                 this.btnSalvar.Text = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
-                this.btnExcluir.Enabled = value.Codigo > 0;
+                this.btnExcluir.Enabled = value.Codigo > 0 && !Cancelado;
             }
 
         }
