@@ -95,7 +95,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                 // Codigo greater than 0 marks a sector that already exists. Only those can be
                 // updated or deleted.
                 btnSalvar.Text    = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
-                btnExcluir.Enabled = value.Codigo > 0;
+                btnExcluir.Enabled = value.Codigo > 0 && !Cancelado;
                 // Token generation starts enabled only for an empty token, so an existing token is
                 // not replaced by accident.
                 btnGerarTokenEntrada.Enabled = value.TokenEntrada == "";
@@ -278,8 +278,8 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                     if (e.Clicks == 2 && e.Button == MouseButtons.Left)
                     {
                         Setor = d_Setor;
-                        btnGerarTokenEntrada.Enabled = ((Setor.TokenEntrada == "") || (Setor.TokenEntrada != "")) ;
-                        btnGerarTokenSaida.Enabled   = ((Setor.TokenSaida == "") || (Setor.TokenSaida != ""));
+                        btnGerarTokenEntrada.Enabled = (Setor.TokenEntrada == "") ;
+                        btnGerarTokenSaida.Enabled   = (Setor.TokenSaida == "");
 
                     }
                    
