@@ -387,7 +387,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
 
                                 // Counts only polls with an empty status. Polls that show progress
                                 // text do not use up these attempts.
-                                if (terminalColeta.StatusColeta == "")
+                                if (continuarVerificando && terminalColeta.StatusColeta == "")
                                     validadorTentativaLeitura++;
 
                                 if (validadorTentativaLeitura > 3 || validadorTentativaTime > 300)
@@ -416,13 +416,15 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
 
                     case MarcasTermBiometrico.ZKTECO:
                         // The ZKTeco connection is kept in a field because ColetaFinalizada
-                        // disposes it later. The button stays disabled until that event fires.
+                        // disposes it later. The button stays disabled until that event fires,
+                        // unless collection fails to start.
                         zk = new csConexaoZKTerminal(2, true);
                         zk.Terminal = terminal;
                         zk.Inicializa();
 
                         zk.ColetaFinalizada += Zk_ColetaFinalizada;
                         zk.ColetaStatus += Zk_ColetaStatus;
+                        bool coletaIniciada = false;
 
                         // Registers the user on the device before enrolling. If this fails,
                         // nothing is collected and the status label is left unchanged.
@@ -432,7 +434,8 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
 
                             // Starts enrollment. Progress and the result arrive through
                             // Zk_ColetaStatus and Zk_ColetaFinalizada.
-                            if (!zk.ColetaBiometria(Pessoa.CodigoPessoa, DedoColetado, false))
+                            coletaIniciada = zk.ColetaBiometria(Pessoa.CodigoPessoa, DedoColetado, false);
+                            if (!coletaIniciada)
                                 status = "NÃO COLETADO - ERRO NO PROCESSO";
 
                             lblStatus.Invoke(new MethodInvoker(() =>
@@ -441,6 +444,12 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                                 lblStatus.Refresh();
                             }));
 
+                        }
+
+                        if (!coletaIniciada)
+                        {
+                            zk.Dispose();
+                            btnColetar.Enabled = true;
                         }
 
                         break;
@@ -501,7 +510,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
 
         /// <summary>
         /// Re-enables the collect button, saves on success, and releases the ZKTeco connection.
-        /// This is the only place that connection is disposed.
+        /// The connection is also disposed in btnColetar_Click when collection fails to start.
         /// </summary>
         private void Zk_ColetaFinalizada(object sender, ColetaFinalizadaEventArgs e)
         {
