@@ -156,6 +156,8 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                 // second record for the same side.
                 Template = tmp;
             }
+            else
+                Template = null;
 
             PRO_IdemiaMorphoDTO cMorpho = null;
             // If the dialog is cancelled, cMorpho stays null and the handler ends without touching
@@ -239,6 +241,8 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
 
                 Template = tmp;
             }
+            else
+                Template = null;
             
             PRO_IdemiaMorphoDTO cMorpho = null;
             using (frmCMorpho frmConsMorpho = new frmCMorpho(0, 0))
