@@ -56,9 +56,9 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                 if (value == null) value = new PRT_TrilhaDTO();
                 txtDescricao.Text = value.Descricao;
                 cbxTipo.Text = value.Tipo;
-                // Delete is enabled only for a stored trail (Codigo above zero); the Save button
-                // reads "ATUALIZAR" for the same case.
-                btnExcluir.Enabled = value.Codigo > 0;
+                // Delete is enabled only for a stored trail (Codigo above zero) outside cancelled
+                // mode; the Save button reads "ATUALIZAR" for a stored trail.
+                btnExcluir.Enabled = !Cancelado && value.Codigo > 0;
                 btnSalvar.Text = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
             }
         }
