@@ -256,7 +256,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
             // lblBloco
             // 
             this.lblBloco.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.lblBloco.Location = new System.Drawing.Point(9, 34);
+            this.lblBloco.Location = new System.Drawing.Point(9, 14);
             this.lblBloco.Margin = new System.Windows.Forms.Padding(3, 12, 3, 3);
             this.lblBloco.Name = "lblBloco";
             this.lblBloco.Size = new System.Drawing.Size(25, 13);
