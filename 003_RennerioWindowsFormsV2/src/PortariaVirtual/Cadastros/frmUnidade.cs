@@ -128,8 +128,8 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                 // The trimmed number is written back because a DTO not found by the lookup has no
                 // number and the setter would blank the field.
                 txtUnidade.Text = strUnidade;
-                // The setter re-enables Save, so the Cancelado lock is set again after every load.
-                if (Cancelado) btnSalvar.Enabled = false;
+                // The setter re-enables Save and Delete, so the Cancelado locks are set again after every load.
+                if (Cancelado) btnSalvar.Enabled = btnExcluir.Enabled = false;
             }
             else
             {
@@ -191,7 +191,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                     if (e.Clicks == 2 && e.Button == MouseButtons.Left)
                     {
                         Unidade = pUnidade;
-                        if (Cancelado) btnSalvar.Enabled = false;
+                        if (Cancelado) btnSalvar.Enabled = btnExcluir.Enabled = false;
                     }
                 }
             }
