@@ -103,7 +103,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                 // A Codigo above zero marks a stored vehicle, so save becomes an update and delete
                 // is allowed.
                 btnSalvar.Text = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
-                btnExcluir.Enabled = value.Codigo > 0;
+                btnExcluir.Enabled = value.Codigo > 0 && !Cancelado;
             }
         }
         public List<PRT_VeiculoDTO> ListaVeiculos {
@@ -292,7 +292,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
         {
             // An empty date comes through as MinValue and is replaced by the same one-year-back
             // default the setter uses.
-            if ((DateTime)e.NewValue == DateTime.MinValue) 
+            if (e.NewValue == null || (DateTime)e.NewValue == DateTime.MinValue) 
             {
                 dtInicioAcesso.DateTime = DateTime.Now.AddYears(-1);
             }
