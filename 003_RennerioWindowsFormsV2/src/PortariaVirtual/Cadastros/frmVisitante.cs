@@ -212,7 +212,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
             }
             catch (Exception ex)
             {
-                AuditoriaErroFormat(ex.Message, ResourceStrings.Tela_PortariaVirtual_Cadastros_Visitante, ex);
+                AuditoriaErroFormat(ex.Message, String.Format(ResourceStrings.Tela_PortariaVirtual_Cadastros_Visitante, CodigoCliente), ex);
             }
         }
 
