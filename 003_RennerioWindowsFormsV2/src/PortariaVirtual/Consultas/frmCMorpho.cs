@@ -29,6 +29,8 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Consultas
         public frmCMorpho(int pCosulta = (int)Global.TipoConsulta.TodosRegistros, int pCodigoCliente = 0)
         {
             InitializeComponent();
+            Consulta = pCosulta;
+            CodigoCliente = pCodigoCliente;
             _negocios = new Negocios.V2.PortariaVirtual.Consultas.CMorphoNegocios(this);
         }
 
