@@ -101,6 +101,8 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
             // items turn the code into text: a link with CodigoAcionador 5 shows the Modelo and
             // Descricao of the opener whose Codigo is 5. Filtering on those columns uses that
             // display text.
+            repositoryItemAcionadorModelo.Items.Clear();
+            repositoryItemAcionadorDescricao.Items.Clear();
             repositoryItemAcionadorModelo.Items.AddRange(this.ListaAcionadores.Select(s => new CheckedListBoxItem(s.Codigo, s.Modelo)).ToArray());
             repositoryItemAcionadorDescricao.Items.AddRange(this.ListaAcionadores.Select(s => new CheckedListBoxItem(s.Codigo, s.Descricao)).ToArray());
 
@@ -225,7 +227,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                 {
                     // A left double-click moves the row, like the matching button. Errors are
                     // shown and logged, not thrown.
-                    if (e.Clicks == 2 && e.Button == MouseButtons.Left)
+                    if (e.Clicks == 2 && e.Button == MouseButtons.Left && this.btnEnviaSelecionado.Enabled)
                     {
                         this.btnEnviaSelecionado_Click(null, null);
                     }
@@ -244,7 +246,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                 if (e.RowHandle >= 0)
                 {
                     var itemSelecionado = (Rennerio.Classes.APT_AcionadorPerfilDTO)this.gvSelecionado.GetRow(e.RowHandle);
-                    if (e.Clicks == 2 && e.Button == MouseButtons.Left)
+                    if (e.Clicks == 2 && e.Button == MouseButtons.Left && this.btnRetornaSelecionado.Enabled)
                     {
                         this.btnRetornaSelecionado_Click(null, null);
                     }
