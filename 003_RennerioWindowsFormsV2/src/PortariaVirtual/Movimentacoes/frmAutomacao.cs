@@ -110,10 +110,10 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                     luAcionadores.EditValue = value.CodigoAcionador;
 
                 // A code above zero means the alarm already exists: the button reads ATUALIZAR and
-                // deletion is enabled; otherwise SALVAR and deletion is disabled.
+                // deletion is enabled unless the screen is blocked; otherwise SALVAR and deletion is disabled.
                 btnSalvar.Text = value.Codigo > 0 ?  "ATUALIZAR" : "SALVAR";
 
-                btnExcluir.Enabled = value.Codigo > 0;
+                btnExcluir.Enabled = value.Codigo > 0 && !Cancelado;
 
             }
         }
@@ -147,7 +147,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
             _negocios.RetornaListaDespertadores();
 
             // Runs after loading so the save and delete buttons stay disabled for a blocked
-            // screen, but a later load through the Despertador setter turns delete back on.
+            // screen; a later load through the Despertador setter also keeps delete disabled.
             if (Cancelado)
             {
                 btnSalvar.Enabled = false;
