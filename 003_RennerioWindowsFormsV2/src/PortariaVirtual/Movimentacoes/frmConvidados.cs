@@ -122,7 +122,18 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
 
         private void btnSalvar_Click(object sender, EventArgs e)
         {
-            if (_negocios.AtualizarConvidado(CodigoCliente, CodigoReserva, Convidado, CodigoEvento, Unidade))
+            var presenteAnterior = _convidado?.Presente ?? false;
+            bool salvo;
+            try
+            {
+                salvo = _negocios.AtualizarConvidado(CodigoCliente, CodigoReserva, Convidado, CodigoEvento, Unidade);
+            }
+            catch (Exception)
+            {
+                // AtualizarConvidado reports a failure by logging and rethrowing it.
+                salvo = false;
+            }
+            if (salvo)
             {
                 // Clearing the guest empties the fields and disables the save button, so the same
                 // guest is not saved twice by accident.
@@ -131,6 +142,8 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
             }
             else
             {
+                if (_convidado != null)
+                    _convidado.Presente = presenteAnterior;
                 XtraMessageBox.Show("Erro ao salvar", "Atenção");
             }
         }
@@ -145,6 +158,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
             txtConvidadoPor.Enabled = false;
             txtNome.Enabled = false;
             txtSobrenome.Enabled = false;
+            btnSalvar.Enabled = false;
         }
 
         private void gvConvidado_RowClick(object sender, RowClickEventArgs e)
