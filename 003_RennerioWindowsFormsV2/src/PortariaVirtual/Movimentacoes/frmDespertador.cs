@@ -87,7 +87,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                 // Codigo above zero marks a stored alarm: the button reads as an update and
                 // deletion is allowed only then.
                 btnSalvar.Text = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
-                btnExcluir.Enabled = value.Codigo > 0;
+                btnExcluir.Enabled = value.Codigo > 0 && !Cancelado;
 
             }
         }
