@@ -97,7 +97,10 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
             {
                 throw ex;
             }
-            this.Cursor = Cursors.Default;
+            finally
+            {
+                this.Cursor = Cursors.Default;
+            }
         }
 
         private void btnLiberar_Click(object sender, EventArgs e)
@@ -134,7 +137,10 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
             {
                 throw ex;
             }
-            this.Cursor = Cursors.Default;
+            finally
+            {
+                this.Cursor = Cursors.Default;
+            }
         }
         #endregion
     }
