@@ -184,7 +184,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                                 BSEventoPVFila.DataSource = listaEventosAguardando;
                                 BSEventoPVFila.ResetBindings(false);
                             });
-                            alarmaEvento = listaEventosAguardando.
+                            alarmaEvento = listaEventosAguardando != null && listaEventosAguardando.
                                 Where(w => w.EventoSomAlarme).Count() > 0;
                         }
                         if (atualAtendimento2 != atualAtendimento)
@@ -392,6 +392,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
             {
                 if (_negocios.Parametro.HabilitaIntegracaoDGuard)
                 {
+                    if (erroDguard != 0 && ++erroDguard >= 3) erroDguard = 0;
                     if (erroDguard == 0)
                         if (pNomeLayout != null && pNomeLayout.Trim().Length > 0 && !pNomeLayout.Contains("Vazio"))
                         {
@@ -403,9 +404,11 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                                 Stream data = client.OpenRead(String.Format("http://{0}:{1}/setlayout.cgi?layout={2}&monitor={3}", "127.0.0.1", "80", pNomeLayout, "1"));
                                 StreamReader reader = new StreamReader(data);
                                 string s = reader.ReadToEnd();
+                                reader.Close();
                                 data = client.OpenRead(String.Format("http://{0}:{1}/setlayout.cgi?layout={2}&monitor={3}", "127.0.0.1", "80", pNomeLayout, "2"));
                                 reader = new StreamReader(data);
                                 s = reader.ReadToEnd();
+                                reader.Close();
                                 client.Dispose();
                             }
                         }

@@ -549,7 +549,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                             // The alarm flag is recomputed only when the waiting queue's signature
                             // changes, so it keeps its last value while the same events stay
                             // waiting.
-                            var listasEvenosAlarmando = listaEventosAguardando.Where(w => w.EventoSomAlarme);
+                            var listasEvenosAlarmando = listaEventosAguardando?.Where(w => w.EventoSomAlarme);
                             alarmaEvento = listasEvenosAlarmando != null ? listasEvenosAlarmando.Count() > 0 : false;
                         }
 

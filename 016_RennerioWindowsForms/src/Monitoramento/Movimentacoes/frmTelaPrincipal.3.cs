@@ -88,7 +88,8 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
             try
             {
                 // Skips the request for null, blank or whitespace-only layout names, and for any
-                // name that contains "Vazio".
+                // name that contains "Vazio"; after a failure the next two calls are skipped.
+                if (erroDguard != 0 && ++erroDguard >= 3) erroDguard = 0;
                 if (erroDguard == 0 && pNomeLayout != null && pNomeLayout.Trim().Length > 0 && pNomeLayout.Contains("Vazio") == false)
                 {
                     using (System.Net.WebClient wc = new System.Net.WebClient())
@@ -102,11 +103,13 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                         wc.OpenRead($"http://127.0.0.1:80/setlayout.cgi?layout={pNomeLayout}&monitor=1");
                         var reader = new System.IO.StreamReader(respostaSelbeLia);
                         var valor = reader.ReadToEnd();
+                        reader.Close();
 
                         respostaSelbeLia =
                         wc.OpenRead($"http://127.0.0.1:80/setlayout.cgi?layout={pNomeLayout}&monitor=2");
                         reader = new System.IO.StreamReader(respostaSelbeLia);
                         valor = reader.ReadToEnd();
+                        reader.Close();
 
                         wc.Dispose();
                     }
