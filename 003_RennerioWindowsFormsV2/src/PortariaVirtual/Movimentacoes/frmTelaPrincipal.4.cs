@@ -438,6 +438,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                         // Off the log page the log starts empty. The V110 and R100 blocks below
                         // then set it or append to it.
                         string logEvento = (nfPrincipal.SelectedPage == npLog) ? txtLOGEvento.Text.Trim() : "";
+                        var categoriaFechamento = categoria;
 
                         if (EventoSelecionado.EventoContactID.Contains("V110"))
                         {
@@ -449,10 +450,10 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                                 PRT_VisitaDTO visita = _negocios.RetornaVisitaPorCodigo(int.Parse(EventoSelecionado.NumeroTelefone));
                                 // The delay comes from the Tag of the button that was clicked.
                                 // When the close is started from the Ctrl+S handler, the sender is
-                                // the log text box, so this cast throws and goes to the inner
-                                // catch.
-                                SimpleButton btn = (SimpleButton)sender;
-                                int addMin = Convert.ToInt32(btn.Tag);
+                                // the log text box, so there is no delay and the visit is marked
+                                // as done.
+                                SimpleButton btn = sender as SimpleButton;
+                                int addMin = (btn != null) ? Convert.ToInt32(btn.Tag) : 0;
                                 // A positive Tag extends the visit expiry by that many minutes,
                                 // for example Tag 30 moves the expiry 30 minutes later. A zero or
                                 // empty Tag marks the visit as done and stamps the time and the
@@ -480,14 +481,15 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
 
                         if (EventoSelecionado.EventoContactID.Contains("R100"))
                         {
-                            // The monitoring summary fields are appended once for each person
-                            // attended. With two people attended, the same line appears twice.
+                            // The monitoring summary fields are appended once when people were
+                            // attended.
                             List<PRT_VisitanteDTO> atenidoPorEvento = _negocios.RetornaAtendidoPorEvento(EventoSelecionado.CodigoEvento);
                             if (atenidoPorEvento != null && atenidoPorEvento.Count > 0)
                             {
                                 foreach (PRT_VisitanteDTO item in atenidoPorEvento)
                                 {
                                     logEvento += "Atividade Suspeita: " + this.txtAtividadeSuspeita.Text + " - Anormalidades nos(as) Portas e Portões: " + this.txtAnormalidades.Text + " - Câmeras offline: " + this.txtCamerasOff.Text + " - Câmeras com oscilação: : " + this.txtCameraOscilacao.Text + " - Abertura de O.S Nº:: " + this.txtAbertura.Text + Environment.NewLine; ;
+                                    break;
                                 }
 
                             }
@@ -495,22 +497,24 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                             using (frmFecharEvento frm = new frmFecharEvento())
                             {
 
-                                // If the category dialog is confirmed, the summary is appended
-                                // once more. Cancelling the dialog does not stop the close; the
-                                // event is still closed below with the category shared by the
-                                // form.
+                                // If the category dialog is confirmed, its category is used and
+                                // the summary is appended when it was not added above.
+                                // Cancelling the dialog stops the close.
                                 if (frm.ShowDialog() == DialogResult.OK)
                                 {
-                                    logEvento += "Atividade Suspeita: " + this.txtAtividadeSuspeita.Text + " - Anormalidades nos(as) Portas e Portões: " + this.txtAnormalidades.Text + " - Câmeras offline: " + this.txtCamerasOff.Text + " - Câmeras com oscilação: : " + this.txtCameraOscilacao.Text + " - Abertura de O.S Nº:: " + this.txtAbertura.Text + Environment.NewLine; ;
+                                    categoriaFechamento = frm.CategoriaEvento;
+                                    if (atenidoPorEvento == null || atenidoPorEvento.Count == 0)
+                                        logEvento += "Atividade Suspeita: " + this.txtAtividadeSuspeita.Text + " - Anormalidades nos(as) Portas e Portões: " + this.txtAnormalidades.Text + " - Câmeras offline: " + this.txtCamerasOff.Text + " - Câmeras com oscilação: : " + this.txtCameraOscilacao.Text + " - Abertura de O.S Nº:: " + this.txtAbertura.Text + Environment.NewLine; ;
 
                                 }
+                                else return;
                             }
                         }
 
                         // The shared category's description is overwritten with the event title
-                        // before it is sent with the close.
+                        // before the close, which sends it unless a category was chosen above.
                         categoria.Descricao = EventoSelecionado.EventoTitulo;
-                        if (_negocios.FecharEvento(EventoSelecionado.CodigoEvento, logEvento, categoria, null))
+                        if (_negocios.FecharEvento(EventoSelecionado.CodigoEvento, logEvento, categoriaFechamento, null))
                         {
                             SetImagemDVRSelbeLia(0, 1);
                             EventoSelecionado = null;
@@ -606,8 +610,11 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                 else
                     XtraMessageBox.Show("Não há evento selecionado!", "Atenção");
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Debug.Print(ex.Message);
+                _negocios.GravarLogErro(Application.ProductName, GetType().Name, "", ex);
+                XtraMessageBox.Show(ex.Message);
             }
         }
 

@@ -87,11 +87,10 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
 
                                 // The sender's Tag holds the number of minutes to extend. A value
                                 // of zero or less ends the visit instead. When this handler is
-                                // called from the keyboard shortcut or from other buttons, sender
-                                // is not a SimpleButton, so the cast throws. The catch absorbs it
-                                // and the event is closed with the log text alone.
-                                var visitaSelecionada = (SimpleButton)sender;
-                                var minutos = Convert.ToInt32(visitaSelecionada.Tag);
+                                // called from the keyboard shortcut, sender is not a SimpleButton,
+                                // so there is no extension and the visit is ended.
+                                var visitaSelecionada = sender as SimpleButton;
+                                var minutos = visitaSelecionada != null ? Convert.ToInt32(visitaSelecionada.Tag) : 0;
                                 if (minutos > 0)
                                 {
                                     // An extension replaces any typed log with a fixed sentence.
