@@ -98,12 +98,11 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                             if (_negocios.Mesa.UtilizaGrandStream)
                             {
                                 // This URL includes the desk port. The same call in
-                                // gvTelefones_RowClick leaves the port out, so changing one does
-                                // not keep them in step.
+                                // gvTelefones_RowClick builds it the same way, so keep them in
+                                // step.
                                 var client = new RestClient("http://" + _negocios.Mesa.Host + ":" + _negocios.Mesa.Porta + "/");
-                                // The number, account and password go into the query string as
-                                // they are, with no escaping.
-                                var request = new RestRequest("cgi-bin/api-make_call?phonenumber=" + frmConfirmarNumero.NumeroEdicao + "&account=" + _negocios.Mesa.Account + "&password=" + _negocios.Mesa.Password,Method.Get);
+                                // The number is escaped before it goes into the query string.
+                                var request = new RestRequest("cgi-bin/api-make_call?phonenumber=" + Uri.EscapeDataString(frmConfirmarNumero.NumeroEdicao) + "&account=" + _negocios.Mesa.Account + "&password=" + _negocios.Mesa.Password,Method.Get);
                             
                                 RestResponse response = client.Execute(request);
 
@@ -236,11 +235,10 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                             {
                                 if (_negocios.Mesa.UtilizaGrandStream)
                                 {
-                                    // This URL has no port, and the path starts with "/" while the
-                                    // base ends with "/". Check how RestSharp joins them before
-                                    // changing either part.
-                                    var client = new RestClient("http://" + _negocios.Mesa.Host + "/");
-                                    var request = new RestRequest("/cgi-bin/api-make_call?phonenumber=" + frmConfirmarNumero.NumeroEdicao + "&account=" + _negocios.Mesa.Account + "&password=" + _negocios.Mesa.Password, Method.Get);
+                                    // This URL includes the desk port and escapes the number, as in
+                                    // EfetuaLigacaoBotoes.
+                                    var client = new RestClient("http://" + _negocios.Mesa.Host + ":" + _negocios.Mesa.Porta + "/");
+                                    var request = new RestRequest("cgi-bin/api-make_call?phonenumber=" + Uri.EscapeDataString(frmConfirmarNumero.NumeroEdicao) + "&account=" + _negocios.Mesa.Account + "&password=" + _negocios.Mesa.Password, Method.Get);
 
                                     RestResponse response = client.Execute(request);
 
@@ -363,7 +361,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                     {
                         string HOST = _negocios.Parametro.HostPABX;
                         // int.Parse throws on an empty or non-numeric PBX port. In the desk branch
-                        // this is swallowed silently and no softphone is created.
+                        // this is logged and no softphone is created.
                         int PORTA_SERVIDOR = int.Parse(_negocios.Parametro.PortaPABX);
                         int PORTA_USUARIO = 10000;
                         // The RTP port differs by branch, 25000 for the desk and 23000 for the
@@ -388,8 +386,11 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                         _softPhone.Parent = mdiTelefones;
                         _softPhone.Show();
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        System.Diagnostics.Debug.Print(ex.Message);
+
+                        _negocios.GravarLogErro(System.Windows.Forms.Application.ProductName, GetType().Name, "", ex);
                     }
                 }
                 else if (_negocios.UsuarioConectado != null && _negocios.UsuarioConectado.UsuarioPABX.Trim() != string.Empty && _negocios.UsuarioConectado.SenhaPABX.Trim() != string.Empty)
@@ -498,11 +499,11 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                 if (e.Page == npEventoEntregador)
                 {
                     lockerPortaAberta = null;
+                    condiLocker = false;
                     
                     if (EventoSelecionado != null && EventoSelecionado.CodigoCliente > 0)
                     {
-                        // If there is no event or client, condiLocker keeps its value from the
-                        // last visit.
+                        // If there is no event or client, condiLocker stays false.
                         condiLocker = temCondiLocker();
                     }
                     

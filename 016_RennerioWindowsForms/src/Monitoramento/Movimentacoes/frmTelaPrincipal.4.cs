@@ -495,8 +495,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                             {
                                 // The desk phone call is a GET to the phone's make_call API, with
                                 // the account and password sent as query parameters. This handler
-                                // includes the configured port. The grid handler below uses only
-                                // the host.
+                                // and the grid handler below include the configured port.
                                 var client = new RestClient("http://" + _negocios.Mesa.Host + ":" + _negocios.Mesa.Porta + "/");
                                 var request = new RestRequest("cgi-bin/api-make_call", Method.Get);
                                 request.AddQueryParameter("phonenumber", Convert.ToString(f.NumeroEdicao));
@@ -602,7 +601,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                         {
                             if (_negocios.Mesa.UtilizaGrandStream)
                             {
-                                var client = new RestClient("http://" + _negocios.Mesa.Host + "/");
+                                var client = new RestClient("http://" + _negocios.Mesa.Host + ":" + _negocios.Mesa.Porta + "/");
                                 var request = new RestRequest("/cgi-bin/api-make_call", Method.Get);
                                 request.AddQueryParameter("phonenumber", Convert.ToString(f.NumeroEdicao));
                                 request.AddQueryParameter("account", Convert.ToString(_negocios.Mesa.Account));
@@ -699,16 +698,17 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                 {
                     try
                     {
-                        // A parse or connection failure for the desk softphone is swallowed,
+                        // A parse or connection failure for the desk softphone is logged,
                         // leaving _softPhone unset while the phone panel stays visible.
                         _softPhone = new frmPhone(_negocios.Parametro.HostPABX, int.Parse(_negocios.Parametro.PortaPABX), 10000, 25000, mesa.RamalRennerio, mesa.SenhaRennerio, true);
                         _softPhone.TopLevel = false;
                         _softPhone.Parent = mdiTelefones;
                         _softPhone.Show();
                     }
-                    catch 
+                    catch (Exception ex)
                     {
-
+                        Debug.Print(ex.Message);
+                        _negocios.GravarLogErro(Application.ProductName, GetType().Name, "", ex);
                     }
                 }
                 else
