@@ -72,6 +72,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                 {
                     if (formFotos.ShowDialog() == DialogResult.OK)
                     {
+                        ppbxFotoVisitante.Tag = formFotos.Imagem;
                         ppbxFotoVisitante.Image = formFotos.Imagem.ConvertStringInImage();
                     }
                     formFotos.Dispose();
@@ -95,6 +96,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                 {
                     if (formFotos.ShowDialog() == DialogResult.OK)
                     {
+                        vpbxVisitante.Tag = formFotos.Imagem;
                         vpbxVisitante.Image = formFotos.Imagem.ConvertStringInImage();
                     }
                     formFotos.Dispose();

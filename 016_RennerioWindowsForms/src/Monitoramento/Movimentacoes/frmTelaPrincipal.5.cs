@@ -266,6 +266,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                 {
                     if (fCF.ShowDialog() == DialogResult.OK)
                     {
+                        ppbxFotoVisitante.Tag = fCF.Imagem;
                         ppbxFotoVisitante.Image = UtilForms.ConvertStringInImage(fCF.Imagem);
                     }
                     fCF.Dispose();
@@ -285,6 +286,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                 {
                     if (fCF.ShowDialog() == DialogResult.OK)
                     {
+                        vpbxVisitante.Tag = fCF.Imagem;
                         vpbxVisitante.Image = UtilForms.ConvertStringInImage(fCF.Imagem);
                     }
                     fCF.Dispose();
