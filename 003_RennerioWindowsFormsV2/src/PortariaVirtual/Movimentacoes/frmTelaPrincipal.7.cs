@@ -299,6 +299,11 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                                 entregaRequest.CodigoPorta = lockerPortaAberta.Codigo;
 
                                 RestResponse response = condiLockerClient.RealizarEntrega(entregaRequest);
+                                if (response == null || !response.IsSuccessful)
+                                {
+                                    XtraMessageBox.Show("Não foi possivel realizar a entrega!", "Atenção");
+                                    return;
+                                }
                             }
 
                         }
@@ -707,6 +712,11 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
         #endregion
 
         #region Corpo Diretivo
+        private Font fonteObsOriginal;
+        private Font fonteObsDestaque;
+        private Color corTextoObsOriginal;
+        private Color corFundoObsOriginal;
+
         /// <summary>
         /// Write-only: fills the management-contact panel. Null shows an empty contact.
         /// </summary>
@@ -748,13 +758,26 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                 ickPermiteEntrada3.Checked = value.PermiteEntradaTerceiro;
                 itxtObs.Text = value.Observacao;
 
-                // The highlight is only ever turned on here. Picking a contact without it later
-                // keeps the red bold style from before.
+                // The highlight is turned on here. Picking a contact without it later restores
+                // the style from before the first highlight.
                 if (value.DestacarObservacao)
                 {
+                    if (fonteObsDestaque == null)
+                    {
+                        fonteObsOriginal = itxtObs.Font;
+                        corTextoObsOriginal = itxtObs.ForeColor;
+                        corFundoObsOriginal = itxtObs.BackColor;
+                        fonteObsDestaque = new Font(itxtObs.Font, FontStyle.Bold);
+                    }
                     itxtObs.ForeColor = Color.Red;
-                    itxtObs.Font = new Font(itxtObs.Font, FontStyle.Bold);
+                    itxtObs.Font = fonteObsDestaque;
                     itxtObs.BackColor = Color.White;
+                }
+                else if (fonteObsDestaque != null)
+                {
+                    itxtObs.ForeColor = corTextoObsOriginal;
+                    itxtObs.Font = fonteObsOriginal;
+                    itxtObs.BackColor = corFundoObsOriginal;
                 }
             }
         }
