@@ -316,7 +316,8 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                                             request.AddHeader("pPassword", _negocios.UsuarioConectado.Senha);
 
                                             //Executa a API
-                                            var rAcionamento = client.Execute(request);
+                                            var rAcionamento = await client.ExecuteAsync(request);
+                                            if (!rAcionamento.IsSuccessful) xtpTrilha.ImageOptions.Image = Rennerio.WindowsForms.V2.Properties.Resources.alert_g;
 
                                         }
                                         catch (Exception ex)

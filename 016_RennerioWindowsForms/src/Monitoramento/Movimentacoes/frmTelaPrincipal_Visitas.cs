@@ -181,7 +181,8 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                                             request.AddHeader("pTokenAPI", "YOUR_API_TOKEN");
                                             request.AddHeader("pUser", _negocios.UsuarioConectado.NomeUsuario);
                                             request.AddHeader("pPassword", _negocios.UsuarioConectado.Senha);
-                                            RestSharp.RestResponse rAcionamento = client.Execute(request);
+                                            RestSharp.RestResponse rAcionamento = await client.ExecuteAsync(request);
+                                            if (!rAcionamento.IsSuccessful) xtpTrilha.ImageOptions.Image = Properties.Resources.alert_g;
                                         }
                                         catch (Exception ex) { Debug.Print(ex.Message); }
                                         spbTrilha.SelectedItemIndex++;
