@@ -31,8 +31,8 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
         private void vbtnEnviarNotificMorador_Click(object sender, EventArgs e)
         {
             // Sending is only offered once a destination has been picked; the destination text
-            // containing "ondo" is taken as no real unit chosen yet.
-            if (vluDestino != null && !vluDestino.Text.Contains("ondo") && vtxtNomeVisitante != null)
+            // containing "ONDO" (CONDOMINIO) is taken as no real unit chosen yet.
+            if (vluDestino != null && !vluDestino.Text.Contains("ONDO") && vtxtNomeVisitante != null)
             {
                 // The operator confirms the destination, visitor name and document before anything
                 // is sent.
