@@ -80,9 +80,15 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Relatórios
 
         private void btnConsultar_Click(object sender, EventArgs e)
         {
+            if (!(dtPeriodoEventosHoraInicial.EditValue is DateTime) || !(dtPeriodoEventosHoraFinal.EditValue is DateTime))
+            {
+                XtraMessageBox.Show("Informe a hora inicial e a hora final.", "Período Inválido");
+                return;
+            }
+
             // Only the date part of the date editor is kept and the hour, minute and second come
             // from the time editor, so any time the date editor carries is dropped. The cast
-            // assumes the time editor holds a DateTime; a null value throws here.
+            // relies on the check above that each time editor holds a DateTime.
             DateTime DataHoraInicial = dtPeriodoEventosDataInicial.DateTime.Date.AddHours(((DateTime)dtPeriodoEventosHoraInicial.EditValue).Hour).AddMinutes(((DateTime)dtPeriodoEventosHoraInicial.EditValue).Minute).AddSeconds(((DateTime)dtPeriodoEventosHoraInicial.EditValue).Second);
             DateTime DataHoraFinal = dtPeriodoEventosDataFinal.DateTime.Date.AddHours(((DateTime)dtPeriodoEventosHoraFinal.EditValue).Hour).AddMinutes(((DateTime)dtPeriodoEventosHoraFinal.EditValue).Minute).AddSeconds(((DateTime)dtPeriodoEventosHoraFinal.EditValue).Second);
 

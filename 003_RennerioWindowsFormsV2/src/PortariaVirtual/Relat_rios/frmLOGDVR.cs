@@ -39,6 +39,12 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Relatórios
 
 		private void btnConsultarAcessos_Click(object sender, EventArgs e)
 		{
+			if (!(dtPeriodoAcessosHoraInicial.EditValue is DateTime) || !(dtPeriodoAcessosHoraFinal.EditValue is DateTime))
+			{
+				XtraMessageBox.Show("Informe a hora inicial e a hora final.", "Período Inválido");
+				return;
+			}
+
 			BSLOGDVR.Clear();
 			// Takes only the date from the date editor and the hour, minute and second from the
 			// time editor, so any milliseconds are dropped.

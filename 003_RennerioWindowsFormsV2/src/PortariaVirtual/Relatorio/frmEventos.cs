@@ -122,6 +122,12 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Relatorio
 
         private void btnConsultarEventos_Click(object sender, EventArgs e)
         {
+            if (!(dtPeriodoEventosHoraInicial.EditValue is DateTime) || !(dtPeriodoEventosHoraFinal.EditValue is DateTime))
+            {
+                XtraMessageBox.Show("Informe a hora inicial e a hora final.", "Período Inválido");
+                return;
+            }
+
             try
             {
                 // Joins the date editor's day with the time editor's hour, minute and second. For

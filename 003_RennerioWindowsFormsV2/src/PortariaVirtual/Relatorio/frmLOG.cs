@@ -26,14 +26,20 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Relatorio
 
         private void btnConsultarLOGs_Click(object sender, EventArgs e)
         {
+            if (!(dtPeriodoLOGHoraInicial.EditValue is DateTime) || !(dtPeriodoLOGHoraFinal.EditValue is DateTime))
+            {
+                XtraMessageBox.Show("Informe a hora inicial e a hora final.", "Período Inválido");
+                return;
+            }
+
             // Disabling the form while the query runs blocks repeated clicks and edits.
             Enabled = false;
 
             try
             {
                 // The date comes from the date editor and the time from the time editor, so the
-                // time editor's own date part is ignored. The cast throws if the time editor is
-                // empty.
+                // time editor's own date part is ignored. The cast relies on the check above that
+                // each time editor holds a DateTime.
                 DateTime dataHoraInicialConsulta = new DateTime(dtPeriodoLOGDataInicial.DateTime.Year, dtPeriodoLOGDataInicial.DateTime.Month, dtPeriodoLOGDataInicial.DateTime.Day, ((DateTime)dtPeriodoLOGHoraInicial.EditValue).Hour, ((DateTime)dtPeriodoLOGHoraInicial.EditValue).Minute, ((DateTime)dtPeriodoLOGHoraInicial.EditValue).Second);
                 DateTime dataHoraFinalConsulta = new DateTime(dtPeriodoLOGDataFinal.DateTime.Year, dtPeriodoLOGDataFinal.DateTime.Month, dtPeriodoLOGDataFinal.DateTime.Day, ((DateTime)dtPeriodoLOGHoraFinal.EditValue).Hour, ((DateTime)dtPeriodoLOGHoraFinal.EditValue).Minute, ((DateTime)dtPeriodoLOGHoraFinal.EditValue).Second);
 

@@ -28,6 +28,12 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Relatorio
 
         private void btnConsultarLogEquipamento_Click(object sender, EventArgs e)
         {
+            if (!(dtPeriodoLogEquipamentoHoraInicial.EditValue is DateTime) || !(dtPeriodoLogEquipamentoHoraFinal.EditValue is DateTime))
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show("Informe a hora inicial e a hora final.", "Período Inválido");
+                return;
+            }
+
             // The form is disabled so a second query can't start mid-run. The finally block
             // re-enables it even when the query throws.
             this.Enabled = false;
@@ -36,7 +42,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Relatorio
             {
 
                 // The date part comes from the date editor and the time part from the time editor.
-                // The cast throws if a time editor holds no DateTime.
+                // The cast relies on the check above that each time editor holds a DateTime.
                 DateTime datasParaPesquisarInicial = new DateTime(
                          dtPeriodoLogEquipamentoDataInicial.DateTime.Year, 
                          dtPeriodoLogEquipamentoDataInicial.DateTime.Month, 
