@@ -84,7 +84,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Relatórios
                 this.gcLog.DataSource = _negocios.listaErroSincronismoPorCliente(Convert.ToInt32(luClientes.EditValue));
                 gvLog.BestFitColumns();
             }
-            else                
+            else if (luApartamento.EditValue != null)
                 gcLog.DataSource = _negocios.listaErroSincronismoPorClienteApartamento(Convert.ToInt32(luClientes.EditValue), luApartamento.EditValue.ToString());
                 
         }
