@@ -483,7 +483,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Relatórios
             // 
             // colDataValidadeInicial
             // 
-            this.colDataValidadeInicial.FieldName = "colDataValidadeInicial";
+            this.colDataValidadeInicial.FieldName = "DataValidadeInicial";
             this.colDataValidadeInicial.Name = "colDataValidadeInicial";
             // 
             // colDataValidadeFinal
