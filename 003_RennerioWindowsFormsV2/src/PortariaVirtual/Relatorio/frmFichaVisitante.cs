@@ -54,9 +54,16 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Relatorio
 
                     if (img != null)
                     {
+                        Image imagemAnterior = pbxFoto.Image;
                         pbxFoto.Image = UtilClasses.ConverteArrayEmImagem(img.Imagem);
+                        if (imagemAnterior != null) imagemAnterior.Dispose();
                         pbxFoto.Refresh();
-                    }                    
+                    }
+                    else
+                    {
+                        pbxFoto.Image = null;
+                        pbxFoto.Refresh();
+                    }
                 }
                 else
                 {
