@@ -243,7 +243,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Relatorio
 
                 case "PERFIL DO USUÁRIO":
 
-                    if (!ckFiltraCondominio.Checked)
+                    if (!ckFiltraCondominio.Checked || !ckFiltraCondominio.Enabled)
                         gcGenerico.DataSource = _negocios.RetornaListaPerfilDoUsuario();
                     break;
 
@@ -503,8 +503,8 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Relatorio
         /// </summary>
         private void cbxTipo_EditValueChanged(object sender, EventArgs e)
         {
-            // The lookup is disabled on every type change. It becomes enabled again only through
-            // the checkbox's CheckedChanged event.
+            // The lookup is disabled on every type change. After the switch it is enabled again
+            // when the new type allows filtering and the checkbox is checked.
             luClientes.Enabled = false;
 
             switch (cbxTipo.Text)
@@ -576,6 +576,8 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Relatorio
                     ckFiltraCondominio.Enabled = false;
                     break;
             }
+
+            luClientes.Enabled = ckFiltraCondominio.Enabled && ckFiltraCondominio.Checked;
         }
     }
 }

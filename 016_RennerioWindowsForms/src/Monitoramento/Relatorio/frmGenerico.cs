@@ -107,7 +107,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Relatorio
                     gcGenerico.DataSource = _negocios.RetornaListaParametros();
                     break;
                 case "PERFIL DO USUÁRIO":
-                    if (!ckFiltraCondominio.Checked)
+                    if (!ckFiltraCondominio.Checked || !ckFiltraCondominio.Enabled)
                         gcGenerico.DataSource = _negocios.RetornaListaPerfilDoUsuario();
                     break;
                 case "PLACAS":
@@ -231,8 +231,8 @@ namespace Rennerio.WindowsForms.Monitoramento.Relatorio
 
        
         /// <summary>
-        /// The lookup is disabled on every type change, but the checkbox's Checked state is kept,
-        /// so it can stay checked while its lookup is disabled.
+        /// The lookup is disabled on every type change, then enabled again after the switch when
+        /// the new type allows filtering and the checkbox is checked.
         /// </summary>
         private void cbxTipo_EditValueChanged(object sender, EventArgs e)
         {
@@ -306,6 +306,8 @@ namespace Rennerio.WindowsForms.Monitoramento.Relatorio
                     ckFiltraCondominio.Enabled = true;
                     break;
             }
+
+            luClientes.Enabled = ckFiltraCondominio.Enabled && ckFiltraCondominio.Checked;
         }
 
         /// <summary>
