@@ -78,7 +78,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
                     // Reading this property has side effects: with a card typed in it looks up the
                     // card device, and with no card it saves a new placeholder device. Every read
                     // can write to storage, so read it once per save.
-                    _biometria.IdentificacaoHex = txtFacility.Tag.ToString() + txtCode.Tag.ToString();
+                    _biometria.IdentificacaoHex = Convert.ToString(txtFacility.Tag) + Convert.ToString(txtCode.Tag ?? txtCode.Text);
                     //ajuste pois alguns cartões possuem esse prefixo
                     if (txtCode.Text.Length > 2)
                     {
@@ -105,7 +105,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
                         dispositivo.Facility = txtFacility.Text;
                         dispositivo.Code = txtCode.Text;
                         dispositivo.FacilityCode = txtFacility.Text + txtCode.Text;
-                        dispositivo.FacilityCodeHex = txtFacility.Tag.ToString() + txtCode.Tag.ToString();
+                        dispositivo.FacilityCodeHex = Convert.ToString(txtFacility.Tag) + Convert.ToString(txtCode.Tag ?? txtCode.Text);
 
                         //ajuste pois alguns cartões possuem esse prefixo
                         if (txtCode.Text.Length > 2)
@@ -134,12 +134,12 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
                         dispositivo.LeitorGuarita8 = true;
                         dispositivo = _negocios.SalvarOuAtualizarDispositivo(dispositivo);
                         _biometria.CodigoDispositivo = dispositivo.Codigo;
-                        _biometria.IdentificacaoHex = txtFacility.Tag.ToString() + txtCode.Tag.ToString();
+                        _biometria.IdentificacaoHex = dispositivo.FacilityCodeHex;
                     }
                     else
                     {
                         _biometria.CodigoDispositivo = dispositivo.Codigo;
-                        _biometria.IdentificacaoHex = txtFacility.Tag.ToString() + txtCode.Tag.ToString();
+                        _biometria.IdentificacaoHex = dispositivo.FacilityCodeHex;
                     }
                 }
                 else
@@ -148,13 +148,13 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
                     try
                     {
                         Random randfacility = new Random();
-                        int rfac = randfacility.Next(1, 999);
-                        int rser = randfacility.Next(1, 99999);
+                        int rfac = randfacility.Next(1, 256);
+                        int rser = randfacility.Next(1, 65536);
                         PRT_DispositivoDTO dispositivoFicticio = new PRT_DispositivoDTO();
                         dispositivoFicticio.CodigoCliente = CodigoCliente;
                         dispositivoFicticio.NumeroApartamento = NumeroApartamento;
                         dispositivoFicticio.Tipo = "CARTÃO (TAG)";
-                        // The random facility is 1 to 998 and the code is 1 to 99998, so each is
+                        // The random facility is 1 to 255 and the code is 1 to 65535, so each is
                         // at most three or five digits. For example, 7 becomes "007" and 42
                         // becomes "00042".
                         dispositivoFicticio.Facility = rfac.ToString("000").PadLeft(3, '0');
@@ -214,7 +214,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
                         _biometria.Identificacao = dispositivoFicticio.FacilityCode;
                         _biometria.IdentificacaoHex = dispositivoFicticio.FacilityCodeHex;
                     }
-                    catch { }
+                    catch { throw; }
                 }
                 // The validation type is stored as the combo index, 0 to 4, in the order listed in
                 // the designer. Setting the combo from NumeroRota in the setter depends on that
@@ -592,7 +592,12 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
                         // yet, no capture is attempted.
                         System.Threading.Thread.Sleep(1000);
                         if (tcpConect != null && tcpConect.Connected)
+                        {
+                            byte[] biometriaComum = Biometria1;
                             LerBiometriaRemoto();
+                            if (Biometria1 != null) Biometria2 = Biometria1;
+                            Biometria1 = biometriaComum;
+                        }
                     }
                     frm.DialogResult = DialogResult.None;
                     frm.Dispose();
@@ -675,6 +680,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
         {
             tmrLeitor.Stop();
             tmrLeitor.Enabled = false;
+            if (_networkStream != null) _networkStream.Close();
+            if (tcpConect != null) tcpConect.Close();
         }
 
         //Método para ler o cartão
@@ -754,6 +761,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
                 }
                 if (ipAddress != null)
                 {
+                    if (_networkStream != null) { _networkStream.Close(); _networkStream = null; }
+                    if (tcpConect != null) tcpConect.Close();
                     tcpConect = new TcpClient(ipAddress.AddressFamily);
                     var asyncResult = tcpConect.BeginConnect(ipAddress, Convert.ToInt32(pTerminal.Porta), new AsyncCallback(IniciaComunicacaoPlaca), tcpConect);
                 }

@@ -41,9 +41,7 @@ namespace Rennerio.Negocios.Processador.Cadastros
         {
         try
         {
-            // DispositivoDAO is assigned only in RetornarDispositivoCodigo, so this throws a
-            // NullReferenceException unless that method ran first on this instance.
-            return DispositivoDAO.GravarOuAtualizar(pDispositivo, UsuarioConectado.NomeUsuario, true, "CADASTRO BIOMETRIA ANVIZ", "");
+            return new PRT_DispositivoDAO().GravarOuAtualizar(pDispositivo, UsuarioConectado.NomeUsuario, true, "CADASTRO BIOMETRIA ANVIZ", "");
         }
         catch (Exception ex)
         {
@@ -96,9 +94,9 @@ namespace Rennerio.Negocios.Processador.Cadastros
                 string log = "";
                 // For an existing record, the stored state is read before the write so the audit
                 // log holds the previous values.
-                if (View.Biometria?.Codigo > 0)
+                if (biometria.Codigo > 0)
                 {
-                    PRT_BiometriaDTO usuoBD = BiometriaDAO.RetornarPorCodigo(View.Biometria.Codigo);
+                    PRT_BiometriaDTO usuoBD = BiometriaDAO.RetornarPorCodigo(biometria.Codigo);
                     if (usuoBD != null && usuoBD.Codigo > 0)
                         log = RetornaLogObjeto(usuoBD);
                 }
