@@ -124,7 +124,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
                 if (ValidaSessao())
                 {
                     var retorno = Rennerio.Framework.ControlID.TerminalBiometrico.UtilControlID.RetornoStringClasseAutomatico<RemoteEnrollStateReturn>(SessioParametroUrl(), null, _hostUrl, "enroller_state.fcgi");
-                    if (!fechouTela)
+                    if (!fechouTela && retorno != null)
                         this.BeginInvoke((MethodInvoker)delegate ()
                         {
                             lblStatusLeitor.Text = "STATUS ATUAL LEITOR: ";
@@ -147,7 +147,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
 
                     if (retorno.last_enroll_error == "UNKNOWN" && retorno.biometry_sate == "NOT_ENROLLING" && retorno.enroller_state == "NORMAL_STATE")
                     {
-                        if (!fechouTela)
+                        if (!fechouTela && !retorno.last_enroll)
                             this.BeginInvoke((MethodInvoker)delegate ()
                             {
                                 btnColetar.Enabled = true;
@@ -259,7 +259,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
                                                             }
 
                                                             bool gravou = false;
-                                                            foreach (var itemGravar in templates.templates)
+                                                            foreach (var itemGravar in lstTempLate)
                                                             {
                                                                 var testGravar = Rennerio.Framework.ControlID.TerminalBiometrico.UtilControlID.WebServices.ObjectsWS.Metodos.GravarObjeto("templates", JsonConvert.SerializeObject(new List<Template> { itemGravar }.ToArray()));
                                                                 var aux = Rennerio.Framework.ControlID.TerminalBiometrico.UtilControlID.RetornoStringClassePorParametro<RetornoIDs>(SessioParametroUrl(), _hostUrl, "create_objects.fcgi", testGravar);
@@ -289,7 +289,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
                                     }
                                     _terminal = Terminal;
                                     _hostUrl = hostUrl;
-                                    DevExpress.XtraEditors.XtraMessageBox.Show("Retransmitido para os leitores: " + Environment.NewLine + RetransmitidoPara + "Não enviado para: " + Environment.NewLine + NaoRetransmitidoPara, "Atenção", MessageBoxButtons.OK);
+                                    if (RetransmitidoPara != "" || NaoRetransmitidoPara != "")
+                                        DevExpress.XtraEditors.XtraMessageBox.Show("Retransmitido para os leitores: " + Environment.NewLine + RetransmitidoPara + "Não enviado para: " + Environment.NewLine + NaoRetransmitidoPara, "Atenção", MessageBoxButtons.OK);
                                 }
                             }
                         }
@@ -306,7 +307,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
                     }
                     else
                     {
-                        StatusColeta();
+                        Thread.Sleep(1000);
+                        if (!fechouTela)
+                            StatusColeta();
                     }
 
                 }
@@ -328,8 +331,11 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
         private void btnSalvar_Click(object sender, EventArgs e)
         {
             Retorno = ColetaRemotaSave("biometry", true);
-            Thread.Sleep(1000);
-            StatusColeta();
+            new Thread(delegate ()
+            {
+                Thread.Sleep(1000);
+                StatusColeta();
+            }).Start();
         }
         private RemoteEnrollSyncReturn ColetaRemota(string pTipo, int pTempoResposta = 8)
         {

@@ -125,7 +125,7 @@ namespace Rennerio.WindowsForms.Processador.Cadastros
                 {
                     RemoteEnrollStateReturn retorno = RetornoStringClasseAutomatico<RemoteEnrollStateReturn>(SessioParametroUrl(), null, _hostUrl, "enroller_state.fcgi");
                     // enroller_state: { "NORMAL_STATE"| "REMOTE_ENROLL_STATE"}
-                    if (!fechouTela)
+                    if (!fechouTela && retorno != null)
                         this.BeginInvoke(new MethodInvoker(() => {
                             lblStatusLeitor.Text = "STATUS ATUAL LEITOR: ";
                             if (!retorno.enroller_state.Contains("NORMAL"))
@@ -149,7 +149,7 @@ namespace Rennerio.WindowsForms.Processador.Cadastros
                     // last_enroll_error: { "UNKNOWN" | "TIMEOUT" | "BIOMETRY_ALREADY_ENROLLED" | "PANIC_FINGER_NOT_ALLOWED" | "INTERNAL_ERROR" }
                     if (retorno.last_enroll_error == "UNKNOWN" && retorno.biometry_sate == "NOT_ENROLLING" && retorno.enroller_state == "NORMAL_STATE")
                     {
-                        if (!fechouTela)
+                        if (!fechouTela && !retorno.last_enroll)
                             this.BeginInvoke(new MethodInvoker(() => {
                                 btnColetar.Enabled = true;
                                 btnColetarPanico.Enabled = true;
@@ -254,7 +254,7 @@ namespace Rennerio.WindowsForms.Processador.Cadastros
 
                                                             bool EnviadoParaPortal = false;
 
-                                                            foreach (var templates in templatesUser.templates)
+                                                            foreach (var templates in retornoTemp)
                                                             {
 
                                                                 var reqCreateUsers = Rennerio.Framework.ControlID.TerminalBiometrico.UtilControlID.WebServices.ObjectsWS.Metodos.GravarObjeto(
@@ -289,7 +289,8 @@ namespace Rennerio.WindowsForms.Processador.Cadastros
                                     }
                                     _terminal = terminalOrigem;
                                     _hostUrl = hostOrigem;
-                                    MessageBox.Show(string.Concat("Retransmitido para os leitores: ", System.Environment.NewLine, retornoMsg, "Não enviado para: ", System.Environment.NewLine, erroMsg), "Atenção", MessageBoxButtons.OK);
+                                    if (retornoMsg != "" || erroMsg != "")
+                                        MessageBox.Show(string.Concat("Retransmitido para os leitores: ", System.Environment.NewLine, retornoMsg, "Não enviado para: ", System.Environment.NewLine, erroMsg), "Atenção", MessageBoxButtons.OK);
                                 }
                             }
                         }
@@ -306,7 +307,11 @@ namespace Rennerio.WindowsForms.Processador.Cadastros
                         }
                     }
                     else
-                        StatusColeta();
+                    {
+                        Thread.Sleep(1000);
+                        if (!fechouTela)
+                            StatusColeta();
+                    }
                 }
             }
             catch(Exception ex)
@@ -324,8 +329,11 @@ namespace Rennerio.WindowsForms.Processador.Cadastros
         private void btnSalvar_Click(object sender, EventArgs e)
         {
             Retorno = ColetaRemotaSave("biometry" , true);
-            Thread.Sleep(1000);
-            StatusColeta();
+            new Thread(new ParameterizedThreadStart(delegate
+            {
+                Thread.Sleep(1000);
+                StatusColeta();
+            })).Start();
         }
 
         private RemoteEnrollSyncReturn ColetaRemota(string pTipo, int pTempoResposta = 8)
