@@ -258,6 +258,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
 
                 var json = JsonConvert.SerializeObject(comando);
 
+                sessao = "";
+                sessaoColeta = null;
+
                 tcpConect.Client.Send(Encoding.UTF8.GetBytes(json));
 
                 new Thread(t =>
@@ -298,14 +301,15 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
 
                 // A string reply is progress text shown on the button. Any other non-null reply is
                 // JSON carrying the two finger templates.
-                if (sessaoColeta.Retorno is string)
+                if (sessaoColeta != null && sessaoColeta.Retorno is string)
                 {
+                    var textoRetorno = sessaoColeta.Retorno.ToString().ToUpper();
                     BeginInvoke(new MethodInvoker(() => {
-                        btnColetarBiometria.Text = sessaoColeta.Retorno.ToString().ToUpper();
+                        btnColetarBiometria.Text = textoRetorno;
                         btnColetarBiometria.Refresh();
                     }));
                 }
-                else if (sessaoColeta.Retorno != null)
+                else if (sessaoColeta != null && sessaoColeta.Retorno != null)
                 {
                     var retorno = JsonConvert.DeserializeObject<RetornoColetaBiometria>(sessaoColeta.Retorno.ToString());
 
@@ -392,6 +396,15 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
 
                         int byteLen = _networkStream.EndRead(pResult);
 
+                        // A zero-byte read means the server closed the connection, so the state
+                        // is cleared and reading stops.
+                        if (byteLen == 0)
+                        {
+                            sessaoColeta = null;
+                            sessao = "";
+                            return;
+                        }
+
                         byte[] formatted = new byte[byteLen];
 
                         for (int i = 0; i < byteLen; i++)
@@ -401,15 +414,26 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
 
                         if (data != null)
                         {
-                            sessaoColeta = JsonConvert.DeserializeObject<SessaoColeta>(data);
+                            try
+                            {
+                                var resposta = JsonConvert.DeserializeObject<SessaoColeta>(data);
 
-                            sessao = sessaoColeta.Session;
+                                if (resposta != null)
+                                {
+                                    sessaoColeta = resposta;
+                                    sessao = resposta.Session;
+                                }
+                            }
+                            catch (JsonException ex)
+                            {
+                                Console.WriteLine(ex.Message);
+                            }
 
                         }
 
                         // The read is re-armed only after the reply is processed, so replies are
-                        // handled one at a time in arrival order. Any exception stops further
-                        // reads.
+                        // handled one at a time in arrival order. A reply that cannot be parsed is
+                        // skipped; any other exception stops further reads.
                         _networkStream.BeginRead(tst, 0, tst.Length, new AsyncCallback(RecebeRespostaPlaca), tst);
                     }
                     catch (Exception)
@@ -592,8 +616,10 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
         {
             try 
             { 
-                tcpConect.Client.Shutdown(SocketShutdown.Both);
-                tcpConect.Close();
+                if (tcpConect != null && tcpConect.Client != null && tcpConect.Connected)
+                    tcpConect.Client.Shutdown(SocketShutdown.Both);
+                if (tcpConect != null)
+                    tcpConect.Close();
             } 
             catch (Exception) 
             { 
