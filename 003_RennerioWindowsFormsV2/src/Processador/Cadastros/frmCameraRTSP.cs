@@ -137,9 +137,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
         {
             try
             {
-                // Only the description is checked here; the length test is on the untrimmed text,
-                // while the saved value is trimmed.
-                if (txtDescricao.Text.Length <= 0)
+                // Only the description is checked here; the length test is on the trimmed text,
+                // matching the saved value.
+                if (txtDescricao.Text.Trim().Length <= 0)
                 {
                     XtraMessageBox.Show("NÃO É POSSIVEL SALVAR DEVIDO A NÃO CONTER DESCRIÇÃO.", "ATENÇÃO");
                     return;

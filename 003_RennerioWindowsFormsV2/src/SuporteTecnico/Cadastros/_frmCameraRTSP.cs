@@ -167,7 +167,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
         {
             try
             {
-                if (txtDescricao.Text.Length == 0)
+                if (txtDescricao.Text.Trim().Length == 0)
                 {
                     XtraMessageBox.Show("INSIRA A DESCRIÇÃO!", "ATENÇÃO");
                     return;
