@@ -230,9 +230,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
                 // behind them.
                 if (e.RowHandle >= 0)
                 {
-                    // Uses the focused row, not e.RowHandle. The row click has already moved focus
+                    // Uses e.RowHandle, not the focused row. A right-click does not move focus
                     // to the clicked row.
-                    var RemoteLinha = (PRO_Int_Remote_MipDTO)gvEquipamentos.GetFocusedRow();
+                    var RemoteLinha = (PRO_Int_Remote_MipDTO)gvEquipamentos.GetRow(e.RowHandle);
 
                     // A left double-click loads the row for editing. A right single-click opens
                     // the configuration screen without blocking this one, and several can be open
