@@ -49,16 +49,17 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
 
                 // Verifica se o facilityCode selecionado contem na lista retornada do Pais e Apartamento Seleionado
                 // -- Para setar o Codigo do dispostivo correto.
-                if (cbxCartao.Text != "Nenhum" && dispositivosApartamento != null && dispositivosApartamento.Count > 0)
+                if (cbxCartao.Text != "NENHUM" && dispositivosApartamento != null && dispositivosApartamento.Count > 0)
                 {
-                    // Compares against "Nenhum", but the list's first item is "NENHUM", so that
-                    // choice still runs this lookup; it finds no device and CodigoDispositivo is
-                    // left unchanged. When a card is found, the first device with that
+                    // Choosing "NENHUM" skips this lookup and clears CodigoDispositivo below.
+                    // When a card is found, the first device with that
                     // FacilityCode wins if several share it.
                     var dispositivo = dispositivosApartamento.Where(w => w.FacilityCode == cbxCartao.Text).FirstOrDefault();
                     if (dispositivo != null)
                         usuarioUTech.CodigoDispositivo = dispositivo.Codigo;
                 }
+                else if (cbxCartao.Text == "NENHUM")
+                    usuarioUTech.CodigoDispositivo = 0;
 
                 return usuarioUTech;
             }
@@ -83,11 +84,13 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
                 // -- Para mostra o FacilityCode selcionado caso exista e caso contrario mostra o NENHUM caso não exista.
                 if (value.CodigoDispositivo > 0 && dispositivosApartamento != null && dispositivosApartamento.Count > 0)
                 {
-                    // If the device is no longer in the apartment's list, the combo keeps whatever
-                    // it showed before instead of falling back to the first item.
+                    // If the device is no longer in the apartment's list, the combo falls back
+                    // to the first item.
                     var dispositivo = dispositivosApartamento.Where(w => w.Codigo == value.CodigoDispositivo).FirstOrDefault();
                     if (dispositivo != null)
                         cbxCartao.Text = dispositivo.FacilityCode;
+                    else
+                        cbxCartao.SelectedIndex = 0;
                 }
                 else
                     cbxCartao.SelectedIndex = 0;
