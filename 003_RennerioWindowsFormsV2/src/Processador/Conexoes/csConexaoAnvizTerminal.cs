@@ -73,7 +73,13 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
             // Re-armed after every tick, even a failed one, so reconnection or keep-alive repeats
             // every 20 s.
-            TimerConexao.Change(20000, Timeout.Infinite);
+            try
+            {
+                TimerConexao.Change(20000, Timeout.Infinite);
+            }
+            catch (ObjectDisposedException)
+            {
+            }
         }
 
         #region Propriedades
@@ -151,6 +157,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             if (ColetaStatus != null)
                 ColetaStatus("COLETANDO 1/2", null);
 
+            mre.Reset();
             TCPConexao.Client.Send(cmdAnviz.ANVIZ_EnrollUserFPOnline(NumeroMaquina, pIDUsuario, pIDTemplate, 0));
             if (mre.WaitOne(TimeSpan.FromSeconds(10)))
             {
@@ -168,8 +175,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     TCPConexao.Client.Send(cmdAnviz.ANVIZ_DownloadFPTemplate(NumeroMaquina, Convert.ToUInt64(pIDUsuario), pIDTemplate));
                     Thread.Sleep(220);
 
-                    // The event is not reset after this wait, so the next collection starts
-                    // already signalled unless something resets it.
+                    // The event is not reset after this wait; the next collection resets it
+                    // before its first send.
                     if (mre.WaitOne(TimeSpan.FromSeconds(10)))
                     {
                         if (ColetaStatus != null)
@@ -220,6 +227,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     var address = Dns.GetHostAddresses(Terminal.HostIP).Where(w => w.AddressFamily.Equals(AddressFamily.InterNetwork)).FirstOrDefault();
                     if (address != null)
                     {
+                        TCPConexao?.Close();
                         TCPConexao = new TcpClient(address.AddressFamily)
                         {
                             ReceiveTimeout = 10000,
@@ -253,6 +261,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 var address = Dns.GetHostAddresses(Terminal.HostIP).Where(w => w.AddressFamily.Equals(AddressFamily.InterNetwork)).FirstOrDefault();
                 if (address != null)
                 {
+                    TCPConexao?.Close();
                     TCPConexao = new TcpClient(address.AddressFamily)
                     {
                         ReceiveTimeout = 10000,
@@ -289,13 +298,15 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
         {
             try
             {
-                if (TCPConexao.Connected)
+                var cliente = pResult.AsyncState as TcpClient;
+                cliente.EndConnect(pResult);
+                if (cliente == TCPConexao && cliente.Connected)
                 {
-                    _networkStream = TCPConexao.GetStream();
+                    _networkStream = cliente.GetStream();
 
                     // One buffer per connection, reused by every read. Each callback copies the
                     // bytes out before reading again.
-                    byte[] buffer = new byte[TCPConexao.ReceiveBufferSize];
+                    byte[] buffer = new byte[cliente.ReceiveBufferSize];
 
                     _networkStream.BeginRead(buffer, 0, buffer.Length, new AsyncCallback(BeginRead), buffer);
                 }
@@ -315,12 +326,13 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
         {
             try
             {
-                // A zero-byte read (peer closed) still re-arms the read. Nothing in this method
-                // ends the loop in that case.
+                // A zero-byte read (peer closed) ends the loop without re-arming the read.
                 if (TCPConexao.Connected && _networkStream != null)
                 {
                     var buffer = pResult.AsyncState as byte[];
                     int nBytesLido = _networkStream.EndRead(pResult);
+                    if (nBytesLido == 0)
+                        return;
                     byte[] bufferResposta = new byte[nBytesLido];
                     for (int i = 0; i < nBytesLido; i++)
                         bufferResposta[i] = buffer[i];
@@ -556,7 +568,10 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
         public void Dispose()
         {
-
+            TimerConexao?.Dispose();
+            _networkStream?.Dispose();
+            TCPConexao?.Close();
+            mre.Dispose();
         }
     }
 }

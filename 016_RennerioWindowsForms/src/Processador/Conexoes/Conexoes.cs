@@ -64,7 +64,13 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
 			// The timer is one-shot and is re-armed only after each tick's work finishes. Ticks
 			// therefore never overlap, and they run 20 seconds apart after the first one at 1
 			// second.
-			TimerConexao.Change(20000, Timeout.Infinite);
+			try
+			{
+				TimerConexao.Change(20000, Timeout.Infinite);
+			}
+			catch (ObjectDisposedException)
+			{
+			}
 		}
 
 		public TcpClient TCPConexao
@@ -137,6 +143,7 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
 			TemplateColetado = new byte[0];
 			// Clears any data already stored under this user and template slot before enrolling.
 			// The terminal's reply sets mre, and that unblocks the first reading.
+			mre.Reset();
 			TCPConexao.Client.Send(cmdAnviz.ANVIZ_DeleteDesignatedUserData(NumeroMaquina, new PERSONINFOEX() { PersonID = Convert.ToUInt32(pIDUsuario) }, pIDTemplate));
 
 			// Each step waits up to 10 seconds for MensagemRecebida to set mre. If the wait times
@@ -237,6 +244,7 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
 
 					if (ipAddress != null)
 					{
+						TCPConexao?.Close();
 						TCPConexao = new TcpClient(ipAddress.AddressFamily)
 						{
 							ReceiveTimeout = 10000,
@@ -265,6 +273,7 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
 
 				if (ipAddress != null)
 				{
+					TCPConexao?.Close();
 					TCPConexao = new TcpClient(ipAddress.AddressFamily)
 					{
 						ReceiveTimeout = 10000,
@@ -295,10 +304,12 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
 			{
 				// Runs on the connect callback. The read loop starts only if the connect
 				// succeeded, and otherwise the next timer tick tries again.
-				if (TCPConexao.Connected)
+				var cliente = pResult.AsyncState as TcpClient;
+				cliente.EndConnect(pResult);
+				if (cliente == TCPConexao && cliente.Connected)
 				{
-					_networkStream = TCPConexao.GetStream();
-					byte[] buffer = new byte[(int)TCPConexao.ReceiveBufferSize];
+					_networkStream = cliente.GetStream();
+					byte[] buffer = new byte[(int)cliente.ReceiveBufferSize];
 					_networkStream.BeginRead(buffer, 0, buffer.Length, BeginRead, buffer);
 				}
 			}
@@ -317,6 +328,8 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
 				{
 					byte[] bufferO = pResult.AsyncState as byte[];
 					int bytesRead = _networkStream.EndRead(pResult);
+					if (bytesRead == 0)
+						return;
 
 					byte[] bufferMensagem;
 					bufferMensagem = new byte[bytesRead];
@@ -335,8 +348,8 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
 					}
 
 					// Re-arms the read with the same buffer, keeping one read pending for the life
-					// of the connection. A disconnect or an exception ends the loop, and only a
-					// new connection starts it again.
+					// of the connection. A disconnect, a zero-byte read or an exception ends the
+					// loop, and only a new connection starts it again.
 					_networkStream.BeginRead(bufferO, 0, (int)bufferO.Length, BeginRead, bufferO);
 				}
 			}
@@ -485,6 +498,10 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
 
 		public void Dispose()
 		{
+			TimerConexao?.Dispose();
+			_networkStream?.Dispose();
+			TCPConexao?.Close();
+			mre.Dispose();
 		}
 	}
 
