@@ -22,11 +22,10 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
         DialEvent eDial;
         ManagerResponse mResponse;
-        ManualResetEvent mre = new ManualResetEvent(false);
         ManagerConnection manager = null;
         /// <summary>
         /// Pending extension dialling requests. The list is touched from AMI event threads and the
-        /// caller's thread without a lock.
+        /// caller's thread under a lock on the list itself.
         /// </summary>
         List<Chamada> filaChamadas = new List<Chamada>();
         
@@ -92,7 +91,19 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
         {
             try
             {
-                var peticao = filaChamadas.Where(w => e.Channel.Contains(w.Destino) && w.Origem == e.Exten).LastOrDefault();
+                Chamada peticao;
+                lock (filaChamadas)
+                {
+                    peticao = filaChamadas.Where(w => e.Channel.Contains(w.Destino) && w.Origem == e.Exten).LastOrDefault();
+                    if (peticao != null)
+                    {
+                        // Removing the request and pulsing the list wakes CreateNewDial. Whichever of
+                        // this handler or Manager_Dial runs first consumes the request, so digits are
+                        // played only once.
+                        filaChamadas.Remove(peticao);
+                        Monitor.PulseAll(filaChamadas);
+                    }
+                }
                 if (peticao != null)
                 {
                     try
@@ -118,11 +129,6 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     {
                         Debug.Print(ex.Message);
                     }
-                    // Removing the request and setting the event wakes CreateNewDial. Whichever of
-                    // this handler or Manager_Dial runs first consumes the request, so digits are
-                    // played only once.
-                    filaChamadas.Remove(peticao);
-                    mre.Set();
                 }
             }
             catch (Exception ex)
@@ -150,7 +156,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
         /// <summary>
         /// Same as the originate handler but matched on the Dial event. "SIP/" plus the caller
-        /// number is compared with Origem, and the destination's "SIP/x-suffix" is cut down to x.
+        /// number is compared with Destino, and the destination's "SIP/x-suffix" is cut down to x
+        /// and compared with Origem.
         /// The delay before dialling is 3 s.
         /// </summary>
         private void Manager_Dial(object sender, DialEvent e)
@@ -160,9 +167,18 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 System.Diagnostics.Debug.Print(e.CallerIdNum);
                 System.Diagnostics.Debug.Print(e.Destination);
                 eDial = e;
-                // Destino is stored as "SIP/x", but this extracts only x, so only a stored value
-                // without the prefix could match here.
-                var peticao = filaChamadas.Where(w => w.Origem == "SIP/" + e.CallerIdNum && w.Destino == e.Destination.Split('-').FirstOrDefault().Split('/').LastOrDefault()).LastOrDefault();
+                // Destino is stored as "SIP/x" and Origem as the bare extension, so the prefix is
+                // added to the caller number and removed from the destination.
+                Chamada peticao;
+                lock (filaChamadas)
+                {
+                    peticao = filaChamadas.Where(w => w.Destino == "SIP/" + e.CallerIdNum && w.Origem == e.Destination.Split('-').FirstOrDefault().Split('/').LastOrDefault()).LastOrDefault();
+                    if (peticao != null)
+                    {
+                        filaChamadas.Remove(peticao);
+                        Monitor.PulseAll(filaChamadas);
+                    }
+                }
                 if (peticao != null)
                 {
                     try
@@ -185,8 +201,6 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     {
                         Debug.Print(ex.Message);
                     }
-                    filaChamadas.Remove(peticao);
-                    mre.Set();
                 }
             }
             catch (Exception ex)
@@ -227,22 +241,26 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 
                     // Async originate: success only means Asterisk accepted the request, not that
                     // the call was answered.
-                    mResponse = manager.SendAction(originateAction, originateAction.Timeout);
+                    ManagerResponse mResponse = manager.SendAction(originateAction, originateAction.Timeout);
 
                     if (mResponse != null && mResponse.IsSuccess())
                     {
                         if (vContemPainel)
                         {
-                            // The request is queued only after the action succeeds. An event that
-                            // arrived earlier finds nothing to match.
-                            filaChamadas.Add(new Chamada() { Destino = originateAction.Channel , Origem = originateAction.Exten, Ramal = pDestino.Split('#').LastOrDefault()});
-                            // Waits up to 10 s for an event handler to consume the request. On
-                            // timeout the request stays queued and may match a later call.
-                            if (mre.WaitOne(TimeSpan.FromSeconds(10)))
+                            var chamada = new Chamada() { Destino = originateAction.Channel , Origem = originateAction.Exten, Ramal = pDestino.Split('#').LastOrDefault()};
+                            var limite = DateTime.Now.AddSeconds(10);
+                            lock (filaChamadas)
                             {
-
+                                // The request is queued only after the action succeeds. An event that
+                                // arrived earlier finds nothing to match.
+                                filaChamadas.Add(chamada);
+                                // Waits up to 10 s for an event handler to consume this request. On
+                                // timeout the request is removed so it cannot match a later call.
+                                int restante;
+                                while (filaChamadas.Contains(chamada) && (restante = (int)(limite - DateTime.Now).TotalMilliseconds) > 0)
+                                    Monitor.Wait(filaChamadas, restante);
+                                filaChamadas.Remove(chamada);
                             }
-                            mre.Reset();
                         }
                         return true;
                     }
@@ -258,7 +276,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     originateAction.Timeout = 15000;
                     originateAction.Async = true;
 
-                    mResponse = manager.SendAction(originateAction, originateAction.Timeout);
+                    ManagerResponse mResponse = manager.SendAction(originateAction, originateAction.Timeout);
                     if (mResponse != null && mResponse.IsSuccess())
                     {
                         return true;
@@ -282,7 +300,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 PlayDTMFAction vPlayDTMF = new PlayDTMFAction();
                 vPlayDTMF.Channel = pChannel;
                 vPlayDTMF.Digit = pDigitos;
-                mResponse = manager.SendAction(vPlayDTMF, 5000);
+                ManagerResponse mResponse = manager.SendAction(vPlayDTMF, 5000);
 
                 if (mResponse != null && mResponse.IsSuccess())
                 {

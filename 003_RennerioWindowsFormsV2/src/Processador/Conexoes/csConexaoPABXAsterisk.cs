@@ -88,7 +88,18 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             {
                 // Matches when the originated channel contains the queued Destino and the
                 // extension equals Origem; the latest match wins.
-                Chamada chamadaFila = filaChamadas.Where(w => e.Channel.Contains(w.Destino) && w.Origem == e.Exten).LastOrDefault();
+                Chamada chamadaFila;
+                lock (filaChamadas)
+                {
+                    chamadaFila = filaChamadas.Where(w => e.Channel.Contains(w.Destino) && w.Origem == e.Exten).LastOrDefault();
+                    if (chamadaFila != null)
+                    {
+                        // Removed and pulsed before the digits are sent, so CreateNewDial stops
+                        // waiting early and the other handler cannot match the same call.
+                        filaChamadas.Remove(chamadaFila);
+                        Monitor.PulseAll(filaChamadas);
+                    }
+                }
                 if (chamadaFila != null)
                 {
                     try
@@ -113,10 +124,6 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                         Debug.Print(ex.Message);
                     }
-                    // Removed and signalled right after the thread starts, without waiting for the
-                    // digits, so CreateNewDial stops waiting early.
-                    filaChamadas.Remove(chamadaFila);
-                    mre.Set();
                 }
             }
             catch (Exception ex)
@@ -159,7 +166,17 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 //recupera o numero da conta SIP
                 string ramalChamadaFila = e.Destination.Split(new char[] { '-' }).FirstOrDefault().Split(new char[] { '/' }).LastOrDefault();
 
-                Chamada chamadaFila = filaChamadas.Where(w => w.Origem == "SIP/" + e.CallerIdNum && w.Destino == ramalChamadaFila).LastOrDefault();
+                // Destino is stored as "SIP/x" and Origem as the bare extension.
+                Chamada chamadaFila;
+                lock (filaChamadas)
+                {
+                    chamadaFila = filaChamadas.Where(w => w.Destino == "SIP/" + e.CallerIdNum && w.Origem == ramalChamadaFila).LastOrDefault();
+                    if (chamadaFila != null)
+                    {
+                        filaChamadas.Remove(chamadaFila);
+                        Monitor.PulseAll(filaChamadas);
+                    }
+                }
                 if (chamadaFila != null)
                 {
                     try
@@ -183,8 +200,6 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                         Debug.Print(ex.Message);
                     }
-                    filaChamadas.Remove(chamadaFila);
-                    mre.Set();
                 }
 
             }
@@ -229,25 +244,29 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
 
                     // Times out after 15000 ms.
-                    mResponse = manager.SendAction(originateAction, originateAction.Timeout);
+                    var mResponse = manager.SendAction(originateAction, originateAction.Timeout);
                     if (mResponse != null && mResponse.IsSuccess())
                     {
                         if (tronco)
                         {
-                            filaChamadas.Add(new Chamada
+                            var chamada = new Chamada
                             {
                                 Destino = originateAction.Channel, //ramal do usuario
                                 Origem = originateAction.Exten,
                                 Ramal = pDestino.Split(new char[] { '#' }).LastOrDefault()
-                            });
-
-                            // Blocks up to 10 s for a handler to match the call; the call counts
-                            // as placed either way.
-                            if(mre.WaitOne(TimeSpan.FromSeconds(10)))
+                            };
+                            var limite = DateTime.Now.AddSeconds(10);
+                            lock (filaChamadas)
                             {
-
+                                filaChamadas.Add(chamada);
+                                // Blocks up to 10 s for a handler to match this call; the call counts
+                                // as placed either way. On timeout it is removed so it cannot match a
+                                // later call.
+                                int restante;
+                                while (filaChamadas.Contains(chamada) && (restante = (int)(limite - DateTime.Now).TotalMilliseconds) > 0)
+                                    Monitor.Wait(filaChamadas, restante);
+                                filaChamadas.Remove(chamada);
                             }
-                            mre.Reset();
                         }
                         return true;
                     }
@@ -265,7 +284,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     originateAction.Timeout = 15000;
                     originateAction.Async = true;
 
-                    mResponse = manager.SendAction(originateAction, originateAction.Timeout);
+                    var mResponse = manager.SendAction(originateAction, originateAction.Timeout);
                     if (mResponse != null && mResponse.IsSuccess())
                     {
                         if (tronco)
@@ -305,7 +324,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 dtmfAction.Channel = pChannel;
                 dtmfAction.Digit = pDigitos;
 
-                mResponse = manager.SendAction(dtmfAction, 5000);
+                var mResponse = manager.SendAction(dtmfAction, 5000);
                 if (mResponse != null && mResponse.IsSuccess())
                 {
                     return true;

@@ -567,7 +567,18 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
 			{
 				// Matches the queued call on this response's channel and extension. When more than
 				// one entry matches, the latest one is used.
-				var chamadaAtiva = filaChamadas.Where(w => e.Channel.Contains(w.Destino) && w.Origem == e.Exten).LastOrDefault();
+				Chamada chamadaAtiva;
+				lock (filaChamadas)
+				{
+					chamadaAtiva = filaChamadas.Where(w => e.Channel.Contains(w.Destino) && w.Origem == e.Exten).LastOrDefault();
+					if (chamadaAtiva != null)
+					{
+						// Removing the entry and pulsing the list releases CreateNewDial, which waits
+						// up to 10 seconds for this match.
+						filaChamadas.Remove(chamadaAtiva);
+						Monitor.PulseAll(filaChamadas);
+					}
+				}
 				if (chamadaAtiva != null)
 				{
 					try
@@ -592,10 +603,6 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
 						Debug.Print(ex.Message);
 					}
 
-					// Removing the entry and setting mre releases CreateNewDial, which waits up to
-					// 10 seconds for this match.
-					filaChamadas.Remove(chamadaAtiva);
-					mre.Set();
 				}
 			}
 			catch (Exception ex)
@@ -634,8 +641,18 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
 				eDial = e;
 
 				// Reduces the destination channel name to its peer name, taking the text before
-				// the first '-' and after the last '/'.
-				var chamadaAtiva = filaChamadas.Where(w => w.Origem == "SIP/" + e.CallerIdNum && w.Destino == e.Destination.Split('-').FirstOrDefault().Split('/').LastOrDefault()).LastOrDefault();
+				// the first '-' and after the last '/'. Destino is stored as "SIP/x" and Origem as
+				// the bare extension.
+				Chamada chamadaAtiva;
+				lock (filaChamadas)
+				{
+					chamadaAtiva = filaChamadas.Where(w => w.Destino == "SIP/" + e.CallerIdNum && w.Origem == e.Destination.Split('-').FirstOrDefault().Split('/').LastOrDefault()).LastOrDefault();
+					if (chamadaAtiva != null)
+					{
+						filaChamadas.Remove(chamadaAtiva);
+						Monitor.PulseAll(filaChamadas);
+					}
+				}
 				if (chamadaAtiva != null)
 				{
 					try
@@ -656,9 +673,6 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
 					{
 						Debug.Print(ex.Message);
 					}
-
-					filaChamadas.Remove(chamadaAtiva);
-					mre.Set();
 				}
 			}
 			catch (Exception ex)
@@ -704,19 +718,25 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
 						Async = true
 					};
 
-					mResponse = manager.SendAction(originateToCell, originateToCell.Timeout);
+					var mResponse = manager.SendAction(originateToCell, originateToCell.Timeout);
 
 					if (mResponse != null && mResponse.IsSuccess())
 					{
 						if (haRamal)
 						{
-							filaChamadas.Add(new Chamada() { Destino = (originateToCell.Channel), Origem = originateToCell.Exten, Ramal = pDestino.Split('#').LastOrDefault() });
-							// Blocks for up to 10 seconds until an event handler matches the
-							// queued call. The reset afterwards leaves mre ready for the next dial
-							// whether or not a match arrived.
-							if (mre.WaitOne(TimeSpan.FromSeconds(10)))
-							{ }
-							mre.Reset();
+							var chamada = new Chamada() { Destino = (originateToCell.Channel), Origem = originateToCell.Exten, Ramal = pDestino.Split('#').LastOrDefault() };
+							var limite = DateTime.Now.AddSeconds(10);
+							lock (filaChamadas)
+							{
+								filaChamadas.Add(chamada);
+								// Blocks for up to 10 seconds until an event handler matches this
+								// queued call. On timeout the call is removed so it cannot match a
+								// later one.
+								int restante;
+								while (filaChamadas.Contains(chamada) && (restante = (int)(limite - DateTime.Now).TotalMilliseconds) > 0)
+									Monitor.Wait(filaChamadas, restante);
+								filaChamadas.Remove(chamada);
+							}
 						}
 
 						return true;
@@ -739,7 +759,7 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
 						Async = true
 					};
 
-					mResponse = manager.SendAction(originateToCell, originateToCell.Timeout);
+					var mResponse = manager.SendAction(originateToCell, originateToCell.Timeout);
 
 					if (mResponse != null && mResponse.IsSuccess())
 					{
@@ -773,7 +793,7 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
 				PlayDTMFAction playDTMFAction = new PlayDTMFAction();
 				playDTMFAction.Channel = pChannel;
 				playDTMFAction.Digit = pDigitos;
-				mResponse = manager.SendAction(playDTMFAction, 5000);
+				var mResponse = manager.SendAction(playDTMFAction, 5000);
 
 				if (mResponse != null && mResponse.IsSuccess())
 				{
