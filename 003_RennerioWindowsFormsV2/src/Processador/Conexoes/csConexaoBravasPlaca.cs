@@ -31,6 +31,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             try
             {
                 string[] grupos = BravasRetornaListaGrupos();
+                bool sucesso = true;
 
                 foreach (PRO_RotaUniversalDTO rota in pRotas)
                 {
@@ -63,7 +64,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => true;
                     var request = new RestRequest("", Method.Post);
                     RestResponse response;
-                    if (grupos != null && grupos.Length > 0)
+                    if (grupos != null && grupos.Any(w => w.Contains("ROTA " + rota.NumeroRota + "(" + rota.Codigo + ")")))
                     {
                         if (grupos != null)
                         {
@@ -95,9 +96,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                                 request.AddBody(jsonConfigHolidaysPost);
                                 response = client.Execute(request);
 
-                                if (response.StatusCode == HttpStatusCode.OK)
+                                if (response.StatusCode != HttpStatusCode.OK)
                                 {
-
+                                    sucesso = false;
                                 }
                             }
                         }
@@ -124,14 +125,15 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                         var jsonConfigPost = JsonConvert.SerializeObject(postAddGroup);
                         request.AddBody(jsonConfigPost);
                         response = client.Execute(request);
-                        if (response.StatusCode == HttpStatusCode.OK)
+                        if (response.StatusCode != HttpStatusCode.OK)
                         {
-
+                            sucesso = false;
                         }
                     }
+                    client.Dispose();
 
                 }
-                return false;
+                return sucesso;
             }
             catch (Exception ex)
             {
@@ -147,7 +149,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 {
                     Authenticator = new JwtAuthenticator(token),
                 };
-                var client = new RestClient(options);
+                using var client = new RestClient(options);
                 ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => true;
                 var request = new RestRequest("", Method.Post);
                 UtilBravas.configBravas listConfigs = new UtilBravas.configBravas()
@@ -187,7 +189,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 {
                     Authenticator = new JwtAuthenticator(token),
                 };
-                var client = new RestClient(options);
+                using var client = new RestClient(options);
                 ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => true;
                 var request = new RestRequest("", Method.Post);
 
@@ -230,7 +232,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                         {
                             Authenticator = new JwtAuthenticator(token),
                         };
-                        client = new RestClient(options);
+                        using var clienteStatus = new RestClient(options);
                         ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => true;
                         request = new RestRequest("", Method.Post);
                         var jsonStatus = new { biometric = new { mode = "status" } };
@@ -241,11 +243,11 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                         stopwatch.Start();
                         while (true)
                         {
-                            response = client.Execute(request);
+                            response = clienteStatus.Execute(request);
                             if (response.StatusCode == HttpStatusCode.OK)
                             {
                                 UtilBravas.Status statusOrigem = JsonConvert.DeserializeObject<UtilBravas.Status>(response.Content);
-                                if (statusOrigem.biometric.info.status.Contains("finished"))
+                                if (statusOrigem?.biometric?.info?.status != null && statusOrigem.biometric.info.status.Contains("finished"))
                                 {
                                     break; // Sai do loop quando a condição for atendida
                                 }
@@ -306,7 +308,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 {
                     Authenticator = new JwtAuthenticator(token),
                 };
-                var client = new RestClient(options);
+                using var client = new RestClient(options);
                 ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => true;
                 var request = new RestRequest("", Method.Post);
 
@@ -333,6 +335,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                                 type = "binary",
                                 data = url
                             };
+                            usuario.picture = img;
                         }
 
                     }
@@ -354,7 +357,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                                 x++;
                             }
                         }
-                        usuario.remotes = dispositivosBravas;
+                        usuario.remotes = dispositivosBravas.Take(x).ToArray();
                     }
                     UtilBravas.configUsuario postUsuario = new UtilBravas.configUsuario()
                     {
@@ -369,7 +372,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                         {
                             Authenticator = new JwtAuthenticator(token),
                         };
-                        client = new RestClient(options);
+                        using var clienteStatus = new RestClient(options);
                         ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => true;
                         request = new RestRequest("", Method.Post);
                         var jsonStatus = new { biometric = new { mode = "status" } };
@@ -380,11 +383,11 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                         stopwatch.Start();
                         while (true)
                         {
-                            response = client.Execute(request);
+                            response = clienteStatus.Execute(request);
                             if (response.StatusCode == HttpStatusCode.OK)
                             {
                                 UtilBravas.Status statusOrigem = JsonConvert.DeserializeObject<UtilBravas.Status>(response.Content);
-                                if (statusOrigem.biometric.info.status.Contains("finished"))
+                                if (statusOrigem?.biometric?.info?.status != null && statusOrigem.biometric.info.status.Contains("finished"))
                                 {
                                     break; // Sai do loop quando a condição for atendida
                                 }
