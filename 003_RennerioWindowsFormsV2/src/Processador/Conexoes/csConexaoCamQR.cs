@@ -83,7 +83,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     Mat m = new Mat();
                     _capture.Retrieve(m, 0);
 
-                    if (m.ToBitmap() != null)
+                    using (m)
+                    using (Bitmap bmp = m.ToBitmap())
+                    if (bmp != null)
                     {
                         BarcodeReader reader = new BarcodeReader
                         {
@@ -91,7 +93,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                             TryInverted = true
                         };
 
-                        var result = reader.Decode(m.ToBitmap());
+                        var result = reader.Decode(bmp);
                         if (result != null)
                         {
                             string decoded = result.ToString().Trim();
@@ -324,6 +326,10 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                             clientSocket.Client.Disconnect(true);
                             Thread.Sleep(new TimeSpan(0, 0, 0, 0, 500));
                         }
+                        finally
+                        {
+                            clientSocket.Close();
+                        }
                     }
                 }
             }
@@ -509,7 +515,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             }
             catch
             {
-
+                throw;
             }
 
         }
@@ -656,6 +662,10 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                         clientSocket.Disconnect(true);
                         Thread.Sleep(new TimeSpan(0, 0, 0, 0, 500));
                     }
+                    finally
+                    {
+                        clientSocket.Close();
+                    }
                 }
             }
             catch (Exception ex)
@@ -691,8 +701,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     // is disconnected.
                     System.Threading.Thread.Sleep(50);
 
-                    newSocket.Client.Disconnect(false);
                     newSocket.Client.Shutdown(System.Net.Sockets.SocketShutdown.Both);
+                    newSocket.Client.Disconnect(false);
+                    newSocket.Close();
                 }
             }
             catch (Exception ex)
@@ -723,12 +734,14 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     newSocket.Client.Send(bts, 0, bts.Length, System.Net.Sockets.SocketFlags.None);
                     System.Threading.Thread.Sleep(50);
 
-                    newSocket.Client.Disconnect(false);
                     newSocket.Client.Shutdown(System.Net.Sockets.SocketShutdown.Both);
+                    newSocket.Client.Disconnect(false);
+                    newSocket.Close();
                 }
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -745,7 +758,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     var options = new RestClientOptions(string.Format("http://{0}:{1}/?request=relay&interface=1&state=on", pPorteiro.IP, pPorteiro.PortaIntegracao))
                     {
                         Authenticator = new RestSharp.Authenticators.HttpBasicAuthenticator(pPorteiro.Usuario, pPorteiro.Senha),
-                        MaxTimeout = 5,
+                        MaxTimeout = 5000,
                     };
 
                     var client = new RestClient(options, null, null, false);

@@ -58,11 +58,13 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                     Mat m = new Mat();
                     _capture.Retrieve(m);
                     // ToBitmap allocates a new bitmap on every call. The frame is converted once
-                    // here and again for decoding.
-                    if (m.ToBitmap() != null)
+                    // and the frame and bitmap are released after decoding.
+                    using (m)
+                    using (System.Drawing.Bitmap bmp = m.ToBitmap())
+                    if (bmp != null)
                     {
                         ZXing.BarcodeReader codeReader = new ZXing.BarcodeReader { AutoRotate = true, TryInverted = true }; //Decodificador
-                        ZXing.Result codigo = codeReader.Decode(m.ToBitmap()); //Decodifica
+                        ZXing.Result codigo = codeReader.Decode(bmp); //Decodifica
 
                         if (codigo != null)
                         {
@@ -318,6 +320,10 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                             Thread.Sleep(new TimeSpan(0, 0, 0, 0, 500));
                             client.Client.Disconnect(true);
                             Thread.Sleep(new TimeSpan(0, 0, 0, 0, 500));
+                        }
+                        finally
+                        {
+                            client.Close();
                         }
                     }
                 }
@@ -631,6 +637,10 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                         server.Disconnect(true);
                         Thread.Sleep(new TimeSpan(0, 0, 0, 0, 500));
                     }
+                    finally
+                    {
+                        server.Close();
+                    }
                 }
             }
             catch (Exception e)
@@ -669,8 +679,9 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                     // The short pause gives the send time to finish before the socket is
                     // disconnected.
                     System.Threading.Thread.Sleep(50);
-                    myTcpClient.Client.Disconnect(false);
                     myTcpClient.Client.Shutdown(SocketShutdown.Both);
+                    myTcpClient.Client.Disconnect(false);
+                    myTcpClient.Close();
                 }
             }
             catch (Exception)
@@ -704,8 +715,9 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                     myTcpClient.Client.Send(myWriteBuffer, 0, myWriteBuffer.Length, SocketFlags.None); //Envia array de byte
 
                     System.Threading.Thread.Sleep(50);
-                    myTcpClient.Client.Disconnect(false);
                     myTcpClient.Client.Shutdown(SocketShutdown.Both);
+                    myTcpClient.Client.Disconnect(false);
+                    myTcpClient.Close();
                 }
             }
             catch (Exception)
