@@ -63,14 +63,16 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             var ret = false;
             try
             {
-                var client = new RestClient(_enderecoHttp + "session_is_valid.fcgi?session=" + _sessao);
-                var request = new RestRequest("", Method.Post);
-                request.AddHeader("content-type", "application/json");
-                var response = client.Execute(request);
-                var resultadoValidade = JsonConvert.DeserializeObject<ReturnSessionIsValid>(response.Content);
-                if (resultadoValidade != null)
-                    return resultadoValidade.session_is_valid;
-                return false;
+                using (var client = new RestClient(_enderecoHttp + "session_is_valid.fcgi?session=" + _sessao))
+                {
+                    var request = new RestRequest("", Method.Post);
+                    request.AddHeader("content-type", "application/json");
+                    var response = client.Execute(request);
+                    var resultadoValidade = JsonConvert.DeserializeObject<ReturnSessionIsValid>(response.Content);
+                    if (resultadoValidade != null)
+                        return resultadoValidade.session_is_valid;
+                    return false;
+                }
             }
             catch { }
             return ret;
@@ -180,7 +182,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 request.AddHeader("content-type", "application/json");
 
                 var departamentos = ControlIDAntenaRetornaListaGrupos();
-                var departamento = departamentos.groups.Where(w => w.name.Contains("(" + pCodigoRota + ")")).FirstOrDefault();
+                var departamento = departamentos?.groups?.Where(w => w.name.Contains("(" + pCodigoRota + ")")).FirstOrDefault();
 
                 var usuarioGrupo = new UserGroup
                 {

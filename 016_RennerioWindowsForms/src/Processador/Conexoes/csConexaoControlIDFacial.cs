@@ -49,15 +49,17 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
             bool retorno = false;
             try
             {
-                var client = new RestClient(_enderecoHttp + "session_is_valid.fcgi?session=" + _sessao);
-                var request = new RestRequest("", Method.Post);
-                request.AddHeader("content-type", "application/json");
-                RestResponse response = client.Execute(request);
-                ReturnSessionIsValid resultado = JsonConvert.DeserializeObject<ReturnSessionIsValid>(response.Content);
-                if (resultado != null)
-                    return resultado.session_is_valid;
-                else
-                    return false;
+                using (var client = new RestClient(_enderecoHttp + "session_is_valid.fcgi?session=" + _sessao))
+                {
+                    var request = new RestRequest("", Method.Post);
+                    request.AddHeader("content-type", "application/json");
+                    RestResponse response = client.Execute(request);
+                    ReturnSessionIsValid resultado = JsonConvert.DeserializeObject<ReturnSessionIsValid>(response.Content);
+                    if (resultado != null)
+                        return resultado.session_is_valid;
+                    else
+                        return false;
+                }
             }
             catch
             { }
