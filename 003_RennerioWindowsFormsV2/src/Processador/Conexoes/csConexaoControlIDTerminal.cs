@@ -73,19 +73,42 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             try
             {
                
-                Socket client = serv.EndAccept(ar);
-
-                buffer = new byte[client.ReceiveBufferSize];
-                int length = client.Receive(buffer);
-                retorno = Encoding.UTF8.GetString(buffer, 0, (length));                
-                if (retorno != null && retorno.Length > 0)
-                    EventLog.Invoke(retorno, null);
+                using (Socket client = serv.EndAccept(ar))
+                {
+                    buffer = new byte[client.ReceiveBufferSize];
+                    var dados = new MemoryStream();
+                    int length;
+                    while ((length = client.Receive(buffer)) > 0)
+                    {
+                        dados.Write(buffer, 0, length);
+                        if (MensagemCompleta(dados.ToArray()))
+                            break;
+                    }
+                    retorno = Encoding.UTF8.GetString(dados.ToArray());
+                    if (retorno != null && retorno.Length > 0)
+                        EventLog.Invoke(retorno, null);
+                }
             }
             catch (Exception ex)
             {
                 System.Diagnostics.Debug.Print(ex.Message);
             }
             serv.BeginAccept(new AsyncCallback(CallBackSocket), serv);
+        }
+
+        private static bool MensagemCompleta(byte[] dados)
+        {
+            string texto = Encoding.ASCII.GetString(dados);
+            int fimCabecalho = texto.IndexOf("\r\n\r\n", StringComparison.Ordinal);
+            if (fimCabecalho < 0)
+                return false;
+            int tamanho = 0;
+            foreach (string linha in texto.Substring(0, fimCabecalho).Split(new[] { "\r\n" }, StringSplitOptions.None))
+            {
+                if (linha.StartsWith("Content-Length:", StringComparison.OrdinalIgnoreCase))
+                    int.TryParse(linha.Substring(15).Trim(), out tamanho);
+            }
+            return dados.Length >= fimCabecalho + 4 + tamanho;
         }
 
     }
