@@ -60,14 +60,15 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
 
         /// <summary>
-        /// Only clears fields and sets the close flag. Later calls would fail on the null base
-        /// address, and the catch blocks would turn that into a false result.
+        /// Disposes the client, clears fields and sets the close flag. Later calls would fail on the
+        /// null base address, and the catch blocks would turn that into a false result.
         /// </summary>
         public void Dispose()
         {
             _fechar = true;            
 
             HostPorta = null;
+            client?.Dispose();
             client = null;
             request = null;
 
@@ -87,6 +88,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 {
                     // The route number is the device's week plan number, and the template below
                     // points back to it through weekPlanNo.
+                    client?.Dispose();
                     client = new RestClient(HostPorta + "ISAPI/AccessControl/UserRightWeekPlanCfg/" + rota.NumeroRota.ToString() + "?format=json");
                     request = new RestRequest("", Method.Put);
                     request.Authenticator = ccUser;
@@ -193,6 +195,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     if (response.StatusCode == HttpStatusCode.OK)
                     {
 
+                        client?.Dispose();
                         client = new RestClient(HostPorta + "ISAPI/AccessControl/UserRightPlanTemplate/" + rota.NumeroRota.ToString() + "?format=json");
                         request = new RestRequest("", Method.Put);
                         request.Authenticator = ccUser;
@@ -238,6 +241,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
             try
             {
+                client?.Dispose();
                 client = new RestClient(HostPorta + "ISAPI/AccessControl/UserInfo/SetUp?format=json");
                 request = new RestRequest("", Method.Put);
                 request.Authenticator = ccUser;
@@ -306,6 +310,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
 
 
+                            client?.Dispose();
                             client = new RestClient(HostPorta + "ISAPI/Intelligent/FDLib/FDSetUp?format=json"); ;
                             request = new RestRequest("", Method.Put);
                             request.Authenticator = ccUser;
@@ -357,6 +362,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     fingerData = template.Template
                 }
             };
+            client?.Dispose();
             client = new RestClient(HostPorta + "ISAPI/AccessControl/FingerPrint/SetUp?format=json"); ;
             request = new RestRequest("", Method.Post);
             request.Authenticator = ccUser;
@@ -381,6 +387,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             {
                 // The face library type and FDID match the values used when the photo is
                 // registered in EnviarPessoa.
+                client?.Dispose();
                 client = new RestClient(HostPorta + "ISAPI/Intelligent/FDLib/FDSearch/Delete?format=json&FDID=1&faceLibType=blackFD");
                 request = new RestRequest("", Method.Put);
                 request.Authenticator = ccUser;
@@ -407,6 +414,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                 }
 
+                client?.Dispose();
                 client = new RestClient(HostPorta + "ISAPI/AccessControl/UserInfo/Delete?format=json");
                 request = new RestRequest("", Method.Put);
                 request.Authenticator = ccUser;
@@ -460,6 +468,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                 // Door number 65535 is passed to the device exactly as written, not door 1 used
                 // for the access rights.
+                client?.Dispose();
                 client = new RestClient(HostPorta + "ISAPI/AccessControl/RemoteControl/door/65535");
                 request = new RestRequest("", Method.Put);
                 request.Authenticator = ccUser;

@@ -42,6 +42,7 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
         {
             _fechar = true;
             HostPorta = null;
+            client?.Dispose();
             client = null;
             request = null;
         }
@@ -51,6 +52,7 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
             try
             {
                 // Atualiza Usuario
+                client?.Dispose();
                 client = new RestClient(new RestClientOptions(HostPorta + "ISAPI/AccessControl/UserInfo/SetUp?format=json") { Credentials = ccUser });
                 request = new RestRequest("", Method.Put);
 
@@ -89,6 +91,7 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                             FPID = pPessoa.CodigoPessoa.ToString(),
                             name = pPessoa.Nome
                         };
+                        client?.Dispose();
                         client = new RestClient(new RestClientOptions(HostPorta + "ISAPI/Intelligent/FDLib/FDSetUp?format=json") { Credentials = ccUser });
                         request = new RestRequest("", Method.Put);
                         request.AddJsonBody(objEnviaFoto);
@@ -113,6 +116,7 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
             try
             {
                 //Deleta Imagem...
+                client?.Dispose();
                 client = new RestClient(new RestClientOptions(HostPorta + "ISAPI/Intelligent/FDLib/FDSearch/Delete?format=json&FDID=1&faceLibType=blackFD") { Credentials = ccUser });
                 request = new RestRequest("", Method.Put);
 
@@ -125,6 +129,7 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                 RestResponse resposta = client.Execute(request);
 
                 // Deleta Cada Pessoa
+                client?.Dispose();
                 client = new RestClient(new RestClientOptions(HostPorta + "ISAPI/AccessControl/UserInfo/Delete?format=json") { Credentials = ccUser });
                 request = new RestRequest("", Method.Put);
 
