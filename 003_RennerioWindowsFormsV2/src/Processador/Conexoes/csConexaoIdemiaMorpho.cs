@@ -20,6 +20,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
         private ConexaoIdemiaMorphoNegocios _negocios;
 
         private PRO_IdemiaMorphoDTO _morpho;
+
+        private volatile bool _finalizado;
         #endregion
 
         #region Propriedades Publicas
@@ -123,6 +125,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
         /// </summary>
         public void Finalizar()
         {
+            _finalizado = true;
             if (termUserInterface != null) termUserInterface.Dispose();
             if (termExternalLinks != null) termExternalLinks.Dispose();
             if (termLOG != null) termLOG.Dispose();
@@ -186,7 +189,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                     var local = new UsuarioLocal(pPessoa.CodigoPessoa.ToString())
                     {
-                        FirstName = pPessoa.Nome.PadLeft(10, ' ').Substring(0, 10),
+                        FirstName = pPessoa.Nome.Substring(0, Math.Min(10, pPessoa.Nome.Length)),
                         LastName = pPessoa.Unidade,
                         LeftHand = new TemplateMao(Hand.Left, templateLeftHands.ToArray()),
                         RightHand = new TemplateMao(Hand.Right, templateRigthHands.ToArray()),
@@ -205,8 +208,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     var ono = oSw.Elapsed;
 
 
-                    // A status other than Valid does not change the result: the method still
-                    // returns true, and the warning and error text is built but not passed on.
+                    // A status other than Valid builds the warning and error text; any error entry
+                    // makes the method return false.
                     var eGlobalStatus = statusSet.GetGlobalStatus();
 
                     if (eGlobalStatus != StatusValue.Valid)
@@ -265,6 +268,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                         if (!boFirst)
                         {
                             stWarnings.Append(" }");
+                            Debug.Print(stWarnings.ToString());
+                            return false;
                         }
                     }
                 }
@@ -275,10 +280,12 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     var statusSet = termDatabase.RemoveUsers(new string[] { pPessoa.CodigoPessoa.ToString() });
                     oSw.Stop();
                     var ono = oSw.Elapsed;
+                    if (statusSet.ErrorsIterator().HasNext())
+                        return false;
                 }
 
-                // True means the call to the device did not throw, not that the device accepted
-                // the user.
+                // True means the call to the device did not throw and the device reported no
+                // errors.
                 return true;
             }
             catch (Exception ex)
@@ -488,13 +495,12 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
         }
 
         /// <summary>
-        /// Never returns: it polls the terminal about once a second for as long as the thread
-        /// lives, so it must run on a thread of its own. Finalizar is the only cleanup, and it does
-        /// not stop this loop.
+        /// Polls the terminal about once a second until Finalizar is called, so it must run on a
+        /// thread of its own. Finalizar is the only cleanup, and it also ends this loop.
         /// </summary>
         public void LerEventoLog()
         {
-            while (true)
+            while (!_finalizado)
             {
                 IList<LocalLogEntry> lstLog = RetornaLogs(ObterFiltroDaConsulta());
 
