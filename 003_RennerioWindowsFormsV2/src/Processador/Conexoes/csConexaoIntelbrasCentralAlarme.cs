@@ -17,6 +17,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
     {
         private static ConexaoIntelbrasCentralAlarmeNegocios _negocios;
 
+        private static readonly ConcurrentDictionary<TcpClient, bool> _centraisIdentificadas = new ConcurrentDictionary<TcpClient, bool>();
+
         public static TcpClient centralSocket;
 
         /// <summary>
@@ -109,6 +111,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 Console.WriteLine($"Erro na conexão do cliente {clientId}: {ex.Message}");
                 client.Close();
                 clients.TryRemove(clientId, out _);
+                _centraisIdentificadas.TryRemove(client, out _);
             }
         }
 
@@ -210,12 +213,21 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             Console.WriteLine("MAC Parcial: " + GetMacParcialFromBytes(mac1, mac2,mac3));
             Console.WriteLine("\n");
 
+            _centraisIdentificadas[client] = true;
+
             SendResponse(client);
 
         }
 
         private static void ProcessComandoB0(TcpClient client, byte[] buffer, int bytesRead)
         {
+            if (!_centraisIdentificadas.ContainsKey(client))
+            {
+                Console.WriteLine("Central não identificada: " + client.Client?.RemoteEndPoint?.ToString());
+                client.Close();
+                return;
+            }
+
             byte canal = buffer[2];
             byte conta1 = buffer[3];
             byte conta2 = buffer[4];
@@ -423,7 +435,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
         private static string GetContaFromBytes(byte b1, byte b2)
         {
-            string conta = string.Format("{0:X}{1:X}", b1, b2);
+            string conta = string.Format("{0:X}{1:X2}", b1, b2);
             return conta.PadLeft(4, '0');
         }
 
