@@ -69,5 +69,46 @@ namespace Rennerio.Tests.Framework
             Assert.Equal(2, pessoa.KQOption);
             Assert.Equal(208, pessoa.SpecialMessage);
         }
+
+        [Fact]
+        public void NomeCurtoNaoDeslocaOsCamposSeguintes()
+        {
+            const string texto = "PersonID:42;Password:4564;CardNo:AAAA1111;Name:00;Dept:0;Group:1;KQOption:2;FPMark:0;SpecialMessage:3;Digital1:;Digital2:;";
+            var pessoa = new PERSONINFOEX();
+            Conversao.StringUsuarioParaPerson(texto, ref pessoa);
+            var registro = new TerminalBiometrico.PERSONINFOEX();
+            TerminalBiometrico.StringUsuarioParaPerson(texto, ref registro, true);
+
+            Assert.Equal(new object[] { "00", 0, 1, 2, 0, 208 }, new object[] { Encoding.ASCII.GetString(pessoa.Name).TrimEnd('\0'), (int)pessoa.Dept, (int)pessoa.Group, (int)pessoa.KQOption, (int)pessoa.FPMark, (int)pessoa.SpecialMessage });
+            Assert.Equal(new object[] { "00", 0, 1, 2, 0, 208 }, new object[] { Encoding.ASCII.GetString(registro.Name).TrimEnd('\0'), (int)registro.Dept, (int)registro.Group, (int)registro.KQOption, (int)registro.FPMark, (int)registro.SpecialMessage });
+        }
+
+        [Fact]
+        public void TemplateVoltaIgualQuandoASomaDaPrimeiraMetadeTerminaEmDB()
+        {
+            // The first half sums to 48: 48 + 2 + 169 = 0x00DB, the checksum's low byte is 0xDB.
+            var template = new byte[338];
+            template[0] = 48;
+            for (int i = 169; i < 338; i++) template[i] = (byte)(i * 7);
+            var quadro = new byte[512];
+            var volta = new byte[338];
+
+            _comandos.PackTemplate_360_To_338(quadro.Take(_comandos.UnpackTemplate_338_To_360(template, ref quadro)).ToArray(), ref volta);
+
+            Assert.Equal(template, volta);
+        }
+
+        [Fact]
+        public void QuadrosDeComandoTemOTamanhoQueDeclaram()
+        {
+            foreach (var quadro in new[] { _comandos.ANVIZ_ClearAdministratorFlag(7), _comandos.ANVIZ_ReadEmployeesEnrollmentTimestamp(7, 42),
+                _comandos.ANVIZ_UploadTARecords(7, new byte[] { 0, 0, 0, 0, 42 }, new byte[4], 1, 0, new byte[] { 1, 2, 3 }),
+                _comandos.ANVIZ_761_ONLY_UploadStaffInformation_EXTENDED(7, 2, new byte[2, 84]) })
+            {
+                Assert.Equal(10 + (quadro[6] << 8) + quadro[7], quadro.Length);
+                ushort crc = _comandos.calcCRC(quadro, (ushort)(quadro.Length - 2));
+                Assert.Equal(new[] { (byte)(crc >> 8), (byte)crc }, quadro.Skip(quadro.Length - 2));
+            }
+        }
     }
 }
