@@ -205,6 +205,27 @@ namespace Rennerio.Tests.Services
             Assert.Equal("MORADOR DA DIGITAL", passagem.NomePessoa);
         }
 
+        [Fact]
+        public void ConexaoNiceModuloGuaritaServer_gives_the_passage_to_the_module_that_connected_last_from_its_endpoint()
+        {
+            var modulos = new PRO_ModuloGuaritaDAO();
+            modulos.GravarOuAtualizar(new PRO_ModuloGuaritaDTO { CodigoCliente = cliente + 4, Descricao = "ANTIGO", MacAddress = "OLD" + cliente, DataCadastro = DateTime.Now, UltimoRecebimento = DateTime.Now });
+            var novo = modulos.GravarOuAtualizar(new PRO_ModuloGuaritaDTO { CodigoCliente = cliente + 5, Descricao = "NOVO", MacAddress = "NEW" + cliente, DataCadastro = DateTime.Now, UltimoRecebimento = DateTime.Now });
+            var servico = Servico("ConexaoNiceModuloGuaritaServer");
+            // One board's connection ends and another board connects from the same address and port (behind one router).
+            var placa = new IPEndPoint(IPAddress.Loopback, 40000);
+            Chamar(servico, "GuaritaServer_EventoModuloConectado", null, new Rennerio.Integracoes.Nice.Classes.EventoModuloConectadoArgs(placa, "OLD" + cliente));
+            Chamar(servico, "GuaritaServer_EventoModuloConectado", null, new Rennerio.Integracoes.Nice.Classes.EventoModuloConectadoArgs(placa, "NEW" + cliente));
+            var frame = new byte[20];
+            frame[1] = 0x04;
+            Array.Copy(new byte[] { 0x00, 0x01, 0x00, 0x02, 0x10, 0x20, 0x30, 0x15, 0x01, 0x24, 0x60, 0, 0, 0, 0x00, 0 }, 0, frame, 3, 16);
+            Chamar(Campo(servico, "guaritaServer").GetValue(servico), "MensagemRecebida", 20, frame, "", placa);
+
+            var passagens = new PRO_PassagemDAO();
+            Assert.Equal(novo.Codigo, passagens.RetornaPassagemPorClienteData(cliente + 5, DateTime.Now.AddMinutes(-5), DateTime.Now.AddMinutes(1)).Single().CodigoEquipamento);
+            Assert.Empty(passagens.RetornaPassagemPorClienteData(cliente + 4, DateTime.Now.AddMinutes(-5), DateTime.Now.AddMinutes(1)));
+        }
+
         /// <summary>
         /// The guard-module server on port 9050 with a module of pCliente whose MAC is pMac; a board announces the MAC and
         /// sends one 20-byte frame for each pDados (its 16 data bytes from byte 3). Returns the module.
