@@ -75,6 +75,23 @@ namespace Rennerio.Tests.Processador
         }
 
         [Fact]
+        public void Lista_do_porteiro_com_error_dentro_de_um_valor_e_mostrada_e_so_a_resposta_de_erro_fica_vazia()
+        {
+            string usuarios = "[{\"id\":1,\"name\":\"MARIA\",\"fingerprint\":\"Rk1SACAyMAerrorAAB\",\"validity\":1767225600}]";
+            foreach (var (resposta, linhas) in new[] { (usuarios, 1), ("{\"error\":\"invalid request\"}", 0) })
+                using (var porteiro = new ServidorHttpTeste((r, c) => (200, resposta, null)))
+                using (var tela = new frmConfigUTech(Porteiro(porteiro.Porta)))
+                {
+                    tela.Show();
+                    Assert.Empty(Tela.Clicar(tela, "btnBuscarUsuariosEquipamento"));
+                    var grade = Tela.Controle<GridView>(tela, "gvUsuariosEquipamento");
+                    Assert.Equal(linhas, grade.RowCount);
+                    if (linhas > 0)
+                        Assert.Equal(1767225600, ((Rennerio.Framework.Utech.UtechPorteiro.Classes.RetornoListarUsuario)grade.GetRow(0)).Validity);
+                }
+        }
+
+        [Fact]
         public void Usuarios_do_banco_sao_carregados_e_enviados_ao_porteiro()
         {
             LimparUsuarios();
