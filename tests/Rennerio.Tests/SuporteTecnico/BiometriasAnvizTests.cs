@@ -107,6 +107,32 @@ namespace Rennerio.Tests.SuporteTecnico
         }
 
         [Fact]
+        public void A_digital_salva_sem_cartao_ou_com_o_cartao_lido_no_leitor_USB_fica_ligada_ao_seu_cartao()
+        {
+            var biometriaDAO = new PRT_BiometriaDAO();
+            foreach (var antiga in biometriaDAO.RetornaListaPorCliente(Cliente))
+                biometriaDAO.Excluir(antiga);
+            var dispositivoDAO = new PRT_DispositivoDAO();
+            foreach (var antigo in dispositivoDAO.RetornaListaDispositivosPorCliente(Cliente))
+                dispositivoDAO.Excluir(antigo);
+            // No card (a placeholder card is made) and a card the USB reader wrote as hex.
+            foreach (var cartao in new[] { "", "1A2B3C" })
+                using (var tela = new Rennerio.WindowsForms.V2.Processador.Cadastros.frmBiometriaAnviz(Cliente, "101"))
+                {
+                    tela.Show();
+                    Tela.Controle<TextEdit>(tela, "txtNomeResponsavel").Text = "MORADOR" + cartao;
+                    Tela.Controle<TextEdit>(tela, "txtCode").Text = cartao;
+                    Assert.Empty(Tela.Clicar(tela, "btnSalvar"));
+                }
+
+            var cartoes = dispositivoDAO.RetornaListaDispositivosPorCliente(Cliente);
+            Assert.Equal(2, cartoes.Count);
+            foreach (var biometria in biometriaDAO.RetornaListaPorCliente(Cliente))
+                Assert.Equal(biometria.IdentificacaoHex, cartoes.Single(d => d.Codigo == biometria.CodigoDispositivo).FacilityCodeHex);
+            Assert.Contains(cartoes, d => d.FacilityCodeHex == "1A2B3C");
+        }
+
+        [Fact]
         public void Um_terminal_fora_do_ar_e_avisado()
         {
             Assert.Empty(Enviar("CADASTRAR", false));
