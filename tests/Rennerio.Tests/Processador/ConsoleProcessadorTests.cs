@@ -129,10 +129,12 @@ namespace Rennerio.Tests.Processador
         /// <summary>
         /// An Anviz terminal on this machine: answers each enrollment pass (0x5C) with 0xDC and
         /// status 0, the template download (0x44) with 0xC4 and a 338-byte template, and keeps
-        /// every frame it receives.
+        /// every frame it receives. With calaAposApagar it stays connected after the delete (0x4C) and
+        /// answers nothing more.
         /// </summary>
-        private static Thread TerminalAnviz(TcpListener escuta, byte[] template, List<byte[]> recebidos)
+        private static Thread TerminalAnviz(TcpListener escuta, byte[] template, List<byte[]> recebidos, bool calaAposApagar = false)
         {
+            bool calado = false;
             var t = new Thread(() =>
             {
                 using (var cliente = escuta.AcceptTcpClient())
@@ -147,6 +149,8 @@ namespace Rennerio.Tests.Processador
                             var quadro = buffer.Take(lidos).ToArray();
                             lock (recebidos) recebidos.Add(quadro);
                             byte comando = quadro[5];
+                            if (calado)
+                                continue;
                             if (comando == 0x5C)
                                 fluxo.Write(new byte[] { 0xA5, 0, 0, 0, 1, 0xDC, 0x00, 0x00, 0x00, 0, 0 }, 0, 11);
                             else if (comando == 0x44)
@@ -157,7 +161,11 @@ namespace Rennerio.Tests.Processador
                                 fluxo.Write(resposta, 0, resposta.Length);
                             }
                             else if (comando == 0x4C)
-                                break;
+                            {
+                                if (!calaAposApagar)
+                                    break;
+                                calado = true;
+                            }
                         }
                     }
                     catch (System.IO.IOException) { }
@@ -198,6 +206,34 @@ namespace Rennerio.Tests.Processador
                 Assert.Equal(1, recebidos[1][14]);
                 var crc = new Rennerio.Framework.Anviz.Comandos().calcCRC(recebidos[0], (ushort)15);
                 Assert.Equal(new[] { (byte)(crc >> 8), (byte)crc }, recebidos[0].Skip(15).Take(2).ToArray());
+            }
+            finally
+            {
+                escuta.Stop();
+            }
+        }
+
+        [Fact]
+        public void Uma_segunda_coleta_na_mesma_conexao_espera_de_novo_o_primeiro_passo()
+        {
+            var escuta = new TcpListener(IPAddress.Loopback, 0);
+            escuta.Start();
+            TerminalAnviz(escuta, new byte[338], new List<byte[]>(), true);
+            try
+            {
+                var conexao = new csConexaoAnvizTerminal(1)
+                {
+                    Terminal = new PRO_TerminalBiometricoDTO { HostIP = "127.0.0.1", Porta = ((IPEndPoint)escuta.LocalEndpoint).Port.ToString(), Modelo = "ANVIZ" }
+                };
+                Assert.True(conexao.IniciaConexaoSemTimer());
+                conexao.ColetaBiometria(42, 0);
+                var status = new List<string>();
+                conexao.ColetaStatus += (s, e) => status.Add((string)s);
+
+                // The terminal no longer answers: the first pass must wait for its own reply.
+                conexao.ColetaBiometria(43, 0);
+
+                Assert.Equal(new[] { "COLETANDO 1/2", "NÃO COLETADO" }, status);
             }
             finally
             {
