@@ -24,7 +24,7 @@ namespace Rennerio.Tests.Processador
 {
     /// <summary>
     /// The Processador console's jobs through its presenter (PrincipalNegocios, as the console
-    /// frmPrincipalOficial joins it) and its Anviz terminal connection, on MariaDB.
+    /// frmPrincipalOficial joins it), its Anviz terminal connection and ControlID monitor, on MariaDB.
     /// </summary>
     [Collection("RENNERIO_DB")]
     public class ConsoleProcessadorTests
@@ -239,6 +239,34 @@ namespace Rennerio.Tests.Processador
             {
                 escuta.Stop();
             }
+        }
+
+        [Fact]
+        public void O_monitor_ControlID_recebe_o_corpo_que_chega_depois_do_cabecalho()
+        {
+            var livre = new TcpListener(IPAddress.Loopback, 0);
+            livre.Start();
+            int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
+            livre.Stop();
+            var monitor = new csConexaoControlIDTerminal("127.0.0.1", porta);
+            string mensagem = null;
+            var recebida = new ManualResetEvent(false);
+            monitor.EventLog += (s, e) => { mensagem = (string)s; recebida.Set(); };
+            monitor.IniciarConexao();
+
+            var corpo = "{\"door\":{\"id\":1,\"open\":true},\"device_id\":478435}";
+            using (var terminal = new TcpClient("127.0.0.1", porta))
+            {
+                // The terminal posts the header and then the body in a second segment.
+                var fluxo = terminal.GetStream();
+                var cabecalho = Encoding.ASCII.GetBytes("POST /api/notifications/door HTTP/1.1\r\nHost: 127.0.0.1\r\nContent-Type: application/json\r\nContent-Length: " + corpo.Length + "\r\n\r\n");
+                fluxo.Write(cabecalho, 0, cabecalho.Length);
+                Thread.Sleep(300);
+                fluxo.Write(Encoding.ASCII.GetBytes(corpo), 0, corpo.Length);
+                Assert.True(recebida.WaitOne(5000));
+            }
+
+            Assert.EndsWith("\r\n\r\n" + corpo, mensagem);
         }
 
         [Fact]
