@@ -239,6 +239,38 @@ namespace Rennerio.Tests.Forms
         }
 
         [Fact]
+        public void A_categoria_so_de_espacos_nao_e_salva_e_a_lista_guarda_o_gravado_quando_salvar_falha()
+        {
+            var categoriaDAO = new ADM_CategoriaEventosDAO();
+            var categoria = categoriaDAO.GravarOuAtualizar(new ADM_CategoriaEventosDTO { Descricao = "CATEGORIA TESTE", Pontuacao = 3 });
+            try
+            {
+                using (var tela = new frmCategoriaEvento())
+                {
+                    tela.Show();
+                    Tela.Controle<TextEdit>(tela, "txtDescricao").Text = "   ";
+                    Assert.Equal(new[] { "ATENÇÃO:NÃO É POSSIVEL SALVAR DEVIDO A NÃO CONTER DESCRIÇÃO" }, Tela.Clicar(tela, "btnSalvar", Tela.Mensagem));
+
+                    var grade = Tela.Controle<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "gvCategoriasEventos");
+                    grade.FocusedRowHandle = Enumerable.Range(0, grade.RowCount).First(h => ((ADM_CategoriaEventosDTO)grade.GetRow(h)).Codigo == categoria.Codigo);
+                    typeof(frmCategoriaEvento).GetMethod("gvCategoriasEventos_RowClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(tela, new object[] { grade, new DevExpress.XtraGrid.Views.Grid.RowClickEventArgs(new DevExpress.Utils.DXMouseEventArgs(MouseButtons.Left, 2, 0, 0, 0), grade.FocusedRowHandle) });
+                    // a score that is not a number makes the save fail: the row still shows what is stored
+                    Tela.Controle<TextEdit>(tela, "txtDescricao").Text = "CATEGORIA EDITADA";
+                    Tela.Controle<TextEdit>(tela, "txtPontuacao").Text = "X";
+                    Assert.StartsWith("ERRO:", Tela.Clicar(tela, "btnSalvar", Tela.Mensagem).Single());
+                    Assert.Equal("CATEGORIA TESTE", ((ADM_CategoriaEventosDTO)grade.GetRow(grade.FocusedRowHandle)).Descricao);
+                }
+                Assert.DoesNotContain(categoriaDAO.RetornarTodos(), c => c.Descricao.Trim() == "");
+                Assert.Equal("CATEGORIA TESTE", categoriaDAO.RetornarPorCodigo(categoria.Codigo).Descricao);
+            }
+            finally
+            {
+                foreach (var restante in categoriaDAO.RetornarTodos().Where(c => c.Codigo == categoria.Codigo || c.Descricao.Trim() == "")) categoriaDAO.Excluir(restante);
+            }
+        }
+
+        [Fact]
         public void O_importador_grava_os_veiculos_do_arquivo_e_cria_a_unidade()
         {
             int codigoCliente = new System.Random().Next(100000, int.MaxValue);

@@ -110,5 +110,16 @@ namespace Rennerio.Tests.Framework
                 Assert.Equal(new[] { (byte)(crc >> 8), (byte)crc }, quadro.Skip(quadro.Length - 2));
             }
         }
+
+        [Fact]
+        public void Cartao_de_menos_de_seis_digitos_vai_ao_terminal_completado_com_zeros()
+        {
+            // The send dialog builds each user's terminal record; a short hex card is padded, not refused.
+            var curto = Rennerio.WindowsForms.V2.Componentes.frmProcessaEnvioDadosPlaca.ConverteBiometriaParaTerminalBiometrico(
+                new Rennerio.Classes.PRT_BiometriaDTO { NumeroPosicao = 7, Observacao = "00", IdentificacaoHex = "1A2" });
+            var completo = Rennerio.WindowsForms.V2.Componentes.frmProcessaEnvioDadosPlaca.ConverteBiometriaParaTerminalBiometrico(
+                new Rennerio.Classes.PRT_BiometriaDTO { NumeroPosicao = 7, Observacao = "00", IdentificacaoHex = "0001A2" });
+            Assert.Equal(completo.CardNo, curto.CardNo);
+        }
     }
 }
