@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Rennerio.Tests.Forms
 {
-    /// <summary>The message box of the screens (MBoxUtil): an error message is also written to the usage log, a notice is not.</summary>
+    /// <summary>The message box of the screens (MBoxUtil): an error message is also written to the usage log, a notice is not; a question opens focused on the button asked for.</summary>
     [Collection("RENNERIO_DB")]
     public class MensagemTests
     {
@@ -22,6 +22,14 @@ namespace Rennerio.Tests.Forms
             var logs = new ADM_LOGDAO().RetornaListaLogsPorDia(DateTime.Today);
             Assert.Contains(logs, l => l.NomeTela == "TELA TESTE" && l.Observacao.StartsWith("#ERRO - " + erro));
             Assert.DoesNotContain(logs, l => l.Observacao.Contains(aviso));
+        }
+
+        [Fact]
+        public void A_pergunta_abre_com_o_foco_no_botao_pedido()
+        {
+            System.Func<Form, string> foco = f => f.ActiveControl?.Text;
+            Assert.Equal(new[] { "NÃO" }, Tela.Fechando(null, () => MBoxUtil.Abrir("EXCLUIR", "CONFIRMA?", "TELA TESTE", true, false), foco));
+            Assert.Equal(new[] { "SIM" }, Tela.Fechando(null, () => MBoxUtil.Abrir("EXCLUIR", "CONFIRMA?", "TELA TESTE", true, true), foco));
         }
     }
 }
