@@ -1,8 +1,12 @@
 using System;
 using System.Linq;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Rennerio.Classes;
 using Rennerio.DataAccess;
@@ -12,7 +16,7 @@ using Xunit;
 
 namespace Rennerio.Tests.Forms
 {
-    /// <summary>IMAGENS (015): the registered DVRs are listed; opening one whose login fails says so, with its SDK's error.</summary>
+    /// <summary>IMAGENS (015): the registered DVRs are listed; opening one whose login fails says so, with its SDK's error; the desk's message opens its client's DVR.</summary>
     [Collection("RENNERIO_DB")]
     public class ImagensTests
     {
@@ -39,10 +43,30 @@ namespace Rennerio.Tests.Forms
             });
         }
 
+        [Fact]
+        public void A_mensagem_da_mesa_abre_o_DVR_do_cliente_tambem_na_tela_aberta_de_novo()
+        {
+            using (var primeira = new frmPrincipal()) { primeira.Show(); primeira.Close(); }
+            ComDVRAberto("INTELBRAS", (tela, grade) =>
+            {
+                // The desk's message: DVR count (2 digits), client code (5), extension (10), view flag (2), channel (2).
+                byte[] mensagem = Encoding.ASCII.GetBytes("01" + ((PRT_DVRDTO)grade.GetFocusedRow()).CodigoCliente.ToString("D5") + "0000000000" + "00" + "00");
+                var titulo = Tela.Controle<LabelControl>(tela, "lblTituloCliente");
+                var textos = Tela.Fechando(tela, () =>
+                {
+                    using (var mesa = new UdpClient()) mesa.Send(mensagem, mensagem.Length, "127.0.0.1", 7650);
+                    for (var fim = DateTime.Now.AddSeconds(10); !titulo.Text.Contains("DVR PORTARIA") && DateTime.Now < fim; Thread.Sleep(20))
+                        Application.DoEvents();
+                });
+
+                Assert.Equal(new[] { "MessageBoxForm:Erro ao efetuar login no DVR." }, textos);
+            });
+        }
+
         /// <summary>Registers a client with one DVR of the brand, opens IMAGENS with that DVR focused, and removes both after.</summary>
         private static void ComDVRAberto(string pMarca, Action<frmPrincipal, GridView> pUso)
         {
-            int codigoCliente = new Random().Next(100000, int.MaxValue);
+            int codigoCliente = new Random().Next(10000, 100000); // five digits, as the desk's message carries
             IDominioDataAccess<PRT_ClienteDTO> clienteDAO = new PRT_ClienteDAO();
             var dvrDAO = new PRT_DVRDAO();
             clienteDAO.GravarOuAtualizar(new PRT_ClienteDTO { Codigo = codigoCliente, RazaoSocial = "CONDOMINIO DVR", UtilizaFiltroAcionadorPerfil = false }, "TESTE", true, "CADASTRO CLIENTE", "");

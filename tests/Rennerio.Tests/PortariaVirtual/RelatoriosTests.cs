@@ -422,6 +422,15 @@ namespace Rennerio.Tests.PortariaVirtual
                 Tela.Clicar(tela, "btnConsultarAcessos");
                 Assert.NotNull(colunas.ColumnByFieldName("Descricao"));
                 Assert.Null(colunas.ColumnByFieldName("NumeroApartamento"));
+
+                // The client filter, checked on a type that has it, is left out by a type that has none and applies again on the next.
+                tipo.EditValue = "APARTAMENTOS";
+                Tela.Controle<CheckEdit>(tela, "ckFiltraCondominio").Checked = true;
+                tipo.EditValue = "PERFIL DO USUÁRIO";
+                Tela.Clicar(tela, "btnConsultarAcessos");
+                Assert.NotNull(colunas.ColumnByFieldName("BloqueiaVisualizarDocumentos"));
+                tipo.EditValue = "APARTAMENTOS";
+                Assert.True(Tela.Controle<LookUpEdit>(tela, "luClientes").Enabled);
             }
         }
     }
