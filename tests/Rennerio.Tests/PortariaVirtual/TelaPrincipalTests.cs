@@ -646,6 +646,79 @@ namespace Rennerio.Tests.PortariaVirtual
             }
         }
 
+        [Fact]
+        public void A_ronda_fecha_so_com_a_categoria_escolhida_e_o_resumo_uma_vez()
+        {
+            const int codigo = 99828;
+            PRT_EventoDTO evento = null;
+            var categoriaDAO = new ADM_CategoriaEventosDAO();
+            var visitanteDAO = new PRT_VisitanteDAO();
+            var fechadoDAO = new PRT_EventoFechadoDAO();
+            var categoria = categoriaDAO.GravarOuAtualizar(new ADM_CategoriaEventosDTO { Descricao = "RONDA SEM ALTERACAO PV", Pontuacao = 1 });
+            try
+            {
+                Cadastrar(codigo, "CONDOMINIO DA RONDA PV");
+                evento = new PRT_EventoDAO().GravarOuAtualizar(new PRT_EventoDTO { CodigoCliente = codigo, ContactID = "R100", StatusEvento = "A", NumeroTelefone = "",
+                    DataHoraChegada = DateTime.Now, DataHoraAtendimento = DateTime.Now, DataHoraGerouEvento = DateTime.Now, DataHoraFechamento = DateTime.Now }, "", false);
+                foreach (var nome in new[] { "VIGIA UM PV", "VIGIA DOIS PV" })
+                    visitanteDAO.GravarOuAtualizar(new PRT_VisitanteDTO { CodigoCliente = codigo, NomeVisitante = nome, TipoVisitante = "VISITANTE", TipoReferencia = "EVENTO", CodigoReferencia = evento.Codigo });
+                using (var mesa = new frmTelaPrincipal())
+                {
+                    mesa.Show();
+                    Atender(mesa, evento.Codigo);
+                    // FECHAR confirmed, the category dialog cancelled: the round stays open.
+                    Tela.Clicar(mesa, "btnFechar", f => { if (!(f is frmFecharEvento)) f.DialogResult = DialogResult.Yes; return f.Text; });
+                    Assert.NotNull(new PRT_EventoDAO().RetornarPorCodigo(evento.Codigo));
+                    // FECHAR again with a category picked.
+                    Tela.Clicar(mesa, "btnFechar", f =>
+                    {
+                        if (f is frmFecharEvento)
+                        {
+                            var lista = Tela.Controle<GridView>(f, "gvLista");
+                            lista.FocusedRowHandle = Enumerable.Range(0, lista.RowCount).First(h => (string)lista.GetRowCellValue(h, "Descricao") == "RONDA SEM ALTERACAO PV");
+                            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Tela.Controle<Control>(f, "btnFinalizar"), new object[] { EventArgs.Empty });
+                        }
+                        else f.DialogResult = DialogResult.Yes;
+                        return f.Text;
+                    });
+                }
+                var fechado = fechadoDAO.RetornaListaEventosPorDataECodigo(DateTime.Now.AddDays(-1), DateTime.Now.AddDays(1), codigo).Single(w => w.CodigoEventoAberto == evento.Codigo);
+                Assert.Equal("RONDA SEM ALTERACAO PV", fechado.CategoriaEvento);
+                Assert.Single(fechado.InfoLOG.Split(new[] { "Atividade Suspeita" }, StringSplitOptions.None).Skip(1));
+            }
+            finally
+            {
+                foreach (var f in fechadoDAO.RetornaListaEventosPorDataECodigo(DateTime.Now.AddDays(-1), DateTime.Now.AddDays(1), codigo)) fechadoDAO.Excluir(f);
+                foreach (var v in visitanteDAO.RetornarTodos().Where(w => w.CodigoCliente == codigo)) visitanteDAO.Excluir(v);
+                categoriaDAO.Excluir(categoria);
+                Limpar(codigo, evento);
+            }
+        }
+
+        [Fact]
+        public void A_notificacao_ao_morador_nao_sai_com_destino_CONDOMINIO()
+        {
+            const int codigo = 99829;
+            try
+            {
+                Cadastrar(codigo, "CONDOMINIO DA NOTIFICACAO PV");
+                using (var mesa = new frmTelaPrincipal())
+                {
+                    mesa.Show();
+                    BuscarCliente(mesa, codigo);
+                    Tela.Controle<LookUpEdit>(mesa, "vluDestino").EditValue = "CONDOMINIO";
+                    Tela.Controle<TextEdit>(mesa, "vtxtNomeVisitante").Text = "VISITANTE DA NOTIFICACAO PV";
+                    Assert.False(Tela.Controle<SimpleButton>(mesa, "vbtnEnviarNotificMorador").Enabled);
+                    // no confirmation, so nothing is sent for the building as a whole
+                    Assert.Empty(Tela.Clicar(mesa, "vbtnEnviarNotificMorador"));
+                }
+            }
+            finally
+            {
+                Limpar(codigo, null);
+            }
+        }
+
         /// <summary>The names the page's search button lists in frmCVisitante, which is then closed.</summary>
         private static string[] Pesquisados(frmTelaPrincipal pMesa, string pBotao)
         {
