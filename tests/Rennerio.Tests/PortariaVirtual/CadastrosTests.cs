@@ -157,6 +157,54 @@ namespace Rennerio.Tests.PortariaVirtual
         }
 
         [Fact]
+        public void Residente_perde_a_rota_desmarcada_e_a_tela_cancelada_nao_libera_excluir()
+        {
+            // A route cleared on a loaded resident is saved as none; a cancelled unit's screen keeps EXCLUIR off on a double click.
+            var unidade = new PRT_ApartamentoDTO { CodigoCliente = 99803, NumeroApartamento = "102" };
+            var dao = new PRT_ResidenteDAO();
+            // Mono's PictureBox refuses a photo address while the last one still loads: each step waits for it.
+            void Esperar(frmResidente tela)
+            {
+                var foto = Tela.Controle<PictureBox>(tela, "pbxImagem");
+                for (int i = 0; i < 1000 && ReferenceEquals(foto.Image, foto.InitialImage); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+            }
+            void DuploClique(frmResidente tela)
+            {
+                Esperar(tela);
+                Tela.Fechando(tela, () => typeof(frmResidente).GetMethod("gvResidentes_RowClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(tela, new object[] { Tela.Controle<GridView>(tela, "gvResidentes"), new RowClickEventArgs(new DXMouseEventArgs(MouseButtons.Left, 2, 0, 0, 0), 0) }));
+                Esperar(tela);
+            }
+            try
+            {
+                using (var tela = new frmResidente(unidade))
+                {
+                    tela.Show();
+                    Tela.Controle<TextEdit>(tela, "txtNome").Text = "MORADOR ROTA";
+                    Tela.Controle<LookUpEdit>(tela, "luRota").EditValue = 3;
+                    Esperar(tela);
+                    Assert.EndsWith(":Sucesso", Tela.Clicar(tela, "btnSalvar").Single());
+                    Assert.Equal(3, dao.RetornaListaPorClienteApartamento(99803, "102").Single().CodigoRota);
+                    DuploClique(tela);
+                    Tela.Controle<LookUpEdit>(tela, "luRota").EditValue = null;
+                    Assert.EndsWith(":Sucesso", Tela.Clicar(tela, "btnSalvar").Single());
+                }
+                Assert.Equal(0, dao.RetornaListaPorClienteApartamento(99803, "102").Single().CodigoRota);
+                using (var tela = new frmResidente(unidade, true))
+                {
+                    tela.Show();
+                    DuploClique(tela);
+                    Assert.Equal("MORADOR ROTA", Tela.Controle<TextEdit>(tela, "txtNome").Text);
+                    Assert.False(Tela.Controle<SimpleButton>(tela, "btnExcluir").Enabled);
+                }
+            }
+            finally
+            {
+                foreach (var r in dao.RetornaListaPorClienteApartamento(99803, "102")) dao.Excluir(r);
+            }
+        }
+
+        [Fact]
         public void A_coleta_ControlID_apaga_do_terminal_o_template_coletado_pelo_seu_id()
         {
             // TEMPLATE CONTROL ID of the dashboard: the terminal enrols the finger as its template 7; the screen keeps it and erases that template there.
