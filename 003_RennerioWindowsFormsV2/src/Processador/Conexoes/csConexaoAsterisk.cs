@@ -91,19 +91,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
         {
             try
             {
-                Chamada peticao;
-                lock (filaChamadas)
-                {
-                    peticao = filaChamadas.Where(w => e.Channel.Contains(w.Destino) && w.Origem == e.Exten).LastOrDefault();
-                    if (peticao != null)
-                    {
-                        // Removing the request and pulsing the list wakes CreateNewDial. Whichever of
-                        // this handler or Manager_Dial runs first consumes the request, so digits are
-                        // played only once.
-                        filaChamadas.Remove(peticao);
-                        Monitor.PulseAll(filaChamadas);
-                    }
-                }
+                // Taking the request out wakes CreateNewDial. Whichever of this handler or
+                // Manager_Dial runs first consumes the request, so digits are played only once.
+                Chamada peticao = Chamada.Retirar(filaChamadas, w => e.Channel.Contains(w.Destino) && w.Origem == e.Exten);
                 if (peticao != null)
                 {
                     try
@@ -169,16 +159,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 eDial = e;
                 // Destino is stored as "SIP/x" and Origem as the bare extension, so the prefix is
                 // added to the caller number and removed from the destination.
-                Chamada peticao;
-                lock (filaChamadas)
-                {
-                    peticao = filaChamadas.Where(w => w.Destino == "SIP/" + e.CallerIdNum && w.Origem == e.Destination.Split('-').FirstOrDefault().Split('/').LastOrDefault()).LastOrDefault();
-                    if (peticao != null)
-                    {
-                        filaChamadas.Remove(peticao);
-                        Monitor.PulseAll(filaChamadas);
-                    }
-                }
+                Chamada peticao = Chamada.Retirar(filaChamadas, w => w.Destino == "SIP/" + e.CallerIdNum && w.Origem == e.Destination.Split('-').FirstOrDefault().Split('/').LastOrDefault());
                 if (peticao != null)
                 {
                     try
@@ -248,19 +229,10 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                         if (vContemPainel)
                         {
                             var chamada = new Chamada() { Destino = originateAction.Channel , Origem = originateAction.Exten, Ramal = pDestino.Split('#').LastOrDefault()};
-                            var limite = DateTime.Now.AddSeconds(10);
-                            lock (filaChamadas)
-                            {
-                                // The request is queued only after the action succeeds. An event that
-                                // arrived earlier finds nothing to match.
-                                filaChamadas.Add(chamada);
-                                // Waits up to 10 s for an event handler to consume this request. On
-                                // timeout the request is removed so it cannot match a later call.
-                                int restante;
-                                while (filaChamadas.Contains(chamada) && (restante = (int)(limite - DateTime.Now).TotalMilliseconds) > 0)
-                                    Monitor.Wait(filaChamadas, restante);
-                                filaChamadas.Remove(chamada);
-                            }
+                            // The request is queued only after the action succeeds. An event that
+                            // arrived earlier finds nothing to match. Waits up to 10 s for an event
+                            // handler to consume it.
+                            Chamada.Aguardar(filaChamadas, chamada, TimeSpan.FromSeconds(10));
                         }
                         return true;
                     }
@@ -340,6 +312,41 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
         public string Destino { get; set; }
         public string Ramal { get; set; }
         public string CallID { get; set; }
+
+        /// <summary>
+        /// Takes the newest pending request that matches out of the queue and wakes the caller
+        /// waiting for it in Aguardar; null when none matches.
+        /// </summary>
+        public static Chamada Retirar(List<Chamada> pFila, Func<Chamada, bool> pFiltro)
+        {
+            lock (pFila)
+            {
+                var chamada = pFila.Where(pFiltro).LastOrDefault();
+                if (chamada != null)
+                {
+                    pFila.Remove(chamada);
+                    Monitor.PulseAll(pFila);
+                }
+                return chamada;
+            }
+        }
+
+        /// <summary>
+        /// Queues the request and waits up to pLimite for an event handler to take it out. On
+        /// timeout it is removed, so it cannot match a later call.
+        /// </summary>
+        public static void Aguardar(List<Chamada> pFila, Chamada pChamada, TimeSpan pLimite)
+        {
+            var limite = DateTime.Now + pLimite;
+            lock (pFila)
+            {
+                pFila.Add(pChamada);
+                int restante;
+                while (pFila.Contains(pChamada) && (restante = (int)(limite - DateTime.Now).TotalMilliseconds) > 0)
+                    Monitor.Wait(pFila, restante);
+                pFila.Remove(pChamada);
+            }
+        }
     }
     /// <summary>
     /// AMI PlayDTMF action. Its Channel and Digit properties are sent as action fields, one digit

@@ -88,18 +88,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             {
                 // Matches when the originated channel contains the queued Destino and the
                 // extension equals Origem; the latest match wins.
-                Chamada chamadaFila;
-                lock (filaChamadas)
-                {
-                    chamadaFila = filaChamadas.Where(w => e.Channel.Contains(w.Destino) && w.Origem == e.Exten).LastOrDefault();
-                    if (chamadaFila != null)
-                    {
-                        // Removed and pulsed before the digits are sent, so CreateNewDial stops
-                        // waiting early and the other handler cannot match the same call.
-                        filaChamadas.Remove(chamadaFila);
-                        Monitor.PulseAll(filaChamadas);
-                    }
-                }
+                // Taken out before the digits are sent, so CreateNewDial stops waiting early and
+                // the other handler cannot match the same call.
+                Chamada chamadaFila = Chamada.Retirar(filaChamadas, w => e.Channel.Contains(w.Destino) && w.Origem == e.Exten);
                 if (chamadaFila != null)
                 {
                     try
@@ -167,16 +158,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 string ramalChamadaFila = e.Destination.Split(new char[] { '-' }).FirstOrDefault().Split(new char[] { '/' }).LastOrDefault();
 
                 // Destino is stored as "SIP/x" and Origem as the bare extension.
-                Chamada chamadaFila;
-                lock (filaChamadas)
-                {
-                    chamadaFila = filaChamadas.Where(w => w.Destino == "SIP/" + e.CallerIdNum && w.Origem == ramalChamadaFila).LastOrDefault();
-                    if (chamadaFila != null)
-                    {
-                        filaChamadas.Remove(chamadaFila);
-                        Monitor.PulseAll(filaChamadas);
-                    }
-                }
+                Chamada chamadaFila = Chamada.Retirar(filaChamadas, w => w.Destino == "SIP/" + e.CallerIdNum && w.Origem == ramalChamadaFila);
                 if (chamadaFila != null)
                 {
                     try
@@ -255,18 +237,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                                 Origem = originateAction.Exten,
                                 Ramal = pDestino.Split(new char[] { '#' }).LastOrDefault()
                             };
-                            var limite = DateTime.Now.AddSeconds(10);
-                            lock (filaChamadas)
-                            {
-                                filaChamadas.Add(chamada);
-                                // Blocks up to 10 s for a handler to match this call; the call counts
-                                // as placed either way. On timeout it is removed so it cannot match a
-                                // later call.
-                                int restante;
-                                while (filaChamadas.Contains(chamada) && (restante = (int)(limite - DateTime.Now).TotalMilliseconds) > 0)
-                                    Monitor.Wait(filaChamadas, restante);
-                                filaChamadas.Remove(chamada);
-                            }
+                            // Blocks up to 10 s for a handler to match this call; the call counts
+                            // as placed either way.
+                            Chamada.Aguardar(filaChamadas, chamada, TimeSpan.FromSeconds(10));
                         }
                         return true;
                     }
