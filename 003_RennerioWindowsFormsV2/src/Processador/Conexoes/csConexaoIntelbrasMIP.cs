@@ -31,6 +31,11 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
         public DateTime DataHoraMinima = new DateTime(1800, 1, 1, 0, 0, 0);
         public void Dispose()
         {
+            if (_networkStream != null)
+                _networkStream.Close();
+            if (_tcpClient != null)
+                _tcpClient.Close();
+            manualReset.Close();
         }
 
         public csConexaoIntelbrasMIP()
@@ -73,7 +78,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             try
             {
                 Ping ping = new Ping();
-                PingReply PingReply = ping.Send(MIP.Host, Convert.ToInt32(MIP.Porta));
+                PingReply PingReply = ping.Send(MIP.Host);
                 if (PingReply != null && PingReply.Status == System.Net.NetworkInformation.IPStatus.Success)
                 {
                     _tcpClient = new TcpClient(PingReply.Address.AddressFamily);
@@ -99,6 +104,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             }
             catch (Exception ex)
             {
+                Console.WriteLine(ex.Message);
             }
         }
 
@@ -130,6 +136,18 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 {
                     byte[] buffer = pResult.AsyncState as byte[];
                     int n = _networkStream.EndRead(pResult);
+                    if (n == 0)
+                    {
+                        _tcpClient.Close();
+                        if (Origem == null)
+                            IniciarConexao();
+                        return;
+                    }
+                    if (n < 24)
+                    {
+                        _networkStream.BeginRead(buffer, 0, buffer.Length, RecebeResposta, buffer);
+                        return;
+                    }
                     byte[] dados = new byte[n];
 
 
@@ -192,12 +210,12 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                         byte e = dados[57];
                         string switchEvent = SwitchCaseEvento(e);
 
-                        if (switchEvent.Contains("EVENTO"))
+                        if (switchEvent.Contains("EVENTO") || switchEvent == "E130" || switchEvent == "E133" || switchEvent == "U134" || switchEvent == "QL10")
                         {
                             byte[] dadoslimpos = ExtrairPacoteDados(dados);
                             EventoMIP evento = ExtrairPropriedadeEvento(dadoslimpos);
 
-                            if (evento.TipoEvento == "E130" || evento.TipoEvento == "U134" || evento.TipoEvento == "E133" || evento.TipoEvento == "QL10")
+                            if (evento != null && (evento.TipoEvento == "E130" || evento.TipoEvento == "U134" || evento.TipoEvento == "E133" || evento.TipoEvento == "QL10"))
                             {
                                 PRT_EventoDTO eventoDTO = new PRT_EventoDTO();
                                 eventoDTO.Bloqueado = false;
@@ -224,7 +242,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                                 _negocios.GravarEventoDTO(eventoDTO);
                             }
 
-                            if (evento.TipoEvento.Contains("ACESSO"))
+                            if (evento != null && evento.TipoEvento.Contains("ACESSO"))
                             {
                                 PRO_PassagemDTO passagemDTO = new PRO_PassagemDTO();
 
@@ -261,6 +279,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             }
             catch (Exception ex)
             {
+                if (_tcpClient != null)
+                    _tcpClient.Close();
                 IniciarConexao();
             }
         }
@@ -452,7 +472,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 var bytesApartamento = dadosList.GetRange(61, 5).ToArray();
                 string dirtyStringApartamento = Encoding.ASCII.GetString(bytesApartamento);
                 int nullTerminatorPosition = dirtyStringApartamento.IndexOf('\0');
-                string cleanStringApartamento = dirtyStringApartamento.Substring(0, nullTerminatorPosition);
+                string cleanStringApartamento = nullTerminatorPosition < 0 ? dirtyStringApartamento : dirtyStringApartamento.Substring(0, nullTerminatorPosition);
 
                 eventoMIPDTO.Apartamento = cleanStringApartamento;
                 byte value = dadosList[25];
