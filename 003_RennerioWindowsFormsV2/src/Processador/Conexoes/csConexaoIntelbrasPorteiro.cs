@@ -23,10 +23,11 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
         public void IniciarConexao()
         {
+            UdpClient client = null;
             try
             {
                 // Create a new UDP client object and bind it to the local endpoint
-                UdpClient client = new UdpClient();
+                client = new UdpClient();
                 
                 
                 client.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
@@ -46,10 +47,16 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                         // Get the received data
                         endpoint = new IPEndPoint(0, 0);
-                        byte[] message = client.EndReceive(result, ref endpoint);
-
-                        // Start listening again
-                        result = client.BeginReceive(null, null);
+                        byte[] message;
+                        try
+                        {
+                            message = client.EndReceive(result, ref endpoint);
+                        }
+                        finally
+                        {
+                            // Start listening again
+                            result = client.BeginReceive(null, null);
+                        }
 
                         // Convert the received data to a string and print it
                         string logData = System.Text.Encoding.ASCII.GetString(message);
@@ -70,8 +77,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
 
                     }
-                    catch
+                    catch (Exception exRecebimento)
                     {
+                        Debug.Print(exRecebimento.Message);
                     }
                 }
                 client.Close();
@@ -80,6 +88,11 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             catch (Exception ex)
             {
                 Debug.Print(ex.Message);
+            }
+            finally
+            {
+                if (client != null)
+                    client.Close();
             }
 
         }
