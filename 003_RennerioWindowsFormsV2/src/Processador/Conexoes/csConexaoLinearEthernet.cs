@@ -187,6 +187,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                             _tcpClient.Client.SendTimeout = 15000;
                             _tcpClient.Client.Send(Command);
+
+                            nCont = 0;
                         }
                         else
                         {
@@ -199,9 +201,14 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     {
                         nContDesconectado++;
 
+                        nCont = 120;
+
                         // A new TcpClient is made for every attempt, because a socket that failed
                         // to connect cannot be reused. The client is passed as state so the
                         // callback works on the one it belongs to.
+                        if (_tcpClient != null)
+                            _tcpClient.Close();
+
                         _tcpClient = new TcpClient();
 
                         _tcpClient.SendTimeout = (int)TimeSpan.FromSeconds(15).TotalMilliseconds;
@@ -238,6 +245,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 // already hold a newer attempt.
                 TcpClient tcpClient = (TcpClient)pResult.AsyncState;
 
+                tcpClient.EndConnect(pResult);
+
                 if (tcpClient != null && tcpClient.Connected)
                 {
                     // Gets network streaming
@@ -271,6 +280,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                     // Get the size of the read message from network buffer
                     int size = _networkStream.EndRead(pResult);
+
+                    if (size == 0)
+                        return;
 
                     // Converts the read message to bytes
                     byte[] newBuffer = new byte[size];
