@@ -34,6 +34,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
         private PRO_PlacaDTO _ethernet;
         private NetworkStream _networkStream;
         private bool primeiroFeedBack = true;
+        private byte[] _pendente = new byte[0];
 
         public csConexaoLinearEthernet2()
         {
@@ -71,11 +72,11 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                         SendTimeout = 10000,
                         ExclusiveAddressUse = true
                     };
-                    TCPConexao.BeginConnect(ip_host, Convert.ToInt32(PlacaEthernet.PortaTCPDois), new AsyncCallback(BeginConnect), TCPConexao);
+                    TCPConexao.BeginConnect(ip_host, Convert.ToInt32(PlacaEthernet.PortaTCPDois), new AsyncCallback(BeginConnect), TCPConexao).AsyncWaitHandle.WaitOne(10000);
                 }
 
-                // BeginConnect returns at once. The fixed 550 ms wait is all the time the connect
-                // gets before Connected is read.
+                // The connect is awaited above for up to 10 s, until it completes or fails. The
+                // fixed 550 ms wait follows before Connected is read.
                 Thread.Sleep(550);
 
                 // When the host has no IPv4 address, TCPConexao may still be null here. The
@@ -161,6 +162,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                     if (ip_host != null)
                     {
+                        TCPConexao?.Close();
                         TCPConexao = new TcpClient(ip_host.AddressFamily)
                         {
                             ReceiveTimeout = 10000,
@@ -193,6 +195,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 if (TCPConexao.Connected)
                 {
                     _networkStream = TCPConexao.GetStream();
+                    _pendente = new byte[0];
                     byte[] buffer = new byte[TCPConexao.ReceiveBufferSize];
 
                     _networkStream.BeginRead(buffer, 0, buffer.Length, new AsyncCallback(BeginRead), buffer);
@@ -212,13 +215,21 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 if (TCPConexao.Connected && _networkStream != null)
                 {
                     byte[] buffer = (byte[])pResult.AsyncState;
-                    // EndRead returns 0 when the peer closes the connection. The copy is then
-                    // empty, no frame is found, and another read is posted.
+                    // EndRead returns 0 when the peer closes the connection. The client is then
+                    // closed and no further read is posted.
                     int bytesRead = _networkStream.EndRead(pResult);
-                    byte[] newBuf = new byte[bytesRead];
+                    if (bytesRead == 0)
+                    {
+                        TCPConexao.Client.Shutdown(SocketShutdown.Both);
+                        TCPConexao.Close();
+                        return;
+                    }
+                    byte[] newBuf = new byte[_pendente.Length + bytesRead];
+                    Array.Copy(_pendente, newBuf, _pendente.Length);
 
                     for (int i = 0; i < bytesRead; i++)
-                        newBuf[i] = buffer[i];
+                        newBuf[_pendente.Length + i] = buffer[i];
+                    _pendente = new byte[0];
 
                     try
                     {
@@ -227,8 +238,15 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                         // length, the payload, then trailer bytes up to a total of length + 8.
                         // Example: bytes 0x00 0x12 give tcpLength 18 and a frame of 26 bytes.
                         for (int i = 0, len = newBuf.Length; i < len; i++)
-                            if (newBuf[i] == (byte)'S' && newBuf[i + 1] == (byte)'T' && newBuf[i + 2] == (byte)'X')
+                            if (newBuf[i] == (byte)'S' && (i + 1 >= len || newBuf[i + 1] == (byte)'T') && (i + 2 >= len || newBuf[i + 2] == (byte)'X'))
                             {
+                                // A header or frame that runs past the end of this chunk is kept
+                                // and completed by the next read.
+                                if (i + 5 > len || i + (newBuf[i + 3] << 8) + newBuf[i + 4] + 8 > len)
+                                {
+                                    _pendente = newBuf.Skip(i).ToArray();
+                                    break;
+                                }
                                 tcpLength = (newBuf[i + 3] << 8) + newBuf[i + 4];
                                 if (LinearControladoraEthernet.VerificaCheckSum(newBuf, i + 5, tcpLength))
                                 {
@@ -840,6 +858,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
         public bool EnviaRotas(List<PRO_RotaUniversalDTO> pRotas, List<PRO_AssociaRotaEquipamentoDTO> pEquipamentoAssociados)
         {
+            bool enviado = true;
             try
             {
                 PRO_AssociaRotaEquipamentoDTO associacao = null;
@@ -896,7 +915,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                         }
                     }
 
-                    EnviarDadosPlaca(_sdk.EditarHabilitacaoLeitoras(numRota, leitoraRota));
+                    enviado &= EnviarDadosPlaca(_sdk.EditarHabilitacaoLeitoras(numRota, leitoraRota));
 
                     //Grupo de Leitoras
                     if (eqAssociados != null && eqAssociados.Count > 0)
@@ -905,7 +924,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                         {
                             // Endereco must parse as an integer from 1 to 256, or Convert.ToByte
                             // throws and the catch stops sending all remaining routes.
-                            EnviarDadosPlaca(
+                            enviado &= EnviarDadosPlaca(
                                 _sdk.EditarGrupoLeitoras(numRota, Convert.ToByte(Convert.ToInt32(eqAssociado.Endereco) - 1),
                                 Convert.ToByte(numRota), Convert.ToByte(numRota), Convert.ToByte(numRota), Convert.ToByte(numRota)));
                         }
@@ -914,7 +933,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                     // Convert.ToByte throws when numRota + 64 is above 255, that is, for route
                     // numbers above 192.
-                    EnviarDadosPlaca(
+                    enviado &= EnviarDadosPlaca(
                     _sdk.EditarJornada(
                         Convert.ToByte(numRota),
                         Convert.ToByte(item.Segunda == true ? numRota : 120),
@@ -957,7 +976,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     turno[14] = Convert.ToByte(item.HoraFinal.Hour);
                     turno[15] = Convert.ToByte(item.HoraFinal.Minute);
 
-                    EnviarDadosPlaca(_sdk.EditarTurnos2(numRota, turno, cTurno));
+                    enviado &= EnviarDadosPlaca(_sdk.EditarTurnos2(numRota, turno, cTurno));
 
                     turno = new byte[16];
                     turno[0] = Convert.ToByte(item.HoraInicioFimS.Hour);
@@ -980,7 +999,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     // numRota + 64 equals 120 only for route 57, whose weekend slot would collide
                     // with the "no access" marker, so its weekend turns are not sent.
                     if ((numRota + 64) != 120)
-                        EnviarDadosPlaca(_sdk.EditarTurnos2((numRota + 64), turno, cTurno));
+                        enviado &= EnviarDadosPlaca(_sdk.EditarTurnos2((numRota + 64), turno, cTurno));
                 }
             }
             catch (Exception e)
@@ -989,7 +1008,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 return false;
             }
 
-            return true;
+            return enviado;
         }
 
         private bool EnviarDadosPlaca(byte[] pBuffer)
@@ -1052,6 +1071,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
         public bool EnviaUsuarioDispositivo(PRT_VeiculoDTO pVeiculo, List<PRT_DispositivoDTO> pDispositivos, int pNumeroRota, bool pExclusao = false)
         {
+            bool enviado = true;
             foreach (var item in pDispositivos)
             {
                 try
@@ -1065,15 +1085,17 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     }
                     else
                     {
+                        enviado = false;
                     }
                 }
                 catch (Exception e)
                 {
                     Debug.Print(e.Message);
+                    enviado = false;
                 }
             }
 
-            return true;
+            return enviado;
         }
 
         public byte[] ConverteDispositivoParaPlaca(PRT_DispositivoDTO pDispositivo, bool pExcluir, DateTime pDataValidadeInicial, DateTime pDataValidadeFinal, int pNumeroRota = 1)
@@ -1226,10 +1248,15 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
         public void Dispose()
         {
-            // This throws when no connection was ever created or the socket is already closed,
-            // because nothing guards it.
-            TCPConexao.Client.Shutdown(SocketShutdown.Both);
-            TCPConexao.Client.Disconnect(false);
+            TimerConexao?.Dispose();
+            if (TCPConexao == null)
+                return;
+            if (TCPConexao.Client != null && TCPConexao.Connected)
+            {
+                TCPConexao.Client.Shutdown(SocketShutdown.Both);
+                TCPConexao.Client.Disconnect(false);
+            }
+            TCPConexao.Close();
         }
 
         ManualResetEvent mr = new ManualResetEvent(false);
