@@ -1045,10 +1045,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     case "CARTÃO - TAG":
                         tipo = 3;
                         // For a tag the facility and code are converted back to hex and joined,
-                        // e.g. 10 and 256 give "0A" + "100" = "A100". The code is padded only to
-                        // two digits, so a code below 0x100 ends up merged with the facility.
+                        // e.g. 10 and 256 give "0A" + "0100" = "0A0100".
                         codigostr = Convert.ToInt64(pDispositivo.Facility).ToString("X").PadLeft(2, '0');
-                        codigostr += Convert.ToInt64(pDispositivo.Code).ToString("X").PadLeft(2, '0');
+                        codigostr += Convert.ToInt64(pDispositivo.Code).ToString("X").PadLeft(4, '0');
                         break;
                     case "CONTROLE REMOTO":
                         tipo = 1;

@@ -50,16 +50,44 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             _tcpListener = new TcpListener(IPAddress.Any, port);
             _tcpListener.Start();
             Console.WriteLine($"Servidor TCP iniciado na porta {port}");
-            while (true)
+            try
             {
-                TcpClient client = await _tcpListener.AcceptTcpClientAsync();
-                _clients.Add(client);
-                Console.WriteLine("Cliente conectado!");
-                _ = HandleClientAsync(client);
+                while (true)
+                {
+                    TcpClient client = await _tcpListener.AcceptTcpClientAsync();
+                    _clients.Add(client);
+                    Console.WriteLine("Cliente conectado!");
+                    _ = HandleClientAsync(client);
+                }
+            }
+            catch (ObjectDisposedException)
+            {
+            }
+            catch (SocketException)
+            {
+            }
+        }
+        private static int TamanhoFrame(byte comando)
+        {
+            switch (comando)
+            {
+                case 0x04: return 20;
+                case 0x07: return 5;
+                case 0x0B: return 3;
+                case 0x0C: return 9;
+                case 0x1D: return 4;
+                case 0x2A: return 11;
+                case 0x2E: return 10;
+                case 0x3B: return 6;
+                case 0x43: return 5;
+                case 0x46: return 42;
+                case 0x4A: return 4;
+                default: return 0;
             }
         }
         private async Task HandleClientAsync(TcpClient client)
         {
+            EventoModuloConectado eventoConectado = null;
             using (client)
             {
                 NetworkStream stream = client.GetStream();
@@ -67,6 +95,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 try
                 {
                     PRO_ModuloGuaritaDTO moduloGuaritaDTO = null;
+                    List<byte> pendente = new List<byte>();
                     int bytesRead;
                     while ((bytesRead = await stream.ReadAsync(buffer, 0, buffer.Length)) != 0)
                     {
@@ -84,22 +113,46 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                             EventoModuloConectado eventoModulo = new EventoModuloConectado(client.Client.RemoteEndPoint, sb[1]);
                             eventoModulo.modulo = _negocios.retornaModuloPeloMac(eventoModulo.mac);
                             moduloGuaritaDTO = eventoModulo.modulo;
+                            if (eventoConectado != null)
+                                listaConectados.Remove(eventoConectado);
+                            eventoConectado = eventoModulo;
                             eventLog.WriteEntry("Modulo conectado: " + (eventoModulo?.modulo == null ? "Não identificado" : eventoModulo.modulo.CodigoCliente + " " + eventoModulo.modulo.Descricao) + " - mac " + eventoModulo.mac + " - endpoint " + eventoModulo.endPoint.ToString(), EventLogEntryType.SuccessAudit);
                             listaConectados.Add(eventoModulo);
                         }
                         else
                         {
                             if (moduloGuaritaDTO != null)
-                                MensagemRecebida(bytesRead, buffer, moduloGuaritaDTO);
+                            {
+                                pendente.AddRange(buffer.Take(bytesRead));
+                                while (pendente.Count >= 2)
+                                {
+                                    int tamFrame = TamanhoFrame(pendente[1]);
+                                    if (tamFrame == 0)
+                                    {
+                                        MensagemRecebida(pendente.Count, pendente.ToArray(), moduloGuaritaDTO);
+                                        pendente.Clear();
+                                    }
+                                    else if (pendente.Count >= tamFrame)
+                                    {
+                                        MensagemRecebida(tamFrame, pendente.Take(tamFrame).ToArray(), moduloGuaritaDTO);
+                                        pendente.RemoveRange(0, tamFrame);
+                                    }
+                                    else
+                                        break;
+                                }
+                            }
                         }
                     }
                 }
                 catch (Exception ex)
                 {
                     Console.WriteLine($"Erro: {ex.Message}");
+                    eventLog.WriteEntry("Erro no processamento da mensagem: " + ex.ToString(), EventLogEntryType.Error);
                 }
                 finally
                 {
+                    if (eventoConectado != null)
+                        listaConectados.Remove(eventoConectado);
                     _clients.Remove(client);
                     Console.WriteLine("Cliente desconectado.");
                 }
@@ -107,6 +160,10 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
         }
         public void Dispose()
         {
+            _tcpListener?.Stop();
+            foreach (TcpClient c in _clients.ToList())
+                c.Close();
+            _clients.Clear();
         }
         public void MensagemRecebida(int tam, byte[] frameHex, PRO_ModuloGuaritaDTO moduloGuaritaDTO)
         {
@@ -655,7 +712,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     case "CARTÃO - TAG":
                         tipoTag = 0x03;
                         codigo = Convert.ToInt64(pDispositivo.Facility).ToString("X").PadLeft(2, '0');
-                        codigo += Convert.ToInt64(pDispositivo.Code).ToString("X").PadLeft(2, '0');
+                        codigo += Convert.ToInt64(pDispositivo.Code).ToString("X").PadLeft(4, '0');
                         break;
                     case "CONTROLE REMOTO":
                         tipoTag = 0x01;
