@@ -67,11 +67,14 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                         // Tokens have the form "KEY:value", and only the part after the last ':'
                         // is compared.
-                        Chamada incluido = filaChamadas.Where(w => w.Origem == calling.Split(new char[] { ':' }).LastOrDefault() && w.Destino == called.Split(new char[] { ':' }).LastOrDefault()).FirstOrDefault();
-                        if (incluido != null)
+                        lock (filaChamadas)
                         {
-                            mre.Set();
-                            filaChamadas.Remove(incluido);
+                            Chamada incluido = filaChamadas.Where(w => w.Origem == calling.Split(new char[] { ':' }).LastOrDefault() && w.Destino == called.Split(new char[] { ':' }).LastOrDefault()).FirstOrDefault();
+                            if (incluido != null)
+                            {
+                                mre.Set();
+                                filaChamadas.Remove(incluido);
+                            }
                         }
                     }
                     catch (Exception ex)
@@ -96,7 +99,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 string message = $"DIAL DEV:{pNumeroOrigem} TO:{(tronco ? pNumeroDestino.Split(new char[] { '#' }).FirstOrDefault() : pNumeroDestino)}\r\n\r\n";
                 //adicionar um monitor para quando for ramal tronco
 
-                if (tronco) filaChamadas.Add(new Chamada { 
+                if (tronco) lock (filaChamadas) filaChamadas.Add(new Chamada { 
                     Origem = pNumeroOrigem, 
                     Destino = pNumeroDestino.Split(new char[] { '#' }).FirstOrDefault(),
                     Ramal = pNumeroDestino.Split(new char[] { '#' }).LastOrDefault()
@@ -113,6 +116,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
         public void Dispose()
         {
+            wss?.Close();
         }
     }
 
