@@ -35,8 +35,15 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                         endpoint = new IPEndPoint(0, 0);
 
-                        byte[] receiveBytes = udp.EndReceive(result, ref endpoint);
-                        result = udp.BeginReceive(null, 0);
+                        byte[] receiveBytes;
+                        try
+                        {
+                            receiveBytes = udp.EndReceive(result, ref endpoint);
+                        }
+                        finally
+                        {
+                            result = udp.BeginReceive(null, 0);
+                        }
                         string returnData = Encoding.ASCII.GetString(receiveBytes);
 
                         if (returnData != null && returnData.Contains("<8>door1:") && returnData.Contains("Success"))
@@ -60,7 +67,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
