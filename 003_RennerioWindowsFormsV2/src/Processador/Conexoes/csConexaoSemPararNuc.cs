@@ -121,6 +121,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                 if (pDNS != null)
                 {
+                    TCPConexao?.Close();
                     TCPConexao = new TcpClient(pDNS.AddressFamily)
                     {
                         ReceiveTimeout = 10 * 1000,
@@ -174,9 +175,14 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     Byte[] p = pResult.AsyncState as Byte[];
                     Byte[] pTexto;
 
-                    // A zero-byte read means the peer closed; the empty frame then fails parsing
-                    // inside MensagemRecebida and the read is rearmed.
+                    // A zero-byte read means the peer closed; the client is closed so the next
+                    // tick reconnects, and the read is not rearmed.
                     int iLinha = _networkStream.EndRead(pResult);
+                    if (iLinha == 0)
+                    {
+                        TCPConexao.Close();
+                        return;
+                    }
                     pTexto = new Byte[iLinha];
                     for (int i = 0; i < iLinha; i++)
                         pTexto[i] = p[i];
@@ -292,8 +298,17 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
         /// </summary>
         public void Dispose()
         {
-            TCPConexao.Client.Shutdown(SocketShutdown.Both);
-            TCPConexao.Client.Disconnect(false);
+            TimerConexao?.Dispose();
+            try
+            {
+                TCPConexao.Client.Shutdown(SocketShutdown.Both);
+                TCPConexao.Client.Disconnect(false);
+            }
+            finally
+            {
+                _networkStream?.Dispose();
+                TCPConexao?.Close();
+            }
         }
     }
 }
