@@ -43,9 +43,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 infoRecebimento = "50" + SerialDTO.Receptora + SerialDTO.LinhaGrupo;
                 // Any value other than "1" gives two stop bits.
                 stopBits = (StopBits)(SerialDTO.BitsParadas == "1" ? 1 : 2);
-                // Order matters: "NENHUM" is tested first, then "PAR" maps to Even and anything
-                // else to Odd.
-                paridade = (Parity)(SerialDTO.Paridade.Contains("NENHUM") ? 0 : (SerialDTO.Paridade.Contains("PAR") ? 2 : 1));
+                // Order matters: "NENHUM" is tested first, then "MPAR" maps to Odd, "PAR" to Even
+                // and anything else to Odd.
+                paridade = (Parity)(SerialDTO.Paridade.Contains("NENHUM") ? 0 : (SerialDTO.Paridade.Contains("MPAR") ? 1 : (SerialDTO.Paridade.Contains("PAR") ? 2 : 1)));
 
                 // The ACK setting is a decimal byte value, sent back after every read.
                 ackResposta = new byte[] { Convert.ToByte(Convert.ToInt32(SerialDTO.ACK)) };
@@ -69,7 +69,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
         /// <summary>
         /// Positions after the prefix: client code 2..5, Contact ID 6..9, partition 10..11, zone
-        /// 12..14; a message shorter than 15 characters throws out of the handler.
+        /// 12..14; a message shorter than 15 characters is skipped.
         /// </summary>
         private void FrmConexaoSerial_onRecepcaoEvento(object sender, EventArgs e)
         {
@@ -82,7 +82,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 if (this.onRecebeEmTela != null)
                     this.onRecebeEmTela((SerialDTO.Descricao + " - " + pMensagemReceptora), null);
 
-                if (pMensagemReceptora.Length > 0)
+                if (pMensagemReceptora.Length >= 15)
                 {
 
                     string pCodCli = pMensagemReceptora.Substring(2, 4);

@@ -38,7 +38,7 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
             {
                 this.infoRecebimento = "50" + SerialDTO.Receptora + SerialDTO.LinhaGrupo;
                 this.stopBits = (StopBits)(SerialDTO.BitsParadas == "1" ? 1 : 2);
-                this.paridade = (Parity)(SerialDTO.Paridade.Contains("NENHUM") ? 0 : (SerialDTO.Paridade.Contains("PAR") ? 2 : 1));
+                this.paridade = (Parity)(SerialDTO.Paridade.Contains("NENHUM") ? 0 : (SerialDTO.Paridade.Contains("MPAR") ? 1 : (SerialDTO.Paridade.Contains("PAR") ? 2 : 1)));
                 this.ackResposta = new byte[] { Convert.ToByte(Convert.ToInt32(SerialDTO.ACK)) };
                 this.onRecepcaoEvento += FrmConexaoSerial_onRecepcaoEvento;
                 this.serial = new SerialPort(SerialDTO.Com, Convert.ToInt32(SerialDTO.TaxaTransmissao), paridade, Convert.ToInt32(SerialDTO.BitsDados), stopBits);
@@ -64,7 +64,7 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                 string recebimento = tmpRecebimento.Trim();
                 if (this.onRecebeEmTela != null)
                     this.onRecebeEmTela(this.SerialDTO.Descricao + " - " + recebimento, null);
-                if (recebimento.Length > 0)
+                if (recebimento.Length >= 15)
                 {
                     var codigoCliente = recebimento.Substring(2, 4);
                     var contactID = recebimento.Substring(6, 4);
