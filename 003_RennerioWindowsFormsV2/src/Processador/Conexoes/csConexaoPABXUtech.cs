@@ -38,17 +38,13 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
         private void Wss_OnOpen(object sender, EventArgs e)
         {
-            // OnMessage is also attached in the constructor, so each message runs the handler
-            // twice; the duplicate check against data makes the second run do nothing.
-            WebSocket w = (WebSocket)sender; w.OnMessage += Wss_OnMessage;
+            WebSocket w = (WebSocket)sender;
 
             w.Send(Encoding.ASCII.GetBytes($"LOGIN USER:{this._negocios.Parametro.UtechIntegUsuario} PASSWORD:{this._negocios.Parametro.UtechIntegSenha}\r\n\r\n"));
         }
 
         private void Wss_OnMessage(object sender, MessageEventArgs e)
         {
-            // A message identical to the previous one is ignored.
-            if (e.Data != data)
             {
                 WebSocket socket = (WebSocket)sender;
                 if (e.Data.Contains("STATUS")) socket.Send(Encoding.ASCII.GetBytes("STATUS\r\n\r\n"));

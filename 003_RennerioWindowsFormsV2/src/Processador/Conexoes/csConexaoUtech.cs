@@ -31,9 +31,6 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
         private void Wss_OnOpen(object sender, EventArgs e)
         {
             var pWSS = (WebSocket)sender;
-            // This adds a second OnMessage handler on top of the one from the constructor, so each
-            // message reaches Wss_OnMessage twice; the duplicate check there drops the repeat.
-            pWSS.OnMessage += Wss_OnMessage;
             pWSS.Send(Encoding.ASCII.GetBytes($"LOGIN USER:{_negocios.Parametro.UtechIntegUsuario} PASSWORD:{_negocios.Parametro.UtechIntegSenha}\r\n\r\n"));
 
         }
@@ -46,8 +43,6 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
         private void Wss_OnMessage(object sender, MessageEventArgs e)
         {
 
-            // Skips a message identical to the previous one, which absorbs the double delivery.
-            if (e.Data != data)
             {
                 var pSender = (WebSocket)sender;
                 if (e.Data.Contains("STATUS"))
@@ -64,13 +59,16 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                         string pCalling = ms.Where(w => w.Contains("CALLING")).FirstOrDefault();
                         string pCalled = ms.Where(w => w.Contains("CALLED")).FirstOrDefault().Replace("\r\n\r\n", "");
 
-                        var pChamada = filaChamadas.Where(w => w.Origem == pCalling.Split(':').LastOrDefault() && w.Destino == pCalled.Split(':').LastOrDefault()).FirstOrDefault();
-
-                        if (pChamada != null)
+                        lock (filaChamadas)
                         {
-                            // mre is static, so all instances share one signal.
-                            mre.Set();
-                            filaChamadas.Remove(pChamada);                            
+                            var pChamada = filaChamadas.Where(w => w.Origem == pCalling.Split(':').LastOrDefault() && w.Destino == pCalled.Split(':').LastOrDefault()).FirstOrDefault();
+
+                            if (pChamada != null)
+                            {
+                                // mre is static, so all instances share one signal.
+                                mre.Set();
+                                filaChamadas.Remove(pChamada);
+                            }
                         }
                     }
                     catch (Exception ex)
@@ -96,7 +94,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 var msAux = "DIAL DEV:" + pNumeroOrigem + " TO:" + (pTransferencia ? pNumeroDestino.Split('#').FirstOrDefault() : pNumeroDestino) + "\r\n\r\n";
                 if (pTransferencia)
                 {
-                    filaChamadas.Add(new Chamada { Origem = pNumeroOrigem, Destino = pNumeroDestino.Split('#').FirstOrDefault(), Ramal = pNumeroDestino.Split('#').LastOrDefault() });
+                    lock (filaChamadas)
+                        filaChamadas.Add(new Chamada { Origem = pNumeroOrigem, Destino = pNumeroDestino.Split('#').FirstOrDefault(), Ramal = pNumeroDestino.Split('#').LastOrDefault() });
                 }
                 wss.Send(Encoding.ASCII.GetBytes(msAux));                
             }
@@ -108,6 +107,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
         public void Dispose()
         {
+            wss.OnOpen -= Wss_OnOpen;
+            wss.OnMessage -= Wss_OnMessage;
+            wss.Close();
         }
     }
 }
