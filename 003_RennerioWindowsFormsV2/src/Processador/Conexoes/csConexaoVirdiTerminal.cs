@@ -112,6 +112,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
         public byte[] fingerAB = null;
         public byte[] fingerA = null;
+        private readonly object capturaLock = new object();
         #endregion
 
         #region Metodos SOCKET
@@ -147,7 +148,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             try
             {
                 s = serverSocket.EndAccept(result);
-                s.BeginReceive(buffer, 0, buffer.Length, SocketFlags.Partial, new AsyncCallback(ReceiveCallback), s);
+                byte[] bufferCliente = new byte[buffer.Length];
+                s.BeginReceive(bufferCliente, 0, bufferCliente.Length, SocketFlags.Partial, new AsyncCallback(ReceiveCallback), Tuple.Create(s, bufferCliente));
 
                 serverSocket.BeginAccept(new AsyncCallback(AcceptCallback), null);
             }
@@ -162,7 +164,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             Socket s = null;
             try
             {
-                s = (Socket)result.AsyncState;
+                Tuple<Socket, byte[]> estado = (Tuple<Socket, byte[]>)result.AsyncState;
+                s = estado.Item1;
+                byte[] bufferCliente = estado.Item2;
 
                 if (s.Connected == true)
                 {
@@ -170,7 +174,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     if (read > 0)
                     {
                         byte[] reciveBuffer = new byte[read];
-                        System.Buffer.BlockCopy(buffer, 0, reciveBuffer, 0, reciveBuffer.Length);
+                        System.Buffer.BlockCopy(bufferCliente, 0, reciveBuffer, 0, reciveBuffer.Length);
 
                         try
                         {
@@ -183,13 +187,21 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                                         Thread th = new Thread(t =>
                                         {
-                                            ComecarLeitura(s, Convert.ToInt32(comando.Parametro));
+                                            try
+                                            {
+                                                ComecarLeitura(s, Convert.ToInt32(comando.Parametro));
+                                            }
+                                            catch (Exception ex) { Console.WriteLine(ex.Message); }
                                         });
                                         th.Start();
                                         break;
 
                                     case "StatusColeta":
-                                        SessaoColeta rColeta = SessoesColeta.Where(w => w.Session == comando.Parametro).FirstOrDefault();
+                                        SessaoColeta rColeta = null;
+                                        lock (SessoesColeta)
+                                        {
+                                            rColeta = SessoesColeta.Where(w => w.Session == comando.Parametro).FirstOrDefault();
+                                        }
                                         if (rColeta != null)
                                         {
                                             string rRetorna = JsonConvert.SerializeObject(rColeta);
@@ -208,7 +220,11 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                                     case "AdicionarUsuario":
                                         Thread thAdd = new Thread(t =>
                                         {
-                                            AdicionarUsuarioTerminal(JsonConvert.DeserializeObject<PRT_BiometriaDTO>(comando.ParametroAuxiliar), Convert.ToInt32(comando.Parametro));
+                                            try
+                                            {
+                                                AdicionarUsuarioTerminal(JsonConvert.DeserializeObject<PRT_BiometriaDTO>(comando.ParametroAuxiliar), Convert.ToInt32(comando.Parametro));
+                                            }
+                                            catch (Exception ex) { Console.WriteLine(ex.Message); }
                                         });
                                         thAdd.Start();
                                         break;
@@ -232,17 +248,22 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                             }
                         }
-                        catch (Exception)
-                        { }
+                        catch (Exception ex)
+                        { Console.WriteLine(ex.Message); }
 
                         // Start receiving data again
-                        s.BeginReceive(buffer, 0, buffer.Length, SocketFlags.Partial, new AsyncCallback(ReceiveCallback), s);
+                        s.BeginReceive(bufferCliente, 0, bufferCliente.Length, SocketFlags.Partial, new AsyncCallback(ReceiveCallback), result.AsyncState);
                     }
+                    else
+                        s.Close();
                 }
+                else
+                    s.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("receiveCallback is failed! " + ex.ToString());
+                if (s != null) s.Close();
             }
         }
 
@@ -260,11 +281,11 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 serveruserData.IsFace1toN = 0; // nao tem
                 serveruserData.AuthType = 5;
                 serveruserData.SetAuthType(Convert.ToInt32(false), Convert.ToInt32(true), Convert.ToInt32(true), Convert.ToInt32(false), Convert.ToInt32(true), Convert.ToInt32(true));
-                serveruserData.SetCardData(1, pBiometria.Identificacao.Substring(pBiometria.Identificacao.Length - 8, 8));
+                serveruserData.SetCardData(1, pBiometria.Identificacao.Length > 8 ? pBiometria.Identificacao.Substring(pBiometria.Identificacao.Length - 8, 8) : pBiometria.Identificacao);
                 serveruserData.AddFingerData(1, (int)nTemplateType400, pBiometria.SegundaBiometria, pBiometria.PrimeiraBiometria);
                 serveruserData.AddUserToTerminal(0, pTerminal, 1);
             }
-            catch { }
+            catch (Exception ex) { Debug.Print(ex.Message); }
         }
 
         private void ComecarLeitura(Socket pSocket, int pIDTerminal, int pTentativa = 1, SessaoColeta pSessao = null)
@@ -274,7 +295,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             {
                 if (pSessao == null)
                 {
-                    SessoesColeta.Add(sessao);
+                    lock (SessoesColeta) { SessoesColeta.Add(sessao); }
                     string bigRetorno = JsonConvert.SerializeObject(sessao);
                     pSocket.SendTo(Encoding.UTF8.GetBytes(bigRetorno), pSocket.RemoteEndPoint);
                 }
@@ -285,6 +306,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             {
                 sessao.Retorno = ex.Message;
             }
+            lock (capturaLock)
             try
             {
                 sessao.Retorno = "Lendo a 1º biometria!";
@@ -313,6 +335,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                 if (ucsAPI.ErrorCode != 0) { sessao.Retorno = "Ocorreu um erro na leitura!"; return; }
 
+                tentativa = 0;
                 while (fingerA == null)
                 {
                     Thread.Sleep(1000);
@@ -375,7 +398,12 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                     if (mre.WaitOne(TimeSpan.FromSeconds(10)))
                     {
-                        if (ucsAPI.ErrorCode != 0) return;
+                        if (ucsAPI.ErrorCode != 0)
+                        {
+                            terminal.StatusColeta = "NÃO COLETADO";
+                            _negocios.SalvarOuAtualizarTerminal(terminal);
+                            return;
+                        }
 
                         byte[] first = fingerA;
 
@@ -386,7 +414,12 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                         if (mre.WaitOne(TimeSpan.FromSeconds(10)))
                         {
-                            if (ucsAPI.ErrorCode != 0) return;
+                            if (ucsAPI.ErrorCode != 0)
+                            {
+                                terminal.StatusColeta = "NÃO COLETADO";
+                                _negocios.SalvarOuAtualizarTerminal(terminal);
+                                return;
+                            }
 
                             fpData.Import(idrTemplateInfo, 0, 1, 400, 400, fingerA, null);
                             string text1 = fpData.TextFIR;
@@ -700,11 +733,11 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     passagem.DescricaoEquipamento = cTerminal.Descricao;
                     passagem.Leitora = cTerminal.Descricao;
                     passagem.Saida = cTerminal.Descricao;
-                    passagem.Tipo = (passagem.Serial == null || passagem.Serial == "") ? "BIOMETRIA" : "CARTÃO (TAG)";
+                    passagem.CodigoPessoa = accessLogData.UserID > 0 ? accessLogData.UserID : 0;
                     passagem.Serial = accessLogData.RFID;
+                    passagem.Tipo = (passagem.Serial == null || passagem.Serial == "") ? "BIOMETRIA" : "CARTÃO (TAG)";
                     if (passagem.Serial == null || passagem.Serial == "")
                         passagem.Serial = passagem.CodigoPessoa.ToString();
-                    passagem.CodigoPessoa = accessLogData.UserID > 0 ? accessLogData.UserID : 0;
                     passagem.NomePessoa = pessoa.Nome;
                     passagem.CodigoImagem = pessoa.CodigoImagem;
                     passagem.Observacao = pessoa.Observacao;
