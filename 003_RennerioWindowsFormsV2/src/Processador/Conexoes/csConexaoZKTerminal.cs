@@ -265,7 +265,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                             {
                                 if (prx.Tipo.Contains("TAG"))
                                 {
-                                    string facCode = long.Parse(prx.Facility).ToString("X") + long.Parse(prx.Code).ToString("X");
+                                    string facCode = long.Parse(prx.Facility).ToString("X") + long.Parse(prx.Code).ToString("X4");
 
                                     Int64 xy = long.Parse(facCode.Trim(), System.Globalization.NumberStyles.HexNumber);
                                     _sdk.SetStrCardNumber(xy.ToString());
@@ -280,8 +280,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                         }// end foreach
                     }//end if
 
-                    _sdk.SetUserInfo(NumeroMaquina, pPessoa.CodigoPessoa, pPessoa.Nome, pPessoa.SenhaPadrao,
-                                                          pPessoa.Administrador == "S" ? 2 : 0, true);
+                    if (!_sdk.SetUserInfo(NumeroMaquina, pPessoa.CodigoPessoa, pPessoa.Nome, pPessoa.SenhaPadrao,
+                                                          pPessoa.Administrador == "S" ? 2 : 0, true))
+                        return false;
 
 
                 }
