@@ -144,8 +144,10 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                 StatusConexaoPlaca(false);
 
-                // This loop blocks the thread that runs Load until FecharConexao is set.
-                InicializaConexaoPlaca();
+                // The loop runs on its own thread until FecharConexao is set.
+                threadConexao = new Thread(InicializaConexaoPlaca);
+                threadConexao.IsBackground = true;
+                threadConexao.Start();
             }
             catch (Exception ex)
             {
@@ -163,6 +165,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             try
             {
                 FecharConexao = true;
+
+                _tcpClient?.Close();
 
                 StatusConexaoPlaca(false);
             }
@@ -204,6 +208,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                             _tcpClient.Client.SendTimeout = 15000;
                             _tcpClient.Client.Send(cmdDataHora);
+
+                            nContadorConexao = 0;
                         }
                         else
                             _tcpClient.Client.Send(_controladora.LerDataHora());
@@ -216,6 +222,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                         // A fresh TcpClient is built for each attempt; the connection finishes on
                         // a callback while this loop waits.
+                        _tcpClient?.Close();
                         _tcpClient = new TcpClient();
 
                         StatusConexaoPlaca(false);
@@ -289,6 +296,12 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     // EndRead must come before the next BeginRead on this stream.
                     int n = _networkStream.EndRead(pResult);
 
+                    if (n == 0)
+                    {
+                        _tcpClient.Close();
+                        return;
+                    }
+
                     byte[] buffer = new byte[n];
 
                     for (int i = 0; i < n; i++)
@@ -319,7 +332,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 {
                     // A frame starts with a fixed three-byte marker, followed by a two-byte
                     // big-endian payload length.
-                    if (pBuffer[i] == 0x53 && pBuffer[i + 1] == 0x54 && pBuffer[i + 2] == 0x58)
+                    if (i + 4 < n && pBuffer[i] == 0x53 && pBuffer[i + 1] == 0x54 && pBuffer[i + 2] == 0x58)
                     {
                         // High byte first: length bytes 0x01 and 0x2C give (1 << 8) + 44 = 300
                         // payload bytes.
@@ -327,7 +340,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                         // Only frames whose checksum over the payload matches are dispatched; a
                         // failed check moves on by one byte and keeps looking for the next marker.
-                        if (ControladoraLinear.VerificaCheckSum(pBuffer, i + 5, nTamanhoMsgTCP))
+                        if (i + nTamanhoMsgTCP + 8 <= n && ControladoraLinear.VerificaCheckSum(pBuffer, i + 5, nTamanhoMsgTCP))
                         {
                             byte[] cmd = new byte[nTamanhoMsgTCP];
 
