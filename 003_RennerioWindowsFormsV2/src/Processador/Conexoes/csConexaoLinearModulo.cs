@@ -111,7 +111,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                         tRep++;
 
                         // A new TcpClient is created on every failed round. The one from the last
-                        // attempt is neither closed nor reused here.
+                        // attempt is closed first.
+                        if (tcpClient != null) tcpClient.Close();
                         tcpClient = new TcpClient();
                         var addresses = Dns.GetHostAddresses(_moduloGuaritaDTO.HostIP);
 

@@ -21,7 +21,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
         private ConexaoModuloGuaritaNegocios _negocios;
         public frmPrincipalOficial _principal;
         private TcpClient tcpClient = null;
-        private static byte[] RecivedTCPBuffer = new byte[2000];
+        private byte[] RecivedTCPBuffer = new byte[2000];
         public event EventHandler onRetornaEventoGuarita;
         public DateTime UltimoRecebimento = DateTime.MinValue;
 
@@ -90,7 +90,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
         private void frmConexaoModuloGuarita_Load(object sender, EventArgs e)
         {
             onRecepcaoResposta += RecepcaoResposta;
-            CriaConexao();
+            new Thread(CriaConexao) { IsBackground = true }.Start();
         }
 
         private void CriaConexao()
@@ -98,7 +98,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             int contadorTeste = 120;
             int contadorWaitOne = 0;
                        
-            while (true)
+            while (!mre.WaitOne(0))
             {
                 try
                 {
@@ -136,6 +136,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                         contadorWaitOne++;
                         // A new TcpClient is created on every pass that finds the client
                         // disconnected. OnConnect arms the receive only if that connect succeeds.
+                        if (tcpClient != null) tcpClient.Close();
                         tcpClient = new TcpClient();
                         var addresses = System.Net.Dns.GetHostAddresses(_moduloGuaritaDTO.HostIP);
                         if (addresses != null)
@@ -151,8 +152,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     Debug.Print(ex.Message);
                     _negocios.GravarLogErro(Application.ProductName, this.GetType().Name, "", ex);
                 }
-                // The event is never set in the code shown, so each pass waits the full 30
-                // seconds.
+                // The event is set only when the form closes, so until then each pass waits the
+                // full 30 seconds.
                 mre.WaitOne(TimeSpan.FromSeconds(30));
             }
         }
@@ -211,8 +212,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     // The shared receive buffer is handed over without copying, so this handler
                     // must finish with the frame before the next BeginReceive below can overwrite
                     // it; keep this call ahead of re-arming the receive.
-                    onRecepcaoResposta(new MensagemDoModulo(read, frmConexaoModuloGuarita.RecivedTCPBuffer), null);
-                    sc.BeginReceive(frmConexaoModuloGuarita.RecivedTCPBuffer, 0, frmConexaoModuloGuarita.RecivedTCPBuffer.Length, SocketFlags.None, new AsyncCallback(OnReceiveData), sc);
+                    onRecepcaoResposta(new MensagemDoModulo(read, this.RecivedTCPBuffer), null);
+                    sc.BeginReceive(this.RecivedTCPBuffer, 0, this.RecivedTCPBuffer.Length, SocketFlags.None, new AsyncCallback(OnReceiveData), sc);
                 }
                 else
                     sc.Shutdown(SocketShutdown.Both);
@@ -718,6 +719,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             try
             {
                 this.Cursor = Cursors.WaitCursor;
+                mre.Set();
+                if (tcpClient != null) tcpClient.Close();
                 if (socktTCP != null && socktTCP.Connected)
                 {
                     socktTCP.Shutdown(SocketShutdown.Both);
