@@ -92,8 +92,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                 pjsipStackProxy.Instance.Config = Config();
 
-                // GerenciadorRamal is a process-wide singleton. Loading this form again attaches a
-                // second set of handlers.
+                // GerenciadorRamal is a process-wide singleton. The handlers are detached when the
+                // form closes, so loading it again attaches a single set.
                 GerenciadorRamal.IncomingCallNotification += GerenciadorRamal_IncomingCallNotification;
                 GerenciadorRamal.CallStateRefresh += GerenciadorRamal_LigacaoStatusRefresh;
                 pjsipRegistrar.Instance.AccountStateChanged += Instance_RamalStatusChanged;
@@ -164,11 +164,12 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
         }
 
         /// <summary>
-        /// These fields are static, so they hold a single call at a time. A second incoming call
-        /// replaces ligacao before the first one's ring time is written.
+        /// These fields are static and hold the last call seen. Ring records are kept per session
+        /// in _ligacoesPorSessao, so a second incoming call does not lose the first one's ring time.
         /// </summary>
         static public RetornoTelefone rt = new RetornoTelefone();
         static public BI_LigacoesDTO ligacao = new BI_LigacoesDTO();
+        private static Dictionary<int, BI_LigacoesDTO> _ligacoesPorSessao = new Dictionary<int, BI_LigacoesDTO>();
         static public IStateMachine sm;
         public void OnAtualizarStatus(int sessionId)
         {
@@ -218,6 +219,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     ligacao.CodigoCliente = rt.CodigoCliente;
                     ligacao.DataHoraChegou = rt.DataHoraLigacao;
                     ligacao.Numero = rt.Numero;
+                    _ligacoesPorSessao[sessionId] = ligacao;
 
                     // The "unanswered call" events are written before the night transfer is tried.
                     // Every ring therefore leaves an event, even when the call is handed to a
@@ -244,18 +246,20 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 }
                 else
                 {
-                    // Every state other than incoming ends the ring timing for the call logged
-                    // last. ligacao is set to null afterwards, so only the first non-incoming
+                    // Every state other than incoming ends the ring timing for the call of this
+                    // session. Its record is removed afterwards, so only the first non-incoming
                     // state after a ring writes a row, and later states for the same call write
                     // nothing.
-                    if (ligacao != null)
+                    BI_LigacoesDTO ligacaoSessao;
+                    if (_ligacoesPorSessao.TryGetValue(sessionId, out ligacaoSessao))
                     {
-                        ligacao.DataHoraFinalizouToque = _negocios.DataHoraBanco();
+                        _ligacoesPorSessao.Remove(sessionId);
+                        ligacaoSessao.DataHoraFinalizouToque = _negocios.DataHoraBanco();
                         // The ring time is stored as TimeSpan text. For example, a call that
                         // arrived at 20:00:00 and stopped ringing at 20:00:12.5 is stored as
                         // "00:00:12.5000000".
-                        ligacao.TempoToque = (ligacao.DataHoraFinalizouToque - ligacao.DataHoraChegou).ToString();
-                        _negocios.GravarLigacao(ligacao);
+                        ligacaoSessao.TempoToque = (ligacaoSessao.DataHoraFinalizouToque - ligacaoSessao.DataHoraChegou).ToString();
+                        _negocios.GravarLigacao(ligacaoSessao);
                     }
 
                     ligacao = null;
@@ -403,6 +407,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
         private void frmConexaoPABX_FormClosed(object sender, FormClosedEventArgs e)
         {
+            GerenciadorRamal.IncomingCallNotification -= GerenciadorRamal_IncomingCallNotification;
+            GerenciadorRamal.CallStateRefresh -= GerenciadorRamal_LigacaoStatusRefresh;
+            pjsipRegistrar.Instance.AccountStateChanged -= Instance_RamalStatusChanged;
         }
 
         private void frmConexaoPABX_FormClosing(object sender, FormClosingEventArgs e)
