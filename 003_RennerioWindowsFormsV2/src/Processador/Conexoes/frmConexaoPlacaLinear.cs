@@ -177,6 +177,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             {
                 _negocios.GravarLogErro(Application.ProductName, GetType().Name, "", ex, "");
             }
+
+            if (thread != null)
+                thread.Abort();
         }
 
         private void RefreshRegistroPlaca(int pCodigoPlaca, Classes.PRO_PlacaDTO pPlacaDTO = null)
@@ -244,6 +247,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                             // not used for anything else.
                             nTentativas++;
                             StatusConexaoPlaca(false);
+                            _tcpClient?.Close();
+                            _tcpClient = null;
 
                             try
                             {
@@ -319,6 +324,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     catch
                     {
                         // Dropping the client forces a fresh connect on the next pass.
+                        _tcpClient?.Close();
                         _tcpClient = null;
                     }
 
@@ -377,9 +383,15 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                         byte[] pBuffer = pResult.AsyncState as byte[];
 
                         // Copies only the bytes read, so old data in the reused buffer never
-                        // reaches the parser. A read of zero bytes, when the peer closed, gives an
-                        // empty array and another read is started.
+                        // reaches the parser. A read of zero bytes, when the peer closed, closes
+                        // the socket and the minute loop then reconnects.
                         int bytesReaded = _networkStream.EndRead(pResult);
+
+                        if (bytesReaded == 0)
+                        {
+                            _tcpClient.Client.Close();
+                            return;
+                        }
 
                         byte[] dadoRecebido = new byte[bytesReaded];
 
