@@ -179,7 +179,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
       try
       {
         handler = _socket.EndAccept(ar);
-        handler.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(ReceiveCallBack), handler);
+        byte[] bufferConexao = new byte[buffer.Length];
+        handler.BeginReceive(bufferConexao, 0, bufferConexao.Length, SocketFlags.None, new AsyncCallback(ReceiveCallBack), Tuple.Create(handler, bufferConexao));
         // Accepting again after each connection keeps the listener open to further boards. Without
         // it only the first connection would ever be served.
         _socket.BeginAccept(new AsyncCallback(CallBackSocket), null);
@@ -198,7 +199,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
       int Bufferconst = 5;
       try
       {
-        socket = (Socket)ar.AsyncState;
+        var estado = (Tuple<Socket, byte[]>)ar.AsyncState;
+        socket = estado.Item1;
+        byte[] bufferConexao = estado.Item2;
         if (socket.Connected)
         {
           int bytesRead = socket.EndReceive(ar);
@@ -207,7 +210,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
           if (bytesRead > 0)
           {
             byte[] bytes = new byte[bytesRead];
-            Buffer.BlockCopy(buffer, 0, bytes, 0, bytes.Length);
+            Buffer.BlockCopy(bufferConexao, 0, bytes, 0, bytes.Length);
             var tamPacote = 0;
             for (int i = 0; i < bytes.Length; i++)
             {
@@ -221,7 +224,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 // payload length at i+3 and i+4, with the payload from i+5. For example, length
                 // bytes 0x00 0x1A give tamPacote 26. The check at i + 4 keeps both length bytes
                 // inside what was read.
-                if (ControladoraLinear.VerificaCheckSum(bytes, i + Bufferconst, tamPacote))
+                if (i + tamPacote + 8 <= bytes.Length && ControladoraLinear.VerificaCheckSum(bytes, i + Bufferconst, tamPacote))
                 {
                   //Mensagem
                   byte[] mensagem = new byte[tamPacote];
@@ -248,22 +251,28 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                   }
                   MensagemRecebida(mensagem, tamPacote);
 
-                  // This skips the payload so marker-like bytes inside it are not read as a new
-                  // frame. The loop's own i++ then moves one more byte.
-                  i += tamPacote;
+                  // This skips the rest of the frame so marker-like bytes inside it are not read as
+                  // a new frame. The loop's own i++ then moves past the frame's last byte.
+                  i += tamPacote + 7;
                 }
               }
             }
 
             // The receive is re-armed only after every frame in this read has been handled, so one
             // connection's packets are processed in order.
-            socket.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(ReceiveCallBack), socket);
+            socket.BeginReceive(bufferConexao, 0, bufferConexao.Length, SocketFlags.None, new AsyncCallback(ReceiveCallBack), estado);
           }
+          else
+            socket.Close();
         }
+        else
+          socket.Close();
       }
       catch (Exception ex)
       {
         Console.WriteLine(ex);
+        if (socket != null)
+          socket.Close();
       }
     }
     #endregion
@@ -839,6 +848,10 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
       if (disposing && (components != null))
       {
         components.Dispose();
+      }
+      if (disposing && _socket != null)
+      {
+        _socket.Close();
       }
       base.Dispose(disposing);
     }

@@ -17,6 +17,10 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
             {
                 components.Dispose();
             }
+            if (disposing && _socket != null)
+            {
+                _socket.Close();
+            }
             base.Dispose(disposing);
         }
 

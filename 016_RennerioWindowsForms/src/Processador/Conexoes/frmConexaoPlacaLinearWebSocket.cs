@@ -200,7 +200,8 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
             try
             {
                 handler = _socket.EndAccept(ar);
-                handler.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(ReceiveCallBack), handler);
+                byte[] bufferConexao = new byte[buffer.Length];
+                handler.BeginReceive(bufferConexao, 0, bufferConexao.Length, SocketFlags.None, new AsyncCallback(ReceiveCallBack), Tuple.Create(handler, bufferConexao));
                 _socket.BeginAccept(new AsyncCallback(CallBackSocket), null);
 
             }
@@ -221,7 +222,8 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
             Socket handler = null;
             try
             {
-                handler = (Socket)ar.AsyncState;
+                var estado = (Tuple<Socket, byte[]>)ar.AsyncState;
+                handler = estado.Item1;
                 if (handler.Connected)
                 {
                     int received = handler.EndReceive(ar); // termina a captura das informações recebidas
@@ -232,7 +234,7 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                         byte[] vetor = new byte[received];
                         // Only the bytes of this read are scanned. A frame split across two reads
                         // fails the length check and is skipped.
-                        Buffer.BlockCopy(buffer, 0, vetor, 0, vetor.Length);
+                        Buffer.BlockCopy(estado.Item2, 0, vetor, 0, vetor.Length);
 
                         // Lê a mensagem e coloca em um novo vetor. formato Bytes Hex.
                         int numeroBytes = 0;
@@ -283,13 +285,19 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                             }
                         }
                         // The next read reuses the same buffer.
-                        handler.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(ReceiveCallBack), handler);
+                        handler.BeginReceive(estado.Item2, 0, estado.Item2.Length, SocketFlags.None, new AsyncCallback(ReceiveCallBack), estado);
                     }
+                    else
+                        handler.Close();
                 }
+                else
+                    handler.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine(ex);
+                if (handler != null)
+                    handler.Close();
             }
         }
 
