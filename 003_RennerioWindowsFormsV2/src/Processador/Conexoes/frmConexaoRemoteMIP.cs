@@ -53,10 +53,6 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             // to five seconds does not block the UI thread.
             thread = new Thread(new ThreadStart(IniciarConexao));
             thread.Start();
-            // For every host but this one a second, synchronous attempt follows, so two TcpClients
-            // may be started and _tcpClient keeps whichever was assigned last.
-            if (_remote.Host != "192.168.23.163")
-                IniciarConexao();
         }
         Thread thread = null;
         ManualResetEvent manualReset = new ManualResetEvent(false);
@@ -155,6 +151,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     // here and a new connection is opened instead of posting another read.
                     if (pBytesString == "")
                     {
+                        _tcpClient.Close();
                         IniciarConexao();
                         return;
                     }
@@ -165,13 +162,16 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     // Releases EnviarComando, which waits on this event after each send; any
                     // received data counts as the reply.
                     manualReset.Set();
-                    // After a successful login the event subscriptions are sent and a keep-alive
-                    // thread is started that repeats them every five minutes.
+                    // After a successful login the event subscriptions are sent and, unless one is
+                    // already running, a keep-alive thread is started that repeats them every five minutes.
                     if (pBytesString.Contains("resp_login|"))
                     {
                         HabilitaRecebimentoEvento(0);
-                        tPing = new Thread(new ThreadStart(PingPorTempo));
-                        tPing.Start();
+                        if (tPing == null || !tPing.IsAlive)
+                        {
+                            tPing = new Thread(new ThreadStart(PingPorTempo));
+                            tPing.Start();
+                        }
                     }
                     else if (pBytesString.Contains("enviar_login|") ||
                        pBytesString.Contains("resp_hab_desab_eventos_prot_sca|"))
@@ -776,8 +776,12 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
         {
             try
             {
-                _tcpClient.Client.Shutdown(SocketShutdown.Both);
-                _tcpClient.Close();
+                if (_tcpClient != null)
+                {
+                    if (_tcpClient.Connected)
+                        _tcpClient.Client.Shutdown(SocketShutdown.Both);
+                    _tcpClient.Close();
+                }
                 Close();
             }
             catch (Exception ex)
