@@ -39,7 +39,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 infoRecebimento = "50" + SerialDTO.Receptora + SerialDTO.LinhaGrupo;                                
 
                 stopBits = SerialDTO.BitsParadas == "1" ? StopBits.One : StopBits.Two;
-                paridade = SerialDTO.Paridade.Contains("NENHUM") ? Parity.None : SerialDTO.Paridade.Contains("PAR") ? Parity.Even : Parity.Odd;
+                paridade = SerialDTO.Paridade.Contains("NENHUM") ? Parity.None : (SerialDTO.Paridade.Contains("PAR") && !SerialDTO.Paridade.Contains("MPAR")) ? Parity.Even : Parity.Odd;
                 ackResposta = new byte[] { Convert.ToByte(Convert.ToInt32(SerialDTO.ACK)) };
 
                 onRecepcaoEvento += FrmConexaoSerial_onRecepcaoEvento;
@@ -56,6 +56,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     serial.Close();
                 Console.WriteLine("Falha na conexão");
                 Console.WriteLine(ex);
+                if (onRecebeEmTela != null)
+                    onRecebeEmTela(SerialDTO.Descricao + " - Falha na conexão: " + ex.Message, null);
             }
 
 
@@ -73,7 +75,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 if (onRecebeEmTela != null)
                     onRecebeEmTela(SerialDTO.Descricao + " - " + serialRecebidoTrim, null);
 
-                if (serialRecebidoTrim.Length > 0)
+                if (serialRecebidoTrim.Length >= 15)
                 {
                     string strCustomer = serialRecebidoTrim.Substring(2, 4);
                     string strQualCode = serialRecebidoTrim.Substring(6, 4);

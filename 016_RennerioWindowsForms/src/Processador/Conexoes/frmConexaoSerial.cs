@@ -52,6 +52,8 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                     this.serial.Close();
                 Console.WriteLine("Falha na conexão");
                 Console.WriteLine(ex);
+                if (this.onRecebeEmTela != null)
+                    this.onRecebeEmTela(this.SerialDTO.Descricao + " - Falha na conexão: " + ex.Message, null);
             }
         }
 
