@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Diagnostics;
 using System.Text;
 using System.Windows.Forms;
 using Rennerio.Classes;
@@ -209,6 +210,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             }
             catch(Exception exc)
             {
+                Trace.WriteLine(exc.ToString());
             }
         }
 
@@ -233,7 +235,21 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 
             }
             catch (Exception exc)
-            { }
+            {
+                Trace.WriteLine(exc.ToString());
+            }
+        }
+
+        private bool FaltaCorpo(string pMensagem)
+        {
+            int fimCabecalho = pMensagem.IndexOf("\r\n\r\n");
+            if (fimCabecalho < 0)
+                return true;
+            int tamanho = 0;
+            foreach (string linha in pMensagem.Substring(0, fimCabecalho).Split(new[] { "\r\n" }, StringSplitOptions.None))
+                if (linha.StartsWith("Content-Length:", StringComparison.OrdinalIgnoreCase))
+                    int.TryParse(linha.Substring(15).Trim(), out tamanho);
+            return pMensagem.Length - (fimCabecalho + 4) < tamanho;
         }
 
         private void RetornoCallBackSokect(IAsyncResult ar)
@@ -243,16 +259,25 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 Socket meuSocket = (Socket)ar.AsyncState;
                 Socket novoSocket = (Socket)meuSocket.EndAccept(ar);
 
-                byte[] buffer = new byte[novoSocket.ReceiveBufferSize];
-                int teste = novoSocket.Receive(buffer);
-                string mensagem = Encoding.ASCII.GetString(buffer, 0, teste);
+                using (novoSocket)
+                {
+                    byte[] buffer = new byte[novoSocket.ReceiveBufferSize];
+                    int teste = novoSocket.Receive(buffer);
+                    string mensagem = Encoding.ASCII.GetString(buffer, 0, teste);
+                    while (teste > 0 && FaltaCorpo(mensagem))
+                    {
+                        teste = novoSocket.Receive(buffer);
+                        mensagem += Encoding.ASCII.GetString(buffer, 0, teste);
+                    }
 
-                onEventoControlID(mensagem, null);
+                    onEventoControlID(mensagem, null);
+                }
 
                 meuSocket.BeginAccept(new AsyncCallback(RetornoCallBackSokect), meuSocket);
             }
             catch (SocketException exc)
             {
+                _socket.Close();
                 IniciaServidorControlID();
             }
         }

@@ -199,8 +199,9 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                System.Diagnostics.Trace.WriteLine(ex.ToString());
                 return;
             }
         }
@@ -231,20 +232,40 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
             }
         }
 
+        private bool FaltaCorpo(string pMensagem)
+        {
+            int fimCabecalho = pMensagem.IndexOf("\r\n\r\n");
+            if (fimCabecalho < 0)
+                return true;
+            int tamanho = 0;
+            foreach (string linha in pMensagem.Substring(0, fimCabecalho).Split(new[] { "\r\n" }, StringSplitOptions.None))
+                if (linha.StartsWith("Content-Length:", StringComparison.OrdinalIgnoreCase))
+                    int.TryParse(linha.Substring(15).Trim(), out tamanho);
+            return pMensagem.Length - (fimCabecalho + 4) < tamanho;
+        }
+
         private void RetornoCallBackSokect(IAsyncResult ar)
         {
             try
             {
                 Socket listener = (Socket)ar.AsyncState;
-                Socket handler = listener.EndAccept(ar);
-                byte[] buffer = new byte[handler.ReceiveBufferSize];
-                int bytesRead = handler.Receive(buffer);
-                string retorno = Encoding.ASCII.GetString(buffer, 0, bytesRead);
-                this.onEventoControlID.Invoke(retorno, null);
+                using (Socket handler = listener.EndAccept(ar))
+                {
+                    byte[] buffer = new byte[handler.ReceiveBufferSize];
+                    int bytesRead = handler.Receive(buffer);
+                    string retorno = Encoding.ASCII.GetString(buffer, 0, bytesRead);
+                    while (bytesRead > 0 && this.FaltaCorpo(retorno))
+                    {
+                        bytesRead = handler.Receive(buffer);
+                        retorno += Encoding.ASCII.GetString(buffer, 0, bytesRead);
+                    }
+                    this.onEventoControlID.Invoke(retorno, null);
+                }
                 listener.BeginAccept(new AsyncCallback(RetornoCallBackSokect), listener);
             }
             catch(SocketException)
             {
+                this._socket.Close();
                 this.IniciaServidorControlID();
             }
         }
