@@ -259,7 +259,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                         evtFechado.DataHoraChegada = _negocios.DataHoraBanco();
                         evtFechado.DataHoraFechamento = UtilClasses.DataHoraMinima;
                         evtFechado.DataHoraGerouEvento = retorno.DataHoraLigacao;
-                        evtFechado.InfoLOG = placaManutencao.Observacao.ToUpper();
+                        evtFechado.InfoLOG = (placaManutencao.Observacao ?? "").ToUpper();
                         evtFechado.NomeUsuario = "";
                         evtFechado.NumeroApartamento = "";
                         evtFechado.NumeroLeitora = 0;
@@ -362,14 +362,21 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     _negocios.GravarEventoDTO(eventoDTO);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                Console.WriteLine(ex);
             }
         }
         private void frmConexaoTransferenciaAutomaticaUtech_FormClosing(object sender, FormClosingEventArgs e)
         {
-            EnviarComando("LOGOFF");
+            try
+            {
+                EnviarComando("LOGOFF");
+            }
+            finally
+            {
+                webSocket.Close();
+            }
         }
 
     }
