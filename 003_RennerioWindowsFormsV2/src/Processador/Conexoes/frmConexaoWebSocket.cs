@@ -63,7 +63,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             try
             {
                 socket = _socket.EndAccept(ar);
-                socket.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(ReceiveCallBack), socket);
+                byte[] bufferCliente = new byte[buffer.Length];
+                socket.BeginReceive(bufferCliente, 0, bufferCliente.Length, SocketFlags.None, new AsyncCallback(ReceiveCallBack), Tuple.Create(socket, bufferCliente));
                 _socket.BeginAccept(new AsyncCallback(CallBackSocket), null);
             }
             catch (Exception)
@@ -77,7 +78,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             Socket socket = null;
             try
             {
-                socket = (Socket)ar.AsyncState;
+                var estado = (Tuple<Socket, byte[]>)ar.AsyncState;
+                socket = estado.Item1;
+                byte[] buffer = estado.Item2;
 
                 if (socket.Connected)
                 {
@@ -158,31 +161,34 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                                 }
                                 Console.WriteLine(dadosRecebidos);
                             }
+                            socket.Send(new byte[] { 6 });
                         }
                         catch { }
-                        socket.Send(new byte[] { 6 });
-                        socket.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(ReceiveCallBack), socket);
+                        socket.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(ReceiveCallBack), ar.AsyncState);
                     }
+                    else
+                        socket.Close();
                 }
+                else
+                    socket.Close();
             }
             catch (Exception)
             {
                 try
                 {
-                    if (_socket != null && _socket.Connected)
+                    if (socket != null && socket.Connected)
                     {
-                        _socket.Shutdown(SocketShutdown.Both);
+                        socket.Shutdown(SocketShutdown.Both);
                         Thread.Sleep(new TimeSpan(0, 0, 0, 0, 50));
-                        _socket.Disconnect(true);
+                        socket.Disconnect(false);
                         Thread.Sleep(new TimeSpan(0, 0, 0, 0, 50));
                     }
-                    _socket.Dispose();
+                    socket.Dispose();
                 }
                 catch
                 {
 
                 }
-                IniciarConexao();
             }
         }
         #endregion
@@ -192,6 +198,10 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && _socket != null)
+            {
+                _socket.Close();
             }
             base.Dispose(disposing);
         }
