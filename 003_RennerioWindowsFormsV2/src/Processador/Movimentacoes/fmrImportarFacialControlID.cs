@@ -152,7 +152,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 
                     // Runs only after photo and tags are saved; any exception above skips it, so
                     // the user stays on the terminal and the import can be repeated.
-                    DeletarUsuarioEquipamento();
+                    if (!DeletarUsuarioEquipamento())
+                        return;
 
                     XtraMessageBox.Show("Sucesso", "", MessageBoxButtons.OK);
 
