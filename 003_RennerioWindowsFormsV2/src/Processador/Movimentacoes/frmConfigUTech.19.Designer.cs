@@ -141,6 +141,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             this.groupBox3.Controls.Add(this.btnLocalizarOCX);
             this.groupBox3.Controls.Add(this.txtLocalWebReader);
             this.groupBox3.Controls.Add(this.txtEnderecoRepasse);
+            this.groupBox3.Controls.Add(this.txtCaminhoExecutavelRepasse);
             this.groupBox3.Controls.Add(this.label20);
             this.groupBox3.Controls.Add(this.label4);
             this.groupBox3.Controls.Add(this.label1);
@@ -184,7 +185,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             this.txtLocalWebReader.Name = "txtLocalWebReader";
             this.txtLocalWebReader.Size = new System.Drawing.Size(223, 20);
             this.txtLocalWebReader.TabIndex = 13;
-            this.txtLocalWebReader.Text = "C:Utech\\SampleProg [VB.NET]";
+            this.txtLocalWebReader.Text = "C:\\Utech\\SampleProg [VB.NET]";
             this.txtLocalWebReader.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.LimparEmail_KeyPress);
             // 
             // txtEnderecoRepasse
