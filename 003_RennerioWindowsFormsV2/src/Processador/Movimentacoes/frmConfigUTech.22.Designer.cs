@@ -234,8 +234,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             this.tlpPadraoInterface.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tlpPadraoInterface.Controls.Add(this.cbNivelSeguranca, 1, 1);
             this.tlpPadraoInterface.Controls.Add(this.label22, 0, 1);
-            this.tlpPadraoInterface.Controls.Add(this.cbPerfilAcesso, 3, 0);
-            this.tlpPadraoInterface.Controls.Add(this.label23, 2, 0);
+            this.tlpPadraoInterface.Controls.Add(this.cbPerfilAcesso, 3, 1);
+            this.tlpPadraoInterface.Controls.Add(this.label23, 2, 1);
             this.tlpPadraoInterface.Controls.Add(this.label29, 0, 0);
             this.tlpPadraoInterface.Controls.Add(this.nudIndiceDedo, 5, 0);
             this.tlpPadraoInterface.Controls.Add(this.nudIntervaloIdentificacaoAcesso, 3, 0);
