@@ -25,7 +25,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             Controller.CarregarDadosNoFormulario(ref entidade);
             this.Entidade = entidade;
             bindingSource1.DataSource = Entidade;
-            this.Instance = this;
+            this.Instance = instance;
         }
       
         public new void Show()
