@@ -194,7 +194,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             this.btnReiniciar.Appearance.Options.UseTextOptions = true;
             this.btnReiniciar.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.btnReiniciar.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnReiniciar.Location = new System.Drawing.Point(607, 2);
+            this.btnReiniciar.Location = new System.Drawing.Point(25, 2);
             this.btnReiniciar.Margin = new System.Windows.Forms.Padding(1, 0, 1, 1);
             this.btnReiniciar.Name = "btnReiniciar";
             this.btnReiniciar.Size = new System.Drawing.Size(174, 23);
@@ -278,7 +278,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             this.btnSalvar.Appearance.Options.UseTextOptions = true;
             this.btnSalvar.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.btnSalvar.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnSalvar.Location = new System.Drawing.Point(607, 30);
+            this.btnSalvar.Location = new System.Drawing.Point(25, 30);
             this.btnSalvar.Margin = new System.Windows.Forms.Padding(1, 0, 1, 1);
             this.btnSalvar.Name = "btnSalvar";
             this.btnSalvar.Size = new System.Drawing.Size(174, 23);
@@ -1636,7 +1636,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(781, 553);
-            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.tlpConfigUTech);
             this.Cursor = System.Windows.Forms.Cursors.Default;
             this.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
