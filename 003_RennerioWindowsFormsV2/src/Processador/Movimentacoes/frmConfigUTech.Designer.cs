@@ -984,6 +984,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             // 
             // grbConfigDispositivoImpressoraTermica
             // 
+            this.grbConfigDispositivoImpressoraTermica.Controls.Add(this.tlpConfigDispositivoImpressoraTermica);
             this.grbConfigDispositivoImpressoraTermica.Dock = System.Windows.Forms.DockStyle.Top;
             this.grbConfigDispositivoImpressoraTermica.Location = new System.Drawing.Point(0, 140);
             this.grbConfigDispositivoImpressoraTermica.Name = "grbConfigDispositivoImpressoraTermica";
@@ -1019,6 +1020,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(734, 498);
+            this.Controls.Add(this.pnlCampos);
             this.Name = "frmConfigUTech";
             this.Text = "Configura??es UTech";
             this.pnlAreaButtons.ResumeLayout(false);
