@@ -65,22 +65,28 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             // The device is disabled while its user data is refreshed and read into memory, and
             // re-enabled at the end of this handler.
             _conexao.zkConexao.EnableDevice(_conexao.MaquinaN, false);
-            _conexao.zkConexao.RefreshData(_conexao.MaquinaN);//the parameter is Machine number
-            _conexao.zkConexao.ReadAllUserID(_conexao.MaquinaN);//read all the user information to the memory
-            _biometrias = _conexao.RetornaListaUsuario();
-            // Invoke runs the grid update on the thread that owns the control.
-            this.gcUsuariosCadastrados.Invoke(new MethodInvoker(() =>
+            try
             {
-                this.gcUsuariosCadastrados.DataSource = _biometrias;
-                this.gcUsuariosCadastrados.RefreshDataSource();
-            }));
-            // The download, delete and register buttons start disabled and are enabled only here,
-            // after _biometrias has been filled from the device.
-            this.btnDescarregarBiometriasSelecionadas.Enabled = true;
-            this.btnDeletarBiometriaSelecionadas.Enabled = true;
-            this.btnCadastrarUsuario.Enabled = true;
-            _conexao.zkConexao.EnableDevice(_conexao.MaquinaN, true);
-            Cursor.Current = Cursors.Default;
+                _conexao.zkConexao.RefreshData(_conexao.MaquinaN);//the parameter is Machine number
+                _conexao.zkConexao.ReadAllUserID(_conexao.MaquinaN);//read all the user information to the memory
+                _biometrias = _conexao.RetornaListaUsuario();
+                // Invoke runs the grid update on the thread that owns the control.
+                this.gcUsuariosCadastrados.Invoke(new MethodInvoker(() =>
+                {
+                    this.gcUsuariosCadastrados.DataSource = _biometrias;
+                    this.gcUsuariosCadastrados.RefreshDataSource();
+                }));
+                // The download, delete and register buttons start disabled and are enabled only here,
+                // after _biometrias has been filled from the device.
+                this.btnDescarregarBiometriasSelecionadas.Enabled = true;
+                this.btnDeletarBiometriaSelecionadas.Enabled = true;
+                this.btnCadastrarUsuario.Enabled = true;
+            }
+            finally
+            {
+                _conexao.zkConexao.EnableDevice(_conexao.MaquinaN, true);
+                Cursor.Current = Cursors.Default;
+            }
         }
 
         private void btnCarregarUsuariosBanco_Click(object sender, EventArgs e)
@@ -342,9 +348,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                             // row.
                             _conexao.RetornaDeviceInfo();
                             frmUsuarioZK fomulario = new frmUsuarioZK();
-                            if (fomulario.ShowDialog() == DialogResult.OK)
+                            if (fomulario.ShowDialog() != DialogResult.OK)
                             {
-                               
+                                continue;
                             }
 
                             itemDTO.ID = itemDTO.ID;
