@@ -354,9 +354,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                             // casts it back to byte[] and reads the command from payload byte 1.
                             onMensagemRecebida.Invoke(vClone, null);
 
-                            // This skips the payload so its bytes are not searched for a marker.
-                            // The loop's own increment and the trailing bytes are still scanned.
-                            i += nTamanho;//Tamanho adicional ao laço for
+                            // This skips the whole frame so its payload and trailing bytes are not
+                            // searched for a marker; the loop's own increment takes the last step.
+                            i += nTamanho + 7;//Tamanho adicional ao laço for
                         }
                     }
                 }

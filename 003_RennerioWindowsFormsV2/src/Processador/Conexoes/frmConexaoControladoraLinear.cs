@@ -369,7 +369,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                             onMensagemRecebida?.Invoke(cmd, null);
 
                             //Muda o contador para pular o pacote que já foi lido
-                            i += nTamanhoMsgTCP;
+                            i += nTamanhoMsgTCP + 7;
                         }
                     }
                 }

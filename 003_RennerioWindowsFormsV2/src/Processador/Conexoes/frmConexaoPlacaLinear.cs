@@ -462,9 +462,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                                 pBuffValido[a] = pBuffer[i + 5 + a];
                             }
                             MessagemRecebida(pBuffValido, nTamanho);
-                            // Jumps past the payload; with the loop's own i++ the next scan starts
-                            // right after the frame's last payload byte.
-                            i = i + nTamanho;
+                            // Jumps past the rest of the frame; with the loop's own i++ the next
+                            // scan starts right after the frame's last byte.
+                            i = i + nTamanho + 7;
                         }
                     }
                 }

@@ -287,6 +287,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 
                     catch (Exception ex)
                     {
+                        _networkStream.BeginRead(Buffer, 0, Buffer.Length, new AsyncCallback(RecebeRespostaPlaca), Buffer);
+
                         throw ex;
                     }
 
@@ -352,9 +354,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 
                             MessagemRecebida(bufferMensagem, Tamanho);
 
-                            // Skipping the payload keeps the scan from matching "STX" inside
-                            // payload bytes; the loop's own i++ then moves one further.
-                            i += Tamanho;
+                            // Skipping the whole frame keeps the scan from matching "STX" inside
+                            // payload or trailing bytes; the loop's own i++ takes the last step.
+                            i += Tamanho + 7;
                         }
                     }
                 }
@@ -759,6 +761,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 
                         System.Threading.Thread.Sleep(new TimeSpan(0, 0, 0, 0, 500));
                     }
+
+                    _tcpClient.Close();
                 }
             }
 

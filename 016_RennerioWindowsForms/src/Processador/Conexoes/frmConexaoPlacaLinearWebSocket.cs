@@ -278,9 +278,9 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
 
                                     //Evento da Messagem Recebida
                                     MessagemRecebida(dados, numeroBytes);
-                                    // Skips the payload so its bytes are not rescanned for a
-                                    // header. The loop's own increment then moves one further.
-                                    i += numeroBytes;
+                                    // Skips the rest of the frame so its bytes are not rescanned
+                                    // for a header. The loop's own increment then moves past its last byte.
+                                    i += numeroBytes + 7;
                                 }
                             }
                         }
