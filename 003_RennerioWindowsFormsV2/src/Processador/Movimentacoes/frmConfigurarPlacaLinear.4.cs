@@ -325,9 +325,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                     // Reply bytes 6 to 9 map to readers 1 to 4. Each value goes through
                     // AcertaValorLimite together with the item count of the combo being set.
                     pgcbxJornadaL1.SelectedIndex = ControladoraLinear.AcertaValorLimite((byte)pgcbxJornadaL1.SelectedIndex, pComando[6], (byte)pgcbxJornadaL1.Properties.Items.Count);
-                    pgcbxJornadaL2.SelectedIndex = ControladoraLinear.AcertaValorLimite((byte)pgcbxJornadaL1.SelectedIndex, pComando[7], (byte)pgcbxJornadaL2.Properties.Items.Count);
-                    pgcbxJornadaL3.SelectedIndex = ControladoraLinear.AcertaValorLimite((byte)pgcbxJornadaL1.SelectedIndex, pComando[8], (byte)pgcbxJornadaL3.Properties.Items.Count);
-                    pgcbxJornadaL4.SelectedIndex = ControladoraLinear.AcertaValorLimite((byte)pgcbxJornadaL1.SelectedIndex, pComando[9], (byte)pgcbxJornadaL4.Properties.Items.Count);
+                    pgcbxJornadaL2.SelectedIndex = ControladoraLinear.AcertaValorLimite((byte)pgcbxJornadaL2.SelectedIndex, pComando[7], (byte)pgcbxJornadaL2.Properties.Items.Count);
+                    pgcbxJornadaL3.SelectedIndex = ControladoraLinear.AcertaValorLimite((byte)pgcbxJornadaL3.SelectedIndex, pComando[8], (byte)pgcbxJornadaL3.Properties.Items.Count);
+                    pgcbxJornadaL4.SelectedIndex = ControladoraLinear.AcertaValorLimite((byte)pgcbxJornadaL4.SelectedIndex, pComando[9], (byte)pgcbxJornadaL4.Properties.Items.Count);
                 }
                 catch (Exception ex)
                 {
