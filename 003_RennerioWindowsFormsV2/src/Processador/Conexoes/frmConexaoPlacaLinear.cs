@@ -104,7 +104,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     if (_tcpClient != null && _tcpClient.Connected)
                     {
                         // Before closing, the board clock is set once more from the database time.
-                        byte[] buffDataHoraPlaca = _controladora.EscreveDataHora((byte)_negocios.DataHoraBanco().Hour, (byte)_negocios.DataHoraBanco().Minute, (byte)_negocios.DataHoraBanco().Second, (byte)_negocios.DataHoraBanco().Day, (byte)_negocios.DataHoraBanco().Month, _negocios.DataHoraBanco().Year);
+                        DateTime dataHoraBanco = _negocios.DataHoraBanco();
+                        byte[] buffDataHoraPlaca = _controladora.EscreveDataHora((byte)dataHoraBanco.Hour, (byte)dataHoraBanco.Minute, (byte)dataHoraBanco.Second, (byte)dataHoraBanco.Day, (byte)dataHoraBanco.Month, dataHoraBanco.Year);
                         _tcpClient.Client.Send(buffDataHoraPlaca);
 
                         if (pReinicia)
@@ -288,7 +289,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                                 {
                                     if (_tcpClient != null && _tcpClient.Connected)
                                     {
-                                        byte[] buffDataHoraPlaca = _controladora.EscreveDataHora((byte)_negocios.DataHoraBanco().Hour, (byte)_negocios.DataHoraBanco().Minute, (byte)_negocios.DataHoraBanco().Second, (byte)_negocios.DataHoraBanco().Day, (byte)_negocios.DataHoraBanco().Month, _negocios.DataHoraBanco().Year);
+                                        DateTime dataHoraBanco = _negocios.DataHoraBanco();
+                                        byte[] buffDataHoraPlaca = _controladora.EscreveDataHora((byte)dataHoraBanco.Hour, (byte)dataHoraBanco.Minute, (byte)dataHoraBanco.Second, (byte)dataHoraBanco.Day, (byte)dataHoraBanco.Month, dataHoraBanco.Year);
                                         _tcpClient.Client.Send(buffDataHoraPlaca);
                                     }
                                 }
@@ -312,7 +314,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                             StatusConexaoPlaca(true);
 
                             //ATUALIZA DATA E HORA DA PLACA
-                            byte[] buffDataHoraPlaca = _controladora.EscreveDataHora((byte)_negocios.DataHoraBanco().Hour, (byte)_negocios.DataHoraBanco().Minute, (byte)_negocios.DataHoraBanco().Second, (byte)_negocios.DataHoraBanco().Day, (byte)_negocios.DataHoraBanco().Month, _negocios.DataHoraBanco().Year);
+                            DateTime dataHoraBanco = _negocios.DataHoraBanco();
+                            byte[] buffDataHoraPlaca = _controladora.EscreveDataHora((byte)dataHoraBanco.Hour, (byte)dataHoraBanco.Minute, (byte)dataHoraBanco.Second, (byte)dataHoraBanco.Day, (byte)dataHoraBanco.Month, dataHoraBanco.Year);
 
                             // Sets the clock every minute while linked; a send that fails or times
                             // out clears _tcpClient, so the next pass reconnects.

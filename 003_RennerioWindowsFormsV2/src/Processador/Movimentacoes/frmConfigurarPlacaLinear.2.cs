@@ -135,14 +135,14 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                     // the clock packet is usually not sent from this point.
                     if (_tcpClient != null && _tcpClient.Connected)
                     {
-                        // Each DataHoraBanco call is a separate read, so the fields can straddle a
-                        // second or minute rollover between calls.
-                        Byte[] data = _controladora.EscreveDataHora((byte)_negocios.DataHoraBanco().Hour,
-                                                                    (byte)_negocios.DataHoraBanco().Minute,
-                                                                    (byte)_negocios.DataHoraBanco().Second,
-                                                                    (byte)_negocios.DataHoraBanco().Day,
-                                                                    (byte)_negocios.DataHoraBanco().Month,
-                                                                    _negocios.DataHoraBanco().Year);
+                        // The database clock is read once, so all fields come from the same moment.
+                        DateTime dataHoraBanco = _negocios.DataHoraBanco();
+                        Byte[] data = _controladora.EscreveDataHora((byte)dataHoraBanco.Hour,
+                                                                    (byte)dataHoraBanco.Minute,
+                                                                    (byte)dataHoraBanco.Second,
+                                                                    (byte)dataHoraBanco.Day,
+                                                                    (byte)dataHoraBanco.Month,
+                                                                    dataHoraBanco.Year);
 
                         this._tcpClient.Client.Send(data);
                     }

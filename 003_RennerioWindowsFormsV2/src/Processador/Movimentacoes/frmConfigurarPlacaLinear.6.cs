@@ -538,9 +538,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 
             try
             {
-                // The database clock is read once per field, so a second rollover between calls
-                // can mix values, for example 10:59:59 turning into 10:00:00.
-                byte[] byt = _controladora.EscreveDataHora((byte)_negocios.DataHoraBanco().Hour, (byte)_negocios.DataHoraBanco().Minute, (byte)_negocios.DataHoraBanco().Second, (byte)_negocios.DataHoraBanco().Day, (byte)_negocios.DataHoraBanco().Month, _negocios.DataHoraBanco().Year);
+                // The database clock is read once, so all fields come from the same moment.
+                DateTime dataHoraBanco = _negocios.DataHoraBanco();
+                byte[] byt = _controladora.EscreveDataHora((byte)dataHoraBanco.Hour, (byte)dataHoraBanco.Minute, (byte)dataHoraBanco.Second, (byte)dataHoraBanco.Day, (byte)dataHoraBanco.Month, dataHoraBanco.Year);
                 _tcpClient.Client.Send(byt);
 
                 // The clock is read back right after writing so the screen shows what the board
@@ -595,6 +595,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             }
             this.Cursor = Cursors.Default;
             this.Enabled = true;
+            btnCarregarCadastrados.Enabled = true;
         }
 
         /// <summary>
