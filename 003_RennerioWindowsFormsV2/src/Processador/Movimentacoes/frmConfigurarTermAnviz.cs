@@ -405,6 +405,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             }
             catch
             {
+                UtilForms.FecharCarregar(this);
                 XtraMessageBox.Show("Erro");
             }
 
@@ -474,6 +475,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             }
             catch
             {
+                UtilForms.FecharCarregar(this);
                 XtraMessageBox.Show("Erro");
             }
 
@@ -610,6 +612,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             }
             catch (Exception ex)
             {
+                UtilForms.FecharCarregar(this);
                 throw ex;
             }
 
