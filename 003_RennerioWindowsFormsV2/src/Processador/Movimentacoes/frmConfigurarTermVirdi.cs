@@ -101,11 +101,11 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             }
             catch (Exception ex)
             {
-                throw ex;
+                MessageBox.Show(ex.Message);
             }
 
-            // The cursor is only reset on success. The catch rethrows, so after a failure the wait
-            // cursor stays.
+            // The cursor is reset after both success and failure, since the catch reports the error
+            // instead of rethrowing it.
             this.Cursor = Cursors.Default;
         }
 
@@ -126,7 +126,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             }
             catch (Exception ex)
             {
-                throw ex;
+                MessageBox.Show(ex.Message);
             }
 
             this.Cursor = Cursors.Default;
