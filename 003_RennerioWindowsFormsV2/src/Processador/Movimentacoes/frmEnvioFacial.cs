@@ -286,7 +286,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                             try
                             {
                                 // true selects removal instead of registration inside the helper.
-                                IntelbrasFacialPorteiro(itemFacial, Pessoas, true);
+                                await IntelbrasFacialPorteiro(itemFacial, Pessoas, true);
                             }
                             catch (Exception ex)
                             {
@@ -315,7 +315,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                             pgrPessoas.Position = 0;
                             try
                             {
-                                IntelbrasFacial(itemFacial, Pessoas, true);
+                                await IntelbrasFacial(itemFacial, Pessoas, true);
                             }
                             catch (Exception ex)
                             {
@@ -467,6 +467,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                                                 bool sucesso = conexao.enviarUSERGrupo(itemPessoa.CodigoPessoa, 1);
                                                 if (!sucesso)
                                                 {
+                                                    log.Add("Erro ao enviar o grupo do usuario --    " + itemPessoa.Nome + " Und:      " + itemPessoa.Unidade);
 
                                                 }
 
@@ -541,7 +542,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                             try
                             {
                                 // Registration runs when pExclusao takes its default of false.
-                                IntelbrasFacialPorteiro(itemFacial, Pessoas);
+                                await IntelbrasFacialPorteiro(itemFacial, Pessoas);
                             }
                             catch (Exception ex)
                             {
@@ -570,7 +571,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                             pgrPessoas.Position = 0;
                             try
                             {
-                                IntelbrasFacial(itemFacial, Pessoas);
+                                await IntelbrasFacial(itemFacial, Pessoas);
                                 // People whose photo the terminal rejected are gathered in
                                 // pPessoasErroImagem by the helper.
                                 if (pPessoasErroImagem.Count > 0)
@@ -593,7 +594,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                                     }
                                     // Answering Yes removes the people with rejected photos from
                                     // this terminal.
-                                    IntelbrasFacial(itemFacial, pPessoasErroImagem, true);
+                                    await IntelbrasFacial(itemFacial, pPessoasErroImagem, true);
                                     // A new list is assigned so that the next terminal starts with
                                     // no failures carried over.
                                     pPessoasErroImagem = new List<PRT_PessoaDTO>();
@@ -622,7 +623,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             }
         }
 
-        private async void IntelbrasFacial(PRO_Intelbras_FacialDTO pLeitorFacial, List<PRT_PessoaDTO> pPessoas, bool pExclusao = false)
+        private async Task IntelbrasFacial(PRO_Intelbras_FacialDTO pLeitorFacial, List<PRT_PessoaDTO> pPessoas, bool pExclusao = false)
         {
             try
             {
@@ -786,7 +787,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             }
         }
 
-        private async void IntelbrasFacialPorteiro(PRO_Int_PorteiroDTO pLeitorFacial, List<PRT_PessoaDTO> pPessoas, bool pExclusao = false)
+        private async Task IntelbrasFacialPorteiro(PRO_Int_PorteiroDTO pLeitorFacial, List<PRT_PessoaDTO> pPessoas, bool pExclusao = false)
         {
             try
             {

@@ -307,11 +307,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
 
                             try
                             {
-                                // IntelbrasFacialPorteiro is async void and is not awaited.
-                                // Control returns here at its first await, so the terminal bar
-                                // moves on while that terminal is still being processed.
-                                // Exceptions after that point never reach these catch blocks.
-                                IntelbrasFacialPorteiro(item, Pessoas, true);
+                                await IntelbrasFacialPorteiro(item, Pessoas, true);
                             }
                             catch (Exception ex)
                             {
@@ -341,10 +337,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
 
                             try
                             {
-                                // IntelbrasFacial is async void and is not awaited. Several
-                                // terminals can therefore be processed at once, all sharing
-                                // pgrPessoas and the log list.
-                                IntelbrasFacial(item, Pessoas, true);
+                                await IntelbrasFacial(item, Pessoas, true);
                             }
                             catch (Exception ex)
                             {
@@ -497,7 +490,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
 
                             try
                             {
-                                IntelbrasFacialPorteiro(item, Pessoas);
+                                await IntelbrasFacialPorteiro(item, Pessoas);
                             }
                             catch (Exception ex)
                             {
@@ -527,10 +520,8 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
 
                             try
                             {
-                                // Because this call is not awaited, the "Finalizado envio" message
-                                // below can show before the terminals finish. Each IntelbrasFacial
-                                // call also shows its own message when it ends.
-                                IntelbrasFacial(item, Pessoas);
+                                // Each IntelbrasFacial call also shows its own message when it ends.
+                                await IntelbrasFacial(item, Pessoas);
                             }
                             catch (Exception ex)
                             {
@@ -561,7 +552,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
         /// otherwise a card record and a face photo are added for each person. Failed photos are
         /// logged and saved as JPG files under FacialErro.
         /// </summary>
-        private async void IntelbrasFacial(PRO_Intelbras_FacialDTO pLeitorFacial, List<PRT_PessoaDTO> pPessoas, bool pExclusao = false)
+        private async Task IntelbrasFacial(PRO_Intelbras_FacialDTO pLeitorFacial, List<PRT_PessoaDTO> pPessoas, bool pExclusao = false)
         {
             try
             {
@@ -610,8 +601,6 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                         var exErro = false;
                         foreach (var item in pPessoas)
                         {
-                            // pgrPessoas is shared by every terminal running at the same time, so
-                            // its position reflects combined progress.
                             pgrPessoas.Position++;
 
                             if (pExclusao)
@@ -779,9 +768,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                             // caller resumes here.
                             await Task.Delay(100);
                         }
-                        // The shared log is shown and cleared at the end of each terminal, so it
-                        // can also contain lines added by other terminals that are running at the
-                        // same time.
+                        // The shared log is shown and cleared at the end of each terminal.
                         if (log != null && log.Count > 0)
                         {
                             using (V2.Processador.Movimentacoes.frmEnvioFacialLogErro tela = new V2.Processador.Movimentacoes.frmEnvioFacialLogErro(log))
@@ -812,7 +799,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
         /// Sends or removes people on one Intelbras porteiro terminal through a JSON API. Each
         /// request is a POST with a target, an action and data.item.
         /// </summary>
-        private async void IntelbrasFacialPorteiro(PRO_Int_PorteiroDTO pLeitorFacial, List<PRT_PessoaDTO> pPessoas, bool pExclusao = false)
+        private async Task IntelbrasFacialPorteiro(PRO_Int_PorteiroDTO pLeitorFacial, List<PRT_PessoaDTO> pPessoas, bool pExclusao = false)
         {
             try
             {
@@ -963,8 +950,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                                 Debug.Print(ex.Message);
                             }
                         }
-                        // Yields between people. At the first await, control returns to the
-                        // unawaited caller.
+                        // Yields between people.
                         await Task.Delay(100);
                     }
 
