@@ -71,7 +71,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             {
                 BSEquipamentosDTO.Clear();
                 BSEquipamentosDTO.DataSource = value;
-                gvVeiculos.BestFitColumns();
+                gvLPR.BestFitColumns();
                 gvLPR.SelectAll();
             }
         }
@@ -148,10 +148,10 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                         var Response = ClientConsulta.Execute(RequestConsulta);
                         if (Response.StatusCode == System.Net.HttpStatusCode.OK)
                         {
-                            int intId = 0;
+                            var ids = new List<int>();
                             // Splits the reply on CR, LF and space so each token is a single
-                            // key=value pair. The last token containing "RecNo" sets intId, so
-                            // when several records match only the last one is removed. A token
+                            // key=value pair. Every token containing "RecNo" adds its number, so
+                            // when several records match each one is removed. A token
                             // without '=' makes id[1] throw, and the catch below then skips the
                             // rest of the vehicles for this camera.
                             string[] parts = Response.Content.Split(new char[] { '\r', '\n', ' ', });
@@ -160,13 +160,14 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                                 if (part.Contains("RecNo"))
                                 {
                                     string[] id = part.Split(new char[] { '=' });
-                                    intId = Convert.ToInt32(id[1]);
+                                    ids.Add(Convert.ToInt32(id[1]));
                                 }
                             }
 
-                            // A reply with no RecNo token leaves intId at 0, so an unregistered
+                            // A reply with no RecNo token leaves the list empty, so an unregistered
                             // plate sends no remove request and the loop moves to the next
                             // vehicle.
+                            foreach (int intId in ids)
                             if (intId > 0)
                             {
                                 ClientConsulta = new RestClient(BaseUrl + "cgi-bin/recordUpdater.cgi");
@@ -193,9 +194,11 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 
                         RequestConsulta.Authenticator = new HttpBasicAuthenticator(pLPR.Usuario, pLPR.Senha);
 
-                        // This lookup reply is never read, so the insert below goes out even when
-                        // the plate is already on the camera's list.
+                        // When the lookup reply shows a record, the plate is already on the
+                        // camera's list and no insert is sent.
                         var Response = ClientConsulta.Execute(RequestConsulta);
+                        if (Response.StatusCode == System.Net.HttpStatusCode.OK && Response.Content != null && Response.Content.Contains("RecNo"))
+                            continue;
 
                         // ENDPOINT CADASTRAR VEICULO
                         ClientConsulta = new RestClient(BaseUrl + "cgi-bin/recordUpdater.cgi");
