@@ -36,8 +36,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
         /// <summary>
         /// Handles the user data that GetUserDataFromTerminal requests in btnDescarregar_Click. It
         /// saves only when both itemSelecioando and Residente are set, and btnDescarregar_Click
-        /// assigns them just before that request. Any exception here ends the save with no message
-        /// to the operator.
+        /// assigns them just before that request. Any exception here ends the save and shows an
+        /// error message to the operator.
         /// </summary>
         private void UcsAPI_EventGetUserData(int ClientID, int TerminalID)
         {
@@ -70,6 +70,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             }
             catch (Exception)
             {
+                XtraMessageBox.Show("Erro ao descarregar biometria.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }
@@ -204,7 +205,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             }
             catch (Exception er)
             {
-
+                XtraMessageBox.Show("Erro ao apagar: " + er.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
