@@ -946,7 +946,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             // 
             // etxtPorta
             // 
-            this.etxtPorta.EditValue = "578";
+            this.etxtPorta.EditValue = "587";
             this.etxtPorta.Location = new System.Drawing.Point(126, 42);
             this.etxtPorta.Name = "etxtPorta";
             this.etxtPorta.Size = new System.Drawing.Size(55, 20);
