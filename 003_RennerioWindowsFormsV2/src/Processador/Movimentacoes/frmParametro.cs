@@ -42,8 +42,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                 _parametro.HostExternoServidor = stxtHostExterno.Text;
                 _parametro.PortaServidorWebAPI = stxtPortaAPI.Text;
                 // The combo is filled with 1 to 64, its text editor is disabled, and the
-                // constructor selects index 0. The text therefore always parses as an integer, 1
-                // when untouched.
+                // constructor selects the stored count, or index 0 when it is outside that range.
+                // The text therefore always parses as an integer.
                 _parametro.QtdCreditoQRCode = Convert.ToInt32(cbxQTDLeiturasQRCodeUtech.Text);
                 _parametro.PortalURL = txtURLPortal.Text;
 
@@ -236,7 +236,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             _negocios = new ParametroNegocios(this);
 
             // The stored parameters are pushed into the controls before the QR combo is filled.
-            // The QR count is not loaded by the setter, so it starts at the first item.
+            // The QR count is not loaded by the setter, so it is selected after the fill.
             Parametro = _negocios.Parametro;
 
             cbxQTDLeiturasQRCodeUtech.Properties.Items.Clear();
@@ -247,7 +247,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                 cbxQTDLeiturasQRCodeUtech.Properties.Items.Add(x);
             }
 
-            cbxQTDLeiturasQRCodeUtech.SelectedIndex = 0;
+            cbxQTDLeiturasQRCodeUtech.SelectedIndex = _parametro != null && _parametro.QtdCreditoQRCode >= 1 && _parametro.QtdCreditoQRCode <= 64 ? _parametro.QtdCreditoQRCode - 1 : 0;
             cbxQTDLeiturasQRCodeUtech.Refresh();
         }
 
