@@ -41,7 +41,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             UseDefaultCredentials = false,
             EnableSsl = true,
             Host = "smtp.skymail.net.br",
-            Credentials = new NetworkCredential("processador@alertas.example", "SMTP_PASSWORD")
+            Credentials = new NetworkCredential("processador@alertas.example", Environment.GetEnvironmentVariable("SMTP_PASSWORD"))
         };
         private bool _telaFechada = false;
         private byte[] buffer = new byte[10240];

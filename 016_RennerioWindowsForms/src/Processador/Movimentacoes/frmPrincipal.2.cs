@@ -414,7 +414,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
         {
             UseDefaultCredentials = false,
             EnableSsl = true,
-            Credentials = new System.Net.NetworkCredential("processador@empresa.example", "SMTP_PASSWORD_PLACEHOLDER")
+            Credentials = new System.Net.NetworkCredential("processador@empresa.example", Environment.GetEnvironmentVariable("SMTP_PASSWORD"))
         };
 
         bool _telaFechada = false;
