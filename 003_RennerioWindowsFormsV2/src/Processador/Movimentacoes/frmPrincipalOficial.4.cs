@@ -83,7 +83,10 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                                                     clientSock.SendTo(Encoding.UTF8.GetBytes(txtResposta), clientSock.RemoteEndPoint);
 
                                                 }
-                                                catch { }
+                                                catch
+                                                {
+                                                    clientSock.SendTo(Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(new RepostaColeta())), clientSock.RemoteEndPoint);
+                                                }
                                                 break;
                                         }
                                         break;
@@ -247,19 +250,23 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 
                             }
                         }
-                        catch
+                        catch (Exception ex)
                         {
-
+                            Console.WriteLine(ex.Message);
                         }
                         clientSock.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, ReceiveCallback, clientSock);
 
                     }
+                    else
+                        clientSock.Close();
 
                 }
             }
             catch (Exception e)
             {
                 Console.WriteLine("receiveCallback is failed! " + e.ToString());
+                if (clientSock != null)
+                    clientSock.Close();
             }
         }
 

@@ -86,7 +86,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
 
                                                     socketReceive.SendTo(Encoding.UTF8.GetBytes(strRepostaColeta), socketReceive.RemoteEndPoint);
                                                 }
-                                                catch { }                                                                                               
+                                                catch { socketReceive.SendTo(Encoding.UTF8.GetBytes(Newtonsoft.Json.JsonConvert.SerializeObject(new RepostaColeta())), socketReceive.RemoteEndPoint); }
                                                 break;
                                         }
                                         break;
@@ -339,14 +339,17 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                                 }
                             }
                         }
-                        catch { }                        
+                        catch (Exception ex) { Console.WriteLine(ex.Message); }
                         socketReceive.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(ReceiveCallback), socketReceive);
                     }
+                    else
+                        socketReceive.Close();
                 }
             }
             catch (Exception ex)
             {
                 Console.WriteLine("receiveCallback is failed! " + ex.ToString());
+                socketReceive?.Close();
             }
         }
 
