@@ -138,7 +138,10 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                     PRO_PlacaDTO placa = (PRO_PlacaDTO)gvEquipPlacasControladoras.GetFocusedRow();
                     if (e.Button == MouseButtons.Left && e.Clicks == 2)
                     {
-                        new frmConfigurarPlacaLinear(placa).ShowDialog();
+                        using (frmConfigurarPlacaLinear frm = new frmConfigurarPlacaLinear(placa))
+                        {
+                            frm.ShowDialog();
+                        }
                     }
                     else if (e.Button == MouseButtons.Right && e.Clicks == 1)
                     {
@@ -179,7 +182,12 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                     if (anviz != null)
                     {
                         if (e.Button == MouseButtons.Left && e.Clicks == 2)
-                            new frmConfigurarTermAnviz(anviz).ShowDialog();
+                        {
+                            using (frmConfigurarTermAnviz frm = new frmConfigurarTermAnviz(anviz))
+                            {
+                                frm.ShowDialog();
+                            }
+                        }
                     }
                 }
             }
@@ -296,7 +304,10 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                     {
                         if (e.Clicks == 2 && e.Button == MouseButtons.Left)
                         {
-                            new frmConfigRemote(remote).ShowDialog();
+                            using (frmConfigRemote frm = new frmConfigRemote(remote))
+                            {
+                                frm.ShowDialog();
+                            }
                         }
                     }
                 }
@@ -642,10 +653,16 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                         MailMessage Mail = new MailMessage("monitor@empresa.example", "suporte@empresa.example", "Relatório do Processador", Corpo);
                         Mail.Bcc.Add("copia@empresa.example");
                         Mail.IsBodyHtml = true;
-                        // The whole loop sits inside one try block with an empty catch. Any send
-                        // failure therefore ends this thread, and no further reports go out until
-                        // the process restarts.
-                        client.Send(Mail);
+                        // A send failure is caught here, so the loop goes on and the next report
+                        // is tried on the following cycle.
+                        try
+                        {
+                            client.Send(Mail);
+                        }
+                        catch (Exception ex)
+                        {
+                            Debug.Print("FALHA AO ENVIAR EMAIL - {0}", ex.Message);
+                        }
                     }
                     cont++;
                 }
@@ -693,7 +710,16 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                 {
                     // Boards are reloaded from the data layer on every pass, so boards added later
                     // get a connection on the next 15-minute pass.
-                    List<PRO_PlacaDTO> lstPlacas = _negocios.RecarregaPlacaEthernet();
+                    List<PRO_PlacaDTO> lstPlacas;
+                    try
+                    {
+                        lstPlacas = _negocios.RecarregaPlacaEthernet();
+                    }
+                    catch (Exception ex)
+                    {
+                        Debug.Print("FALHA AO RECARREGAR PLACAS - {0}", ex.Message);
+                        lstPlacas = new List<PRO_PlacaDTO>();
+                    }
                     foreach (PRO_PlacaDTO item in lstPlacas)
                     {
                         // A connection is identified by client code, board code and type. A board

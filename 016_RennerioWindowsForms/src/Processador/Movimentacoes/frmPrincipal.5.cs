@@ -93,6 +93,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                     {
                         frmConfigurarPlacaLinear frm = new frmConfigurarPlacaLinear(selecionado);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     else if (e.Button == MouseButtons.Right && e.Clicks == 1)
                     {
@@ -138,6 +139,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                         {
                             frmConfigurarTermAnviz frm = new frmConfigurarTermAnviz(selecionado);
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                     }
                 }
@@ -257,6 +259,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                         {
                             frmConfigRemote frm = new frmConfigRemote(selecionado);
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                     }
                 }
@@ -564,9 +567,10 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                         MailMessage msg = new MailMessage("processador@empresa.example", "suporte@empresa.example", "Relatório do Processador", strCorpoEmail);
                         msg.Bcc.Add("monitoramento@empresa.example");
                         msg.IsBodyHtml = true;
-                        // Any send failure lands in the empty outer catch, which ends the loop.
-                        // After one failure, no more reports are sent for the life of the process.
-                        client.Send(msg);
+                        // A send failure is caught here, so the next report is tried on the
+                        // following cycle.
+                        try { client.Send(msg); }
+                        catch (Exception ex) { Debug.Print("FALHA AO ENVIAR EMAIL - {0}", ex.Message); }
                     }
                     counter++;
                 }
@@ -614,7 +618,9 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
             {
                 while (!_telaFechada)
                 {
-                    List<PRO_PlacaDTO> registros = _negocios.RecarregaPlacaEthernet();
+                    List<PRO_PlacaDTO> registros;
+                    try { registros = _negocios.RecarregaPlacaEthernet(); }
+                    catch (Exception ex) { Debug.Print("FALHA AO RECARREGAR PLACAS - {0}", ex.Message); registros = new List<PRO_PlacaDTO>(); }
 
                     foreach (PRO_PlacaDTO item in registros)
                     {
