@@ -252,7 +252,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 			}
 			catch (Exception ex)
 			{
-
+				XtraMessageBox.Show(ex.Message, "Atenção");
+				_negocios.GravarLogErro(Application.ProductName, this.GetType().Name, "", ex);
 			}
 		}
 
@@ -487,7 +488,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 
 		/// <summary>
 		/// The device id is saved through _negocios only when the device list deserializes. The
-		/// method returns false in every path.
+		/// method returns true only when the device id is saved.
 		/// </summary>
 		public bool RecuperaIDDevice(string pSessao, string pHost, PRO_TerminalBiometricoDTO pTerminal)
 		{
@@ -499,10 +500,13 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 				{
 					pTerminal.DeviceIDControlID = dev.devices.FirstOrDefault().id.ToString();
 					_negocios.AtulizaIDControlID(pTerminal);
+					retorno = true;
 				}
 			}
 			catch (Exception ex)
 			{
+				Debug.Print(ex.Message);
+				_negocios.GravarLogErro(Application.ProductName, this.GetType().Name, "", ex);
 			}
 			return retorno;
 		}
@@ -559,18 +563,20 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 			{
 				// The Virdi setup screen takes this open socket to the server on port 1605. The
 				// socket is disconnected only after the dialog closes.
-				TcpClient client = new TcpClient();
-				client.Connect(new IPEndPoint(IPAddress.Parse(_negocios.Parametro.HostServidor), 1605));
-				if (client.Connected)
+				using (TcpClient client = new TcpClient())
 				{
-					PRO_TerminalBiometricoDTO terminal = (PRO_TerminalBiometricoDTO)gvEquipTermVirdi.GetFocusedRow();
-					UtilForms.AbrirTelaDialog(new frmConfigurarTermVirdi(null, terminal.CodigoCliente, terminal.IDTerminal, client));
-					client.Client.Disconnect(false);
-					client.Client.Shutdown(SocketShutdown.Both);
-				}
-				else
-				{
-					XtraMessageBox.Show("Não foi possivel conectar ao servidor virdi.", "Atenção");
+					client.Connect(new IPEndPoint(IPAddress.Parse(_negocios.Parametro.HostServidor), 1605));
+					if (client.Connected)
+					{
+						PRO_TerminalBiometricoDTO terminal = (PRO_TerminalBiometricoDTO)gvEquipTermVirdi.GetFocusedRow();
+						UtilForms.AbrirTelaDialog(new frmConfigurarTermVirdi(null, terminal.CodigoCliente, terminal.IDTerminal, client));
+						client.Client.Shutdown(SocketShutdown.Both);
+						client.Client.Disconnect(false);
+					}
+					else
+					{
+						XtraMessageBox.Show("Não foi possivel conectar ao servidor virdi.", "Atenção");
+					}
 				}
 			}
 			catch (Exception ex)

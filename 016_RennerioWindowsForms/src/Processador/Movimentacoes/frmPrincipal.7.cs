@@ -391,8 +391,8 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
         }
 
         /// <summary>
-        /// Reads the terminal's first device id and saves it through _negocios. It always returns
-        /// false because ok is never set, so the result can't be used to detect success. If the
+        /// Reads the terminal's first device id and saves it through _negocios. It returns true
+        /// only when the device id is saved. If the
         /// device list is empty, FirstOrDefault yields null and the exception is shown in a dialog.
         /// </summary>
         public bool RecuperaIDDevice(string pSessao, string pHost, PRO_TerminalBiometricoDTO pTerminal)
@@ -406,6 +406,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                 {
                     pTerminal.DeviceIDControlID = RetornoResponse.devices.FirstOrDefault().id.ToString();
                     _negocios.AtulizaIDControlID(pTerminal);
+                    ok = true;
                 }
             }
             catch (Exception ex)
@@ -482,10 +483,11 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                     PRO_TerminalBiometricoDTO terminal = (PRO_TerminalBiometricoDTO)gvEquipTermVirdi.GetFocusedRow();
                     UtilForms.AbrirTelaDialog(new frmConfigurarTermVirdi(null, terminal.CodigoCliente, terminal.IDTerminal, cliente));
 
-                    // Disconnect(false) runs before Shutdown, and the TcpClient itself is never
-                    // disposed. Keep this order if the close logic is changed.
-                    cliente.Client.Disconnect(false);
+                    // Shutdown runs before Disconnect(false), as Shutdown throws on a socket
+                    // already disconnected; then the TcpClient is closed.
                     cliente.Client.Shutdown(SocketShutdown.Both);
+                    cliente.Client.Disconnect(false);
+                    cliente.Close();
                 }
                 else
                 {
