@@ -31,7 +31,7 @@ public partial class frmProcessadorFacialPlaca : Form, IProcessadorFacialPlacaVi
     private RestClient client;
     private RestRequest request;
     private System.Windows.Forms.Timer tmrEventos;
-    AmazonRekognitionClient rekognitionClient = new AmazonRekognitionClient("YOUR_AWS_ACCESS_KEY_ID", "YOUR_AWS_SECRET_ACCESS_KEY", Amazon.RegionEndpoint.USEast1);
+    AmazonRekognitionClient rekognitionClient = new AmazonRekognitionClient(Environment.GetEnvironmentVariable("AWS_ACCESS_KEY_ID") ?? "YOUR_AWS_ACCESS_KEY_ID", Environment.GetEnvironmentVariable("AWS_SECRET_ACCESS_KEY") ?? "YOUR_AWS_SECRET_ACCESS_KEY", Amazon.RegionEndpoint.USEast1);
 
     public EventoLeitura Evento
     {
@@ -116,11 +116,13 @@ public partial class frmProcessadorFacialPlaca : Form, IProcessadorFacialPlacaVi
                                     {
                                         float ptaxaAcerto = 0;
                                         {
-                                            if (_frameFacialOriginal != null && _frameFacialOriginal.ToBitmap() != null)
+                                            if (_frameFacialOriginal != null)
+                                            using (Bitmap bmpFacial = _frameFacialOriginal.ToBitmap())
+                                            if (bmpFacial != null)
                                             {
                                                 using (MemoryStream ms2 = new MemoryStream())
                                                 {
-                                                    _frameFacialOriginal.ToBitmap().Save(ms2, System.Drawing.Imaging.ImageFormat.Png);
+                                                    bmpFacial.Save(ms2, System.Drawing.Imaging.ImageFormat.Png);
                                                     using (MemoryStream _sourceStream2 = new MemoryStream(pEvento.Imagem.Imagem))
                                                     {
                                                         autenticado = ReconhecimentoFacial(ms2, _sourceStream2, pEvento.Acionador, ref ptaxaAcerto);
@@ -135,7 +137,7 @@ public partial class frmProcessadorFacialPlaca : Form, IProcessadorFacialPlacaVi
                                                     var sDirectory2 = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory) + "\\" + "Imagens" + "\\" + pEvento.CodigoCliente + "\\" + "Pedestre" + "\\";
                                                     if (!Directory.Exists(sDirectory2))
                                                         Directory.CreateDirectory(sDirectory2);
-                                                    _frameFacialOriginal.ToBitmap().Save(sDirectory2 + DateTime.Now.ToString("yyyyMMddHHmmss") + " - " + pEvento.CodigoPassagem + " - " + autenticado.ToString() + " (" + ptaxaAcerto.ToString() + ") " + ".png");
+                                                    bmpFacial.Save(sDirectory2 + DateTime.Now.ToString("yyyyMMddHHmmss") + " - " + pEvento.CodigoPassagem + " - " + autenticado.ToString() + " (" + ptaxaAcerto.ToString() + ") " + ".png");
                                                 }
                                                 catch (Exception ex2)
                                                 {
@@ -262,11 +264,13 @@ public partial class frmProcessadorFacialPlaca : Form, IProcessadorFacialPlacaVi
                                 {
                                     _capture.Read(_frame);
                                     string PlacaLida = "";
-                                    if (_frame != null && _frame.ToBitmap() != null)
+                                    if (_frame != null)
+                                    using (Bitmap bmpPlaca = _frame.ToBitmap())
+                                    if (bmpPlaca != null)
                                     {
                                         using (MemoryStream ms2 = new MemoryStream())
                                         {
-                                            _frame.ToBitmap().Save(ms2, System.Drawing.Imaging.ImageFormat.Png);
+                                            bmpPlaca.Save(ms2, System.Drawing.Imaging.ImageFormat.Png);
                                             autenticado = ReconhecimentoPlaca(ms2, pEvento.CodigoCliente, pEvento.Acionador, ref PlacaLida);
                                             if (autenticado)
                                             {
@@ -319,7 +323,7 @@ public partial class frmProcessadorFacialPlaca : Form, IProcessadorFacialPlacaVi
                                             var sDirectory2 = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory) + "\\" + "Imagens" + "\\" + pEvento.CodigoCliente + "\\" + "Veiculos" + "\\";
                                             if (!Directory.Exists(sDirectory2))
                                                 Directory.CreateDirectory(sDirectory2);
-                                            _frame.ToBitmap().Save(sDirectory2 + DateTime.Now.ToString("yyyyMMddHHmmss") + " - " + pEvento.CodigoPassagem + " - " + autenticado.ToString() + ".png");
+                                            bmpPlaca.Save(sDirectory2 + DateTime.Now.ToString("yyyyMMddHHmmss") + " - " + pEvento.CodigoPassagem + " - " + autenticado.ToString() + ".png");
                                         }
                                         catch (Exception ex2)
                                         {
@@ -465,23 +469,26 @@ public partial class frmProcessadorFacialPlaca : Form, IProcessadorFacialPlacaVi
         {
             if (pAcionador != null)
             {
-                client = new RestClient("http://" + UrlWS + ":1610/Mobile/Acionar/YOUR_SERVICE_PASSWORD/" + chaveAcionador + "" + "/" + pAcionador.Codigo + "" + "/");
-                request = new RestRequest("", Method.Post);
+                using var client = new RestClient("http://" + UrlWS + ":1610/Mobile/Acionar/YOUR_SERVICE_PASSWORD/" + chaveAcionador + "" + "/" + pAcionador.Codigo + "" + "/");
+                var request = new RestRequest("", Method.Post);
                 request.AddJsonBody(pAcionador);
                 var response = client.Execute(request);
+                if (!response.IsSuccessful)
+                    _negocios.GravarLogErro(Application.ProductName, this.GetType().Name, "", response.ErrorException ?? new Exception(response.StatusCode.ToString()));
             }
         }
         catch (Exception ex)
         {
             Console.WriteLine(ex.Message);
+            _negocios.GravarLogErro(Application.ProductName, this.GetType().Name, "", ex);
         }
     }
     private void TrocaLogo(string pCodigoEquipamento, string pLogo)
     {
         try
         {
-            client = new RestClient("http://" + UrlWS + ":1610/Mobile/AlterarLogoControlID/YOUR_SERVICE_PASSWORD/" + pCodigoEquipamento + "" + "/" + pLogo + "" + "/");
-            request = new RestRequest();
+            using var client = new RestClient("http://" + UrlWS + ":1610/Mobile/AlterarLogoControlID/YOUR_SERVICE_PASSWORD/" + pCodigoEquipamento + "" + "/" + pLogo + "" + "/");
+            var request = new RestRequest();
             var response = client.Execute(request);
         }
         catch (Exception ex)

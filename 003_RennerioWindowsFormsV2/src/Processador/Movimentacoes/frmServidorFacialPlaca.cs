@@ -31,7 +31,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
         #region Declarações
 
         private ServidorFacialPlacaNegocios _negocios;
-        private AmazonRekognitionClient rekognitionClient = new AmazonRekognitionClient("YOUR_AWS_ACCESS_KEY_ID", "YOUR_AWS_SECRET_ACCESS_KEY", Amazon.RegionEndpoint.USEast1);
+        private AmazonRekognitionClient rekognitionClient = new AmazonRekognitionClient(Environment.GetEnvironmentVariable("AWS_ACCESS_KEY_ID") ?? "YOUR_AWS_ACCESS_KEY_ID", Environment.GetEnvironmentVariable("AWS_SECRET_ACCESS_KEY") ?? "YOUR_AWS_SECRET_ACCESS_KEY", Amazon.RegionEndpoint.USEast1);
         #endregion
         
         #region Eventos

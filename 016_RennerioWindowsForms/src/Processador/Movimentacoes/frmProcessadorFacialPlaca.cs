@@ -34,7 +34,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
         private string chaveAcionador = "ACIONADOR_KEY_PLACEHOLDER";
 
 
-        private AmazonRekognitionClient rekognitionClient = new AmazonRekognitionClient("AWS_ACCESS_KEY_ID_PLACEHOLDER", "AWS_SECRET_ACCESS_KEY_PLACEHOLDER", RegionEndpoint.USEast1);
+        private AmazonRekognitionClient rekognitionClient = new AmazonRekognitionClient(Environment.GetEnvironmentVariable("AWS_ACCESS_KEY_ID") ?? "AWS_ACCESS_KEY_ID_PLACEHOLDER", Environment.GetEnvironmentVariable("AWS_SECRET_ACCESS_KEY") ?? "AWS_SECRET_ACCESS_KEY_PLACEHOLDER", RegionEndpoint.USEast1);
 
         private List<PRO_PassagemDTO> listaPassagens = new List<PRO_PassagemDTO>();
 
@@ -136,11 +136,13 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                                         using (Mat frame = capCam.QueryFrame())
                                         {
                                             float fPorcentagem = 0;
-                                            if (frame != null && frame.ToBitmap() != null)
+                                            if (frame != null)
+                                            using (Bitmap bmpFacial = frame.ToBitmap())
+                                            if (bmpFacial != null)
                                             {
                                                 using (MemoryStream streamFoto = new MemoryStream())
                                                 {
-                                                    frame.ToBitmap().Save(streamFoto, ImageFormat.Png);
+                                                    bmpFacial.Save(streamFoto, ImageFormat.Png);
 
                                                     using (MemoryStream alvoStream = new MemoryStream(pEvento.Imagem.Imagem))
                                                     {
@@ -155,7 +157,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                                                     string ndiretorio = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory) + @"\Imagens\" + pEvento.CodigoCliente + "" + @"\Pedestre\";
 
                                                     if (!Directory.Exists(ndiretorio)) Directory.CreateDirectory(ndiretorio);
-                                                    frame.ToBitmap().Save(ndiretorio + DateTime.Now.ToString("yyyyMMddHHmmss") + " - " + pEvento.CodigoPassagem + " - " + encontradoFacial.ToString() + " (" + fPorcentagem.ToString() + ") " + ".png");
+                                                    bmpFacial.Save(ndiretorio + DateTime.Now.ToString("yyyyMMddHHmmss") + " - " + pEvento.CodigoPassagem + " - " + encontradoFacial.ToString() + " (" + fPorcentagem.ToString() + ") " + ".png");
                                                
                                                 }
                                                 catch (Exception ex)
@@ -308,11 +310,13 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                                         capCam.Read(frame);
 
                                         string sPlacaLida = "";
-                                        if (frame != null && frame.ToBitmap() != null)
+                                        if (frame != null)
+                                        using (Bitmap bmpPlaca = frame.ToBitmap())
+                                        if (bmpPlaca != null)
                                         {
                                             using (MemoryStream ms = new MemoryStream())
                                             {
-                                                frame.ToBitmap().Save(ms, ImageFormat.Png);
+                                                bmpPlaca.Save(ms, ImageFormat.Png);
 
                                                 encontradoPlaca = ReconhecimentoPlaca(ms, pEvento.CodigoCliente, pEvento.Acionador, ref sPlacaLida);
 
@@ -374,7 +378,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                                                 string ndiretorio = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory) + @"\Imagens\" + pEvento.CodigoCliente + "" + @"\Veiculos\";
 
                                                 if (!Directory.Exists(ndiretorio)) Directory.CreateDirectory(ndiretorio);
-                                                frame.ToBitmap().Save(ndiretorio + DateTime.Now.ToString("yyyyMMddHHmmss") + " - " + pEvento.CodigoPassagem + " - " + encontradoPlaca.ToString() + ".png");
+                                                bmpPlaca.Save(ndiretorio + DateTime.Now.ToString("yyyyMMddHHmmss") + " - " + pEvento.CodigoPassagem + " - " + encontradoPlaca.ToString() + ".png");
                                             }
                                             catch (Exception ex)
                                             {
@@ -555,16 +559,19 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
             {
                 if(pAcionador != null)
                 {
-                    client = new RestClient("http://" + UrlWS + ":1610/Mobile/Acionar/MOBILE_PASSWORD_PLACEHOLDER/" + chaveAcionador + "/" + pAcionador.Codigo + "/");
-                    request = new RestRequest("", Method.Post);
+                    using var client = new RestClient("http://" + UrlWS + ":1610/Mobile/Acionar/MOBILE_PASSWORD_PLACEHOLDER/" + chaveAcionador + "/" + pAcionador.Codigo + "/");
+                    var request = new RestRequest("", Method.Post);
                     request.AddJsonBody(pAcionador);
 
-                    client.Execute(request);
+                    var response = client.Execute(request);
+                    if (!response.IsSuccessful)
+                        _negocios.GravarLogErro(Application.ProductName, this.GetType().Name, "", response.ErrorException ?? new Exception(response.StatusCode.ToString()));
                 }
             }
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
+                _negocios.GravarLogErro(Application.ProductName, this.GetType().Name, "", ex);
             }
         }
 
@@ -572,8 +579,8 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
         {
             try
             {
-                client = new RestClient("http://" + UrlWS + ":1610/Mobile/AlterarLogoControlID/MOBILE_PASSWORD_PLACEHOLDER/"+ pCodigoEquipamento + "/" + pLogo + "/");
-                request = new RestRequest("", Method.Get);
+                using var client = new RestClient("http://" + UrlWS + ":1610/Mobile/AlterarLogoControlID/MOBILE_PASSWORD_PLACEHOLDER/"+ pCodigoEquipamento + "/" + pLogo + "/");
+                var request = new RestRequest("", Method.Get);
                 client.Execute(request);
                
             }
