@@ -109,6 +109,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             try
             {
                 bool leitura = true;
+                bool reconhecido = false;
                 int vez = 0;
                 if (pCamera != null)
                 {
@@ -121,13 +122,14 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                             {
                                 using (Mat imagem = vidCap.QueryFrame())
                                 {
+                                    if (imagem != null)
                                     using (MemoryStream sourceImage = new MemoryStream())
                                     {
-                                        imagem.ToBitmap().Save(sourceImage, System.Drawing.Imaging.ImageFormat.Png);
+                                        using (var bmp = imagem.ToBitmap()) bmp.Save(sourceImage, System.Drawing.Imaging.ImageFormat.Png);
 
                                         try
                                         {
-                                            imagem.ToBitmap().Save(@"C:\ReconhecimentoFacial\Capturas\Placa\" + pLeitor.CodigoCliente + " - " + DateTime.Now.ToString("yyyyMMddHHmmss") + ".Png", System.Drawing.Imaging.ImageFormat.Png);
+                                            using (var bmp = imagem.ToBitmap()) bmp.Save(@"C:\ReconhecimentoFacial\Capturas\Placa\" + pLeitor.CodigoCliente + " - " + DateTime.Now.ToString("yyyyMMddHHmmss") + ".Png", System.Drawing.Imaging.ImageFormat.Png);
                                         }
                                         catch (Exception erro)
                                         {
@@ -135,7 +137,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                                             _negocios.GravarLogErro(Application.ProductName, this.GetType().Name, "", erro);
                                         }
 
-                                        leitura = !ReconhecimentoPlaca(sourceImage, pPassagem, pAcionador);
+                                        reconhecido = ReconhecimentoPlaca(sourceImage, pPassagem, pAcionador);
+                                        leitura = !reconhecido;
                                     }
                                 }
                             }
@@ -144,7 +147,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                             leitura = false;
                     }
 
-                    if (vez > 3)
+                    if (vez > 3 && !reconhecido)
                     {
                         pAcionador.Rele = pAcionador.Rele - 2;
                         var resultDesbloqueio = UtilControlID.RetornaWSControlID(UrlWS + string.Format("Mobile/Acionar/{0}/{1}/{2}/{3}/", "YOUR_WS_PASSWORD", pAcionador.CodigoCliente.ToString("X") + "$" + "00", 0, 0), RestSharp.Method.Post, pAcionador, 5);
@@ -196,14 +199,15 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                     try
                     {
                         _negocios.RetornaPassagens();
-                        Thread.Sleep(TimeSpan.FromSeconds(1));
                     }
                     catch (Exception erro)
                     {
                         System.Diagnostics.Debug.Fail(erro.Message);
                     }
+                    Thread.Sleep(TimeSpan.FromSeconds(1));
                 }
             });
+            threadBuscarPassagens.IsBackground = true;
             threadBuscarPassagens.Name = "Retorna Passagens";
             threadBuscarPassagens.Start();
         }
@@ -241,6 +245,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                             i--;
                     }
                 });
+                lendoFacial = true;
                 thInfo.Start();
 
                 var leitura = true;
@@ -262,15 +267,16 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                                         {
                                             if (imagem != null)
                                             {
-                                                if (imagem.ToBitmap() != null)
+                                                using (var bmpFacial = imagem.ToBitmap())
+                                                if (bmpFacial != null)
                                                 {
                                                     using (MemoryStream sourceImage = new MemoryStream())
                                                     {
-                                                        imagem.ToBitmap().Save(sourceImage, System.Drawing.Imaging.ImageFormat.Png);
+                                                        using (var bmp = imagem.ToBitmap()) bmp.Save(sourceImage, System.Drawing.Imaging.ImageFormat.Png);
 
                                                         try
                                                         {
-                                                            imagem.ToBitmap().Save(@"C:\ReconhecimentoFacial\Capturas\Placa\" + pLeitor.CodigoCliente + " - " + DateTime.Now.ToString("yyyyMMddHHmmss") + ".Png", System.Drawing.Imaging.ImageFormat.Png);
+                                                            using (var bmp = imagem.ToBitmap()) bmp.Save(@"C:\ReconhecimentoFacial\Capturas\" + pLeitor.CodigoCliente + " - " + DateTime.Now.ToString("yyyyMMddHHmmss") + ".Png", System.Drawing.Imaging.ImageFormat.Png);
                                                         }
                                                         catch (Exception erro)
                                                         {
@@ -309,6 +315,10 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             {
                 System.Diagnostics.Debug.Fail(erro.Message);
             }
+
+            lendoFacial = false;
+
+            TrocaLogo(pAcionador.CodigoEquipamento.ToString(), "logoControlID");
         }
 
         private void Capture_ImageGrabbed(object sender, EventArgs e)
