@@ -100,8 +100,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             try
             {
                 socket = serverSocket.EndAccept(result);
-                socket.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(ReceiveCallback), socket);
                 serverSocket.BeginAccept(new AsyncCallback(AcceptCallback), null);
+                byte[] bufferConexao = new byte[socket.ReceiveBufferSize];
+                socket.BeginReceive(bufferConexao, 0, bufferConexao.Length, SocketFlags.None, new AsyncCallback(ReceiveCallback), new object[] { socket, bufferConexao });
             }
             catch (Exception ex)
             {
@@ -115,7 +116,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 
             try
             {
-                current = (Socket)result.AsyncState;
+                object[] estado = (object[])result.AsyncState;
+                current = (Socket)estado[0];
+                byte[] bufferConexao = (byte[])estado[1];
 
                 if (current.Connected)
                 {
@@ -124,7 +127,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                     if(received > 0)
                     {
                         byte[] recBuf = new byte[received];
-                        Buffer.BlockCopy(buffer, 0, recBuf, 0, recBuf.Length);
+                        Buffer.BlockCopy(bufferConexao, 0, recBuf, 0, recBuf.Length);
                         try
                         {
                             Comando comando = JsonConvert.DeserializeObject<Comando>(Encoding.UTF8.GetString(recBuf));
@@ -139,7 +142,11 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                                         }
                                     case "StatusColeta":
                                         {
-                                            SessaoColeta sessao = SessoesColeta.Where(w => w.Session == comando.Parametro).FirstOrDefault();
+                                            SessaoColeta sessao;
+                                            lock (SessoesColeta)
+                                            {
+                                                sessao = SessoesColeta.Where(w => w.Session == comando.Parametro).FirstOrDefault();
+                                            }
                                             if (sessao != null)
                                             {
                                                 string resultado = JsonConvert.SerializeObject((sessao));
@@ -169,13 +176,23 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                         catch(Exception ex)
                         {
                         }
-                        current.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(ReceiveCallback), current);
+                        current.BeginReceive(bufferConexao, 0, bufferConexao.Length, SocketFlags.None, new AsyncCallback(ReceiveCallback), estado);
                     }
+                    else
+                    {
+                        current.Close();
+                    }
+                }
+                else
+                {
+                    current.Close();
                 }
             }
             catch (Exception ex)
             {
                 Console.WriteLine("receiveCallback is failed! " + ex.ToString());
+                if (current != null)
+                    current.Close();
             }
         }
 
@@ -197,8 +214,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                 _conexaoVirdi.serveruserData.AddFingerData(1, (int)_conexaoVirdi.nTemplateType400, pBiometria.SegundaBiometria, pBiometria.PrimeiraBiometria);
                 _conexaoVirdi.serveruserData.AddUserToTerminal(0, pTerminal, 1);
             }
-            catch
+            catch (Exception ex)
             {
+                Console.WriteLine(ex.ToString());
             }
         }
 
@@ -211,7 +229,10 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             {
                 if(pSessao == null)
                 {
-                    SessoesColeta.Add(sessao);
+                    lock (SessoesColeta)
+                    {
+                        SessoesColeta.Add(sessao);
+                    }
                     string resultado = JsonConvert.SerializeObject((sessao));
                     pSocket.SendTo(Encoding.UTF8.GetBytes(resultado), pSocket.RemoteEndPoint);
                 }
@@ -251,7 +272,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                         return;
                     }
                     fingerA_ = fingerA;
-                } while (fingerA == null);
+                } while (fingerA_ == null);
 
                 fingerA = null;
                 sessao.Retorno = "Lendo a 2º biometria!";
@@ -268,6 +289,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                 }
                    
 
+                i = 0;
                 while (fingerA == null)
                 {
                     Thread.Sleep(1000);
@@ -295,6 +317,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                     {
                         sessao.Retorno = "Biometrias são diferentes! Nova tentativa.";
                         Thread.Sleep(2000);
+                        fingerA = null;
                         ComecarLeitura(pSocket, pIDTerminal, pTentativa + 1, sessao);
                     }
                     else
@@ -521,10 +544,12 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                     biometricoVirdi.RFID = _conexaoVirdi.accessLogData.RFID;
                     biometricoVirdi.PictureDataLength = _conexaoVirdi.accessLogData.PictureDataLength;
                     biometricoVirdi.Progresso = string.Format("PROGRESSO: {0}/{1}", _conexaoVirdi.accessLogData.CurrentIndex, _conexaoVirdi.accessLogData.TotalNumber);
+                    BeginInvoke(new Action(() => BSRetornoTerminalBiometricoVirdi.Add(biometricoVirdi)));
                 }
             }
             catch(Exception ex)
             {
+                Console.WriteLine(ex.ToString());
             }
         }
 
@@ -652,7 +677,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 
         private void frmVirdiServer_FormClosing(object sender, FormClosingEventArgs e)
         {
-            e.Cancel = true;
+            e.Cancel = e.CloseReason == CloseReason.UserClosing && !_fecharTela;
         }
 
         private void vERSÃOFIRMWAREToolStripMenuItem_Click(object sender, EventArgs e)
