@@ -203,8 +203,8 @@ namespace Rennerio.WindowsForms.V2.Processador
         /// <summary>
         /// Asks for a terminal, or a facial reader for Intelbras, then runs that brand's capture.
         /// Cancelling the picker leaves both null and does nothing. Every path except ZKTeco
-        /// re-enables the Collect button before returning. ZKTeco re-enables it only when its
-        /// completion event fires.
+        /// re-enables the Collect button before returning. ZKTeco re-enables it when its
+        /// completion event fires, or when the capture cannot start.
         /// </summary>
         private void btnColetar_Click(object sender, EventArgs e)
         {
@@ -315,10 +315,9 @@ namespace Rennerio.WindowsForms.V2.Processador
                                     _negocios.SalvarOuAtualizarTerminal(terminalColeta);
                                     ctlTerminal = false;
                                 }
-                                // An empty status counts as a miss. Right after a finished capture
-                                // the record has just been cleared, so this also counts, but the
-                                // loop is already ending.
-                                if (terminalColeta.StatusColeta == "")
+                                // An empty status counts as a miss. A finished capture, whose record
+                                // has just been cleared, is not counted.
+                                else if (terminalColeta.StatusColeta == "")
                                 {
                                     qtdErr++;
                                 }
@@ -345,7 +344,8 @@ namespace Rennerio.WindowsForms.V2.Processador
                     case MarcasTermBiometrico.ZKTECO:
                         // The ZK connection is kept in a field because the completion handler
                         // disposes it. The user is written to the device before enrolment. If that
-                        // write fails, no capture starts and the button stays disabled.
+                        // write fails, no capture starts, the connection is disposed and the button
+                        // is re-enabled.
                         zk = new csConexaoZKTerminal(2, true) { Terminal = terminalSelecionado };
                         zk.Inicializa();
                         zk.ColetaFinalizada += new EventHandler<ColetaFinalizadaEventArgs>(Zk_ColetaFinalizada);
@@ -354,12 +354,17 @@ namespace Rennerio.WindowsForms.V2.Processador
                         {
                             string status = "COLETANDO (1/3)";
                             if (!zk.ColetaBiometria(Pessoa.CodigoPessoa, dedo, false))
-                            { status = "NÃO COLETADO - ERRO NO PROCESSO"; }
+                            { status = "NÃO COLETADO - ERRO NO PROCESSO"; zk.Dispose(); btnColetar.Enabled = true; }
                             this.lblStatus.Invoke(new MethodInvoker(delegate
                             {
                                 lblStatus.Text = status;
                                 lblStatus.Refresh();
                             }));
+                        }
+                        else
+                        {
+                            zk.Dispose();
+                            btnColetar.Enabled = true;
                         }
                         break;
 
@@ -549,13 +554,13 @@ namespace Rennerio.WindowsForms.V2.Processador
                     var stts = ContIntelbrasFacial.Login();
                     if (stts == "OK")
                     {
-                        ContIntelbrasFacial.ColetaRemotaTemplate();
                         PRO_Intelbras_FacialDTO CtrIBFacial = _negocios.RetornaFacialIntelbrasPorCodigo(pLeitor.Codigo);
-                        // The reader record is cleared before polling so an old OK or ERR is not
-                        // taken as this capture's result.
+                        // The reader record is cleared before the capture starts so an old OK or
+                        // ERR is not taken as this capture's result.
                         CtrIBFacial.Template = string.Empty;
                         CtrIBFacial.StatusColetaBio = string.Empty;
                         CtrIBFacial = _negocios.AtualizarFacial(CtrIBFacial);
+                        ContIntelbrasFacial.ColetaRemotaTemplate();
                         string retorno = "";
                         for (int i = 0; i <= 15; i++)
                         {
