@@ -84,7 +84,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
                 // A Codigo above 0 marks an existing record. Delete is only offered for such
                 // records.
                 btnSalvar.Text = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
-                btnExcluir.Enabled = value.Codigo > 0;
+                btnExcluir.Enabled = value.Codigo > 0 && !Cancelado;
             }
         }
         public List<PRO_AlphaLPRDTO> ListaLPR
