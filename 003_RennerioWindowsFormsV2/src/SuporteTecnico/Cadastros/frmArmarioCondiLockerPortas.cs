@@ -117,6 +117,13 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
         private void btnSalvar_Click(object sender, EventArgs e)
         {
             RestSharp.RestResponse retorno = null;
+            int numeroPorta;
+            if (!int.TryParse(txtNumeroPorta.Text, out numeroPorta))
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show("Número da porta inválido!", "Atenção",
+                MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             // The button caption set in the LockerPorta setter decides between create and update,
             // so it must stay in step with "SALVAR"/"ATUALIZAR" there.
             if (btnSalvar.Text == "SALVAR")
