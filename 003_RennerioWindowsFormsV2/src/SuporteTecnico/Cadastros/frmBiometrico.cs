@@ -145,7 +145,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
                 // Codigo > 0 marks a stored record. Only such records can be deleted, and the save
                 // button then reads as an update.
                 btnSalvar.Text = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
-                btnExcluir.Enabled = value.Codigo > 0;
+                btnExcluir.Enabled = value.Codigo > 0 && !Cancelado;
             }
         }
 
