@@ -31,19 +31,23 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
                 // The getter rebuilds the DTO from the controls on every read, so each call
                 // (including the audit calls after save/delete) captures the current screen state;
                 // Codigo is kept from the last row loaded, which decides insert versus update.
-                if (_camera == null)
-                    _camera = new PRT_CameraPrincipalDTO();
+                PRT_CameraPrincipalDTO camera = new PRT_CameraPrincipalDTO();
+                if (_camera != null)
+                {
+                    camera.Codigo = _camera.Codigo;
+                    camera.DataCadastro = _camera.DataCadastro;
+                }
 
-                _camera.CodigoCliente = DVR.CodigoCliente;
-                _camera.CodigoDVR = DVR.Codigo;
-                _camera.Descricao = txtDescricao.Text.Trim();
+                camera.CodigoCliente = DVR.CodigoCliente;
+                camera.CodigoDVR = DVR.Codigo;
+                camera.Descricao = txtDescricao.Text.Trim();
                 // Combo index 0 maps to camera 1, so item 1..32 becomes 1..32; an empty selection
                 // (-1) yields 0.
-                _camera.NumeroCamera = cbxNCamera.SelectedIndex + 1;
-                _camera.NumeroOrdem = cbxNOrdem.SelectedIndex + 1;
-                _camera.TipoCamera = cbxTipoCamera.Text.Trim();
+                camera.NumeroCamera = cbxNCamera.SelectedIndex + 1;
+                camera.NumeroOrdem = cbxNOrdem.SelectedIndex + 1;
+                camera.TipoCamera = cbxTipoCamera.Text.Trim();
 
-                return _camera;
+                return camera;
             }
             set
             {
