@@ -72,7 +72,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
                 // already has a Codigo above zero.
                 btnDispositivos.Enabled = value.Codigo > 0;
                 btnSalvar.Text = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
-                btnExcluir.Enabled = value.Codigo > 0;
+                btnExcluir.Enabled = value.Codigo > 0 && !Cancelado;
             }
         }
         private bool Cancelado = false;
