@@ -111,9 +111,10 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
         {
             try
             {
-                // Only description and zone are checked here; an empty address still reaches
-                // Convert.ToInt32 through the Dispositivo getter and fails there.
-                if (txtDescricao.Text.Trim().Length <= 0 || txtZona.Text.Trim().Length <= 0)
+                // Description, address and zone are checked here, the last two as integers, so the
+                // Dispositivo getter's Convert.ToInt32 calls receive valid text.
+                int numero;
+                if (txtDescricao.Text.Trim().Length <= 0 || !int.TryParse(txtEndereco.Text.Trim(), out numero) || !int.TryParse(txtZona.Text.Trim(), out numero))
                 {
                     XtraMessageBox.Show("Preencha todos os campos corretamente.", "Atenção");
                     txtDescricao.Focus();
