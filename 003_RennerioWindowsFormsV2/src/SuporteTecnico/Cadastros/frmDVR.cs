@@ -67,7 +67,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
                 // Codigo above zero marks a record that already exists; the caption and the delete
                 // button follow it.
                 btnSalvar.Text = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
-                btnExcluir.Enabled = value.Codigo > 0;
+                btnExcluir.Enabled = value.Codigo > 0 && !Cancelado;
             }
         }
 
@@ -226,9 +226,16 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
         {
             // Reading DVR refills the DTO from the controls, so a non-numeric combo text throws
             // here, and a cleared form passes a zero Codigo.
-            using (frmCameraRTSP ffrmCameraRTSP = new frmCameraRTSP(CodigoCliente, DVR.Codigo, Cancelado))
+            try
             {
-                ffrmCameraRTSP.ShowDialog();
+                using (frmCameraRTSP ffrmCameraRTSP = new frmCameraRTSP(CodigoCliente, DVR.Codigo, Cancelado))
+                {
+                    ffrmCameraRTSP.ShowDialog();
+                }
+            }
+            catch (Exception ex)
+            {
+                AuditoriaErroFormat(ex.Message, string.Format(ResourceStrings.Tela_SuporteTecnico_Cadastros_DVR, CodigoCliente), ex, true);
             }
         }
     }
