@@ -63,9 +63,9 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
                 this.txtRamal3.Text = value.Ramal3;
                 this.txtRamal4.Text = value.Ramal4;
                 // Codigo above zero marks a stored record: the button turns to update and deletion
-                // becomes possible; with zero or a cleared form, deletion is disabled.
+                // becomes possible unless the form is cancelled; with zero or a cleared form, deletion is disabled.
                 this.btnSalvar.Text = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
-                this.btnExcluir.Enabled = value.Codigo > 0;
+                this.btnExcluir.Enabled = value.Codigo > 0 && !Cancelado;
             }
         }
         public List<PRO_FXODTO> ListaFxo
