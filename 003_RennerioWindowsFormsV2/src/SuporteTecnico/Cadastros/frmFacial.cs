@@ -74,7 +74,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
                 // record is not stored yet.
                 btnSalvar.Text = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
 
-                btnExcluir.Enabled = value.Codigo > 0;
+                btnExcluir.Enabled = value.Codigo > 0 && !Cancelado;
             }
         }
 
@@ -105,7 +105,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
 
                 btnSalvar.Text = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
 
-                btnExcluir.Enabled = value.Codigo > 0;
+                btnExcluir.Enabled = value.Codigo > 0 && !Cancelado;
             }
         }
 
@@ -136,7 +136,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
 
                 btnSalvar.Text = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
 
-                btnExcluir.Enabled = value.Codigo > 0;
+                btnExcluir.Enabled = value.Codigo > 0 && !Cancelado;
             }
         }
 
@@ -197,8 +197,8 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
                 cbeModelo.SelectedIndex = 0;
                 _negocios.RetornaListaFacialControlIDPorCliente();
             }
-            // This check runs after the brand block because the DTO setters re-enable Excluir.
-            // Otherwise a cancelled client could still delete.
+            // This check runs after the brand block so that both buttons end up disabled for a
+            // cancelled client.
             if (Cancelado)
             {
                 btnSalvar.Enabled = false;
@@ -275,33 +275,33 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
             {
                 if (_negocios.ExcluirHFacial())
                 {
-                    excluirAuditoriaErroSucesso(HFacial, string.Format(ResourceStrings.Tela_PortariaVirtual_Cadastros_Acionadores, CodigoCliente), true);
+                    excluirAuditoriaErroSucesso(HFacial, string.Format(ResourceStrings.Tela_SuporteTecnico_Cadastros_Facial, CodigoCliente), true);
                 }
                 else
                 {
-                    excluirAuditoriaErroFalha(HFacial, string.Format(ResourceStrings.Tela_PortariaVirtual_Cadastros_Acionadores, CodigoCliente), true);
+                    excluirAuditoriaErroFalha(HFacial, string.Format(ResourceStrings.Tela_SuporteTecnico_Cadastros_Facial, CodigoCliente), true);
                 }
             }
             else if (Marca == "INTELBRAS")
             {
                 if (_negocios.ExcluirIFacial())
                 {
-                    excluirAuditoriaErroSucesso(IFacial, string.Format(ResourceStrings.Tela_PortariaVirtual_Cadastros_Acionadores, CodigoCliente), true);
+                    excluirAuditoriaErroSucesso(IFacial, string.Format(ResourceStrings.Tela_SuporteTecnico_Cadastros_Facial, CodigoCliente), true);
                 }
                 else
                 {
-                    excluirAuditoriaErroFalha(IFacial, string.Format(ResourceStrings.Tela_PortariaVirtual_Cadastros_Acionadores, CodigoCliente), true);
+                    excluirAuditoriaErroFalha(IFacial, string.Format(ResourceStrings.Tela_SuporteTecnico_Cadastros_Facial, CodigoCliente), true);
                 }
             }
             else if (Marca == "CONTROLID")
             {
                 if (_negocios.ExcluirCFacial())
                 {
-                    excluirAuditoriaErroSucesso(CFacial, string.Format(ResourceStrings.Tela_PortariaVirtual_Cadastros_Acionadores, CodigoCliente), true);
+                    excluirAuditoriaErroSucesso(CFacial, string.Format(ResourceStrings.Tela_SuporteTecnico_Cadastros_Facial, CodigoCliente), true);
                 }
                 else
                 {
-                    excluirAuditoriaErroFalha(CFacial, string.Format(ResourceStrings.Tela_PortariaVirtual_Cadastros_Acionadores, CodigoCliente), true);
+                    excluirAuditoriaErroFalha(CFacial, string.Format(ResourceStrings.Tela_SuporteTecnico_Cadastros_Facial, CodigoCliente), true);
                 }
             }
         }
