@@ -183,7 +183,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
                 cbxLeitora.Enabled      = cbxTiposEquipamento.Text != "CONTROL ID";
                 ckValidaEntrada.Enabled = cbxTiposEquipamento.Text != "CONTROL ID";
 
-                if (ckValidaEntrada.Checked && cbxTiposEquipamento.Text != "CONTROL ID")
+                if (ckValidaEntrada.Checked && cbxTiposEquipamento.Text == "CONTROL ID")
                     ckValidaEntrada.Checked = false;
             }
             catch (Exception ex)
@@ -194,9 +194,9 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
 
         private void ckValidaEntrada_CheckedChanged(object sender, EventArgs e)
         {
-            cbxTipoReceptorValida.Enabled = ckValidaEntrada.Enabled;
-            cbxEnderecoValida.Enabled     = ckValidaEntrada.Enabled;
-            cbxLeitoraValida.Enabled      = ckValidaEntrada.Enabled;
+            cbxTipoReceptorValida.Enabled = ckValidaEntrada.Enabled && ckValidaEntrada.Checked;
+            cbxEnderecoValida.Enabled     = ckValidaEntrada.Enabled && ckValidaEntrada.Checked;
+            cbxLeitoraValida.Enabled      = ckValidaEntrada.Enabled && ckValidaEntrada.Checked;
         }
 
         private void ckValidaEntrada_EnabledChanged(object sender, EventArgs e)
@@ -287,7 +287,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
                 cbxLeitoraValida.Text           = value.LeitorValida;
                 ckFalhaGeraEvento.Checked       = value.FalhaGeraEvento;
                 btnSalvar.Text                  = value.CodigoLeitor > 0 ? "ATUALIZAR" : "SALVAR";
-                btnExcluir.Enabled              = value.CodigoLeitor > 0;
+                btnExcluir.Enabled              = value.CodigoLeitor > 0 && !Cancelado;
             }
         }
 
