@@ -23,7 +23,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
         public PRO_FiltroDeLinhaDTO FiltroDeLinha
         {
             // The getter writes the current editor text into the object last assigned and returns
-            // that same instance. After a grid double-click, that object is the grid row itself.
+            // that same instance. The setter keeps its own copy, so that object is never a grid row.
             // Codigo is never read from the form, so it carries over from that object.
             get
             {
@@ -49,7 +49,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
             {
                 // The field is stored before the null check, so clearing leaves it null. The next
                 // read then builds a new object with a default Codigo.
-                _filtroDeLinha = value;
+                _filtroDeLinha = value == null ? null : new PRO_FiltroDeLinhaDTO { Codigo = value.Codigo };
                 if (value == null) value = new PRO_FiltroDeLinhaDTO();
 
                 txtDescricao.Text = value.Descricao;
@@ -64,10 +64,10 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
                 txtdns1.Text = value.DNSPrimario;
                 txtdns2.Text = value.DNSSecundario;
                 // Codigo > 0 marks a saved filter. It switches the button label and allows delete
-                // and connect.
+                // and connect unless the form was opened as cancelled.
                 btnSalvar.Text = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
-                btnExcluir.Enabled = value.Codigo > 0;
-                btnConectarFiltro.Enabled = value.Codigo > 0;
+                btnExcluir.Enabled = !Cancelado && value.Codigo > 0;
+                btnConectarFiltro.Enabled = !Cancelado && value.Codigo > 0;
             }
         }
 
