@@ -81,9 +81,10 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
                 txtSenha.Text = value.Senha;
 
                 // Codigo above zero marks a stored record, so the button turns into an update and
-                // delete becomes possible; a new record (Codigo 0) can only be saved.
+                // delete becomes possible unless the customer is cancelled; a new record (Codigo 0)
+                // can only be saved.
                 btnSalvar.Text = (value.Codigo > 0) ? "ATUALIZAR" : "SALVAR";
-                btnExcluir.Enabled = value.Codigo > 0;
+                btnExcluir.Enabled = value.Codigo > 0 && !Cancelado;
             }
         }
 
@@ -110,8 +111,8 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
             _negocios.RetornaListaPorCliente();
 
             // This runs after the clear above because that setter re-enables delete for stored
-            // records; a cancelled customer keeps both buttons off until a row is picked, and
-            // picking a row with Codigo above zero enables delete again.
+            // records; a cancelled customer keeps both buttons off, even when a stored row is
+            // picked.
             if (Cancelado)
             {
                 btnSalvar.Enabled = false;
