@@ -66,7 +66,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
 
                 btnReceptores.Enabled = value.Codigo > 0;
                 btnSalvar.Text = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
-                btnExcluir.Enabled = value.Codigo > 0;
+                btnExcluir.Enabled = value.Codigo > 0 && !Cancelado;
             }
         }
 
