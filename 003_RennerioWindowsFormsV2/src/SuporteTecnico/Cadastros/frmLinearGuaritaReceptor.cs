@@ -90,7 +90,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
                 // A positive Codigo marks a record that already exists: the button then reads as
                 // an update, and only then can it be deleted.
                 btnSalvar.Text = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
-                btnExcluir.Enabled = value.Codigo > 0;
+                btnExcluir.Enabled = value.Codigo > 0 && !Cancelado;
             }
         }
 
