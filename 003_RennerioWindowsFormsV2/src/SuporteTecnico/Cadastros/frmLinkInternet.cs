@@ -90,9 +90,10 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
                 ckSecundario.Checked = value.Secundario;
                 ckPrimario.Checked = value.Primario;
                 // Codigo above zero marks a record that already exists: the save button then reads
-                // ATUALIZAR and delete is allowed; a new or cleared entry leaves delete disabled.
+                // ATUALIZAR and delete is allowed unless the customer is cancelled; a new or cleared
+                // entry leaves delete disabled.
                 btnSalvar.Text = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
-                btnExcluir.Enabled = value.Codigo > 0;
+                btnExcluir.Enabled = value.Codigo > 0 && !Cancelado;
             }
         }
         public List<PRO_LinkDTO> ListaLinks
@@ -116,8 +117,8 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
         {
             Link = null;
             _negocios.RetornaListaLinkPorCliente();
-            // A cancelled customer keeps a read-only screen; this runs after Link = null, because
-            // that setter would turn delete back on for any link with a Codigo.
+            // A cancelled customer keeps a read-only screen; the Link setter also keeps delete
+            // disabled for it.
             if (Cancelado)
             {
                 btnSalvar.Enabled = false;
