@@ -48,9 +48,9 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
                 txtIdentificacao.Text = value.Identificacao;
                 txtUsuario.Text = value.Usuario;
                 // Codigo above zero means an existing record, so the button offers update and
-                // delete becomes available.
+                // delete becomes available unless the form is cancelled.
                 btnSalvar.Text = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
-                btnExcluir.Enabled = value.Codigo > 0;
+                btnExcluir.Enabled = value.Codigo > 0 && !Cancelado;
 
             }
         }
@@ -72,8 +72,8 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
         private void frmMir_Load(object sender, EventArgs e)
         {
             _negocios.RetornaListaMirPorCliente();
-            // The form is read-only when cancelled, but a row loaded later sets btnExcluir.Enabled
-            // again through the Mir setter.
+            // The form is read-only when cancelled, and the Mir setter keeps btnExcluir disabled
+            // for rows loaded later.
             if (Cancelado)
             {
                 btnSalvar.Enabled = false;
