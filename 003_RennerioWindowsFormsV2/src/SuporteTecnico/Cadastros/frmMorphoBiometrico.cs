@@ -51,9 +51,10 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
                 ckPontoColeta.Checked = value.PontoDeColeta;
 
                 // A Codigo of zero or less marks a new entry: the button reads SALVAR and deletion
-                // is disabled; a positive Codigo switches to ATUALIZAR and allows deletion.
+                // is disabled; a positive Codigo switches to ATUALIZAR and allows deletion unless
+                // the client is cancelled.
                 btnSalvar.Text = value.Codigo <= 0 ? "SALVAR" : "ATUALIZAR";
-                btnExcluir.Enabled = value.Codigo > 0;
+                btnExcluir.Enabled = !Cancelado && value.Codigo > 0;
             }
         }
         public List<PRO_IdemiaMorphoDTO> ListaMorpho
@@ -94,7 +95,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
             _negocios.RetornaListaMorphoPorCliente();
 
             // This runs after the reset so the setter cannot re-enable EXCLUIR on a cancelled
-            // client; a later row pick still sets it from Codigo.
+            // client; a later row pick keeps it disabled for a cancelled client.
             if (Cancelado)
             {
                 this.btnSalvar.Enabled = false;
