@@ -67,9 +67,9 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
                 this.txtRamal1.Text = value.Ramal1;
                 this.txtRamal2.Text = value.Ramal2;
                 // Codigo above zero marks an existing record, so the button reads "ATUALIZAR" and
-                // delete is enabled; zero or less means a new entry.
+                // delete is enabled unless the screen is read-only; zero or less means a new entry.
                 this.btnSalvar.Text = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
-                this.btnExcluir.Enabled = value.Codigo > 0;
+                this.btnExcluir.Enabled = value.Codigo > 0 && !Cancelado;
             }
         }
 
@@ -98,7 +98,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
             this.Pabx = null;
             this._negocios.RetornaListaPABXPorCliente();
 
-            // Must run after the Pabx reset above, since that setter re-enables the delete button.
+            // Runs after the Pabx reset above; that setter keeps delete disabled while read-only.
             if(Cancelado)
             {
                 this.btnSalvar.Enabled = false;
