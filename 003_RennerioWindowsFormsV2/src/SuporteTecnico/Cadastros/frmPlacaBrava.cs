@@ -166,6 +166,8 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
                     if (e.Clicks == 2 && e.Button == MouseButtons.Left)
                     {
                         this.Placa = item;
+                        if (Cancelado)
+                            btnExcluir.Enabled = false;
                     }
                 }
             }
