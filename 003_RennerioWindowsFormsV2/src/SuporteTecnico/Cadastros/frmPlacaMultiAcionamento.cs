@@ -74,7 +74,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros {
                 txtPorta.Text = value.Porta.ToString();
                 txtUsuario.Text = value.Usuario;
                 txtSenha.Text = value.Senha;
-                cbxRele.Text = value.QuantidadeRele.ToString();
+                cbxRele.Text = value.QuantidadeRele > 0 ? value.QuantidadeRele.ToString() : string.Empty;
                 // A CodigoPlaca above zero marks a stored board. It switches the button caption to
                 // update mode and is the only state in which delete is enabled.
                 btnSalvar.Text = value.CodigoPlaca > 0 ? "ATUALIZAR" : "SALVAR";
