@@ -90,9 +90,9 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
                 ckReceberQRVisitante.Checked = value.ReceberQrVisitante;
                
                 // Codigo above zero marks a stored record: the button reads ATUALIZAR and deletion
-                // is allowed. Otherwise it reads SALVAR and deletion is disabled.
+                // is allowed unless the client is cancelled. Otherwise it reads SALVAR and deletion is disabled.
                 btnSalvar.Text = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
-                btnExcluir.Enabled = value.Codigo > 0;
+                btnExcluir.Enabled = value.Codigo > 0 && !Cancelado;
             }
         }
 
@@ -133,10 +133,6 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
             try
             {
 
-                // Captured before validation. This is the same instance the business layer reads
-                // through the view, holding the values being saved.
-                var UPorteiroAntes = UPorteiro;
-
                 // Only the description is required. Trimming means a whitespace-only entry is
                 // rejected too.
                 if (txtDescricao.Text.Trim().Length <= 0)
@@ -145,6 +141,10 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
                     txtDescricao.Focus();
                     return;
                 }
+
+                // Captured after validation. This is the same instance the business layer reads
+                // through the view, holding the values being saved.
+                var UPorteiroAntes = UPorteiro;
 
                 // A true result is audited as a successful save and false as a failed one.
                 // Exceptions go to the error audit instead.
