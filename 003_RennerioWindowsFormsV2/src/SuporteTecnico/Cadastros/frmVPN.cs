@@ -31,12 +31,12 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros {
 
                 return _vpn;
             }
-            // When a grid row is assigned, the field holds that same row object, and later reads
-            // write the text boxes into it.
+            // When a grid row is assigned, the field holds a separate DTO carrying its Codigo and the
+            // fields no text box shows, and later reads write the text boxes into that DTO.
             set {
                 // The field is stored before the null check, so assigning null drops the loaded
                 // entry and the next read builds a new DTO with Codigo 0.
-                _vpn = value;
+                _vpn = value == null ? null : new PRO_VPNDTO { Codigo = value.Codigo, Criptografia = value.Criptografia, DataCadastro = value.DataCadastro };
                 if (value == null) value = new PRO_VPNDTO();
 
                 this.txtRangeIP.Text = value.RangeIP;
@@ -49,7 +49,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros {
                 // Codigo above zero marks a stored entry. Only stored entries can be updated or
                 // deleted.
                 this.btnSalvar.Text = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
-                this.btnExcluir.Enabled = value.Codigo > 0;
+                this.btnExcluir.Enabled = value.Codigo > 0 && !this.Cancelado;
             }
         }
 
