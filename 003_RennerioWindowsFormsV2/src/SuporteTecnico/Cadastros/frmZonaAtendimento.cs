@@ -146,8 +146,8 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
                 // A Codigo of zero or less marks a zone that has not been saved yet, so delete and
                 // phone linking stay off until it has a key.
                 btnSalvar.Text = value.Codigo > 0 ? "ATUALIZAR" : "SALVAR";
-                btnExcluir.Enabled = value.Codigo > 0;
-                btnAssociaTelefonesZona.Enabled = value.Codigo > 0;
+                btnExcluir.Enabled = value.Codigo > 0 && !Cancelado;
+                btnAssociaTelefonesZona.Enabled = value.Codigo > 0 && !Cancelado;
             }
         }
 
@@ -224,8 +224,8 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
             // Phone linking is turned off here because no zone is loaded yet. It is turned back on
             // only by the Zona setter for a saved zone.
             btnAssociaTelefonesZona.Enabled = false;
-            // A cancelled client gets a read-only screen. Loading a saved zone later still turns
-            // delete and phone linking back on through the Zona setter.
+            // A cancelled client gets a read-only screen. Loading a saved zone later keeps
+            // delete and phone linking off through the Zona setter.
             if (Cancelado)
             {
                 btnSalvar.Enabled = false;
