@@ -19,6 +19,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacao
         #region Atributos
 
         private SincronizaPorteiroNegocios _negocios;
+        private Boolean _enviando;
 
         #endregion Atributos
 
@@ -58,8 +59,11 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacao
             this._negocios.RetornaPorterioIntelbras();
            
         }
-        private void btnEnviar_Click(object sender, EventArgs e)
+        private async void btnEnviar_Click(object sender, EventArgs e)
         {
+            if (_enviando)
+                return;
+            _enviando = true;
             try
             {
                 Int32[] indexRows = gvDispositivo.GetSelectedRows();
@@ -75,7 +79,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacao
                         if (rowDispositivo != null)
                             listaDispositivo.Add(rowDispositivo);
                     }
-                    EnviarDadosPorteiro(listaDispositivo);
+                    await EnviarDadosPorteiro(listaDispositivo);
                     gvDispositivo.ClearSelection();
                     XtraMessageBox.Show("SINCRONIZAÇÃO CONCLUIDA", "ATENÇÃO");
                 }
@@ -85,20 +89,24 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacao
                 XtraMessageBox.Show(ex.Message);
                 this._negocios.GravarLogErro(Application.ProductName, this.GetType().Name, "", ex);
             }
+            finally
+            {
+                _enviando = false;
+            }
         }
 
         /// <summary>
-        /// Runs async void, so callers get control back at the first await, after the first
-        /// credential is sent to the first unit. Their "SINCRONIZAÇÃO CONCLUIDA" message and
-        /// ClearSelection then happen while the rest is still being sent. Exceptions thrown after
-        /// that point never reach the caller's catch.
+        /// Completes after every selected credential has been sent to every unit. Exceptions reach
+        /// the awaiting caller; a unit answering with a status other than OK is left at that
+        /// credential and, after the other units, reported to the caller.
         /// </summary>
-        private async void EnviarDadosPorteiro(List<PRT_DispositivoDTO> pListaDispositivos, Boolean pExclusao = false)
+        private async Task EnviarDadosPorteiro(List<PRT_DispositivoDTO> pListaDispositivos, Boolean pExclusao = false)
         {
             // Each progress bar's position is raised before its item is sent, so the bar shows the
             // item in progress and reaches Maximum on the last one.
             this.pgrEquipamento.Properties.Maximum = (ListaPorteiros.Count);
             this.pgrEquipamento.Position = (0);
+            List<String> falhas = new List<String>();
             foreach (PRO_Int_PorteiroDTO item in this.ListaPorteiros)
             {
                 this.pgrEquipamento.Position += 1;
@@ -164,11 +172,14 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacao
 
                     request.AddJsonBody(jsonClassDel);
 
-                    var response = client.Execute(request);
+                    var response = await client.ExecuteAsync(request);
 
-                    // Debug.Assert only acts in debug builds. Otherwise the status is not checked
-                    // and the loop goes on to the next credential.
-                    System.Diagnostics.Debug.Assert(response.StatusCode == HttpStatusCode.OK, "Sucesso");
+                    // A status other than OK stops this unit's synchronization; it is reported at the end.
+                    if (response.StatusCode != HttpStatusCode.OK)
+                    {
+                        falhas.Add(item.HostIP + ": " + response.StatusCode);
+                        break;
+                    }
 
                     // With pExclusao set, only the delete above is sent.
                     if (!pExclusao) 
@@ -208,22 +219,32 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacao
 
                         request.AddJsonBody(jsonClass);
 
-                        response = client.Execute(request);
+                        response = await client.ExecuteAsync(request);
 
-                        System.Diagnostics.Debug.Assert(response.StatusCode == HttpStatusCode.OK, "Sucesso");
+                        if (response.StatusCode != HttpStatusCode.OK)
+                        {
+                            falhas.Add(item.HostIP + ": " + response.StatusCode);
+                            break;
+                        }
                     }
                     // The await yields to the message loop between credentials so the progress
                     // bars can repaint.
                     await Task.Delay(100);
                 }
 
+                client.Dispose();
                 await Task.Delay(100);
 
             }
+            if (falhas.Count > 0)
+                throw new Exception("FALHA AO SINCRONIZAR " + String.Join(", ", falhas));
          }
 
-        private void btnDeletar_Click(object sender, EventArgs e)
+        private async void btnDeletar_Click(object sender, EventArgs e)
         {
+            if (_enviando)
+                return;
+            _enviando = true;
             try
             {
                 Int32[] indexRows = gvDispositivo.GetSelectedRows();
@@ -238,7 +259,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacao
                         if (rowDispositivo != null)
                             listaDispositivo.Add(rowDispositivo);
                     }
-                    EnviarDadosPorteiro(listaDispositivo, true);
+                    await EnviarDadosPorteiro(listaDispositivo, true);
                     gvDispositivo.ClearSelection();
                     XtraMessageBox.Show("SINCRONIZAÇÃO CONCLUIDA", "ATENÇÃO");
                 }
@@ -247,6 +268,10 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacao
             {
                 XtraMessageBox.Show(ex.Message);
                 this._negocios.GravarLogErro(Application.ProductName, this.GetType().Name, "", ex);
+            }
+            finally
+            {
+                _enviando = false;
             }
         }
         #endregion Métodos/Eventos
