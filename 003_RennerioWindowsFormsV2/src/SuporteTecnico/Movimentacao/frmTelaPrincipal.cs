@@ -93,7 +93,10 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacao
             {
                 throw ex;
             }
-            this.Cursor = System.Windows.Forms.Cursors.Default;
+            finally
+            {
+                this.Cursor = System.Windows.Forms.Cursors.Default;
+            }
         }
 
         private void btnCadastrarCliente_Click(object sender, EventArgs e)
@@ -104,11 +107,14 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacao
                 using (PortariaVirtual.Cadastros.frmCliente frm = new PortariaVirtual.Cadastros.frmCliente())
                     frm.ShowDialog();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                throw ex;
+                throw;
             }
-            this.Cursor = System.Windows.Forms.Cursors.Default;
+            finally
+            {
+                this.Cursor = System.Windows.Forms.Cursors.Default;
+            }
         }
 
         private PRT_ClienteDTO clienteSelecionado { get; set; }
@@ -144,7 +150,10 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacao
             {
                 throw ex;
             }
-            this.Cursor = System.Windows.Forms.Cursors.Default;
+            finally
+            {
+                this.Cursor = System.Windows.Forms.Cursors.Default;
+            }
         }
 
         private void gpcCliente_CustomButtonClick(object sender, BaseButtonEventArgs e)
