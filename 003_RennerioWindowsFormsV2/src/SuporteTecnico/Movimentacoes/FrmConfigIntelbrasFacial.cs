@@ -51,6 +51,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
                 var requestData = new RestRequest("", Method.Get);
                 requestData.Authenticator = new HttpBasicAuthenticator(LeitorFacial.Usuario, LeitorFacial.Senha);
                 var respData = _cliente.Execute(requestData);
+                _cliente.Dispose();
 
                 if (respData != null && respData.StatusCode == HttpStatusCode.OK)
                 {
@@ -64,15 +65,17 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
             catch (Exception ex)
             {
                 Debug.Print(ex.Message);
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "Atenção");
             }
         }
 
         private void btnDefinirServidor_Click(object sender, EventArgs e)
         {
-            var _cliente = new RestClient(host + "/cgi-bin/configManager.cgi?action=setConfig&PictureHttpUpload.Enable=true&PictureHttpUpload.UploadServerList[0].Address=" + txtHostAPI.Text + "&PictureHttpUpload.UploadServerList[0].Port=" + txtPortaAPI.Text + "&PictureHttpUpload.UploadServerList[0].Uploadpath=/Intelbras/Facial");
+            var _cliente = new RestClient(host + "cgi-bin/configManager.cgi?action=setConfig&PictureHttpUpload.Enable=true&PictureHttpUpload.UploadServerList[0].Address=" + txtHostAPI.Text + "&PictureHttpUpload.UploadServerList[0].Port=" + txtPortaAPI.Text + "&PictureHttpUpload.UploadServerList[0].Uploadpath=/Intelbras/Facial");
             var requestData = new RestRequest("", Method.Get);
             requestData.Authenticator = new HttpBasicAuthenticator(LeitorFacial.Usuario, LeitorFacial.Senha);
             var respData = _cliente.Execute(requestData);
+            _cliente.Dispose();
             Debug.Print(respData.Content);
 
             if (respData != null && respData.StatusCode == HttpStatusCode.OK)

@@ -101,6 +101,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes {
                    var Request = new RestRequest("", Method.Get);
 
                     RestResponse resposta = Client.Execute(Request);
+                    Client.Dispose();
 
                     Debug.Print(resposta.Content);
 
