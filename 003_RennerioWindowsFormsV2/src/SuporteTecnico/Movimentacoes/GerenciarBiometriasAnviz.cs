@@ -92,6 +92,10 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
           if ((terminais != null) &&
               (terminais.Count > 0))
             EnviarTerminais(terminais, biometrias);
+
+          if ((placas != null) &&
+              (placas.Count > 0))
+            EnviarPlacas(placas, dispositivos, biometrias);
         }
 
         gvBiometrias.ClearSelection();
@@ -101,9 +105,10 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
       catch (Exception exception)
       {
         Console.WriteLine(exception.Message);
+        XtraMessageBox.Show("Erro ao enviar: " + exception.Message, "Atenção");
       }
 
-      // Reached after the catch as well, because exceptions are only written to the console, so
+      // Reached after the catch as well, because the catch does not rethrow, so
       // the cursor is always restored.
       Cursor = Cursors.Default;
       Application.UseWaitCursor = false;
@@ -121,16 +126,17 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
         // once enrolment closes.
         if (cForm.ShowDialog() == DialogResult.OK)
         {
-          var cBiometria = new frmBiometriaAnviz(CodigoCliente, cForm.ApartamentoSelecionado.NumeroApartamento);
-          cBiometria.ShowDialog();
+          using (var cBiometria = new frmBiometriaAnviz(CodigoCliente, cForm.ApartamentoSelecionado.NumeroApartamento))
+            cBiometria.ShowDialog();
 
           _negocios.RetornaBiometrias(CodigoCliente);
         }
         
         cForm.Dispose();
       }
-      catch (Exception)
+      catch (Exception exception)
       {
+        XtraMessageBox.Show("Erro ao cadastrar: " + exception.Message, "Atenção");
       }
     }
 
@@ -341,7 +347,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
                 // The mode is inverted here: anything other than "CADASTRAR" produces a delete
                 // packet.
                 var lSendByte = ConverteDispositivoParaPlaca(lDispositivo, cbxFuncaoBiometria.Text != "CADASTRAR");
-                cSocket.Send(lSendByte);
+                if (lSendByte != null) cSocket.Send(lSendByte);
                 Thread.Sleep(200);
               }
 
@@ -373,7 +379,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
                   lBio.Tipo = "SENHA";
 
                   var lSendByte = ConverteDispositivoParaPlaca(lBio, cbxFuncaoBiometria.Text != "CADASTRAR");
-                  cSocket.Send(lSendByte);
+                  if (lSendByte != null) cSocket.Send(lSendByte);
                   Thread.Sleep(200);
                 }
             }
