@@ -97,6 +97,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
         {
             try
             {
+                btnEnviar.Enabled = false;
                 List<PRT_Int_UsuarioDTO> usuarios = TodasUsuarios;
                 List<PRT_Int_ChaveiroDTO> Chaveiros = _negocios.RetornaChaveiroPorUsuario(CodigoCliente);
                 List<PRT_Int_ControlesDTO> Controles = _negocios.RetornaControlePorUsuario(CodigoCliente);
@@ -121,8 +122,8 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
                     using (new csConexaoIntelbrasMIP(_remoteMip, "Sincronizar", 1, "INCLUIR_RECURSO", UsuarioEnviar))
                     {
                         pbSincronizar.Value++;
-                        // The await hands control back to the UI thread. The button stays enabled,
-                        // so a second click starts another send that runs alongside this one.
+                        // The await hands control back to the UI thread. The button stays disabled
+                        // until the send ends, so a second click cannot start another send.
                         await Task.Delay(1500);
                     }
                 }
@@ -168,6 +169,10 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
             catch (Exception ex)
             {
                 XtraMessageBox.Show("Ocorreu um erro: " + ex.Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                btnEnviar.Enabled = true;
             }
         }
 
@@ -250,19 +255,25 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
             // is then fetched with its own BUSCAR_RECURSO connection inside this one.
             using (csConexaoIntelbrasMIP conexao = new csConexaoIntelbrasMIP(_remoteMip, "Dispositivo", 23, "URGENTE", dados))
             {
-                // Waits at most 15 seconds for the connection to set manualReset; after a timeout
-                // the loop still runs, using whatever qtdDispositivos holds at that point.
-                conexao.manualReset.WaitOne(TimeSpan.FromSeconds(15));
+                // Waits at most 15 seconds, off the UI thread, for the connection to set
+                // manualReset; after a timeout no device is queried.
+                bool respondeu = await Task.Run(() => conexao.manualReset.WaitOne(TimeSpan.FromSeconds(15)));
+                if (!respondeu)
+                {
+                    XtraMessageBox.Show("O dispositivo não respondeu.");
+                    return;
+                }
 
                 int Quant = conexao.qtdDispositivos;
-                // Created once outside the loop and never cleared, so each query sends every id
-                // queried so far, not just the current one.
+                // Created once outside the loop and cleared at the start of each pass, so each
+                // query sends only the current id.
                 var bytes = new List<byte>();
 
                 // Queries ids 2 through Quant in turn, so no query is sent for id 1, and none at
                 // all when Quant is 0 or 1.
                 for (int i = 2; i <= Quant; i++)
                 {
+                    bytes.Clear();
                     // The id width is chosen from the total count, not from i: when Quant is at
                     // most 255 every id takes one byte followed by three zero bytes, and above
                     // that every id takes two bytes followed by two zero bytes. Both layouts fill
