@@ -35,21 +35,17 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
                 {
                     cliente = new Socket(ipAddress.AddressFamily, SocketType.Stream, ProtocolType.Tcp);
 
-                    // The pauses give the asynchronous connect time to finish before the first
-                    // receive is posted on the socket.
-                    Thread.Sleep(750);
+                    // The first receive is posted from ConnectCallback, once the asynchronous
+                    // connect has finished.
                     cliente.BeginConnect(remoteEp, new AsyncCallback(ConnectCallback), cliente);
-                    Thread.Sleep(750);
-
-                    // This starts the single receive loop. ReceiveCallback keeps it running for
-                    // the lifetime of the connection.
-                    Receive(cliente);
                 }
             }
             catch (System.Exception e)
             {
 
                 Console.WriteLine(e.ToString());
+                _negocios.GravarLogErro(Application.ProductName, this.GetType().Name, "", e);
+                MessageBox.Show(e.Message);
             }
         }
 
@@ -130,6 +126,8 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
             public byte[] buffer = new byte[BufferSize];
             // Received data string.  
             public StringBuilder sb = new StringBuilder();
+            // Decoder that keeps partial UTF-8 sequences between reads.
+            public Decoder decoder = Encoding.UTF8.GetDecoder();
         }
 
         private Socket cliente = null;
@@ -143,6 +141,10 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
 
                 // Complete the connection.  
                 client.EndConnect(ar);
+
+                // This starts the single receive loop. ReceiveCallback keeps it running for
+                // the lifetime of the connection.
+                Receive(client);
             }
             catch (System.Exception e)
             {
@@ -182,37 +184,42 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
 
                 if (bytesRead > 0)
                 {
-                    var data = Encoding.UTF8.GetString(state.buffer, 0, bytesRead);
-                    // Each completed read is decoded as one whole JSON message, and its kind is
-                    // picked by substring. A message larger than the 10 KiB buffer, or two
-                    // messages arriving in one read, would not match the shapes deserialized here.
-                    if (data.Contains("usercount"))
+                    char[] chars = new char[state.decoder.GetCharCount(state.buffer, 0, bytesRead)];
+                    state.decoder.GetChars(state.buffer, 0, bytesRead, chars, 0);
+                    state.sb.Append(chars);
+                    // The read is added to the pending text, and each complete JSON object in it
+                    // is handled as one message, whose kind is picked by substring. An incomplete
+                    // object stays in the pending text until the rest arrives.
+                    foreach (var data in ExtraiMensagens(state.sb))
                     {
-                        cVirdi = JsonConvert.DeserializeObject<countVirdi>(data);
-                    }
-                    else if (data.Contains("\"CurrentIndex\":"))
-                    {
-                        var rv = JsonConvert.DeserializeObject<RetornoVirdi>(data);
-                        lista.Add(rv);
-                        // Receive callbacks run on a thread-pool thread, so progress and grid
-                        // updates are marshalled to the UI thread.
-                        RunOnUiThread(() =>
-                    {
-                        // The count message has to arrive before any list entry. This block reads
-                        // cVirdi.count, and cVirdi stays null until a "usercount" message has been
-                        // parsed.
-                        pgrDescarregar.Properties.Maximum = cVirdi.count;
-                        pgrDescarregar.Position = rv.CurrentIndex;
-                        pgrDescarregar.Refresh();
-                        // The grid is bound only once, when the last entry arrives. For example,
-                        // with count 120 it is bound after the message whose CurrentIndex is 120;
-                        // until then only the progress bar moves.
-                        if (rv.CurrentIndex == cVirdi.count)
+                        if (data.Contains("usercount"))
                         {
-                            gcUsuario.DataSource = lista;
+                            cVirdi = JsonConvert.DeserializeObject<countVirdi>(data);
                         }
-                    });
+                        else if (data.Contains("\"CurrentIndex\":"))
+                        {
+                            var rv = JsonConvert.DeserializeObject<RetornoVirdi>(data);
+                            lista.Add(rv);
+                            // Receive callbacks run on a thread-pool thread, so progress and grid
+                            // updates are marshalled to the UI thread.
+                            RunOnUiThread(() =>
+                        {
+                            // The count message has to arrive before any list entry. This block reads
+                            // cVirdi.count, and cVirdi stays null until a "usercount" message has been
+                            // parsed.
+                            pgrDescarregar.Properties.Maximum = cVirdi.count;
+                            pgrDescarregar.Position = rv.CurrentIndex;
+                            pgrDescarregar.Refresh();
+                            // The grid is bound only once, when the last entry arrives. For example,
+                            // with count 120 it is bound after the message whose CurrentIndex is 120;
+                            // until then only the progress bar moves.
+                            if (rv.CurrentIndex == cVirdi.count)
+                            {
+                                gcUsuario.DataSource = lista;
+                            }
+                        });
 
+                        }
                     }
 
                     // Get the rest of the data.  
@@ -226,6 +233,38 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
             }
         }
 
+
+        /// <summary>
+        /// Removes every complete top-level JSON object from the pending text and returns them in
+        /// order; an incomplete object is left in place.
+        /// </summary>
+        private static List<string> ExtraiMensagens(StringBuilder sb)
+        {
+            var mensagens = new List<string>();
+            string texto = sb.ToString();
+            int profundidade = 0, inicio = 0, consumido = 0;
+            bool emString = false, escape = false;
+            for (int i = 0; i < texto.Length; i++)
+            {
+                char ch = texto[i];
+                if (emString)
+                {
+                    if (escape) escape = false;
+                    else if (ch == '\\') escape = true;
+                    else if (ch == '"') emString = false;
+                    continue;
+                }
+                if (ch == '"') emString = true;
+                else if (ch == '{') { if (profundidade++ == 0) inicio = i; }
+                else if (ch == '}' && profundidade > 0 && --profundidade == 0)
+                {
+                    mensagens.Add(texto.Substring(inicio, i - inicio + 1));
+                    consumido = i + 1;
+                }
+            }
+            sb.Remove(0, consumido);
+            return mensagens;
+        }
 
         /// <summary>
         /// The action runs directly when the caller is already on the UI thread, and otherwise goes
@@ -278,12 +317,23 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
         {
             if (cliente != null)
             {
-                // Shutdown comes before Disconnect, so both directions are closed before the
-                // connection is torn down.
-                cliente.Shutdown(SocketShutdown.Both);
-                Thread.Sleep(750);
-                cliente.Disconnect(false);
-                Thread.Sleep(750);
+                try
+                {
+                    if (cliente.Connected)
+                    {
+                        // Shutdown comes before Disconnect, so both directions are closed before the
+                        // connection is torn down.
+                        cliente.Shutdown(SocketShutdown.Both);
+                        Thread.Sleep(750);
+                        cliente.Disconnect(false);
+                        Thread.Sleep(750);
+                    }
+                }
+                catch (SocketException ex)
+                {
+                    Console.WriteLine(ex.ToString());
+                }
+                cliente.Close();
             }
         }
         private void EndReceiveCallback(IAsyncResult ar)
