@@ -114,6 +114,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
                 frmCPessoa frm = new frmCPessoa(Terminal.CodigoCliente);
                 frm.ListaPessoas = ListaPessoas;
 
+                using (frm)
                 using (ConexaoControlIDStandAPI control = new ConexaoControlIDStandAPI(Terminal))
                 {
                    
