@@ -864,17 +864,19 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
                     listaRotasEquipamento = RetornaListaRotasDoEquipamento(pLeitorFacial.Codigo);
                     if (!conexao.EnviarRotas(listaRotasEquipamento)) XtraMessageBox.Show("Não foi possivel enviar as rotas ao Leitor", "Atenção");
 
+                    pbItem.Properties.Maximum = pPessoas.Count;
+                    pbItem.EditValue = 0;
+                    pbItem.Refresh();
                     foreach (PRT_PessoaDTO pessoa in pPessoas)
                     {
-                        pbItem.Properties.Maximum = pPessoas.Count;
-                        pbItem.EditValue = 0;
+                        pbItem.EditValue = ((int)pbItem.EditValue + 1);
                         pbItem.Refresh();
 
                         if (!pExclusao)
                         {
-                            // The person's route must exist in ListaRotas, because rota is
-                            // dereferenced right away without a null check.
+                            // A person whose route is not in ListaRotas is skipped on this reader.
                             PRO_RotaUniversalDTO rota = ListaRotas.Where(w => w.Codigo == pessoa.CodigoRota).FirstOrDefault();
+                            if (rota == null) continue;
                             conexao.EnviarUsuario(pessoa, rota.NumeroRota);
                             PRT_ImagemDTO imagem = _negocios.RetornarImagemPorCodigo(pessoa.CodigoImagem);
                             if (imagem != null)
@@ -1351,6 +1353,8 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
         /// </summary>
         private void ControlIDAntenaUHF(PRO_AntenaUHFDTO pAntena, List<PRT_VeiculoDTO> pVeiculos, bool pExclusao = false)
         {
+            try
+            {
             using (ConexaoControlIDStandAPI Conexao = new ConexaoControlIDStandAPI(pAntena))
             {
                 pbItem.Properties.Maximum = pVeiculos.Count;
@@ -1430,8 +1434,14 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
                     }
                 }
             }
-            // This runs after the connection block is disposed. Every vehicle is reported here as
-            // unsuccessful, after having already been reported above.
+            }
+            catch (Exception ex)
+            {
+            Debug.Print(ex.Message);
+            _negocios.GravarLogErro(Application.ProductName, this.GetType().Name, "", ex, "");
+            pbItem.EditValue = 0;
+            // This runs only when the connection block fails. Every vehicle is then reported as
+            // unsuccessful.
             foreach (PRT_VeiculoDTO item in pVeiculos)
             {
                 pbItem.EditValue = ((int)pbItem.EditValue + 1);
@@ -1441,10 +1451,11 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
                     TipoEquipamento = pAntena.Marca,
                     CodigoEquipamento = pAntena.Codigo,
                     DescricaoEquipamento = pAntena.Descricao,
-                    CodigoPessoa = item.CodigoCliente,
+                    CodigoPessoa = item.Codigo,
                     NomeVeiculo = item.Modelo,
                     Sucesso = false
                 }, null);
+            }
             }
 
         }
