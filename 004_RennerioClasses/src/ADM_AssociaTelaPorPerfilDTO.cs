@@ -71,15 +71,14 @@ namespace Rennerio.Classes
         }
 
         /// <summary>
-        /// Two rows count as equal when their hash codes match. Distinct screen and profile pairs
-        /// whose hashes collide will also compare equal.
+        /// Two rows count as equal when their screen name and profile code both match.
         /// </summary>
         public override bool Equals(object obj)
         {
             if (obj is ADM_AssociaTelaPorPerfilDTO)
             {
                 var q = obj as ADM_AssociaTelaPorPerfilDTO;
-                return GetHashCode() == q.GetHashCode();
+                return string.Equals(NomeTela, q.NomeTela) && CodigoPerfil == q.CodigoPerfil;
             }
             else
                 return false;
