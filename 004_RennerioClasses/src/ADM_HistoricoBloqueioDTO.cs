@@ -29,7 +29,8 @@ namespace Rennerio.Classes
             // The fixed parts of this text take 27 characters, and the whole text counts against
             // the MaxLength(50) of Responsavel. For example, "op1" and "Operador Um" give
             // "Usuario: op1 | Nome completo: Operador Um", which is 41 characters.
-            Responsavel = "Usuario: " + pResponsavelUsuario + " | " + "Nome completo: " + pNomeCompletoResponsavel;
+            string responsavel = "Usuario: " + pResponsavelUsuario + " | " + "Nome completo: " + pNomeCompletoResponsavel;
+            Responsavel = responsavel.Length > 50 ? responsavel.Substring(0, 50) : responsavel;
             DataCadastro = DateTime.Now;
         }
 
