@@ -168,7 +168,11 @@ namespace Rennerio.Classes.Base
         /// </summary>
         public static string GetHash(string input)
         {
-            byte[] data = sha256Hash.ComputeHash(Encoding.UTF8.GetBytes(input));
+            byte[] data;
+            lock (sha256Hash)
+            {
+                data = sha256Hash.ComputeHash(Encoding.UTF8.GetBytes(input));
+            }
 
             var sBuilder = new StringBuilder();
 

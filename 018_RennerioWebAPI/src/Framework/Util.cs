@@ -116,7 +116,11 @@ namespace Rennerio.Web.API.Framework
         public static string GetHash(string input)
         {
             // Convert the input string to a byte array and compute the hash.
-            byte[] data = sha256Hash.ComputeHash(System.Text.Encoding.UTF8.GetBytes(input));
+            byte[] data;
+            lock (sha256Hash)
+            {
+                data = sha256Hash.ComputeHash(System.Text.Encoding.UTF8.GetBytes(input));
+            }
 
             // Create a new Stringbuilder to collect the bytes
             // and create a string.
