@@ -78,9 +78,9 @@ namespace Rennerio.Classes
             HabilitaApp = false;
             HabilitaAppVisitante = false;
             Retencao = false;
-            // With this constructor, the default differs from the parameterless one: it is "PORTÃO
-            // PEDESTRE". An object built this way and never loaded keeps that value.
-            TipoAcionamento = "PORTÃO PEDESTRE";
+            // With this constructor, the default is the same as the parameterless one: "PORTÃO".
+            // An object built this way and never loaded keeps that value.
+            TipoAcionamento = "PORTÃO";
             UrlRTSP = "";
             TempoRetencao = 1;
             CodigoCamera = 0;
