@@ -395,8 +395,7 @@ namespace Rennerio.Classes
         }
 
         /// <summary>
-        /// Equality compares hash codes only, so two different units whose XOR hashes collide are
-        /// treated as equal.
+        /// Equality compares client code and unit number, the same fields GetHashCode combines.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -405,7 +404,7 @@ namespace Rennerio.Classes
                 // A subclass instance also passes the type test and can compare equal to a base
                 // instance.
                 PRT_ApartamentoDTO q = obj as PRT_ApartamentoDTO;
-                return this.GetHashCode() == q.GetHashCode();
+                return this.CodigoCliente == q.CodigoCliente && string.Equals(this.NumeroApartamento, q.NumeroApartamento);
             }
             else
                 return false;
