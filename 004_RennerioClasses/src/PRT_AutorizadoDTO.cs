@@ -137,11 +137,16 @@ namespace Rennerio.Classes
             set { _celular = value; }
         }
 
+        // The database reads and writes the raw values through these, never the masked getters.
+        [MaxLength(50)][Column("Email")][JsonIgnore] private string EmailTMP { get { return _email; } set { _email = value; } }
+        [MaxLength(20)][Column("CPF")][JsonIgnore] private string CPFTMP { get { return _cPF; } set { _cPF = value; } }
+        [MaxLength(20)][Column("RG")][JsonIgnore] private string RGTMP { get { return _rG; } set { _rG = value; } }
+
         [MaxLength(50)]
         public virtual string Email
         {
-            // The masking happens on read while the setter stores the full value, so loading a
-            // masked value and saving it back overwrites the stored data with the masked text.
+            // The masking happens on read; the setter keeps the stored value when it is given back
+            // its own masked text.
             get
             {
                 var tmp = _email;
@@ -149,7 +154,7 @@ namespace Rennerio.Classes
                     tmp = Regex.Replace(_email, "^(.{4}).*@(.+)$", "$1*****$2");
                 return tmp;
             }
-            set { _email = value; }
+            set { if (value != Email) _email = value; }
         }
 
         [MaxLength(20)]
@@ -162,7 +167,7 @@ namespace Rennerio.Classes
                     tmp = Regex.Replace(_cPF, "^(\\d{3})\\d+(\\d{3})$", "$1*****$2");
                 return tmp;
             }
-            set { _cPF = value; }
+            set { if (value != CPF) _cPF = value; }
         }
 
         [MaxLength(20)]
@@ -175,7 +180,7 @@ namespace Rennerio.Classes
                     tmp = Regex.Replace(_rG, "^(\\d{3})\\d+(\\d{3})$", "$1*****$2");
                 return tmp;
             }
-            set { _rG = value; }
+            set { if (value != RG) _rG = value; }
         }
 
         [MaxLength(20)]
