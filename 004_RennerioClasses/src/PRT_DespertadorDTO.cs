@@ -32,7 +32,7 @@ namespace Rennerio.Classes
             // Date only, so the validity window starts at midnight; FimVigencia and Hora are
             // derived from this value, so it must be set first.
             InicioVigencia = DateTime.Now.Date;
-            FimVigencia = InicioVigencia.AddDays(30);
+            FimVigencia = InicioVigencia.AddDays(31).AddTicks(-1);
             // Only the time of day is meaningful here; it starts at midnight of the start date.
             Hora = InicioVigencia;
 
@@ -61,7 +61,7 @@ namespace Rennerio.Classes
             Domingo = true;
 
             InicioVigencia = DateTime.Now.Date;
-            FimVigencia = InicioVigencia.AddDays(30);
+            FimVigencia = InicioVigencia.AddDays(31).AddTicks(-1);
             Hora = InicioVigencia;
 
             Observacao = "";
