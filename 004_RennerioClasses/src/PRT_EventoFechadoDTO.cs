@@ -234,9 +234,10 @@ namespace Rennerio.Classes
         /// </summary>
         public PRT_EventoFechadoDTO(PRT_EventoDTO item)
         {
-            // Copies an open event into its closed form; item must not be null. IA, the
+            // Copies an open event into its closed form; item must not be null. The
             // display-only fields and the Temp fields are not copied.
             Bloqueado = item.Bloqueado;
+            IA = item.IA;
             // Codigo takes the open event's key, but the key is an identity column, so on insert
             // the database may assign a new value; CodigoEventoAberto keeps the link to the
             // original.
