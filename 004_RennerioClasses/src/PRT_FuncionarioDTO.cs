@@ -126,12 +126,16 @@ namespace Rennerio.Classes
         [MaxLength(150)]
         public virtual string   Nome        { get { return _nome; } set { _nome = value; } }
         /// <summary>
-        /// The getter masks the CPF when Base.UtilClasses.isLGPD is on, but the setter stores the
-        /// raw value, so the stored value is never altered. The regex matches only strings made
+        /// The getter masks the CPF when Base.UtilClasses.isLGPD is on; the database reads and writes
+        /// the raw value through CPFTMP, and the setter ignores its own masked text. The regex matches only strings made
         /// entirely of digits, at least 7 long. For example, 12345678901 is returned as
         /// 123*****901. A value with dots or dashes does not match and is returned as stored, and
         /// null or empty skips the regex.
         /// </summary>
+        [MaxLength(20)]
+        [Column("CPF")]
+        [JsonIgnore]
+        private string CPFTMP { get { return _cPF; } set { _cPF = value; } }
         [MaxLength(20)]
         public virtual string   CPF         {
                                               get
@@ -144,12 +148,16 @@ namespace Rennerio.Classes
                                                       vCPF = Regex.Replace(_cPF, @"^(\d{3})\d+(\d{3})$", "$1*****$2");
                                                   return vCPF;
                                               }
-                                              set { _cPF = value; }
+                                              set { if (value != CPF) _cPF = value; }
                                             }
         /// <summary>
         /// RG follows the same rule as CPF. A masked read such as 123*****789 assigned back through
-        /// the setter replaces the stored number with the masked text.
+        /// the setter leaves the stored number as it is.
         /// </summary>
+        [MaxLength(20)]
+        [Column("RG")]
+        [JsonIgnore]
+        private string RGTMP { get { return _rG; } set { _rG = value; } }
         [MaxLength(20)]
         public virtual string   RG          {
                                               get
@@ -160,7 +168,7 @@ namespace Rennerio.Classes
                                                       vRG = Regex.Replace(_rG, @"^(\d{3})\d+(\d{3})$", "$1*****$2");
                                                   return vRG;
                                               }
-                                              set { _rG = value; }
+                                              set { if (value != RG) _rG = value; }
                                             }
         /// <summary>
         /// This private property is the real mapped column, holding the flag as a one-character
