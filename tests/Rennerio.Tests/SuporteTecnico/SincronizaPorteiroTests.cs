@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
+using System.Reflection;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json.Linq;
@@ -48,10 +50,12 @@ namespace Rennerio.Tests.SuporteTecnico
                     using (var tela = new frmSincronizaPorteiro(Cliente))
                     {
                         tela.Show();
-                        Tela.Controle<GridView>(tela, "gvDispositivo").SelectAll();
-                        Assert.Equal("MessageBoxForm:ATENÇÃO", Tela.Clicar(tela, pBotao).Single());
-                        var relogio = Stopwatch.StartNew();
-                        while (pedidos.Count < pPedidos && relogio.ElapsedMilliseconds < 15000) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                        var grade = Tela.Controle<GridView>(tela, "gvDispositivo");
+                        grade.SelectAll();
+                        int aoLimpar = -1; // the requests the doorman had when the selection was cleared, at the end
+                        grade.SelectionChanged += (s, e) => { if (grade.SelectedRowsCount == 0) aoLimpar = pedidos.Count; };
+                        Assert.Equal("MessageBoxForm:ATENÇÃO", Sincroniza(tela, pBotao, f => f.GetType().Name + ":" + f.Text).Single());
+                        Assert.Equal(pPedidos, aoLimpar);
                     }
 
                     Assert.Equal(pPedidos, pedidos.Count);
@@ -78,6 +82,49 @@ namespace Rennerio.Tests.SuporteTecnico
                     porteiroDAO.Excluir(xpe);
                 }
             }
+        }
+
+        [Fact]
+        public void Porteiro_que_recusa_o_login_e_informado_e_o_outro_sincroniza()
+        {
+            var porteiroDAO = new PRO_Int_PorteiroDAO();
+            var dispositivoDAO = new PRT_DispositivoDAO();
+            int aceitos = 0;
+            using (var recusa = new ServidorHttpTeste((pedido, corpo) => (401, "{}", null)))
+            using (var aceita = new ServidorHttpTeste((pedido, corpo) => { Interlocked.Increment(ref aceitos); return (200, "{}", null); }))
+            {
+                var xpe1 = porteiroDAO.GravarOuAtualizar(new PRO_Int_PorteiroDTO { CodigoCliente = Cliente, Descricao = "XPE BLOCO A", HostIP = "127.0.0.1:" + recusa.Porta, Usuario = "admin", Senha = "errada", Modelo = "XPE 3000" });
+                var xpe2 = porteiroDAO.GravarOuAtualizar(new PRO_Int_PorteiroDTO { CodigoCliente = Cliente, Descricao = "XPE BLOCO B", HostIP = "127.0.0.1:" + aceita.Porta, Usuario = "admin", Senha = "123", Modelo = "XPE 3000" });
+                var senha = dispositivoDAO.GravarOuAtualizar(new PRT_DispositivoDTO { CodigoCliente = Cliente, NumeroApartamento = "102", Tipo = "SENHA", Code = "4321" });
+                try
+                {
+                    using (var tela = new frmSincronizaPorteiro(Cliente))
+                    {
+                        tela.Show();
+                        Tela.Controle<GridView>(tela, "gvDispositivo").SelectAll();
+                        Assert.Equal(":FALHA AO SINCRONIZAR 127.0.0.1:" + recusa.Porta + ": Unauthorized", Sincroniza(tela, "btnEnviar", Tela.Mensagem).Single());
+                    }
+                    Assert.Equal(2, aceitos);
+                }
+                finally
+                {
+                    dispositivoDAO.Excluir(senha);
+                    porteiroDAO.Excluir(xpe1);
+                    porteiroDAO.Excluir(xpe2);
+                }
+            }
+        }
+
+        /// <summary>Clicks pBotao and waits (up to 15 s) for the message that ends the run; the messages as pDescreve gives them.</summary>
+        private static List<string> Sincroniza(Form pTela, string pBotao, Func<Form, string> pDescreve)
+        {
+            bool visto = false;
+            var relogio = Stopwatch.StartNew();
+            return Tela.Fechando(pTela, () =>
+            {
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Tela.Controle<Control>(pTela, pBotao), new object[] { EventArgs.Empty });
+                while (!visto && relogio.ElapsedMilliseconds < 15000) { Application.DoEvents(); Thread.Sleep(20); }
+            }, f => { visto = true; return pDescreve(f); });
         }
     }
 }
