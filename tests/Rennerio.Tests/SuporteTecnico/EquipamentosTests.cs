@@ -2,7 +2,10 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraGrid.Views.Grid;
 using Rennerio.Classes;
 using Rennerio.DataAccess;
 using Rennerio.Tests.Forms;
@@ -134,6 +137,30 @@ namespace Rennerio.Tests.SuporteTecnico
             finally
             {
                 foreach (var c in dao.RetornarListaPorCliente(cliente)) dao.Excluir(c, "", false, "");
+            }
+        }
+
+        [Fact]
+        public void Link_de_cliente_cancelado_aberto_da_grade_nao_se_exclui()
+        {
+            const int cliente = 99952;
+            var dao = new PRO_LinkDAO();
+            var link = dao.GravarOuAtualizar(new PRO_LinkDTO { CodigoCliente = cliente, Descricao = "LINK PRINCIPAL" });
+            try
+            {
+                using (var tela = new frmLinkInternet(cliente, true))
+                {
+                    tela.Show();
+                    var grade = Tela.Controle<GridView>(tela, "gvLinks");
+                    typeof(frmLinkInternet).GetMethod("gvLinks_RowClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(tela, new object[] { grade, new RowClickEventArgs(new DXMouseEventArgs(MouseButtons.Left, 2, 0, 0, 0), 0) });
+                    Assert.Equal("LINK PRINCIPAL", tela.Link.Descricao);
+                    Assert.False(Tela.Controle<Control>(tela, "btnExcluir").Enabled);
+                }
+            }
+            finally
+            {
+                dao.Excluir(link);
             }
         }
 
