@@ -105,7 +105,7 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros
                 // Button caption and delete availability follow the Codigo, so a camera not yet
                 // saved cannot be deleted.
                 btnSalvar.Text = UtilForms.SalvarOuAtualizarTexto(value.Codigo);
-                btnExcluir.Enabled = UtilForms.HabilitaBotaoExcluir(value.Codigo);
+                btnExcluir.Enabled = !Cancelado && UtilForms.HabilitaBotaoExcluir(value.Codigo);
             }
         }
 
