@@ -164,6 +164,30 @@ namespace Rennerio.Tests.SuporteTecnico
             }
         }
 
+        [Fact]
+        public void Cliente_cancelado_nao_exclui_o_DVR_aberto_da_lista()
+        {
+            const int cliente = 99953;
+            var dao = new PRT_DVRDAO();
+            var dvr = dao.GravarOuAtualizar(new PRT_DVRDTO { CodigoCliente = cliente, Descricao = "DVR PORTARIA", Marca = "INTELBRAS" });
+            try
+            {
+                // the cancelled client's dashboard, DVR'S > INTELBRAS: a double click on the stored DVR
+                using (var tela = new frmDVR(cliente, "INTELBRAS", true))
+                {
+                    tela.Show();
+                    typeof(frmDVR).GetMethod("gvDVR_RowClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(tela, new object[] { Tela.Controle<GridView>(tela, "gvDVR"), new RowClickEventArgs(new DXMouseEventArgs(MouseButtons.Left, 2, 0, 0, 0), 0) });
+                    Assert.Equal("DVR PORTARIA", Tela.Controle<DevExpress.XtraEditors.TextEdit>(tela, "txtDescricao").Text);
+                    Assert.False(Tela.Controle<DevExpress.XtraEditors.SimpleButton>(tela, "btnExcluir").Enabled);
+                }
+            }
+            finally
+            {
+                dao.Excluir(dvr, "", false, "");
+            }
+        }
+
         private static (Form, string, object, object, string) Monta(string pTipo, int c)
         {
             switch (pTipo)
