@@ -116,5 +116,59 @@ namespace Rennerio.Tests.Processador
             else
                 Assert.Equal(new[] { pComando + ";1;" + 0x1A2B3C, pComando + ";6;" + 0x1A2B3C }, enviados);
         }
+
+        /// <summary>The board's user-count reply (command 87) as a whole frame.</summary>
+        private static byte[] Quantidade(int pQuantidade)
+        {
+            var payload = new byte[] { 0, 87, 0, 0, (byte)(pQuantidade >> 8), (byte)pQuantidade };
+            int soma = payload.Sum(b => b);
+            return Encoding.ASCII.GetBytes("STX").Concat(new byte[] { 0, (byte)payload.Length }).Concat(payload)
+                .Concat(new byte[] { (byte)(soma >> 8), (byte)soma, 3 }).ToArray();
+        }
+
+        [Fact]
+        public void Uma_resposta_que_chega_em_duas_leituras_nao_para_a_recepcao_da_tela_da_placa()
+        {
+            var escuta = new TcpListener(IPAddress.Loopback, 0);
+            escuta.Start();
+            var lida = new ManualResetEventSlim();
+            var fim = new ManualResetEventSlim();
+            var placa = new Thread(() =>
+            {
+                using (var cliente = escuta.AcceptTcpClient())
+                {
+                    var fluxo = cliente.GetStream();
+                    byte[] primeira = Quantidade(5), partida = Quantidade(6), ultima = Quantidade(7);
+                    fluxo.Write(primeira, 0, primeira.Length);
+                    lida.Wait(15000);
+                    // This reply reaches the screen in two reads: all but its last byte, then that byte.
+                    fluxo.Write(partida, 0, partida.Length - 1);
+                    Thread.Sleep(1000);
+                    fluxo.Write(partida, partida.Length - 1, 1);
+                    Thread.Sleep(1000);
+                    fluxo.Write(ultima, 0, ultima.Length);
+                    fim.Wait(20000);
+                }
+            }) { IsBackground = true };
+            placa.Start();
+            try
+            {
+                var dto = new PRO_PlacaDTO { CodigoCliente = Cliente, Descricao = "LINEAR GARAGEM", Endereco = 1, HostIP = "127.0.0.1", PortaTCPDois = ((IPEndPoint)escuta.LocalEndpoint).Port.ToString() };
+                using (var tela = new frmConfigurarPlacaLinear(dto))
+                {
+                    tela.Show();
+                    var rotulo = Tela.Controle<Control>(tela, "lblQuantidade");
+                    Esperar(() => rotulo.Text.EndsWith("005"));
+                    lida.Set();
+                    // The later reply is still received and shown.
+                    Esperar(() => rotulo.Text.EndsWith("007"));
+                }
+            }
+            finally
+            {
+                fim.Set();
+                escuta.Stop();
+            }
+        }
     }
 }
