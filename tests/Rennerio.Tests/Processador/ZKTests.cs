@@ -71,6 +71,21 @@ namespace Rennerio.Tests.Processador
         }
 
         [Fact]
+        public void Modificar_usuario_cancelado_deixa_o_usuario_do_terminal_como_estava()
+        {
+            var usuario = new PRT_BiometriaZKDTO { CodigoCliente = Cliente, ID = 7, Nome = "MORADOR 7", NumeroApartamento = "101", Senha = "1234" };
+            using (var tela = new frmConfigZK(Terminal()))
+            {
+                tela.Show();
+                Tela.Controle<GridControl>(tela, "gcUsuariosCadastrados").DataSource = new List<PRT_BiometriaZKDTO> { usuario };
+                Tela.Controle<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "gvUsuariosCadastrados").SelectRow(0);
+                // The edit dialog is closed without OK.
+                Assert.Equal(new[] { "frmUsuarioZK:USUÁRIO ZK" }, Tela.Clicar(tela, "mODIFICARUSUÁRIOToolStripMenuItem"));
+            }
+            Assert.Equal(new[] { "MORADOR 7", "101", "1234" }, new[] { usuario.Nome, usuario.NumeroApartamento, usuario.Senha });
+        }
+
+        [Fact]
         public void Os_comandos_do_console_a_um_terminal_ZK_fora_do_ar_respondem_falha()
         {
             var conexao = new csConexaoZK(Terminal(), 1, true);
