@@ -36,7 +36,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
         {
             if (XtraMessageBox.Show("Será usado a hora do pc atual para atualizar. Ok?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.Yes)
             {
-                // The wait cursor is reset after the try block, so an exception swallowed by the
+                // The wait cursor is reset after the try block, so an exception handled by the
                 // catch still restores the normal cursor.
                 Application.UseWaitCursor = true;
                 try
@@ -94,8 +94,10 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                     }
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    XtraMessageBox.Show(ex.Message, "Atenção");
+                    _negocios.GravarLogErro(System.Windows.Forms.Application.ProductName, this.GetType().Name, "", ex, "");
                 }
                 Application.UseWaitCursor = false;
             }
@@ -116,7 +118,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                 // The dialogs need a selected client's code, so with no client selected nothing
                 // opens.
                 if (ClienteSelecionado != null)
-                    new frmTermZK(ClienteSelecionado.Codigo).ShowDialog();
+                    using (frmTermZK frm = new frmTermZK(ClienteSelecionado.Codigo))
+                        frm.ShowDialog();
             }
             catch (Exception)
             {
@@ -505,7 +508,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                                 {
                                     // The event server is only set after the clock change
                                     // succeeds. If the clock change returns false, the device is
-                                    // skipped without being listed.
+                                    // listed as failed.
                                     bool setResult = conexaoControlIDStandAPI.setDataHora(DateTime.Now);
                                     if (setResult)
                                     {
@@ -514,14 +517,18 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                                         // "api/notification" on PortaServidorWebAPI of the chosen
                                         // host.
                                         setResult = conexaoControlIDStandAPI.setServidorEventos(hostCentral, _negocios.Parametro.PortaServidorWebAPI, "api/notification");
-                                        // horarioDefinido collects the devices that failed, but
-                                        // this method never displays it. It is only echoed to the
-                                        // console.
+                                        // horarioDefinido collects the devices that failed, and
+                                        // it is shown after the loop.
                                         if (!setResult)
                                         {
                                             horarioDefinido += Environment.NewLine + $"Codigo: {dtoEquipamento.Codigo} Descrição: {dtoEquipamento.Descricao} Cliente: {dtoEquipamento.CodigoCliente}";
                                             Console.Write($"{Environment.NewLine}Codigo: {dtoEquipamento.Codigo} Descrição: {dtoEquipamento.Descricao} Cliente: {dtoEquipamento.CodigoCliente}");
                                         }
+                                    }
+                                    else
+                                    {
+                                        horarioDefinido += Environment.NewLine + $"Codigo: {dtoEquipamento.Codigo} Descrição: {dtoEquipamento.Descricao} Cliente: {dtoEquipamento.CodigoCliente}";
+                                        Console.Write($"{Environment.NewLine}Codigo: {dtoEquipamento.Codigo} Descrição: {dtoEquipamento.Descricao} Cliente: {dtoEquipamento.CodigoCliente}");
                                     }
                                 }
                             }
@@ -531,6 +538,10 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                                 Console.Write($"{Environment.NewLine}Codigo: {dtoEquipamento.Codigo} Descrição: {dtoEquipamento.Descricao} Cliente: {dtoEquipamento.CodigoCliente}");
                             }
                         }
+                        if (!String.IsNullOrEmpty(horarioDefinido))
+                            XtraMessageBox.Show("Equipamentos não atualizados " + horarioDefinido, "Atenção");
+                        else
+                            XtraMessageBox.Show("Equipamentos atualizados com sucesso.", "Sucesso");
                     }
                 }
                 catch (Exception)
@@ -600,8 +611,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                         if (!String.IsNullOrEmpty(motivo))
                         {
                             // The flag is changed on the selected client object before saving. If
-                            // ReativarCliente returns null, the object in memory still shows the
-                            // client as active.
+                            // ReativarCliente returns null, the flag is set back to cancelled.
                             ClienteSelecionado.ClienteCancelado = false;
                             if (_negocios.ReativarCliente(ClienteSelecionado) != null)
                             {
@@ -612,7 +622,10 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                                 XtraMessageBox.Show("Cliente ativado com sucesso!", "Atenção");
                             }
                             else
+                            {
+                                ClienteSelecionado.ClienteCancelado = true;
                                 XtraMessageBox.Show("Erro ao ativar cliente!", "Atenção");
+                            }
                         }
                         else
                         {

@@ -734,7 +734,8 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
             try
             {
                 if (ClienteSelecionado != null)
-                    new frmTermZK(ClienteSelecionado.Codigo).ShowDialog();
+                    using (frmTermZK frm = new frmTermZK(ClienteSelecionado.Codigo))
+                        frm.ShowDialog();
             }
             catch (Exception ex)
             {
