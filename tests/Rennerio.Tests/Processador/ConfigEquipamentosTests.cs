@@ -175,6 +175,38 @@ namespace Rennerio.Tests.Processador
         }
 
         [Fact]
+        public void A_exclusao_de_placas_remove_da_camera_LPR_todos_os_registros_da_placa()
+        {
+            var pedidos = new List<string>();
+            using (var camera = new ServidorHttpTeste((pedido, corpo) =>
+            {
+                lock (pedidos) pedidos.Add(pedido.Url.PathAndQuery);
+                // The camera holds the plate twice.
+                return (200, pedido.Url.AbsolutePath.EndsWith("recordFinder.cgi") ? "found=2\r\nrecords[0].RecNo=3\r\nrecords[1].RecNo=8\r\n" : "OK", null);
+            }))
+            {
+                var lpr = new PRO_IntelbrasLPRDAO().GravarOuAtualizar(new PRO_IntelbrasLPRDTO { CodigoCliente = Cliente, Descricao = "LPR CONSOLE", Host = "127.0.0.1", Porta = camera.Porta.ToString(), Usuario = "admin", Senha = "lpr", DataCadastro = DateTime.Now, DataHoraUltimoEvento = DateTime.Now });
+                var veiculo = new PRT_VeiculoDAO().GravarOuAtualizar(new PRT_VeiculoDTO { CodigoCliente = Cliente, Placa = "PLA-0909", Marca = "FIAT" });
+                try
+                {
+                    using (var tela = new frmEnvioPlacaLPR("INTELBRAS") { CodigoCliente = Cliente })
+                    {
+                        tela.Show();
+                        Tela.Controle<GridView>(tela, "gvVeiculos").SelectAll();
+                        Assert.Equal(new[] { "MessageBoxForm:Atenção" }, Tela.Clicar(tela, "btnExcluirVeiculos"));
+                    }
+                    Assert.Contains(pedidos, p => p.StartsWith("/cgi-bin/recordUpdater.cgi?action=remove&name=TrafficRedList&recno=3"));
+                    Assert.Contains(pedidos, p => p.StartsWith("/cgi-bin/recordUpdater.cgi?action=remove&name=TrafficRedList&recno=8"));
+                }
+                finally
+                {
+                    new PRO_IntelbrasLPRDAO().Excluir(lpr);
+                    new PRT_VeiculoDAO().Excluir(veiculo);
+                }
+            }
+        }
+
+        [Fact]
         public void O_modulo_guarita_grava_um_dispositivo_do_seu_cliente_e_recusa_sem_o_codigo()
         {
             var dao = new PRT_DispositivoDAO();
