@@ -428,6 +428,29 @@ namespace Rennerio.Tests.Processador
         }
 
         [Fact]
+        public void Os_parametros_abrem_e_gravam_a_quantidade_de_leituras_do_QR_code_guardada()
+        {
+            var negocios = new PrincipalNegocios(new Console());
+            int anterior = negocios.Parametro.QtdCreditoQRCode;
+            negocios.Parametro.QtdCreditoQRCode = 20;
+            negocios.GravarParametro();
+            try
+            {
+                using (var tela = new frmParametro())
+                {
+                    tela.Show();
+                    Assert.Equal(new[] { "Atenção:Salvo com sucesso!" }, Tela.Clicar(tela, "btnSalvar", Tela.Mensagem));
+                }
+                Assert.Equal(20, new ADM_ParametroDAO().RetornarTodos().First().QtdCreditoQRCode);
+            }
+            finally
+            {
+                negocios.Parametro.QtdCreditoQRCode = anterior;
+                negocios.GravarParametro();
+            }
+        }
+
+        [Fact]
         public void A_camera_RTSP_do_cliente_so_e_gravada_com_descricao()
         {
             GravarCliente();
