@@ -17,9 +17,8 @@ namespace Rennerio.Services.Processador
         private readonly ConexaoNiceModuloGuaritaNegocios _negocios;
         private readonly EventLog eventLog;
         /// <summary>
-        /// Connected modules, matched to incoming events by endpoint. An entry is added on each
-        /// connection and none is removed in this class. Lookups take the latest entry with an equal
-        /// endpoint.
+        /// Connected modules, matched to incoming events by endpoint. A connection from an endpoint
+        /// replaces the earlier entry of that endpoint.
         /// </summary>
         List<EventoModuloConectado> listaConectados { get; set; } = new List<EventoModuloConectado>();
 
@@ -69,6 +68,7 @@ namespace Rennerio.Services.Processador
                 itemAdd.modulo = equipamento;
 
                 eventLog.WriteEntry("Modulo conectado: " + (itemAdd?.modulo != null ? itemAdd.modulo.CodigoCliente.ToString() + " " + itemAdd.modulo.Descricao : "Não identificado" ) + " - mac " + e.mac + " - endpoint " + e.endPoint.ToString(), EventLogEntryType.SuccessAudit);
+                listaConectados.RemoveAll(l => l.endPoint.Equals(e.endPoint));
                 listaConectados.Add(itemAdd);
             }
             catch (Exception ex)

@@ -20,8 +20,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
         private readonly ConexaoNiceModuloGuaritaNegocios _negocios;
         private readonly EventLog eventLog;
         /// <summary>
-        /// One entry per connection announcement; a reconnect from the same endpoint adds another
-        /// entry, and lookups take the latest match.
+        /// One entry per endpoint; a reconnect from the same endpoint replaces the earlier entry.
         /// </summary>
         private List<EventoModuloConectado> listaConectados { get; set; } = new List<EventoModuloConectado>();
 
@@ -60,6 +59,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                 // Added after logging, so if the log write throws, the module is never listed and
                 // its events are ignored.
+                listaConectados.RemoveAll(f => f.endPoint.Equals(e.endPoint));
                 listaConectados.Add(eventoAdicionado);
             }
             catch (Exception ex)
@@ -241,6 +241,16 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
         public void Dispose()
         {
+            if (guaritaServer != null)
+            {
+                guaritaServer.EventoPassagem -= GuaritaServer_EventoPassagem;
+                guaritaServer.EventoDuplaPassagem -= GuaritaServer_EventoDuplaPassagem;
+                guaritaServer.EventoPanico -= GuaritaServer_EventoPanico;
+                guaritaServer.EventoModuloConectado -= GuaritaServer_EventoModuloConectado;
+                guaritaServer.Dispose();
+                guaritaServer = null;
+            }
+            eventLog.Dispose();
         }
     }
 }
