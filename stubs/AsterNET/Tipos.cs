@@ -75,6 +75,7 @@ namespace AsterNET.Manager.Event
     {
         public OriginateResponseEvent(ManagerConnection source) : base(source) { }
         public string Exten { get; set; }
+        public string Response { get; set; }
     }
 
     public class DialEvent : ManagerEvent

@@ -101,6 +101,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                         // Digits are played on a separate thread after a 2.5 s delay and 500 ms
                         // apart, so the event handler returns at once. For "123" the last digit
                         // goes out about 3.5 s after the event.
+                        if (string.Equals(e.Response, "Success", StringComparison.OrdinalIgnoreCase))
                         new Thread(t => {
                             Thread.Sleep(2500);
                             var ramal = peticao.Ramal;

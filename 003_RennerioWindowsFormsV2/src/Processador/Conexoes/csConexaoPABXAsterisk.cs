@@ -95,6 +95,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 {
                     try
                     {
+                        if (string.Equals(e.Response, "Success", StringComparison.OrdinalIgnoreCase))
                         new Thread(t =>
                         {
                             // Waits 2500 ms for the far end to answer before sending digits, then

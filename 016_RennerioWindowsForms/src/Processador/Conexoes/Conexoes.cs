@@ -583,6 +583,7 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
 				{
 					try
 					{
+						if (string.Equals(e.Response, "Success", StringComparison.OrdinalIgnoreCase))
 						new Thread(new ParameterizedThreadStart((t) =>
 						{
 							// Waits for the call to be answered before keying in the extension
