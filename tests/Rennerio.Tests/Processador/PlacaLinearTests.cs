@@ -4,6 +4,7 @@ using DevExpress.XtraTab;
 using Rennerio.Classes;
 using Rennerio.DataAccess;
 using Rennerio.Tests.Forms;
+using Rennerio.WindowsForms.V2.Processador.Conexoes;
 using Rennerio.WindowsForms.V2.Processador.Movimentacoes;
 using System;
 using System.Collections.Generic;
@@ -167,6 +168,42 @@ namespace Rennerio.Tests.Processador
             finally
             {
                 fim.Set();
+                escuta.Stop();
+            }
+        }
+
+        [Fact]
+        public void A_confirmacao_da_placa_Ethernet_que_chega_em_duas_leituras_conta_o_cartao_como_enviado()
+        {
+            var escuta = new TcpListener(IPAddress.Loopback, 0);
+            escuta.Start();
+            // The board confirms the card with a 'P' frame, which the network delivers in two parts.
+            var placa = new Thread(() =>
+            {
+                using (var cliente = escuta.AcceptTcpClient())
+                {
+                    var rede = cliente.GetStream();
+                    rede.Read(new byte[4096], 0, 4096);
+                    byte[] quadro = { (byte)'S', (byte)'T', (byte)'X', 0x00, 0x03, 0x00, (byte)'P', 0x00, 0x00, (byte)'P', 0x03 };
+                    rede.Write(quadro, 0, 4);
+                    Thread.Sleep(100);
+                    rede.Write(quadro, 4, quadro.Length - 4);
+                    Thread.Sleep(1000);
+                }
+            }) { IsBackground = true };
+            placa.Start();
+            try
+            {
+                using (var conexao = new csConexaoLinearEthernet2 { PlacaEthernet = new PRO_PlacaDTO { CodigoCliente = Cliente, Descricao = "PLACA ETHERNET", HostIP = "127.0.0.1", PortaTCPDois = ((IPEndPoint)escuta.LocalEndpoint).Port.ToString() } })
+                {
+                    Assert.True(conexao.InicializaSemTimer());
+                    var cartao = new PRT_DispositivoDTO { Tipo = "CARTÃO - TAG", Facility = "10", Code = "300" };
+                    conexao.EnviaUsuarioDispositivo(new PRT_PessoaDTO { DataValidadeInicial = DateTime.Today, DataValidadeFinal = DateTime.Today.AddYears(1) }, new List<PRT_DispositivoDTO> { cartao }, 1);
+                    Assert.StartsWith(" - Enviado ", conexao.rEnvioDispPedestre);
+                }
+            }
+            finally
+            {
                 escuta.Stop();
             }
         }
