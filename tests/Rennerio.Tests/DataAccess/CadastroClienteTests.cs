@@ -71,5 +71,38 @@ namespace Rennerio.Tests.DataAccess
             Assert.StartsWith("#LOG EXCLUIU", logs[2].Observacao);
             Assert.All(logs, l => Assert.Equal("CADASTRO RESIDENTE", l.NomeTela));
         }
+
+        /// <summary>
+        /// Com a LGPD ligada, o cadastro lê funcionário e autorizado mascarados e grava de volta o que mostra
+        /// (como frmFuncionario e frmAutorizado): o banco continua com os documentos reais.
+        /// </summary>
+        [Fact]
+        public void ComLGPDRegravarFuncionarioEAutorizadoMantemOsDocumentosReais()
+        {
+            int codigoCliente = sorteio.Next(100000, int.MaxValue);
+            var funcionarios = new PRT_FuncionarioDAO();
+            var autorizados = new PRT_AutorizadoDAO();
+            int funcionario = funcionarios.GravarOuAtualizar(new PRT_FuncionarioDTO { CodigoCliente = codigoCliente, NumeroApartamento = "101", Nome = "ZELIA", CPF = "12345678901", RG = "1234567" }).Codigo;
+            int autorizado = autorizados.GravarOuAtualizar(new PRT_AutorizadoDTO { CodigoCliente = codigoCliente, NumeroApartamento = "101", Nome = "RUI", Email = "rui.silva@exemplo.com", CPF = "98765432100", RG = "7654321" }).Codigo;
+            try
+            {
+                Rennerio.Classes.Base.UtilClasses.isLGPD = true;
+                PRT_FuncionarioDTO f = funcionarios.RetornarPorCodigo(funcionario);
+                f.CPF = f.CPF; f.RG = f.RG;
+                funcionarios.GravarOuAtualizar(f);
+                PRT_AutorizadoDTO a = autorizados.RetornarPorCodigo(autorizado);
+                a.Email = a.Email; a.CPF = a.CPF; a.RG = a.RG;
+                autorizados.GravarOuAtualizar(a);
+            }
+            finally
+            {
+                Rennerio.Classes.Base.UtilClasses.isLGPD = false;
+            }
+
+            PRT_FuncionarioDTO lidoF = funcionarios.RetornarPorCodigo(funcionario);
+            PRT_AutorizadoDTO lidoA = autorizados.RetornarPorCodigo(autorizado);
+            Assert.Equal(("12345678901", "1234567"), (lidoF.CPF, lidoF.RG));
+            Assert.Equal(("rui.silva@exemplo.com", "98765432100", "7654321"), (lidoA.Email, lidoA.CPF, lidoA.RG));
+        }
     }
 }
