@@ -104,5 +104,15 @@ namespace Rennerio.Tests.DataAccess
             Assert.Equal(("12345678901", "1234567"), (lidoF.CPF, lidoF.RG));
             Assert.Equal(("rui.silva@exemplo.com", "98765432100", "7654321"), (lidoA.Email, lidoA.CPF, lidoA.RG));
         }
+
+        /// <summary>O histórico de bloqueio de um cliente, feito por um operador de nome completo comum, é gravado.</summary>
+        [Fact]
+        public void HistoricoDeBloqueioDeOperadorComNomeCompletoEhGravado()
+        {
+            var historicos = new ADM_HistoricoBloqueioDAO();
+            var historico = historicos.GravarOuAtualizar(new ADM_HistoricoBloqueioDTO(true, "INADIMPLENTE", "operador", "Maria Aparecida dos Santos", sorteio.Next(100000, int.MaxValue)));
+
+            Assert.StartsWith("Usuario: operador | Nome completo: Maria", historicos.RetornarPorCodigo(historico.Codigo).Responsavel);
+        }
     }
 }
