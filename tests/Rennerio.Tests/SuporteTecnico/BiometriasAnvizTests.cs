@@ -133,6 +133,41 @@ namespace Rennerio.Tests.SuporteTecnico
         }
 
         [Fact]
+        public void Cadastrar_envia_tambem_a_senha_a_placa_do_cliente()
+        {
+            var placaDAO = new PRO_PlacaDAO();
+            foreach (var antiga in placaDAO.RetornaListaPorCliente(Cliente))
+                placaDAO.Excluir(antiga);
+            var escuta = new TcpListener(IPAddress.Loopback, 0);
+            escuta.Start();
+            var placa = placaDAO.GravarOuAtualizar(new PRO_PlacaDTO { CodigoCliente = Cliente, Descricao = "PLACA HALL", HostIP = "127.0.0.1", PortaTCPDois = ((IPEndPoint)escuta.LocalEndpoint).Port.ToString() });
+            var recebidos = new List<byte>();
+            var leitura = new Thread(() =>
+            {
+                using (var cliente = escuta.AcceptTcpClient())
+                {
+                    var buffer = new byte[4096];
+                    int lidos;
+                    while ((lidos = cliente.GetStream().Read(buffer, 0, buffer.Length)) > 0)
+                        lock (recebidos) recebidos.AddRange(buffer.Take(lidos));
+                }
+            }) { IsBackground = true };
+            leitura.Start();
+            try
+            {
+                Enviar("CADASTRAR", true);
+                leitura.Join(5000);
+            }
+            finally
+            {
+                escuta.Stop();
+                placaDAO.Excluir(placa);
+            }
+
+            lock (recebidos) Assert.NotEmpty(recebidos);
+        }
+
+        [Fact]
         public void Um_terminal_fora_do_ar_e_avisado()
         {
             Assert.Empty(Enviar("CADASTRAR", false));
