@@ -392,6 +392,26 @@ namespace Rennerio.Tests.Processador
         }
 
         [Fact]
+        public void A_leitura_serial_que_comeca_com_o_fim_de_um_quadro_ainda_abre_o_evento_que_vem_depois()
+        {
+            const int cliente = 9908;
+            if (new PRT_ClienteDAO().RetornaPorCodigoCliente(cliente) == null)
+                new PRT_ClienteDAO().GravarOuAtualizar(new PRT_ClienteDTO { Codigo = cliente, RazaoSocial = "CONDOMINIO RECEPTORA", NomeFantasia = "RECEPTORA", UtilizaFiltroAcionadorPerfil = false });
+            if (new ADM_ContactIDDAO().RetornarTodos().All(c => c.Codigo != "E130"))
+                new ADM_ContactIDDAO().GravarOuAtualizar(new ADM_ContactIDDTO("E130") { Descricao = "DISPARO DE ALARME" });
+            using (var tela = new frmConexaoSerial(new PRO_SerialDTO { Descricao = "RECEPTORA" }))
+            {
+                tela.Show();
+                var recepcao = (EventHandler)typeof(frmConexaoSerial).GetField("onRecepcaoEvento", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tela);
+                // The port hands on what it has: this read starts with the tail of a frame whose head came in the read before.
+                recepcao("09E13001003\x14" + "5011 189908E13001003\x14", null);
+            }
+            var abertos = new PRT_EventoDAO().RetornaTodosEventosPorStatus("A").Where(e => e.CodigoCliente == cliente && e.ContactID == "E130").ToList();
+            abertos.ForEach(e => new PRT_EventoDAO().Excluir(e));
+            Assert.Single(abertos);
+        }
+
+        [Fact]
         public void O_EDITAR_da_placa_edita_a_placa_escolhida_e_nao_a_primeira_do_cliente()
         {
             GravarCliente();
