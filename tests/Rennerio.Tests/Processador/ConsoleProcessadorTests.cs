@@ -391,6 +391,36 @@ namespace Rennerio.Tests.Processador
             Assert.Single(abertos);
         }
 
+        /// <summary>An access read as a Virdi terminal reports it.</summary>
+        private class LeituraVirdi : UCSAPICOMLib.IAccessLogData
+        {
+            public int UserID { get; set; }
+            public string DateTime { get; set; }
+            public int AuthMode { get; set; }
+            public int AuthType { get; set; }
+            public int IsAuthorized { get; set; }
+            public int AuthResult { get; set; }
+            public int DeviceID { get; set; }
+            public string RFID { get; set; }
+            public int PictureDataLength { get; set; }
+            public int CurrentIndex { get; set; }
+            public int TotalNumber { get; set; }
+        }
+
+        [Fact]
+        public void A_passagem_por_cartao_no_terminal_Virdi_fica_gravada_como_cartao()
+        {
+            GravarCliente();
+            var terminal = new PRO_TerminalBiometricoDAO().GravarOuAtualizar(new PRO_TerminalBiometricoDTO { CodigoCliente = Cliente, Descricao = "VIRDI PORTARIA", Modelo = "VIRDI" });
+            var inicio = new PRO_PassagemDAO().RetornaUltimaPassagem()?.Codigo ?? 0;
+            // User 57 shows the card 00A1B2C3 at the terminal, which reports the access in real time.
+            var conexao = new csConexaoVirdiTerminal { accessLogData = new LeituraVirdi { UserID = 57, RFID = "00A1B2C3", DateTime = "2026-12-19 10:00:00" } };
+            typeof(csConexaoVirdiTerminal).GetMethod("ucsAPI_EventRealTimeAccessLog", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(conexao, new object[] { terminal.Codigo });
+            var passagem = Assert.Single(new PRO_PassagemDAO().RetornaListaPassagens(inicio, Cliente).Where(p => p.CodigoEquipamento == terminal.Codigo));
+            Assert.Equal("CARTÃO (TAG)", passagem.Tipo);
+            Assert.Equal("00A1B2C3", passagem.Serial);
+        }
+
         [Fact]
         public void A_leitura_serial_que_comeca_com_o_fim_de_um_quadro_ainda_abre_o_evento_que_vem_depois()
         {
