@@ -96,7 +96,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             serv.BeginAccept(new AsyncCallback(CallBackSocket), serv);
         }
 
-        private static bool MensagemCompleta(byte[] dados)
+        internal static bool MensagemCompleta(byte[] dados)
         {
             string texto = Encoding.ASCII.GetString(dados);
             int fimCabecalho = texto.IndexOf("\r\n\r\n", StringComparison.Ordinal);

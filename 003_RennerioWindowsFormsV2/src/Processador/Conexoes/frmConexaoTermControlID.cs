@@ -240,18 +240,6 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             }
         }
 
-        private bool FaltaCorpo(string pMensagem)
-        {
-            int fimCabecalho = pMensagem.IndexOf("\r\n\r\n");
-            if (fimCabecalho < 0)
-                return true;
-            int tamanho = 0;
-            foreach (string linha in pMensagem.Substring(0, fimCabecalho).Split(new[] { "\r\n" }, StringSplitOptions.None))
-                if (linha.StartsWith("Content-Length:", StringComparison.OrdinalIgnoreCase))
-                    int.TryParse(linha.Substring(15).Trim(), out tamanho);
-            return pMensagem.Length - (fimCabecalho + 4) < tamanho;
-        }
-
         private void RetornoCallBackSokect(IAsyncResult ar)
         {
             try
@@ -264,7 +252,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     byte[] buffer = new byte[novoSocket.ReceiveBufferSize];
                     int teste = novoSocket.Receive(buffer);
                     string mensagem = Encoding.ASCII.GetString(buffer, 0, teste);
-                    while (teste > 0 && FaltaCorpo(mensagem))
+                    while (teste > 0 && !csConexaoControlIDTerminal.MensagemCompleta(Encoding.ASCII.GetBytes(mensagem)))
                     {
                         teste = novoSocket.Receive(buffer);
                         mensagem += Encoding.ASCII.GetString(buffer, 0, teste);
