@@ -28,8 +28,6 @@ public partial class frmProcessadorFacialPlaca : Form, IProcessadorFacialPlacaVi
     string chaveAcionador = "YOUR_ACIONADOR_KEY";
     private ProcessadorFacialPlacaNegocios _negocios;
 
-    private RestClient client;
-    private RestRequest request;
     private System.Windows.Forms.Timer tmrEventos;
     AmazonRekognitionClient rekognitionClient = new AmazonRekognitionClient(Environment.GetEnvironmentVariable("AWS_ACCESS_KEY_ID") ?? "YOUR_AWS_ACCESS_KEY_ID", Environment.GetEnvironmentVariable("AWS_SECRET_ACCESS_KEY") ?? "YOUR_AWS_SECRET_ACCESS_KEY", Amazon.RegionEndpoint.USEast1);
 

@@ -59,7 +59,6 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
         }
 
         private Socket serverSocket;
-        private byte[] buffer;
         public byte[] fingerA = null;
         private bool _fecharTela;
 

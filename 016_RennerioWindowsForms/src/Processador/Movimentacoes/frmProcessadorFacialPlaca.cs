@@ -29,8 +29,6 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
     public partial class frmProcessadorFacialPlaca : Form,IProcessadorFacialPlacaView
     {
         private ProcessadorFacialPlacaNegocios _negocios;
-        private RestClient client;
-        private RestRequest request;
         private string chaveAcionador = "ACIONADOR_KEY_PLACEHOLDER";
 
 
