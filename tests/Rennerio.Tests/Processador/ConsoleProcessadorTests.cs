@@ -369,12 +369,14 @@ namespace Rennerio.Tests.Processador
             Assert.Equal("COM2", new PRO_SerialDAO().RetornarTodos().Single(s => s.Descricao == descricao).Com);
         }
 
-        [Fact]
-        public void O_Contact_ID_repetido_na_receptora_serial_acha_o_evento_aberto_e_nao_abre_outro()
+        /// <summary>
+        /// The open E130 events of pCliente (the frame carries the client as 4 digits) after each read of pLeituras reached
+        /// a serial receiver; they are deleted before they are returned.
+        /// </summary>
+        private static List<PRT_EventoDTO> EventosDaReceptora(int pCliente, params string[] pLeituras)
         {
-            const int cliente = 9909; // the frame carries the client as 4 digits
-            if (new PRT_ClienteDAO().RetornaPorCodigoCliente(cliente) == null)
-                new PRT_ClienteDAO().GravarOuAtualizar(new PRT_ClienteDTO { Codigo = cliente, RazaoSocial = "CONDOMINIO RECEPTORA", NomeFantasia = "RECEPTORA", UtilizaFiltroAcionadorPerfil = false });
+            if (new PRT_ClienteDAO().RetornaPorCodigoCliente(pCliente) == null)
+                new PRT_ClienteDAO().GravarOuAtualizar(new PRT_ClienteDTO { Codigo = pCliente, RazaoSocial = "CONDOMINIO RECEPTORA", NomeFantasia = "RECEPTORA", UtilizaFiltroAcionadorPerfil = false });
             if (new ADM_ContactIDDAO().RetornarTodos().All(c => c.Codigo != "E130"))
                 new ADM_ContactIDDAO().GravarOuAtualizar(new ADM_ContactIDDTO("E130") { Descricao = "DISPARO DE ALARME" });
             // As the console's GerenciaConexaoSeriais opens a serial (receiver 1, line 1: frames start "5011"); its COM port
@@ -383,12 +385,18 @@ namespace Rennerio.Tests.Processador
             {
                 tela.Show();
                 var recepcao = (EventHandler)typeof(frmConexaoSerial).GetField("onRecepcaoEvento", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tela);
-                recepcao("5011 189909E13001003\x14", null);
-                recepcao("5011 189909E13001003\x14", null);
+                foreach (var leitura in pLeituras)
+                    recepcao(leitura, null);
             }
-            var abertos = new PRT_EventoDAO().RetornaTodosEventosPorStatus("A").Where(e => e.CodigoCliente == cliente && e.ContactID == "E130").ToList();
+            var abertos = new PRT_EventoDAO().RetornaTodosEventosPorStatus("A").Where(e => e.CodigoCliente == pCliente && e.ContactID == "E130").ToList();
             abertos.ForEach(e => new PRT_EventoDAO().Excluir(e));
-            Assert.Single(abertos);
+            return abertos;
+        }
+
+        [Fact]
+        public void O_Contact_ID_repetido_na_receptora_serial_acha_o_evento_aberto_e_nao_abre_outro()
+        {
+            Assert.Single(EventosDaReceptora(9909, "5011 189909E13001003\x14", "5011 189909E13001003\x14"));
         }
 
         /// <summary>An access read as a Virdi terminal reports it.</summary>
@@ -424,21 +432,8 @@ namespace Rennerio.Tests.Processador
         [Fact]
         public void A_leitura_serial_que_comeca_com_o_fim_de_um_quadro_ainda_abre_o_evento_que_vem_depois()
         {
-            const int cliente = 9908;
-            if (new PRT_ClienteDAO().RetornaPorCodigoCliente(cliente) == null)
-                new PRT_ClienteDAO().GravarOuAtualizar(new PRT_ClienteDTO { Codigo = cliente, RazaoSocial = "CONDOMINIO RECEPTORA", NomeFantasia = "RECEPTORA", UtilizaFiltroAcionadorPerfil = false });
-            if (new ADM_ContactIDDAO().RetornarTodos().All(c => c.Codigo != "E130"))
-                new ADM_ContactIDDAO().GravarOuAtualizar(new ADM_ContactIDDTO("E130") { Descricao = "DISPARO DE ALARME" });
-            using (var tela = new frmConexaoSerial(new PRO_SerialDTO { Descricao = "RECEPTORA" }))
-            {
-                tela.Show();
-                var recepcao = (EventHandler)typeof(frmConexaoSerial).GetField("onRecepcaoEvento", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tela);
-                // The port hands on what it has: this read starts with the tail of a frame whose head came in the read before.
-                recepcao("09E13001003\x14" + "5011 189908E13001003\x14", null);
-            }
-            var abertos = new PRT_EventoDAO().RetornaTodosEventosPorStatus("A").Where(e => e.CodigoCliente == cliente && e.ContactID == "E130").ToList();
-            abertos.ForEach(e => new PRT_EventoDAO().Excluir(e));
-            Assert.Single(abertos);
+            // The port hands on what it has: this read starts with the tail of a frame whose head came in the read before.
+            Assert.Single(EventosDaReceptora(9908, "09E13001003\x14" + "5011 189908E13001003\x14"));
         }
 
         [Fact]

@@ -54,16 +54,7 @@ namespace Rennerio.Tests.SuporteTecnico
                 escuta.Stop();
             terminalDAO.GravarOuAtualizar(new PRO_TerminalBiometricoDTO { CodigoCliente = Cliente, Descricao = "ANVIZ HALL", Modelo = "ANVIZ - T5", HostIP = "127.0.0.1", Porta = porta.ToString(), StatusColeta = "" });
             var recebidos = new List<byte>();
-            var terminal = new Thread(() =>
-            {
-                using (var cliente = escuta.AcceptTcpClient())
-                {
-                    var buffer = new byte[4096];
-                    int lidos;
-                    while ((lidos = cliente.GetStream().Read(buffer, 0, buffer.Length)) > 0)
-                        lock (recebidos) recebidos.AddRange(buffer.Take(lidos));
-                }
-            }) { IsBackground = true };
+            var terminal = Escutar(escuta, recebidos);
             if (pTerminalNoAr)
                 terminal.Start();
             try
@@ -132,6 +123,21 @@ namespace Rennerio.Tests.SuporteTecnico
             Assert.Contains(cartoes, d => d.FacilityCodeHex == "1A2B3C");
         }
 
+        /// <summary>A device on the listener: the bytes of its one connection go to pRecebidos.</summary>
+        private static Thread Escutar(TcpListener pEscuta, List<byte> pRecebidos)
+        {
+            return new Thread(() =>
+            {
+                using (var cliente = pEscuta.AcceptTcpClient())
+                {
+                    var buffer = new byte[4096];
+                    int lidos;
+                    while ((lidos = cliente.GetStream().Read(buffer, 0, buffer.Length)) > 0)
+                        lock (pRecebidos) pRecebidos.AddRange(buffer.Take(lidos));
+                }
+            }) { IsBackground = true };
+        }
+
         [Fact]
         public void Cadastrar_envia_tambem_a_senha_a_placa_do_cliente()
         {
@@ -142,16 +148,7 @@ namespace Rennerio.Tests.SuporteTecnico
             escuta.Start();
             var placa = placaDAO.GravarOuAtualizar(new PRO_PlacaDTO { CodigoCliente = Cliente, Descricao = "PLACA HALL", HostIP = "127.0.0.1", PortaTCPDois = ((IPEndPoint)escuta.LocalEndpoint).Port.ToString() });
             var recebidos = new List<byte>();
-            var leitura = new Thread(() =>
-            {
-                using (var cliente = escuta.AcceptTcpClient())
-                {
-                    var buffer = new byte[4096];
-                    int lidos;
-                    while ((lidos = cliente.GetStream().Read(buffer, 0, buffer.Length)) > 0)
-                        lock (recebidos) recebidos.AddRange(buffer.Take(lidos));
-                }
-            }) { IsBackground = true };
+            var leitura = Escutar(escuta, recebidos);
             leitura.Start();
             try
             {
