@@ -322,7 +322,7 @@ namespace Rennerio.Classes
                 // Only the getter masks. The setter stores the raw text, so reading while isLGPD
                 // is on and assigning the result back would save the masked form.
                 if (Base.UtilClasses.isLGPD && !string.IsNullOrEmpty(_email))
-                    result = System.Text.RegularExpressions.Regex.Replace(_email, @"^(.{4}).*@(.+)$", "$1*****$2");
+                    result = System.Text.RegularExpressions.Regex.Replace(_email, @"^(.{4}).*@(.+)$", "$1*****@$2");
                 return result;
             }
             set { this._email = value; }
@@ -490,8 +490,8 @@ namespace Rennerio.Classes
         }
 
         /// <summary>
-        /// Equality compares only the hashes. Two different people of the same client count as
-        /// equal, so HashSet, Distinct or Contains will collapse them to one.
+        /// Equality compares CodigoCliente and CodigoPessoa, so different people of the same
+        /// client are kept apart by HashSet, Distinct or Contains.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -499,7 +499,7 @@ namespace Rennerio.Classes
             {
                 var q = (obj as PRT_PessoaDTO);
 
-                return this.GetHashCode() == q.GetHashCode();
+                return this.CodigoCliente == q.CodigoCliente && this.CodigoPessoa == q.CodigoPessoa;
             }
             else
                 return false;
