@@ -56,6 +56,8 @@ namespace Rennerio.Classes
             Empresa = "";
             CodigosCliente = "0";
             Origem = "";
+            DataInicial = DateTime.Now;
+            DataFinal = DateTime.Now.AddYears(2);
             DataCadastro = DateTime.Now;
         }
 
