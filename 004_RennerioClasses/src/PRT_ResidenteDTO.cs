@@ -156,7 +156,7 @@ namespace Rennerio.Classes
             {
                 string email = _email;
                 if (UtilClasses.isLGPD && !string.IsNullOrEmpty(_email))
-                    email = System.Text.RegularExpressions.Regex.Replace(_email, @"^(.{4}).*@(.+)$", "$1*****$2");
+                    email = System.Text.RegularExpressions.Regex.Replace(_email, @"^(.{4}).*@(.+)$", "$1*****@$2");
                 return email;
             }
             set { _email = value;}
