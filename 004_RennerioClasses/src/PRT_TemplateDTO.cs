@@ -128,13 +128,13 @@ namespace Rennerio.Classes
         #region Igualdade
 
         /// <summary>
-        /// The hash combines client, unit, type and template code with XOR. It throws when Unidade
-        /// or Tipo is null, as after the parameterless constructor, and it must not change while
+        /// The hash combines client, unit, type and template code with XOR. A null Unidade
+        /// or Tipo, as after the parameterless constructor, hashes as an empty string, and it must not change while
         /// the object sits in a hash-based collection.
         /// </summary>
         public override int GetHashCode()
         {
-            return ((_codigoCliente.GetHashCode() ^ _unidade.GetHashCode() ^ _tipo.GetHashCode() ^ _codigoTemplate.GetHashCode()));
+            return ((_codigoCliente.GetHashCode() ^ (_unidade ?? "").GetHashCode() ^ (_tipo ?? "").GetHashCode() ^ _codigoTemplate.GetHashCode()));
         }
 
         public override bool Equals(object obj)
@@ -142,9 +142,8 @@ namespace Rennerio.Classes
             if (obj is PRT_TemplateDTO)
             {
                 PRT_TemplateDTO q = obj as PRT_TemplateDTO;
-                // Equality is decided by comparing hash codes alone, so two templates with
-                // different fields whose XOR results coincide count as equal.
-                return GetHashCode() != q.GetHashCode() ? false : true;
+                // Equality is decided by comparing client, unit, type and template code.
+                return _codigoCliente == q._codigoCliente && _unidade == q._unidade && _tipo == q._tipo && _codigoTemplate == q._codigoTemplate;
             }
             return false;
         }
