@@ -35,8 +35,8 @@ namespace Rennerio.Classes
             CodigoCliente = biometria.CodigoCliente;
             NumeroApartamento = biometria.NumeroApartamento;
             FingerPosition = position;
-            // Inverted mapping: a panic finger is stored as 0 and a normal finger as 1.
-            FingerType = panico ? 0 : 1;
+            // A panic finger is stored as 1 and a normal finger as 0.
+            FingerType = panico ? 1 : 0;
             IDUser = biometria.IDUser;
             IDTemplate = iDTemplate;
             Template = template;
