@@ -98,8 +98,8 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                 phoneLine = softphone.CreatePhoneLine(account);
                 phoneLine.AutoAnswer = true;
                 phoneLine.RegistrationStateChanged += new EventHandler<Ozeki.VoIP.RegistrationStateChangedArgs>(line_RegStateChanged);
-                // Runs on each re-registration, so after every registration error another
-                // IncomingCall handler is attached to the softphone.
+                // Runs on each re-registration; the handler is removed first so it is attached once.
+                softphone.IncomingCall -= this.Softphone_IncomingCall;
                 softphone.IncomingCall += this.Softphone_IncomingCall;
                 softphone.RegisterPhoneLine(phoneLine);
             }
@@ -110,8 +110,8 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
         }
 
         /// <summary>
-        /// Only the latest incoming call is kept. A second call overwrites it, and the watchdog and
-        /// state handler then act on that second call.
+        /// Only the latest incoming call is kept. A second call overwrites it, and the watchdog then
+        /// acts on that second call; the state handler acts on the call that raised the event.
         /// </summary>
         private void Softphone_IncomingCall(object sender, Ozeki.Media.VoIPEventArgs<Ozeki.VoIP.IPhoneCall> e)
         {
@@ -130,6 +130,7 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                     // it.
                     case Ozeki.VoIP.RegState.Error:
                         softphone.Close();
+                        softphone = Ozeki.VoIP.SoftPhoneFactory.CreateSoftPhone(5000, 10000, (string)null);
                         Ozeki.VoIP.SIPAccount account = new Ozeki.VoIP.SIPAccount(this.registrationRequired, this.displayName, this.usuario, this.authenticationId, this.registerPassword, this.domainHost, this.domainPort);
                         RegisterAccount(account);
                         break;
@@ -176,8 +177,9 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                 // All the work for a call happens at Ringing: look up the caller, log the event,
                 // then transfer. Callers with no matching customer are recorded with code 0.
                 case Ozeki.VoIP.CallState.Ringing:
+                    var chamada = (Ozeki.VoIP.IPhoneCall)sender;
                     RetornoTelefone retornoTelefone = new RetornoTelefone();
-                    retornoTelefone.Numero = call.DialInfo.CallerID;
+                    retornoTelefone.Numero = chamada.DialInfo.CallerID;
                     retornoTelefone.DataHoraLigacao = _negocios.DataHoraBanco();
                     var cliente = _negocios.RetornaClientePorTelefone(retornoTelefone.Numero);
 
@@ -212,22 +214,22 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                         // "11000" instead.
                         if (cliente != null && cliente.FilaPABXNoturno != "1000")
                         {
-                            call.BlindTransfer(cliente.FilaPABXNoturno);
+                            chamada.BlindTransfer(cliente.FilaPABXNoturno);
                         }
                         else
                         {
-                            call.BlindTransfer("11000");
+                            chamada.BlindTransfer("11000");
                         }
                     }
                     else
                     {
                         if (cliente != null && cliente.FilaPABX != "1000")
                         {
-                            call.BlindTransfer(cliente.FilaPABX);
+                            chamada.BlindTransfer(cliente.FilaPABX);
                         }
                         else
                         {
-                            call.BlindTransfer("11000");
+                            chamada.BlindTransfer("11000");
                         }
                     }
 
@@ -428,10 +430,9 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
 
         private void frmConexaoTransferenciaAutomatica_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Stops the watchdog loop within about a second. The softphone is closed only if a
-            // line was created.
+            // Stops the watchdog loop within about a second. The softphone is closed as well.
             _telaFechada = true;
-            if (softphone != null && phoneLine != null)
+            if (softphone != null)
             {
                 softphone.Close();
             }
