@@ -59,6 +59,7 @@ namespace Rennerio.DataAccess
           }
           catch (Exception ex)
           {
+              FecharSessao();
               throw ex;
           }
       }
