@@ -34,6 +34,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
+                FecharSessao();
                 throw ex;
             }
         }
