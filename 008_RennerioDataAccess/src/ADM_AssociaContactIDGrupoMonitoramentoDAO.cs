@@ -52,11 +52,14 @@ namespace Rennerio.DataAccess
 
               // Row count of the delete. Zero is a valid result when no links existed.
               Int32 pResult = pQuery.ExecuteUpdate();
-              FecharSessao();
           }
           catch (Exception ex)
           {
               throw ex;
+          }
+          finally
+          {
+              FecharSessao();
           }
       }
     }
