@@ -34,13 +34,16 @@ namespace Rennerio.DataAccess
                 .List()
                 .FirstOrDefault();
 
-                FecharSessao();
                 return pRetorno;
                
             }
             catch(Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
 
@@ -61,13 +64,16 @@ namespace Rennerio.DataAccess
                 .ToList()
                 ;
 
-                FecharSessao();
                 return pRetorno;
 
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
     }
