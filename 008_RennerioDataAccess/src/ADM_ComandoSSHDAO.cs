@@ -27,6 +27,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
+                FecharSessao();
                 throw ex;
             }
         }
