@@ -106,7 +106,7 @@ namespace Rennerio.DataAccess
                 List<ADM_LOGDTO> lista = new List<ADM_LOGDTO>();
                 //Busco os dados solicitados
                 ISession session = ObterSessao;
-                lista = session.QueryOver<ADM_LOGDTO>().Where(w => (w.DataHora >= dataInicial) && (w.DataHora <= dataFinal))
+                lista = session.QueryOver<ADM_LOGDTO>().Where(w => (w.DataHora >= dataInicial) && (w.DataHora < dataFinal))
                         .List<ADM_LOGDTO>().ToList();
 
                 FecharSessao();
@@ -128,7 +128,7 @@ namespace Rennerio.DataAccess
                 DateTime dataInicial = pDia.Date;
                 DateTime dataFinal = dataInicial.AddDays(1);
                 ISession session = ObterSessao;
-                string sqlQuery = @"delete from ADM_LOGDTO where DataHora >= :dataInicial and DataHora <= :dataFinal";
+                string sqlQuery = @"delete from ADM_LOGDTO where DataHora >= :dataInicial and DataHora < :dataFinal";
                 var query = session.CreateQuery(sqlQuery)
                                 .SetParameter("dataInicial", dataInicial)
                                 .SetParameter("dataFinal", dataFinal);
