@@ -31,6 +31,7 @@ namespace Rennerio.DataAccess
             catch (Exception ex)
             {
                 Debug.Print(ex.Message);
+                throw;
             }
 
             return null;
@@ -53,6 +54,7 @@ namespace Rennerio.DataAccess
             catch (Exception ex)
             {
                 Debug.Print(ex.Message);
+                throw;
             }
 
             return null;
