@@ -36,19 +36,20 @@ namespace Rennerio.DataAccess
             {
                 ISession sessao = this.ObterSessao;
 
-                // The window runs from 00:00:00 to 23:59:59 of pDia's date; the time of pDia is
+                // The window runs from 00:00:00 of pDia's date up to, but not including, 00:00:00
+                // of the next day; the time of pDia is
                 // ignored. For 2:30 PM on any day, the window is that whole day.
                 DateTime dtInicio = new DateTime(pDia.Year, pDia.Month, pDia.Day, 0, 0, 0);
-                // A booking stamped after 23:59:59, with fractional seconds, falls outside this
-                // window and is not returned.
-                DateTime dtFinal = new DateTime(pDia.Year, pDia.Month, pDia.Day, 23, 59, 59);
+                // A booking stamped after 23:59:59, with fractional seconds, still falls inside
+                // this window and is returned.
+                DateTime dtFinal = dtInicio.AddDays(1);
 
-                // Both bounds are inclusive, so a booking at exactly midnight belongs to that day
-                // only.
+                // The lower bound is inclusive and the upper bound exclusive, so a booking at
+                // exactly midnight belongs to that day only.
                 List<APT_ReservaAreaComumDTO> listaRetorno = sessao.QueryOver<APT_ReservaAreaComumDTO>()
                                                        .Where(w => w.CodigoCliente == pCodigoCliente)
                                                        .And(a => a.DataReserva >= dtInicio)
-                                                       .And(a => a.DataReserva <= dtFinal)
+                                                       .And(a => a.DataReserva < dtFinal)
                                                        .List().ToList();
                 this.FecharSessao();
                 return listaRetorno;
@@ -66,14 +67,14 @@ namespace Rennerio.DataAccess
                 ISession sessao = this.ObterSessao;
 
                 DateTime dtInicio = new DateTime(pDia.Year, pDia.Month, pDia.Day, 0, 0, 0);
-                DateTime dtFinal = new DateTime(pDia.Year, pDia.Month, pDia.Day, 23, 59, 59);
+                DateTime dtFinal = dtInicio.AddDays(1);
 
                 // Counts in the database instead of loading rows; any booking that day for the
                 // client, in any apartment, gives true.
                 int retorno = sessao.QueryOver<APT_ReservaAreaComumDTO>()
                                    .Where(w => w.CodigoCliente == pCodigoCliente)
                                    .And(a => a.DataReserva >= dtInicio)
-                                   .And(a => a.DataReserva <= dtFinal)
+                                   .And(a => a.DataReserva < dtFinal)
                                    .RowCount();
                 this.FecharSessao();
                 return retorno > 0;
@@ -112,7 +113,7 @@ namespace Rennerio.DataAccess
                 ISession sessao = this.ObterSessao;
 
                 DateTime dtInicio = new DateTime(pDia.Year, pDia.Month, pDia.Day, 0, 0, 0);
-                DateTime dtFinal = new DateTime(pDia.Year, pDia.Month, pDia.Day, 23, 59, 59);
+                DateTime dtFinal = dtInicio.AddDays(1);
 
                 // Same day window as above, narrowed to one apartment; may return several
                 // bookings.
@@ -120,7 +121,7 @@ namespace Rennerio.DataAccess
                                                        .Where(w => w.CodigoCliente == pCodigoCliente)
                                                        .And(a => a.NumeroApartamento == pNumeroApartamento)
                                                        .And(a => a.DataReserva >= dtInicio)
-                                                       .And(a => a.DataReserva <= dtFinal)
+                                                       .And(a => a.DataReserva < dtFinal)
                                                        .List().ToList();
                 this.FecharSessao();
                 return listaRetorno;
@@ -140,7 +141,7 @@ namespace Rennerio.DataAccess
                 ISession sessao = this.ObterSessao;
 
                 DateTime dtInicio = new DateTime(pDia.Year, pDia.Month, pDia.Day, 0, 0, 0);
-                DateTime dtFinal = new DateTime(pDia.Year, pDia.Month, pDia.Day, 23, 59, 59);
+                DateTime dtFinal = dtInicio.AddDays(1);
 
                 // SingleOrDefault returns null when there is no booking that day and throws when
                 // more than one matches, so callers rely on at most one booking per apartment per
@@ -149,7 +150,7 @@ namespace Rennerio.DataAccess
                                                        .Where(w => w.CodigoCliente == pCodigoCliente)
                                                        .And(a => a.NumeroApartamento == pNumeroApartamento)
                                                        .And(a => a.DataReserva >= dtInicio)
-                                                       .And(a => a.DataReserva <= dtFinal)
+                                                       .And(a => a.DataReserva < dtFinal)
                                                        .SingleOrDefault();
                 this.FecharSessao();
                 return listaRetorno;
