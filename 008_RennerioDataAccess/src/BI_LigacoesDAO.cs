@@ -17,11 +17,11 @@ namespace Rennerio.DataAccess
             try
             {
                 ISession sessao = this.ObterSessao;
-                // Both bounds are strict: calls at exactly 00:00:00 or at 23:59:59 of pData's date
-                // are left out, unlike the inclusive window used for bookings.
+                // The window covers the whole of pData's date: from 00:00:00 inclusive
+                // up to the start of the next day, exclusive.
                 List<BI_LigacoesDTO> listaRetorno = sessao.QueryOver<BI_LigacoesDTO>()
-                                                       .Where(w => w.DataHoraChegou > new DateTime(pData.Year, pData.Month, pData.Day, 0, 0, 0) &&
-                                                                    w.DataHoraChegou < new DateTime(pData.Year, pData.Month, pData.Day, 23, 59, 59))
+                                                       .Where(w => w.DataHoraChegou >= new DateTime(pData.Year, pData.Month, pData.Day, 0, 0, 0) &&
+                                                                    w.DataHoraChegou < new DateTime(pData.Year, pData.Month, pData.Day, 0, 0, 0).AddDays(1))
                                                        .List().ToList();
                 this.FecharSessao();
                 return listaRetorno;
