@@ -54,7 +54,7 @@ namespace Rennerio.DataAccess
             {
                 var session = ObterSessao;
                 // SingleOrDefault throws if more than one panel shares the MAC; that is caught
-                // below and becomes null, like no match at all.
+                // below, printed and rethrown to the caller.
                 PRO_CentralDeAlarmeDTO resultado = session.QueryOver<PRO_CentralDeAlarmeDTO>().Where(c => c.MacAddress == MAc).SingleOrDefault();
                 FecharSessao();
                 return resultado;
@@ -63,7 +63,7 @@ namespace Rennerio.DataAccess
             {
                 // FecharSessao is skipped on this path.
                 Debug.Print(ex.Message);
-                return null;
+                throw;
             }
         }
 
