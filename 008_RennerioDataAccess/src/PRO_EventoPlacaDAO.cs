@@ -30,14 +30,14 @@ namespace Rennerio.DataAccess
                 .OrderBy(o => o.DataHora).Desc.List()
                 .ToList();
 
-                // The session is closed only on success; when the query throws, FecharSessao is
-                // skipped.
+                // The session is closed here on success and in the catch when the query throws.
                 FecharSessao();
 
                 return listaRetorno;
             }
             catch (Exception ex)
             {
+                FecharSessao();
                 throw ex;
             }
         }
@@ -69,6 +69,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
+                FecharSessao();
                 throw ex;
             }
         }
@@ -98,6 +99,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
+                FecharSessao();
                 throw ex;
             }
         }
@@ -124,6 +126,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
+                FecharSessao();
                 throw ex;
             }
         }
@@ -157,6 +160,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
+                FecharSessao();
                 throw ex;
             }
         }
@@ -183,6 +187,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
+                FecharSessao();
                 throw ex;
             }
         }
@@ -210,6 +215,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
+                FecharSessao();
                 throw ex;
             }
         }
@@ -241,6 +247,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
+                FecharSessao();
                 throw ex;
             }
         }
@@ -268,6 +275,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
+                FecharSessao();
                 throw ex;
             }
         }
