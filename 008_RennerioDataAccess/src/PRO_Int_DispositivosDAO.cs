@@ -34,15 +34,17 @@ namespace Rennerio.DataAccess
                                                             .And(a => a.CodigoRemoteMIP == pCodigoRemote)
                                                             .List().ToList();
 
-                // The session is closed only on success. When the query throws, control leaves
-                // before this line and the exception is rethrown.
-                FecharSessao();
+                // The session is closed in the finally block, whether the query succeeds or throws.
                 return lista;
             }
             catch (Exception excecao)
             {
                 // Rethrowing with "throw excecao" resets the stack trace to this method.
                 throw excecao;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
 
@@ -59,12 +61,15 @@ namespace Rennerio.DataAccess
                                                             .Where(w => w.CodigoCliente == pCodigoCliente)
                                                             .List().ToList();
                                                       
-                FecharSessao();
                 return lista;
             }
             catch (Exception excecao)
             {
                 throw excecao;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
         /// <summary>
@@ -81,12 +86,15 @@ namespace Rennerio.DataAccess
                                                             .And(a => a.Endereco == pEndereco)
                                                             .List().ToList();
 
-                FecharSessao();
                 return lista;
             }
             catch (Exception excecao)
             {
                 throw excecao;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
         /// <summary>
@@ -104,12 +112,15 @@ namespace Rennerio.DataAccess
                                                             .And(a => a.CodigoRemoteMIP == pCodMIP)
                                                             .SingleOrDefault();
 
-                FecharSessao();
                 return dispositivo;
             }
             catch (Exception excecao)
             {
                 throw excecao;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
     }               
