@@ -36,6 +36,7 @@ namespace Rennerio.DataAccess
                 // The error is only printed to the debug output, so callers get null rather than
                 // an exception.
                 System.Diagnostics.Debug.Print(excecao.Message);
+                FecharSessao();
             }
 
             // Reached only after a failure; an empty result is returned as an empty list, not
