@@ -25,13 +25,16 @@ namespace Rennerio.DataAccess
             {
                 ISession sessao = ObterSessao;
                 List<PRO_Int_PorteiroDTO> lista = sessao.QueryOver<PRO_Int_PorteiroDTO>().Where(w => w.CodigoCliente == pCodigoCliente).List().ToList();
-                FecharSessao();
 
                 return lista;
             }
             catch (Exception excecao)
             {
                 throw excecao;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
         /// <summary>
@@ -44,13 +47,16 @@ namespace Rennerio.DataAccess
             {
                 ISession sessao = ObterSessao;
                 List<PRO_Int_PorteiroDTO> lista = sessao.QueryOver<PRO_Int_PorteiroDTO>().Where(w => w.CodigoCliente == pCodigoCliente).And(a=>a.Modelo == "XPE 3000").List().ToList();
-                FecharSessao();
 
                 return lista;
             }
             catch (Exception excecao)
             {
                 throw excecao;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
     }
