@@ -28,6 +28,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception excecao)
             {
+                FecharSessao();
                 throw excecao;
             }
         }
@@ -47,6 +48,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception excecao)
             {
+                FecharSessao();
                 throw excecao;
             }
         }
@@ -69,6 +71,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception excecao)
             {
+                FecharSessao();
                 throw excecao;
             }
         }
