@@ -21,13 +21,15 @@ namespace Rennerio.DataAccess
                 .Where(w => w.CodigoCliente == pCodigoCliente)
                 .List().ToList();
 
-                FecharSessao();
-
                 return listaRetorno;
             }
             catch(Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
     }
