@@ -28,6 +28,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
+                FecharSessao();
                 throw ex;
             }
         }
@@ -54,6 +55,7 @@ namespace Rennerio.DataAccess
             catch (Exception ex)
             {
 
+                FecharSessao();
                 throw ex;
             }
         }
