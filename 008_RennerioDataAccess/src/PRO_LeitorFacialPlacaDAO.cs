@@ -31,6 +31,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception excecao)
             {
+                FecharSessao();
                 throw excecao;
             }
         }
