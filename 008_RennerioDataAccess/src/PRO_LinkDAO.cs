@@ -35,6 +35,7 @@ namespace Rennerio.DataAccess
             catch (Exception excecao)
             {
                 System.Diagnostics.Debug.Print(excecao.Message);
+                FecharSessao();
             }
 
             return null;
