@@ -6,7 +6,7 @@ using System.Linq;
 namespace Rennerio.DataAccess
 {
     /// <summary>
-    /// Data access for board modules; unlike the other methods here, these leave the session open
+    /// Data access for board modules; like the other methods here, these close the session
     /// after the query.
     /// </summary>
     public class PRO_PlacaBravasModuloDAO : DominioDataAccess<PRO_PlacaBravasModuloDTO>
@@ -17,12 +17,14 @@ namespace Rennerio.DataAccess
             // Filters modules by both client and board code, so the same board code under another
             // client is not mixed in.
             var lista = session.QueryOver<PRO_PlacaBravasModuloDTO>().Where(w => w.CodigoCliente == pCodigoCliente).And(a => a.CodigoPlaca == pCodigoPlaca).List().ToList();
+            FecharSessao();
             return lista;
         }
         public List<PRO_PlacaBravasModuloDTO> RetornaListaPorCliente(int pCodigoCliente)
         {
             var session = ObterSessao;
             var lista = session.QueryOver<PRO_PlacaBravasModuloDTO>().Where(w => w.CodigoCliente == pCodigoCliente).List().ToList();
+            FecharSessao();
             return lista;
         }
     }
