@@ -43,14 +43,16 @@ namespace Rennerio.DataAccess
                     .Where(Restrictions.In("Codigo", pListaCodigos.ToArray()))
                     .List().ToList();
 
-                FecharSessao();
-
                 return lista;
             }
             catch (Exception ex)
             {
                 // Rethrowing with "throw ex" resets the stack trace to this method.
                 throw ex;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
         #endregion
@@ -72,13 +74,15 @@ namespace Rennerio.DataAccess
                     .Where(Restrictions.In("CodigoCliente", pListaCodigos.ToArray()))
                     .List().ToList();
 
-                FecharSessao();
-
                 return lista;
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
         #endregion
@@ -98,13 +102,15 @@ namespace Rennerio.DataAccess
                 var l = sessao.QueryOver<PRO_PlacaDTO>()
                     .Where(w => w.CodigoCliente == pCodigoCliente).List().ToList();
 
-                FecharSessao();
-
                 return l;
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
         #endregion
@@ -125,14 +131,15 @@ namespace Rennerio.DataAccess
                     .SetParameter("pCodigoPlaca", pCodigoPlaca)
                     .SetParameter("pStatus", pStatus ? "S" : "N")
                     .ExecuteUpdate();
-                
-                    // FecharSessao is reached only when the update succeeds; on an exception the
-                    // session is left as it is.
-                    FecharSessao();
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                // FecharSessao runs whether or not the update succeeds.
+                FecharSessao();
             }
         }
         #endregion
@@ -151,12 +158,14 @@ namespace Rennerio.DataAccess
                     .SetParameter("pCodigoPlaca", pCodigoPlaca)
                     .SetParameter("pStatus", pStatus ? "S" : "N")
                     .ExecuteUpdate();
-
-                FecharSessao();
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
         #endregion
@@ -176,13 +185,15 @@ namespace Rennerio.DataAccess
                     .Where(w => w.CodigoCliente == pCodigoCliente)
                     .And(Restrictions.Eq("RecebeInformacaoTMP", "S")).List().ToList();
 
-                FecharSessao();
-
                 return l;
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
         #endregion
@@ -202,12 +213,14 @@ namespace Rennerio.DataAccess
                     .SetParameter("pCodigoPlaca", pCodigoPlaca)
                     .SetParameter("pUltimoRecebimento", pUltimoRecebimento)
                     .ExecuteUpdate();
-
-                FecharSessao();
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
         #endregion
