@@ -31,13 +31,15 @@ namespace Rennerio.DataAccess
                 var l = sessao.QueryOver<PRO_VNCDTO>()
                     .Where(w => w.CodigoCliente == pCodigoCliente).List().ToList();
 
-                FecharSessao();
-
                 return l;
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
         #endregion
