@@ -27,7 +27,7 @@ namespace Rennerio.DataAccess
             {
                 var sessao = ObterSessao;
 
-                // Unlike the other DAOs, a failure here is swallowed.
+                // A failure here is written to debug output and passed on to the caller.
                 var l = sessao.QueryOver<PRO_VPNDTO>()
                     .Where(w => w.CodigoCliente == pCodigoCliente).List().ToList();
 
@@ -37,13 +37,11 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
-                // The error only goes to debug output, and FecharSessao is skipped on this path.
+                // The error goes to debug output, the session is closed and the exception is rethrown.
                 Debug.Print(ex.Message);
+                FecharSessao();
+                throw;
             }
-
-            // Callers get null on failure but an empty list when the client has no VPNs, so they
-            // must handle both.
-            return null;
         }
         #endregion
     }
