@@ -133,9 +133,9 @@ namespace Rennerio.DataAccess
             catch(Exception e) 
             {
                 Debug.Print(e.Message);
+                FecharSessao();
+                throw;
             }
-
-            return 0;
         }
 
         
