@@ -16,7 +16,7 @@ namespace Rennerio.DataAccess
             {
                 PRT_ClienteDTO vCliente = RetornaCLiente(pCodigoCliente);
 
-                if (vCliente.UtilizaAvisoManutencaoPortao) 
+                if (vCliente != null && vCliente.UtilizaAvisoManutencaoPortao) 
                 {
                     QueryOver<PRT_AssociaEquipamentoPortaoDTO, PRT_AssociaEquipamentoPortaoDTO> vSubQuery =
                     QueryOver.Of<PRT_AssociaEquipamentoPortaoDTO>()
