@@ -136,13 +136,13 @@ namespace Rennerio.DataAccess
 
                 var query = from c in
                                 sessao.QueryOver<PRT_BiometriaControlIDDTO>().Where(w => w.CodigoCliente == codigoCliente)
-                                .Select(s =>
+                                .List().Select(s =>
                                     new PRT_BiometriaControlIDAux(
                                         s.Name,
                                         s.Templates.Count,
                                         s.Templates.Count(w => w.FingerType == 0),
                                         s.Templates.Count(w => w.FingerType == 1)
-                                    )).List().Cast<PRT_BiometriaControlIDAux>() select c;
+                                    )) select c;
 
                 f_return = query.ToList<PRT_BiometriaControlIDAux>();
             }
@@ -209,10 +209,16 @@ namespace Rennerio.DataAccess
             }
             catch (NHibernate.StaleStateException nhEx)
             {
+                if (sessao != null)
+                    sessao.Dispose();
+                sessao = null;
                 throw nhEx;
             }
             catch (Exception ex)
             {
+                if (sessao != null)
+                    sessao.Dispose();
+                sessao = null;
                 throw ex;
             }
 
