@@ -34,6 +34,7 @@ namespace Rennerio.DataAccess
 				// Errors are only printed to debug output; callers get null, not an exception, and
 				// must check for it.
 				Debug.Print(ex.Message);
+				FecharSessao();
 			}
 			return null;
 		}
