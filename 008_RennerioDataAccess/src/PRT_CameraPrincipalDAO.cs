@@ -29,10 +29,10 @@ namespace Rennerio.DataAccess
 			}
 			catch (Exception ex)
 			{
-				// Errors are only printed; the caller receives null rather than an exception.
+				// Errors are printed and then passed on to the caller.
 				Debug.Print(ex.Message);
+				throw;
 			}
-			return null;
 		}
     }
 }
