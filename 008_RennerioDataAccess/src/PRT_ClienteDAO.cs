@@ -156,6 +156,7 @@ namespace Rennerio.DataAccess
                 .And(d => d.ClienteCancelado == false)
                 .List();
 
+            this.FecharSessao();
             return listaRetorno.ToList();
         }
 
@@ -256,6 +257,7 @@ namespace Rennerio.DataAccess
                 .Take(1)
                 .SingleOrDefault();
 
+            this.FecharSessao();
             return subQuery;
         }
 
@@ -434,6 +436,8 @@ namespace Rennerio.DataAccess
             {
                 var session = this.ObterSessao;
                     
+                using (ITransaction transacao = session.BeginTransaction())
+                {
                     session.CreateQuery("delete PRO_BancoBateriaDTO where CodigoCliente = :pCodigo")
                         .SetParameter("pCodigo", pCodigo)
                         .ExecuteUpdate();
@@ -521,6 +525,8 @@ namespace Rennerio.DataAccess
                     session.CreateQuery("delete PRO_MicrotikDTO where CodigoCliente = :pCodigo")
                        .SetParameter("pCodigo", pCodigo)
                        .ExecuteUpdate();
+                    transacao.Commit();
+                }
                     this.FecharSessao();
 
                 try
@@ -568,6 +574,7 @@ namespace Rennerio.DataAccess
                     .And(Restrictions.Not(Restrictions.On<PRT_ClienteDTO>(c => c.NomeFantasia).IsLike(@"%CANCELA%")))
                     .And(d => d.ClienteCancelado == false)
                     .List();
+                this.FecharSessao();
                 return clientes.ToList();
             }
             catch (GenericADOException ex)
