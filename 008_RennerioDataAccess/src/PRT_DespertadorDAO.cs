@@ -25,6 +25,7 @@ namespace Rennerio.DataAccess
             {
                 // The exception is only written to debug output and then swallowed.
                 System.Diagnostics.Debug.Print(e.Message);
+                FecharSessao();
             }
 
             return null;
@@ -43,6 +44,7 @@ namespace Rennerio.DataAccess
             catch (Exception e)
             {
                 System.Diagnostics.Debug.Print(e.Message);
+                FecharSessao();
             }
 
             return null;
@@ -66,6 +68,7 @@ namespace Rennerio.DataAccess
             catch (Exception e)
             {
                 System.Diagnostics.Debug.Print(e.Message);
+                FecharSessao();
             }
 
             return null;
