@@ -34,7 +34,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
-
+                FecharSessao();
                 throw ex;
             }
         }
@@ -57,54 +57,55 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
-
+                FecharSessao();
                 throw ex;
             }
         }
 
         /// <summary>
-        /// Returns the first device whose FacilityCode or FacilityCodeHex contains pSerial, or null
-        /// when none does.
+        /// Returns the device whose FacilityCode or FacilityCodeHex contains pSerial, the one equal
+        /// to it first (see RetornaMaisExato), or null when none does or pSerial is empty.
         /// </summary>
         public PRT_DispositivoDTO RetornaDispositivoPorClienteTipoSerial(int pCodigoCliente, string pTipo, string pSerial)
         {
             try
             {
                 PRT_DispositivoDTO wDispositivo = null;
+                // An empty value would match every code.
+                if (string.IsNullOrEmpty(pSerial))
+                    return null;
                 var wSession = ObterSessao;
 
-                // Wrapping the value in % makes this a substring match in either column. A short
-                // value such as "12" can match several devices. With no ordering, which one comes
-                // back depends on the database. A null value concatenates to "%%", which matches
-                // every non-null code.
+                // Wrapping the value in % makes this a substring match in either column, as the
+                // codes are stored padded with zeros; a short value such as "12" can match several
+                // devices, and RetornaMaisExato prefers the one whose code is that value.
                 var wLista = wSession.QueryOver<PRT_DispositivoDTO>().Where(w => w.CodigoCliente == pCodigoCliente)
                                 .And(Restrictions.Or(Restrictions.Like("FacilityCode", "%" + pSerial + "%")
                                                    , Restrictions.Like("FacilityCodeHex", "%" + pSerial + "%"))).List().ToList();
                 FecharSessao();
 
-                // FirstOrDefault already yields null on an empty list, so the result is null when
-                // nothing matches.
-                if (wLista != null && wLista.Count > 0)
-                    wDispositivo = wLista.FirstOrDefault();
+                wDispositivo = RetornaMaisExato(wLista, pSerial);
 
                 return wDispositivo;
             }
             catch (Exception ex)
             {
-
+                FecharSessao();
                 throw ex;
             }
         }
 
         /// <summary>
-        /// Same substring search as RetornaDispositivoPorClienteTipoSerial, with the same first-row
-        /// rule when several codes match.
+        /// Same search as RetornaDispositivoPorClienteTipoSerial, with the same rule when several
+        /// codes match.
         /// </summary>
         public PRT_DispositivoDTO RetornaDispositivoPorClienteCode(int pCodigoCliente, string pCode)
         {
             try
             {
                 PRT_DispositivoDTO wDispositivo = null;
+                if (string.IsNullOrEmpty(pCode))
+                    return null;
                 var wSession = ObterSessao;
 
                 var wLista = wSession.QueryOver<PRT_DispositivoDTO>().Where(w => w.CodigoCliente == pCodigoCliente)
@@ -112,26 +113,39 @@ namespace Rennerio.DataAccess
                                                    , Restrictions.Like("FacilityCodeHex", "%" + pCode + "%"))).List().ToList();
                 FecharSessao();
 
-                if (wLista != null && wLista.Count > 0)
-                    wDispositivo = wLista.FirstOrDefault();
+                wDispositivo = RetornaMaisExato(wLista, pCode);
 
                 return wDispositivo;
             }
             catch (Exception ex)
             {
-
+                FecharSessao();
                 throw ex;
             }
         }
 
         /// <summary>
-        /// Same search, but only among vehicle cards.
+        /// Of the devices a substring search found, the one whose FacilityCode or FacilityCodeHex
+        /// equals pSerial apart from leading zeros (codes are stored padded to 12 characters, and
+        /// readers send them unpadded), else the first one.
+        /// </summary>
+        private static PRT_DispositivoDTO RetornaMaisExato(List<PRT_DispositivoDTO> pLista, string pSerial)
+        {
+            string wSerial = pSerial.TrimStart('0');
+            return pLista.FirstOrDefault(w => (w.FacilityCode ?? "").TrimStart('0') == wSerial || (w.FacilityCodeHex ?? "").TrimStart('0') == wSerial)
+                ?? pLista.FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Same search as RetornaDispositivoPorClienteTipoSerial, but only among vehicle cards.
         /// </summary>
         public PRT_DispositivoDTO RetornaDispositivoVeicularPorClienteCode(int pCodigoCliente, string pCode)
         {
             try
             {
                 PRT_DispositivoDTO wDispositivo = null;
+                if (string.IsNullOrEmpty(pCode))
+                    return null;
                 var wSession = ObterSessao;
 
                 // The match is exact, so the type text must be equal to the stored value,
@@ -142,14 +156,13 @@ namespace Rennerio.DataAccess
                                                    , Restrictions.Like("FacilityCodeHex", "%" + pCode + "%"))).List().ToList();
                 FecharSessao();
 
-                if (wLista != null && wLista.Count > 0)
-                    wDispositivo = wLista.FirstOrDefault();
+                wDispositivo = RetornaMaisExato(wLista, pCode);
 
                 return wDispositivo;
             }
             catch (Exception ex)
             {
-
+                FecharSessao();
                 throw ex;
             }
         }
@@ -177,7 +190,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
-
+                FecharSessao();
                 throw ex;
             }
         }
@@ -189,26 +202,42 @@ namespace Rennerio.DataAccess
         public List<PRT_DispositivoDTO> RetornaListaDispositivosPorCliente(int pCodigoCliente)
         {
             var wDispositivos = new List<PRT_DispositivoDTO>();
-            var wSession = ObterSessao;
+            try
+            {
+                var wSession = ObterSessao;
 
-            wDispositivos = wSession.QueryOver<PRT_DispositivoDTO>().Where(d => d.CodigoCliente == pCodigoCliente).List<PRT_DispositivoDTO>().Where(w => !w.Bloqueado).ToList();
+                wDispositivos = wSession.QueryOver<PRT_DispositivoDTO>().Where(d => d.CodigoCliente == pCodigoCliente).List<PRT_DispositivoDTO>().Where(w => !w.Bloqueado).ToList();
 
-            FecharSessao();
+                FecharSessao();
 
-            return wDispositivos;
+                return wDispositivos;
+            }
+            catch (Exception ex)
+            {
+                FecharSessao();
+                throw ex;
+            }
         }
         public int RetornaQuantidadeDispositivosPorCliente(int pCodigoCliente)
         {
             var wDispositivos = new List<PRT_DispositivoDTO>();
-            var wSession = ObterSessao;
+            try
+            {
+                var wSession = ObterSessao;
 
-            // RowCount runs a COUNT in the database and includes blocked devices. It can therefore
-            // be larger than the list returned by RetornaListaDispositivosPorCliente.
-            int wQuantidade = wSession.QueryOver<PRT_DispositivoDTO>().Where(d => d.CodigoCliente == pCodigoCliente).RowCount();
+                // RowCount runs a COUNT in the database and includes blocked devices. It can therefore
+                // be larger than the list returned by RetornaListaDispositivosPorCliente.
+                int wQuantidade = wSession.QueryOver<PRT_DispositivoDTO>().Where(d => d.CodigoCliente == pCodigoCliente).RowCount();
 
-            FecharSessao();
+                FecharSessao();
 
-            return wQuantidade;
+                return wQuantidade;
+            }
+            catch (Exception ex)
+            {
+                FecharSessao();
+                throw ex;
+            }
         }
 
         /// <summary>
@@ -229,7 +258,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
-
+                FecharSessao();
                 throw ex;
             }
 
@@ -253,7 +282,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
-
+                FecharSessao();
                 throw ex;
             }
 
@@ -274,7 +303,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
-
+                FecharSessao();
                 throw ex;
             }
 
@@ -295,7 +324,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
-
+                FecharSessao();
                 throw ex;
             }
         }
@@ -315,7 +344,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
-
+                FecharSessao();
                 throw ex;
             }
         }
@@ -337,7 +366,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
-
+                FecharSessao();
                 throw ex;
             }
         }
@@ -359,7 +388,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
-
+                FecharSessao();
                 throw ex;
             }
         }
@@ -382,7 +411,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
-
+                FecharSessao();
                 throw ex;
             }
         }
@@ -414,7 +443,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
-
+                FecharSessao();
                 throw ex;
             }
         }
