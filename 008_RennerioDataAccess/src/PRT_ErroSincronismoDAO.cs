@@ -26,12 +26,13 @@ namespace Rennerio.DataAccess
                     .And(a => a.NumeroApartamento == pNumeroApartamento)
                     .And(a => a.DataConvite >= referencia)
                     .List().ToList();
-                // Skipped when the query throws, so the session is left open in that case.
+                // Skipped when the query throws; the catch block closes the session in that case.
                 FecharSessao();
                 return retorno;
             }
             catch (Exception e)
             {
+                FecharSessao();
                 // Rethrowing the caught variable resets the stack trace to this line.
                 throw e;
             }
@@ -56,6 +57,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception e)
             {
+                FecharSessao();
                 throw e;
             }
         }
