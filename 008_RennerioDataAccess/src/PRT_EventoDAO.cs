@@ -39,9 +39,8 @@ namespace Rennerio.DataAccess
             }
             catch
             {
-                // Any failure, including a database error, gives an empty list, so callers can't
-                // tell "no events" apart from "query failed".
-                return new List<PRT_EventoDTO>();
+                // Any failure, including a database error, is passed on to the caller.
+                throw;
             }
         }
 
@@ -577,9 +576,8 @@ namespace Rennerio.DataAccess
             }
             catch
             {
-                // As in the monitoring list, a failure gives an empty list, the same result as "no
-                // open E130 events".
-                return new List<PRT_EventoDTO>();
+                // As in the monitoring list, a failure is passed on to the caller.
+                throw;
             }
         }
 
@@ -651,9 +649,8 @@ namespace Rennerio.DataAccess
             }
             catch
             {
-                // A failure returns false, so on a database error the user is treated as having no
-                // call in service.
-                return false;
+                // A failure is passed on to the caller.
+                throw;
             }
         }
 
