@@ -174,7 +174,8 @@ namespace Rennerio.DataAccess
             catch (Exception ex)
             {
                 System.Diagnostics.Debug.Print(ex.Message);
-                return null;
+                FecharSessao();
+                throw;
             }
         }
 
