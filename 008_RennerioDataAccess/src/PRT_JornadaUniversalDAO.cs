@@ -29,6 +29,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception erro)
             {
+                FecharSessao();
                 throw erro;
             }
 
