@@ -26,12 +26,15 @@ namespace Rennerio.DataAccess
                     .And(a => a.Numero == pNumeroParticao)
                     .List().FirstOrDefault();
 
-                FecharSessao();
                 return retorno;
             }
             catch (Exception erro)
             {
                 throw erro;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
 
