@@ -683,14 +683,14 @@ namespace Rennerio.DataAccess
         /// <summary>
         /// This returns true if at least one person of the client has that reference code and
         /// PermiteTerceiros set. The code is matched against CodigoReferencia, not CodigoPessoa,
-        /// and the type is not checked, so a resident and an authorized person with the same
-        /// reference code are not told apart. There is no try block, and FecharSessao is skipped
+        /// and only authorized people are considered, with the type label compared ignoring
+        /// case. There is no try block, and FecharSessao is skipped
         /// when the query throws.
         /// </summary>
         public bool VerficarAutorizadoPermiteTerceiro (int pCodigoPessoa, int pCodigoCliente)
         {
             ISession session = this.ObterSessao;
-            PRT_PessoaDTO objRetorno = session.QueryOver<PRT_PessoaDTO>().Where(w => (w.CodigoReferencia == pCodigoPessoa)).And(w => (w.CodigoCliente == pCodigoCliente)).And(w => (w.PermiteTerceiros == true)).List().FirstOrDefault();
+            PRT_PessoaDTO objRetorno = session.QueryOver<PRT_PessoaDTO>().Where(w => (w.CodigoReferencia == pCodigoPessoa)).And(w => (w.CodigoCliente == pCodigoCliente)).And(w => (w.PermiteTerceiros == true)).List().FirstOrDefault(p => String.Equals(p.TipoReferencia, "Autorizado", StringComparison.OrdinalIgnoreCase));
             FecharSessao();
             if (objRetorno != null)
                 return true;
