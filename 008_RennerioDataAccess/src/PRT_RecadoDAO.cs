@@ -94,9 +94,9 @@ namespace Rennerio.DataAccess
             try
             {
                 var sessao = ObterSessao;
-                // Strict comparisons leave out messages at exactly midnight and at 23:59:59 and
-                // within its last second, so the day is the open interval between them.
-                var lista = sessao.QueryOver<PRT_RecadoDTO>().Where(w => w.CodigoCliente == pCodigoCliente).And(a => a.DataRecado > new DateTime(pData.Year, pData.Month, pData.Day, 0, 0, 0)).And(a => a.DataRecado < new DateTime(pData.Year, pData.Month, pData.Day, 23, 59, 59)).And(Restrictions.Eq("FinalizadoTMP", "N")).List().ToList();
+                // The whole day is covered: from midnight inclusive up to, but not including,
+                // the following midnight.
+                var lista = sessao.QueryOver<PRT_RecadoDTO>().Where(w => w.CodigoCliente == pCodigoCliente).And(a => a.DataRecado >= new DateTime(pData.Year, pData.Month, pData.Day, 0, 0, 0)).And(a => a.DataRecado < new DateTime(pData.Year, pData.Month, pData.Day, 0, 0, 0).AddDays(1)).And(Restrictions.Eq("FinalizadoTMP", "N")).List().ToList();
                 this.FecharSessao();
                 return lista;
             }
