@@ -125,9 +125,8 @@ namespace Rennerio.DataAccess
             try
             {
                 var sessao = ObterSessao;
-                // This method never calls FecharSessao, so the session is left open after
-                // returning.
                 var lista = sessao.QueryOver<PRT_ResidenteDTO>().Where(w => w.CodigoCliente == pCodigoCliente && w.Tipo == pTipo).List().ToList();
+                this.FecharSessao();
                 return lista;
             }
             catch (System.Exception ex)
