@@ -25,14 +25,15 @@ namespace Rennerio.DataAccess
                     .Where(w => w.CodigoCliente == pCodigoCliente)
                     .List().ToList();
 
-                // Skipped when the query throws, so the session stays open on that path.
-                FecharSessao();
-
                 return retorno;
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
 
