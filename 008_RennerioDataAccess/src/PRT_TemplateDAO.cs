@@ -29,13 +29,15 @@ namespace Rennerio.DataAccess
                     .And(a => a.IDBiometria == pCodigoPessoa)
                     .List().ToList();
 
-                FecharSessao();
-
                 return lista;
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
 
@@ -56,13 +58,15 @@ namespace Rennerio.DataAccess
                     .OrderBy(o => o.Dedo).Asc
                     .List().ToList();
 
-                FecharSessao();
-
                 return lista;
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
 
