@@ -185,7 +185,7 @@ namespace Rennerio.DataAccess
             catch (Exception ex)
             {
                 System.Diagnostics.Debug.Print(ex.Message);
-                return null;
+                throw;
             }
         }
 
@@ -222,9 +222,8 @@ namespace Rennerio.DataAccess
             catch (Exception ex)
             {
                 System.Diagnostics.Debug.Print(ex.Message);
-                // A query failure returns null, the same as a plate not found, so callers cannot
-                // tell the two apart.
-                return null;
+                // A query failure is rethrown, so only a plate not found returns null.
+                throw;
             }
         }
 
