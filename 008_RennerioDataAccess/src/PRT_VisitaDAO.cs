@@ -29,13 +29,16 @@ namespace Rennerio.DataAccess
                                        .And(a => a.NumeroApartamento == pNumeroApartamento)
                                        .And(Restrictions.Between("DataHoraVisita",pDataInicial,pDataFinal))
                                        .List().ToList();
-                this.FecharSessao();
 
                 return lstRetorno;
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                this.FecharSessao();
             }
         }
         /// <summary>
@@ -51,13 +54,16 @@ namespace Rennerio.DataAccess
                                        .Where(w => w.CodigoCliente == pCodigoCliente)
                                        .And(Restrictions.Between("DataHoraVisita", pDataInicial, pDataFinal))
                                        .List().ToList();
-                this.FecharSessao();
 
                 return lstRetorno;
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                this.FecharSessao();
             }
         }
         /// <summary>
@@ -71,12 +77,15 @@ namespace Rennerio.DataAccess
                 List<PRT_VisitaDTO> resultado = session.QueryOver<PRT_VisitaDTO>()
                     .Where(w => w.CodigoCliente == pCodigoCliente)
                     .List().ToList();
-                this.FecharSessao();
                 return resultado;
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                this.FecharSessao();
             }
         }
         public List<PRT_VisitaDTO> RetornaVisitasAtivasPorCodigoCliente(int pCodigoCliente)
@@ -88,12 +97,15 @@ namespace Rennerio.DataAccess
                     .Where(w => w.CodigoCliente == pCodigoCliente)
                     .And(Restrictions.Eq("VisitaRealizadaTMP", "N"))
                     .List().ToList();
-                this.FecharSessao();
                 return resultado;
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                this.FecharSessao();
             }
         }
         /// <summary>
@@ -108,13 +120,16 @@ namespace Rennerio.DataAccess
                 List<PRT_VisitaDTO> listRetorno = sessao.QueryOver<PRT_VisitaDTO>()
                     .And(Restrictions.Eq("VisitaRealizadaTMP", "N"))
                     .List().ToList();
-                this.FecharSessao();
 
                 return listRetorno;
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                this.FecharSessao();
             }
         }
         /// <summary>
@@ -131,12 +146,15 @@ namespace Rennerio.DataAccess
                                                        .And(a => a.DataHoraBaixa <= a.DataHoraVisita)
                                                        .List().ToList();
 
-                this.FecharSessao();
                 return lstRetorno;
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                this.FecharSessao();
             }
         }
         /// <summary>
@@ -154,12 +172,15 @@ namespace Rennerio.DataAccess
                                                        .And(a => a.CodigoCliente == pCodigoClietne)
                                                        .List().ToList();
 
-                this.FecharSessao();
                 return lstRetorno;
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                this.FecharSessao();
             }
         }
         /// <summary>
@@ -176,12 +197,15 @@ namespace Rennerio.DataAccess
                                                        .And(a => a.DataHoraExpiracao < DateTime.Now)
                                                        .List().ToList();
 
-                this.FecharSessao();
                 return lstRetorno;
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                this.FecharSessao();
             }
         }
         /// <summary>
@@ -210,12 +234,15 @@ namespace Rennerio.DataAccess
                                .OrderBy(o => o.DataHoraVisita).Desc
                                .List<PRT_VisitaDTO>().ToList();
 
-                this.FecharSessao();
                 return lstRetorno;
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                this.FecharSessao();
             }
         }
 
@@ -251,6 +278,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
+                this.FecharSessao();
                 throw ex;
             }
         }
