@@ -27,6 +27,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
+                FecharSessao();
                 throw ex;
             }
         }
@@ -43,6 +44,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
+                FecharSessao();
                 throw ex;
             }
         }
@@ -59,6 +61,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
+                FecharSessao();
                 throw ex;
             }
         }
@@ -79,8 +82,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
-                // FecharSessao is skipped on this path, so the session stays as ObterSessao left
-                // it.
+                FecharSessao();
                 System.Diagnostics.Debug.Print(ex.Message);
             }
 
@@ -103,6 +105,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
+                FecharSessao();
                 System.Diagnostics.Debug.Print(ex.Message);
             }
 
@@ -126,6 +129,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
+                FecharSessao();
                 throw ex;
             }
         }
