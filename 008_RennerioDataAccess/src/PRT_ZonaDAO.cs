@@ -21,12 +21,15 @@ namespace Rennerio.DataAccess
                     .Where(w => w.CodigoCliente == pCodigoCliente)
                     .And(a => a.NumeroParticao == pNumeroParticao)
                     .List().ToList();
-                FecharSessao();
                 return listaReotpno;
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
 
@@ -48,6 +51,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
+                FecharSessao();
                 throw ex;
             }
         }
@@ -78,6 +82,7 @@ namespace Rennerio.DataAccess
             }
             catch (Exception ex)
             {
+                FecharSessao();
                 throw ex;
             }
         }
