@@ -23,12 +23,15 @@ namespace Rennerio.DataAccess
                         .And(w => w.Usuario == pUsuario)
                         .And(w => w.CodigoCliente == pCodigoCliente)
                         .List().ToList();
-                FecharSessao();
                 return lDados;
             }
             catch (Exception pExcessao)
             {
                 throw pExcessao;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
         public List<PTL_PedidoDTO> RetornaListaPedidosDiferentesDeCaCo()
@@ -42,13 +45,15 @@ namespace Rennerio.DataAccess
                         .QueryOver<PTL_PedidoDTO>()
                             .List().ToList();
 
-                FecharSessao();
-
                 return lDados;
             }
             catch (Exception pExcessao)
             {
                 throw pExcessao;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
 
@@ -64,12 +69,15 @@ namespace Rennerio.DataAccess
                         .Where(w => w.Usuario == pUsuario)
                         .And(w => w.CodigoCliente == pCodigoCliente)
                         .List().ToList();
-                FecharSessao();
                 return lDados;
             }
             catch (Exception pExcessao)
             {
                 throw pExcessao;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
 
@@ -86,12 +94,15 @@ namespace Rennerio.DataAccess
                         .And(w => w.CodigoCliente == pCodigoCliente)
                         .And(w => w.NumeroApartamento == pNumeroApartamento)
                         .List().FirstOrDefault();
-                FecharSessao();
                 return lDados;
             }
             catch (Exception pExcessao)
             {
                 throw pExcessao;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
 
@@ -109,12 +120,15 @@ namespace Rennerio.DataAccess
                         .And(w => w.CodigoCliente == pCodigoCliente)
                         .And(w => w.Usuario == pUsuario)
                         .List().FirstOrDefault();
-                FecharSessao();
                 return lDados;
             }
             catch (Exception pExcessao)
             {
                 throw pExcessao;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
 
@@ -131,13 +145,16 @@ namespace Rennerio.DataAccess
                         .And(Restrictions.Eq("AprovacaoDoSindicoTMP", "N"))
                         .And(w => w.StatusDoPedido == "pending")
                         .List().ToList();
-                FecharSessao();
 
                 return lDados;
             }
             catch (Exception pExcessao)
             {
                 throw pExcessao;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
 
@@ -152,12 +169,15 @@ namespace Rennerio.DataAccess
                         .QueryOver<PTL_PedidoDTO>()
                         .Where(w => w.ID == pCodigoReferencia)
                         .List().FirstOrDefault();
-                FecharSessao();
                 return lDados;
             }
             catch (Exception pExcessao)
             {
                 throw pExcessao;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
 
