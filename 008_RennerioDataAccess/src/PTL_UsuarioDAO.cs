@@ -22,6 +22,7 @@ namespace Rennerio.DataAccess
                         .Where(w => w.Usuario == pUsuario)
                         .And(a => a.Senha == pSenha)
                         .List().FirstOrDefault();
+                FecharSessao();
 
                 return lDados;
             }
