@@ -47,7 +47,7 @@ namespace Rennerio.DataAccess
             {
                 var lSession = this.ObterSessao;
 
-                var lDados = lSession.QueryOver<RH_FeriasDTO>().Where(w => w.CodigoFuncionario == pCodigoFuncionario).And(a => a.DataSaida > pDtInicial).And(a => a.DataRetorno < pDtFinal).List().ToList();
+                var lDados = lSession.QueryOver<RH_FeriasDTO>().Where(w => w.CodigoFuncionario == pCodigoFuncionario).And(a => a.DataSaida <= pDtFinal).And(a => a.DataRetorno >= pDtInicial).List().ToList();
                 FecharSessao();
                 return lDados;
             }
@@ -63,7 +63,7 @@ namespace Rennerio.DataAccess
             {
                 var lSession = this.ObterSessao;
 
-                var lDados = lSession.QueryOver<RH_FeriasDTO>().And(a => a.DataSaida > pDtInicial).And(a => a.DataRetorno < pDtFinal).List().ToList();
+                var lDados = lSession.QueryOver<RH_FeriasDTO>().And(a => a.DataSaida <= pDtFinal).And(a => a.DataRetorno >= pDtInicial).List().ToList();
                 FecharSessao();
 
                 return lDados;
