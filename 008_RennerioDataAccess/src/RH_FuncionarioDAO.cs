@@ -15,12 +15,15 @@ namespace Rennerio.DataAccess
                 var lSession = this.ObterSessao;
 
                 var lDados = lSession.QueryOver<RH_FuncionarioDTO>().Where(w => w.Codigo == pCodigoFuncionario).List().FirstOrDefault();
-                FecharSessao();
                 return lDados;
             }
             catch (Exception pExcessao)
             {
                 throw pExcessao;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
 
@@ -31,12 +34,15 @@ namespace Rennerio.DataAccess
                 var lSession = this.ObterSessao;
 
                 var lDados = lSession.QueryOver<RH_FuncionarioDTO>().Where(w => w.NomeFuncionario == pNome).List().FirstOrDefault();
-                FecharSessao();
                 return lDados;
             }
             catch (Exception pExcessao)
             {
                 throw pExcessao;
+            }
+            finally
+            {
+                FecharSessao();
             }
         }
     }
