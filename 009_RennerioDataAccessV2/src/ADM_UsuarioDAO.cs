@@ -35,7 +35,6 @@ namespace Rennerio.DataAccess.V2
                 var _resultadoConsulta = Sessao.QueryOver<ADM_UsuarioDTO>().
                                    Where(w => w.Senha == pSenha).List().FirstOrDefault();
 
-                Sessao.Close();
 
                 if (_resultadoConsulta != null)
                 {
@@ -60,7 +59,7 @@ namespace Rennerio.DataAccess.V2
                 DateTime pDataHoraInicial = DateTime.Now.AddHours(-12);
 
                 return Sessao.QueryOver<ADM_LOGDTO>().
-                                   Where(w => w.DataHora > pDataHoraInicial && w.NomeUsuario == pUsuario).Take(1).SingleOrDefault();
+                                   Where(w => w.DataHora > pDataHoraInicial && w.NomeUsuario == pUsuario).OrderBy(w => w.DataHora).Desc.Take(1).SingleOrDefault();
             }
             catch (Exception ex)
             {
