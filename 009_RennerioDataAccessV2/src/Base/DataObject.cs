@@ -70,11 +70,11 @@ namespace Rennerio.DataAccess.V2.Base
         {
             try
             {
-                T one = (T)Sessao.Load(_typeObject, id, LockMode.Force);
+                T one = (T)Sessao.Get(_typeObject, id);
                 return one;
             }
             catch (NHibernate.ObjectNotFoundException) { return null; }
-            catch (Exception) { return default(T); }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace Rennerio.DataAccess.V2.Base
             {
                 return Query.List();
             }
-            catch (Exception) { return null; }
+            catch (Exception) { throw; }
 
         }
 
@@ -196,7 +196,7 @@ namespace Rennerio.DataAccess.V2.Base
             {
                 if (disposing)
                 {
-                    if (Sessao != null)
+                    if (Sessao != null && Sessao.IsOpen)
                         Sessao.Clear();
 
                     if (Sessao != null && Sessao.IsOpen)
