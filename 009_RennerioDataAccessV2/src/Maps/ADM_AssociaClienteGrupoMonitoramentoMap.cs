@@ -31,7 +31,7 @@ namespace Rennerio.DataAccess.V2.Maps
                 p.NotNullable(true);
             });
 
-            Property(p => p.CodigoGrupoMonitoramento, p =>
+            Property(p => p.CodigoCliente, p =>
             {
                 p.NotNullable(true);
             });
