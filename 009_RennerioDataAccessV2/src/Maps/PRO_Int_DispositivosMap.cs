@@ -20,7 +20,7 @@ namespace Rennerio.DataAccess.V2.Maps
             Property(x => x.Endereco, p => { p.Column("Endereco"); p.Column(c => c.Default("0")); p.NotNullable(true); p.Type(NHibernateUtil.Int32); });
             Property(x => x.CodigoRemoteMIP, p => { p.Column("CodigoRemoteMIP"); p.Column(c => c.Default("0")); p.NotNullable(true); p.Type(NHibernateUtil.Int32); });
             Property(x => x.Modelo, p => { p.Type(NHibernateUtil.String); p.Length(50); });
-            Property(x => x.ColetaBiometria, p => { p.Column("ColetaBiometria"); p.Type<BooleanStringType>(); p.Type(NHibernateUtil.String); p.Column(c => c.Default("'N'")); p.NotNullable(true); p.Length(1); });
+            Property(x => x.ColetaBiometria, p => { p.Column("ColetaBiometria"); p.Type(NHibernateUtil.String); p.Type<BooleanStringType>(); p.Column(c => c.Default("'N'")); p.NotNullable(true); p.Length(1); });
 
             Table("PRO_Int_Dispositivos");
 
