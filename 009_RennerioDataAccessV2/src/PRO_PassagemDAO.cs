@@ -54,7 +54,10 @@ namespace Rennerio.DataAccess.V2
         {
             try
             {
-                var query = Sessao.QueryOver<PRO_PassagemDTO>().Where(u => u.CodigoCliente == pCodigoCliente && u.NumeroApartamento == pNumApartmaneto && (u.DescricaoEquipamento.Contains("VEICULOS") || u.TipoResponsavel.Contains("VEICULO")));
+                var query = Sessao.QueryOver<PRO_PassagemDTO>().Where(u => u.CodigoCliente == pCodigoCliente && u.NumeroApartamento == pNumApartmaneto)
+                    .And(Restrictions.Or(
+                        Restrictions.On<PRO_PassagemDTO>(u => u.DescricaoEquipamento).IsLike("VEICULOS", MatchMode.Anywhere),
+                        Restrictions.On<PRO_PassagemDTO>(u => u.TipoResponsavel).IsLike("VEICULO", MatchMode.Anywhere)));
                 return query.List<PRO_PassagemDTO>().ToList();
             }
             catch (Exception e)
