@@ -130,7 +130,7 @@ namespace Rennerio.DataAccess.V2
             try
             {
                 return Sessao.QueryOver<PRT_EventoFechadoDTO>().
-                                        Where(w => w.NomeUsuario != "" && w.ContactID == "L110" || w.ContactID == "T110")
+                                        Where(w => w.NomeUsuario != "" && (w.ContactID == "L110" || w.ContactID == "T110"))
                                         .List<PRT_EventoFechadoDTO>().ToList();
             }
             catch (Exception ex)
@@ -271,6 +271,7 @@ namespace Rennerio.DataAccess.V2
                     ";
 
                 var resultados = new Dictionary<string, PrevisaoEventos>();
+                var somasTempo = new Dictionary<string, (double Tma, double Tme, int Total)>();
 
                 foreach (var periodo in periodos)
                 {
@@ -301,6 +302,7 @@ namespace Rennerio.DataAccess.V2
                                 TMA = "00:00:00",
                                 TME = "00:00:00"
                             };
+                            somasTempo[periodoKey] = (0, 0, 0);
                         }
 
                         var cliente = new ClientesPorPeriodo
@@ -313,11 +315,15 @@ namespace Rennerio.DataAccess.V2
                         resultados[periodoKey].ListCliente.Add(cliente);
                         resultados[periodoKey].MediaTotalEventos += totalEventos;
 
+                        var soma = somasTempo[periodoKey];
+                        soma = (soma.Tma + tma * totalEventos, soma.Tme + tme * totalEventos, soma.Total + totalEventos);
+                        somasTempo[periodoKey] = soma;
+
                         // Garantia de só exibir horas, minutos e segundos
-                        TimeSpan tmaTimeSpan = TimeSpan.FromSeconds(tma);
+                        TimeSpan tmaTimeSpan = TimeSpan.FromSeconds(soma.Total > 0 ? soma.Tma / soma.Total : 0);
                         resultados[periodoKey].TMA = tmaTimeSpan.ToString(@"hh\:mm\:ss");
 
-                        TimeSpan tmeTimeSpan = TimeSpan.FromSeconds(tme);
+                        TimeSpan tmeTimeSpan = TimeSpan.FromSeconds(soma.Total > 0 ? soma.Tme / soma.Total : 0);
                         resultados[periodoKey].TME = tmeTimeSpan.ToString(@"hh\:mm\:ss");
                     }
                 }
