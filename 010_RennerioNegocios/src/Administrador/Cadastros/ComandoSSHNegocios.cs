@@ -125,13 +125,14 @@ namespace Rennerio.Negocios.Administrador.Cadastros
 
                     client.Disconnect();
                     Console.WriteLine("Conexão SSH encerrada.");
+                    return true;
                 }
                 else
                 {
                     Console.WriteLine("Não foi possível conectar ao outro computador via SSH.");
                 }
             }
-            // Returns false on every path, including after the command has run.
+            // Returns false when the client reports itself disconnected after Connect.
             return false;
 
         }
