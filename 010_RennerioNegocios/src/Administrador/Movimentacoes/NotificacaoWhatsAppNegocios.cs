@@ -51,12 +51,14 @@ namespace Rennerio.Negocios.Administrador.Movimentacoes
 
                     byte[] imgBytes = Convert.FromBase64String(base64Imagem);
 
-                    // GDI+ expects the stream to stay open while the Image is used, and this
-                    // stream is disposed as the method returns.
+                    // GDI+ expects the stream to stay open while the Image is used, so a copy
+                    // that does not depend on the stream is returned.
                     using (MemoryStream ms = new MemoryStream(imgBytes))
                     {
-                        Image img = Image.FromStream(ms);
-                        return img;
+                        using (Image img = Image.FromStream(ms))
+                        {
+                            return new Bitmap(img);
+                        }
                     }
                 }
                 else
