@@ -80,11 +80,14 @@ namespace Rennerio.Negocios.Base
                             Logado._mesa = new ADM_MesaDTO { Codigo = 0, NomePC = System.Environment.MachineName, Descricao = "SEM IDENTIFICACA" };
 
                         #region Define a versão
-                        if (Process.GetCurrentProcess().ProcessName.Contains("Imagens"))
+                        string nomeProcesso;
+                        using (Process processoAtual = Process.GetCurrentProcess())
+                            nomeProcesso = processoAtual.ProcessName;
+                        if (nomeProcesso.Contains("Imagens"))
                             Logado._mesa.Imagens = Application.ProductVersion;
-                        else if (Process.GetCurrentProcess().ProcessName.Contains("Portaria"))
+                        else if (nomeProcesso.Contains("Portaria"))
                             Logado._mesa.Portaria = Application.ProductVersion;
-                        else if (Process.GetCurrentProcess().ProcessName.Contains("Gerenciamento"))
+                        else if (nomeProcesso.Contains("Gerenciamento"))
                             Logado._mesa.Gerenciador = Application.ProductVersion;
                         #endregion
 
@@ -165,7 +168,7 @@ namespace Rennerio.Negocios.Base
                 ADM_LOGDTO log = new ADM_LOGDTO();
 
                 log.Codigo = 0;
-                log.Modulo = Application.ProductName;
+                log.Modulo = pModulo;
                 log.NomeUsuario = pUsuario.ToUpper();
                 log.DataHora = pDataHora;
                 log.NomeTela = pTela.ToUpper();
@@ -414,7 +417,7 @@ namespace Rennerio.Negocios.Base
             if (lineIndex != -1)
             {
                 // Pega o número da linha a partir do termo "linha"
-                string lineText = stackTrace.Substring(lineIndex + 5);
+                string lineText = new string(stackTrace.Substring(lineIndex + 6).TakeWhile(char.IsDigit).ToArray());
                 return lineText;
             }
             return "Linha desconhecida";
