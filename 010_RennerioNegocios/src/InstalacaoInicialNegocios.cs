@@ -47,6 +47,7 @@ namespace Rennerio.Negocios
             catch (Exception ex)
             {
                 Debug.Print(ex.Message);
+                throw;
             }
         }
     }
