@@ -138,9 +138,9 @@ namespace Rennerio.Negocios.Monitoramento.Cadastros
                     // The image and the second record save pass false with empty tags. Only the
                     // first save of the record writes an audit entry.
                     imagem = ((IDominioDataAccess<PRT_ImagemDTO>)this.imagemDAO).GravarOuAtualizar(imagem, this.UsuarioConectado.NomeUsuario, false, "", "");
-                    // The new image code is written onto the view's apartment. The save below then
-                    // persists the object returned by the first save.
-                    this.View.Apartamento.CodigoImagem = imagem.Codigo;
+                    // The new image code is written onto the apartment returned by the first save.
+                    // The save below then persists that object.
+                    apartamento.CodigoImagem = imagem.Codigo;
                     apartamento = ((IDominioDataAccess<PRT_ApartamentoDTO>)this.apartamentoDAO).GravarOuAtualizar(apartamento, this.UsuarioConectado.NomeUsuario, false, "",  "");
                 }
                 return apartamento;
