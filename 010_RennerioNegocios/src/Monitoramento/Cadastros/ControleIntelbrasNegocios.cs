@@ -89,7 +89,7 @@ namespace Rennerio.Negocios.Monitoramento.Cadastros
                 GravarLogErro(Application.ProductName, GetType().Name, "", ex, MethodBase.GetCurrentMethod().Name);
                 // The error is logged and rethrown, so the caller sees the exception and never a
                 // false return.
-                throw ex;
+                throw;
             }
             return retorno;
         }
