@@ -176,6 +176,7 @@ namespace Rennerio.Negocios.Monitoramento.Cadastros
             {
                 GravarLogErro(Application.ProductName, GetType().Name, "", ex, MethodBase.GetCurrentMethod().Name);
                 Debug.Print(ex.Message);
+                throw;
             }
         }
 
