@@ -77,18 +77,19 @@ namespace Rennerio.Negocios.Monitoramento.Cadastros
         }
 
         /// <summary>
-        /// A stored user is marked inactive ("I"). An unsaved one instead gets a number and is
-        /// written as a new record.
+        /// A stored user is marked inactive ("I"). An unsaved one is only cleared from the view.
         /// </summary>
         public bool ExcluirUsuario()
         {
             bool retorno = false;
             try
             {
-                if(View.Usuario.Codigo > 0)
-                    View.Usuario.Status = "I";
-                else
-                    View.Usuario.Numero = new PRT_Int_UsuarioDAO().QuantidadePorCliente(View.Usuario.CodigoCliente)+1;
+                if(View.Usuario.Codigo <= 0)
+                {
+                    View.Usuario = null;
+                    return true;
+                }
+                View.Usuario.Status = "I";
 
                 View.Usuario = new Rennerio.DataAccess.PRT_Int_UsuarioDAO().GravarOuAtualizar(View.Usuario, UsuarioConectado.NomeUsuario, true, "CADASTRAR - USUARIO INTELBRAS");
 
