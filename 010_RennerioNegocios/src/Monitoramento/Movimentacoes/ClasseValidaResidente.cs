@@ -105,7 +105,7 @@ namespace Rennerio.Negocios.Monitoramento.Movimentacoes
                     Thread.Sleep(1000);
 
                     View.Pergunta2 = "OS ULTIMOS 4 DIGITOS DO SEU CELULAR É?";
-                    opcaoUm = new Random().Next(1000, 9999).ToString("0000");
+                    opcaoUm = View.Residente.CelularUm.PadLeft(4, '0');
                     View.Pergunta2Opcao1 = opcaoUm.Substring(opcaoUm.Length - 4, 4);
                     Thread.Sleep(1000);
                     opcaoDois = new Random().Next(1000, 9999).ToString("0000");
@@ -126,12 +126,12 @@ namespace Rennerio.Negocios.Monitoramento.Movimentacoes
                     View.Resposta1 = "O NUMERO CERTO É " + View.Residente.CPF;
                     Thread.Sleep(1000);
 
-                    View.Pergunta2 = "OS ULTIMOS 4 DIGITOS DO SEU CELULAR É?";
-                    opcaoUm = new Random().Next(1000, 9999).ToString("0000");
-                    View.Pergunta2Opcao1 = opcaoUm.Substring(opcaoUm.Length - 4, 4);
+                    View.Pergunta2 = "OS ULTIMOS 2 DIGITOS DO SEU CPF É?";
+                    opcaoUm = View.Residente.CPF.PadLeft(2, '0');
+                    View.Pergunta2Opcao1 = opcaoUm.Substring(opcaoUm.Length - 2, 2);
                     Thread.Sleep(1000);
-                    opcaoDois = new Random().Next(1000, 9999).ToString("0000");
-                    View.Pergunta2Opcao2 = opcaoDois.Substring(opcaoDois.Length - 4, 4);
+                    opcaoDois = new Random().Next(1, 99).ToString("00");
+                    View.Pergunta2Opcao2 = opcaoDois.Substring(opcaoDois.Length - 2, 2);
                     View.Resposta2 = "O NUMERO CERTO É " + View.Residente.CPF;
                 }
                 Thread.Sleep(1000);
@@ -141,10 +141,10 @@ namespace Rennerio.Negocios.Monitoramento.Movimentacoes
 
                 if (lista.Count >= 2)
                 {
-                    // Contains is a substring test, so a co-resident whose name includes this
-                    // resident's name is skipped. If every name matches, the result is null and
+                    // Names are compared exactly, so only entries with this resident's name are
+                    // skipped. If every name matches, the result is null and
                     // the next line throws.
-                    PRT_ResidenteDTO outroResidente = lista.Where(w => !w.Nome.Contains(View.Residente.Nome)).FirstOrDefault();
+                    PRT_ResidenteDTO outroResidente = lista.Where(w => !w.Nome.Equals(View.Residente.Nome)).FirstOrDefault();
                     View.Pergunta3 = "COMPLETA O NOME PRA MIM POR FAVOR?";
                     // Only the first word of the other resident's name is offered, so the resident
                     // must complete it.
