@@ -99,7 +99,8 @@ namespace Rennerio.Negocios.Monitoramento.Relatorio
             }
 
             // Realiza a união das listas retornadas do mongo e do SQL           
-            eventosFechados.AddRange(eventosFechadoIsolados);
+            if (eventosFechadoIsolados != null)
+                eventosFechados.AddRange(eventosFechadoIsolados);
             // Order of the result: SQL rows first, then Mongo rows. Nothing is sorted or
             // deduplicated here, so callers that need date order must sort it themselves.
             if (mongoEventosFechado != null)
@@ -140,7 +141,8 @@ namespace Rennerio.Negocios.Monitoramento.Relatorio
             eventosFechadoIsolados = RetornaListaEventosV2(dtInicial, dtFinal, clientesCodigos, pFechadosAutomaticamente, pRetornaVisitantes, pEventosLigacaoUnidade, pUnd, pTipo);
 
             // Realiza a união das listas retornadas do mongo e do SQL           
-            eventosFechados.AddRange(eventosFechadoIsolados);
+            if (eventosFechadoIsolados != null)
+                eventosFechados.AddRange(eventosFechadoIsolados);
             // Rows are appended without deduplication, so a SQL row and a Mongo row for the same
             // event both appear.
             eventosFechados.AddRange(mongoEventosFechado);
@@ -224,7 +226,7 @@ namespace Rennerio.Negocios.Monitoramento.Relatorio
             // Each visitor adds a "Local / Nome / document / Objetivo" segment and then a new line
             // with "Liberado por" to InfoLOG. With two visitors, both blocks are joined with no
             // separator between them.
-            if (pRetornaVisitantes)
+            if (pRetornaVisitantes && retorno != null)
             {
                 foreach (PRT_EventoFechadoDTO item in retorno)
                 {
@@ -318,7 +320,7 @@ namespace Rennerio.Negocios.Monitoramento.Relatorio
 
             // The InfoLOG visitor text uses the same format as RetornaListaEventos, so both report
             // versions display the same way.
-            if (pRetornaVisitantes)
+            if (pRetornaVisitantes && retorno != null)
             {
                 foreach (PRT_EventoFechadoDTO item in retorno)
                 {
