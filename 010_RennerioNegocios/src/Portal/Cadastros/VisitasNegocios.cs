@@ -148,8 +148,9 @@ namespace Rennerio.Negocios.Portal.Cadastros
         {
             try
             {
-                // The code given to this method is passed to the visitor DAO as a visitor code.
-                return new PRT_VisitanteDAO().RetornarPorCodigo(pCodigoVisita);
+                // The visit is read by its code, and its visitor code is passed to the visitor DAO.
+                var vVisita = new PRT_VisitaDAO().RetornarPorCodigo(pCodigoVisita);
+                return vVisita == null ? null : new PRT_VisitanteDAO().RetornarPorCodigo(vVisita.CodigoVisitante);
             }
             catch (Exception erro)
             {
