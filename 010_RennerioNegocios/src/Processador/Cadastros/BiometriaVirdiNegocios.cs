@@ -112,8 +112,8 @@ namespace Rennerio.Negocios.Processador.Cadastros
         }
 
         /// <summary>
-        /// The next position is the count plus one, so after deletions it can land on a position
-        /// still in use. Example: positions {1,3} give a count of 2, which yields 3.
+        /// The next position is one past the highest position in use (the DAO returns the highest
+        /// position, not a count). Example: positions {1,3} yield 4.
         /// </summary>
         public int ProximaPosicaoBiometriaCliente(int pCodigoCliente)
         {
@@ -131,7 +131,7 @@ namespace Rennerio.Negocios.Processador.Cadastros
         }
 
         /// <summary>
-        /// Same count-plus-one rule, scoped to one apartment.
+        /// Next position scoped to one apartment, past the highest position already in use.
         /// </summary>
         public int ProximaPosicaoBiometriaClienteApartamento(int pCodigoCliente, string pNumeroApartamento)
         {
