@@ -36,9 +36,9 @@ namespace Rennerio.Negocios.Processador.Cadastros
                     if (dtoInicial != null && dtoInicial.Codigo > 0)
                         jsonObjetoInicialAtualizacao = RetornaLogObjeto(dtoInicial);
                 }
-                // The audit action text here is spelled differently from the one used when
-                // deleting, so searches by action name must match both spellings.
-                new PRO_SocketDAO().GravarOuAtualizar(View.Socket, base.UsuarioConectado.NomeUsuario, true, "CADASTAR - SOCKET", jsonObjetoInicialAtualizacao);
+                // The audit action text here is spelled the same as the one used when
+                // deleting, so searches by action name match both operations.
+                new PRO_SocketDAO().GravarOuAtualizar(View.Socket, base.UsuarioConectado.NomeUsuario, true, "CADASTRAR - SOCKET", jsonObjetoInicialAtualizacao);
                 RetornaListaDeSockets();
                 salvouOuAlterou = true;
                 // Cleared only after the reload and the success flag, so a failure before this
