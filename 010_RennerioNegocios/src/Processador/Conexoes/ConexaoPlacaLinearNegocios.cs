@@ -20,8 +20,8 @@ namespace Rennerio.Negocios.Processador.Conexoes
         }
 
         /// <summary>
-        /// Returns null when nothing matches or any lookup fails; every exception in this method is
-        /// swallowed and nothing is logged.
+        /// Returns null when nothing matches or any lookup fails; a failure reaching the outer handler
+        /// is logged before null is returned.
         /// </summary>
         public PRT_DispositivoDTO RetornaDispositivoPorTipoSerial(int pCodigoCliente, string pTipo, string pSerial, string pSerialConvertido = "", bool pVirdi = false)
         {
@@ -102,7 +102,10 @@ namespace Rennerio.Negocios.Processador.Conexoes
                 else
                     pPRT_DispositivoDTO = new PRT_DispositivoDAO().RetornaDispositivoPorClienteTipoSerial(pCodigoCliente, pTipo, pSerial);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                GravarLogErro(System.Windows.Forms.Application.ProductName, GetType().Name, "", ex, "RetornaDispositivoPorTipoSerial");
+            }
 
             return pPRT_DispositivoDTO;
         }
