@@ -70,8 +70,8 @@ namespace Rennerio.Negocios.Processador.Conexoes
         }
 
         /// <summary>
-        /// Swallows every failure and returns null, so a bad pTipo or pSerialConvertido reads the
-        /// same as "no device found".
+        /// Returns null when pSerialConvertido is not a valid number, so it reads the same as
+        /// "no device found"; other failures are logged and also give null.
         /// </summary>
         public PRT_DispositivoDTO RetornaDispositivoPorTipoSerial(int pCodigoCliente, string pTipo, string pSerial, string pSerialConvertido = "", bool pVirdi = false)
         {
@@ -130,7 +130,8 @@ namespace Rennerio.Negocios.Processador.Conexoes
                                 vDispositivoDTO.FacilityCodeHex = vBiometriaDTO.IdentificacaoHex;
                             }
                         }
-                        catch { }
+                        catch (FormatException) { }
+                        catch (OverflowException) { }
 
                     }
                 }
@@ -141,7 +142,12 @@ namespace Rennerio.Negocios.Processador.Conexoes
                     vDispositivoDTO = new PRT_DispositivoDAO().RetornaDispositivoPorClienteTipoSerial(pCodigoCliente, pTipo, pSerial);
                 }
             }
-            catch { }
+            catch (FormatException) { }
+            catch (OverflowException) { }
+            catch (Exception ex)
+            {
+                GravarLogErro(Application.ProductName, GetType().Name, "", ex, "RetornaDispositivoPorTipoSerial");
+            }
             return vDispositivoDTO;
         }
 
