@@ -117,7 +117,7 @@ namespace Rennerio.Negocios.Processador.Conexoes
          catch (Exception ex)
          {
             GravarLogErro(Application.ProductName, GetType().Name, "", ex, "SalvarPassagem");
-            throw ex;
+            throw;
          }
       }
 
