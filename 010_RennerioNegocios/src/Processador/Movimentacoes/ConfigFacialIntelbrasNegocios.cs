@@ -143,8 +143,7 @@ namespace Rennerio.Negocios.Processador.Movimentacoes
         }
 
         /// <summary>
-        /// Failures are only printed to debug output, so the caller cannot tell whether the save
-        /// happened.
+        /// Failures are printed to debug output and then rethrown to the caller.
         /// </summary>
         public void salvarImagem(PRT_ImagemDTO imagem, string pUsuario)
         {
@@ -155,7 +154,7 @@ namespace Rennerio.Negocios.Processador.Movimentacoes
             catch (Exception ex)
             {
                 System.Diagnostics.Debug.Print(ex.Message);
-
+                throw;
             }
         }
 
@@ -228,7 +227,7 @@ namespace Rennerio.Negocios.Processador.Movimentacoes
                 // The logged method name differs from this method's name, so search logs for that
                 // text.
                 GravarLogErro(Application.ProductName, GetType().Name, "Erro ao Salvar ou Atualizar", ex, "AtualizarResidenteFacialIntelbras");
-
+                throw;
             }
         }
     }
