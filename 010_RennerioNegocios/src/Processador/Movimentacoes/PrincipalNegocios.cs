@@ -40,7 +40,7 @@ namespace Rennerio.Negocios.Processador.Movimentacoes
 
         /// <summary>
         /// Any exception stops the remaining reloads, so the lists after the failing step keep
-        /// their previous contents in the view; the error is only printed to the debug output.
+        /// their previous contents in the view; the error is logged and printed to the debug output.
         /// </summary>
         public void RecarregarTodos()
         {
@@ -61,6 +61,7 @@ namespace Rennerio.Negocios.Processador.Movimentacoes
             }
             catch (Exception exc)
             {
+                this.GravarLogErro(Application.ProductName, GetType().Name, "", exc, "RecarregarTodos");
                 Debug.Print(exc.Message);
             }
         }
