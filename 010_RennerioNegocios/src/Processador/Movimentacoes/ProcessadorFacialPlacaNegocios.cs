@@ -108,7 +108,7 @@ namespace Rennerio.Negocios.Processador.Movimentacoes
                                     // Facial passages reach the screen only when they are tag
                                     // reads from a CONTROL ID device with a serial other than "0"
                                     // and a non-blank apartment number.
-                                    if (item.TipoEquipamento.Contains("CONTROL ID") && item.Serial != "0" && item.Tipo.Contains("TAG") && item.NumeroApartamento != null && item.NumeroApartamento.Trim() != "")
+                                    if (item.TipoEquipamento.Contains("CONTROL ID") && item.Serial != "0" && item.Tipo != null && item.Tipo.Contains("TAG") && item.NumeroApartamento != null && item.NumeroApartamento.Trim() != "")
                                     {
                                         PRT_ApartamentoDTO aparatamentoDTO = aparatamentoDAO.RetornaApartamentoPorCodigoClienteNumeroApartamento(item.CodigoCliente, item.NumeroApartamento);
                                         // The event is shown only when the apartment has a photo;
@@ -127,9 +127,9 @@ namespace Rennerio.Negocios.Processador.Movimentacoes
                                     // Shown when the reader, address and exit all appear in the
                                     // passage, or when the CONTROL ID mode reports a card number
                                     // for a non-blank apartment.
-                                    if (item.Leitora.Contains(leitura.Leitor.TipoReceptor) && item.Leitora.Contains(leitura.Leitor.Endereco) && item.Saida.Contains(leitura.Leitor.Leitor))
+                                    if (item.Leitora.Contains(leitura.Leitor.TipoReceptor) && item.Leitora.Contains(leitura.Leitor.Endereco) && item.Saida != null && item.Saida.Contains(leitura.Leitor.Leitor))
                                         View.Evento = leitura;
-                                    else if (item.Modo.Contains("CONTROL ID") && item.InformacaoEvento.Contains("Card Nº:") && item.NumeroApartamento != null && item.NumeroApartamento.Trim() != "")
+                                    else if (item.Modo != null && item.Modo.Contains("CONTROL ID") && item.InformacaoEvento.Contains("Card Nº:") && item.NumeroApartamento != null && item.NumeroApartamento.Trim() != "")
                                         View.Evento = leitura;
 
                                 }
