@@ -37,9 +37,8 @@ namespace Rennerio.Negocios.Processador.Movimentacoes
 
 
 
-                // The terminal list is read a second time, so a terminal added between the two
-                // reads can appear with no client loaded.
-                View.ListaTerminaisBiometricos = new PRO_TerminalBiometricoDAO().RetornarTodos().Where(w => w.Modelo.Contains("VIRDI")).ToList();
+                // The same terminal list used to load the clients is handed to the view.
+                View.ListaTerminaisBiometricos = listaTerminais;
 
 
 
