@@ -89,7 +89,7 @@ namespace Rennerio.Negocios.Services.Processador
         }
 
         /// <summary>
-        /// With pApagar, deletes the tag from the client's first module only and returns true;
+        /// With pApagar, deletes the tag from every module of the client and returns true;
         /// otherwise re-sends it to the first module. Returns false when the client has no modules.
         /// </summary>
         public bool SincronizarDispostitivo(PRT_DispositivoDTO pDisp, bool pApagar)
@@ -105,7 +105,7 @@ namespace Rennerio.Negocios.Services.Processador
                         {
                             moduloGuarita.ApagarControle(pDisp.Code);
                         }
-                        return true;
+                        continue;
                     }
                     using (var moduloGuarita = new ModuloGuarita(modulo, pDisp))
                     {
@@ -127,7 +127,7 @@ namespace Rennerio.Negocios.Services.Processador
                         }
                     }
                 }
-                return false;
+                return pApagar && listaModulos.Any();
             }
             catch (Exception ex)
             {
@@ -150,7 +150,7 @@ namespace Rennerio.Negocios.Services.Processador
                 eventLog.Source = "RENNERIO";
                 // The arguments are written in swapped positions: the text after MODULO holds the
                 // method name passed in, and METODO holds the module text.
-                eventLog.WriteEntry("MODULO: " + modulo + " - METODO: " + metodo + " - err:" + err, EventLogEntryType.Information);
+                eventLog.WriteEntry("MODULO: " + modulo + " - METODO: " + metodo + " - err:" + err, EventLogEntryType.Error);
             }
         }
     }
