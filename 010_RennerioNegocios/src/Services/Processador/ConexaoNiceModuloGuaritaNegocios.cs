@@ -218,7 +218,7 @@ namespace Rennerio.Negocios.Services.Processador
                     if (unidade != null)
                         pAcessoDTO = new PRO_PassagemDTO()
                         {
-                            CodigoPessoa = veiculoDTO.Codigo,
+                            CodigoPessoa = veiculoDTO.CodigoPessoa,
                             TipoResponsavel = "Veiculo",
                             CodigoImagem = veiculoDTO.CodigoImagem,
                             InformacaoEvento = dispositivoDTO != null ? (!string.IsNullOrEmpty(dispositivoDTO.Responsavel) ? dispositivoDTO.Responsavel : dispositivoDTO.Observacao) : "",
@@ -333,21 +333,21 @@ namespace Rennerio.Negocios.Services.Processador
                 pAcessoDTO.Bloco = "";
                 pAcessoDTO.Observacao = "";
 
-                // Every field is filled only inside this block, so a code-of-access match (type 5)
-                // leaves the passage blank even when a person is found, because that path never
-                // loads a device.
-                if (dispositivoDTO != null)
+                // Every field is filled only inside this block, which is entered when a device or a
+                // person was found; a code-of-access match (type 5) has no device, so only the
+                // person's fields are copied.
+                if (dispositivoDTO != null || pessoaDTO != null)
                 {
-                    if (dispositivoDTO.NumeroApartamento != null)
+                    if (dispositivoDTO != null && dispositivoDTO.NumeroApartamento != null)
                         pAcessoDTO.NumeroApartamento = dispositivoDTO.NumeroApartamento;
-                    if (dispositivoDTO.Responsavel != null)
+                    if (dispositivoDTO != null && dispositivoDTO.Responsavel != null)
                     {
                         pAcessoDTO.InformacaoEvento = dispositivoDTO.Responsavel;
                         pAcessoDTO.NomePessoa = dispositivoDTO.Responsavel;
                     }
-                    if (dispositivoDTO.Observacao != null)
+                    if (dispositivoDTO != null && dispositivoDTO.Observacao != null)
                         pAcessoDTO.Observacao = dispositivoDTO.Observacao;
-                    if (dispositivoDTO.Tipo != null)
+                    if (dispositivoDTO != null && dispositivoDTO.Tipo != null)
                         pAcessoDTO.Tipo = dispositivoDTO.Tipo;
 
                     // When a person is matched the person's name replaces the device's Responsavel
@@ -373,10 +373,10 @@ namespace Rennerio.Negocios.Services.Processador
                             pAcessoDTO.CodigoUnidade = unidade.IDUnidade;
                         }
 
-                        // The vehicle's own CodigoUnidade overwrites the unit id just taken from
-                        // the apartment lookup, so the lookup only decides CodigoBloco; unit and
-                        // block can then come from different records.
-                        pAcessoDTO.CodigoUnidade = veiculoDTO.CodigoUnidade;
+                        // The vehicle's own CodigoUnidade is used only when the apartment lookup
+                        // finds no unit, so unit and block come from the same record.
+                        if (unidade == null)
+                            pAcessoDTO.CodigoUnidade = veiculoDTO.CodigoUnidade;
                         pAcessoDTO.CodigoPessoa = veiculoDTO.CodigoPessoa;
                         pAcessoDTO.NomePessoa = veiculoDTO.Marca + " - " + veiculoDTO.Modelo + " - " + veiculoDTO.Cor + " - " + veiculoDTO.Placa;
                         pAcessoDTO.CodigoImagem = veiculoDTO.CodigoImagem;
