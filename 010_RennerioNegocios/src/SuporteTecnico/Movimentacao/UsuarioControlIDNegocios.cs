@@ -170,9 +170,10 @@ namespace Rennerio.Negocios.SuporteTecnico.Movimentacao
                 if(pTemplate.IDTemplate <= 0)
                 {
                     var temp = new PRT_TemplatesControlIDDAO().RetornarTemplatesPorCliente(pTemplate.CodigoCliente);
-                    // With no existing templates the ID stays at or below zero and is saved that
-                    // way.
-                    if(temp != null && temp.Count > 0)
+                    // With no existing templates the lowest free ID, 1, is used.
+                    if(temp == null || temp.Count == 0)
+                        pTemplate.IDTemplate = 1;
+                    else
                     {
                         for (int i = 1; i <= 100000000; i++)
                         {
