@@ -346,9 +346,9 @@ namespace Rennerio.Negocios.V2.PortariaVirtual.Cadastros
         {
             try
             {
-                // This delete is audited under the "ASSOCIA ROTA EQUIP." label. The view is not
+                // This delete is audited under the "ASSOCIA PORTAO EQUIP." label. The view is not
                 // refreshed here.
-                AssociaPortaoDAO.Excluir(pEquipamento, UsuarioConectado.NomeUsuario, true, "CADASTRAR - ASSOCIA ROTA EQUIP.");
+                AssociaPortaoDAO.Excluir(pEquipamento, UsuarioConectado.NomeUsuario, true, "CADASTRAR - ASSOCIA PORTAO EQUIP.");
                 return true;
             }
             catch (Exception e)
