@@ -86,7 +86,8 @@ namespace Rennerio.Negocios.V2.PortariaVirtual.Cadastros
                 #endregion
 
                 //cria pessoa
-                SalvarOuAtualizarPessoa(autorizadoDTO, logAntes);
+                if (!SalvarOuAtualizarPessoa(autorizadoDTO, logAntes))
+                    return false;
 
                 if (RetornaListaUsuariosApartamento(autorizadoDTO.CodigoCliente, autorizadoDTO.NumeroApartamento))
                 {
