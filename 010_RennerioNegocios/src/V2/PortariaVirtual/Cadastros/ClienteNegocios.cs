@@ -149,7 +149,8 @@ namespace Rennerio.Negocios.V2.PortariaVirtual.Cadastros
                     // not duplicate it.
                     if (!RetornaRotaFacialMobile(View.Cliente.Codigo))
                     {
-                        SalvarRotaFacialMobile(); //Cria rota  facial mobile
+                        if (SalvarRotaFacialMobile() == null) //Cria rota  facial mobile
+                            return false;
                     }
 
                 }
@@ -274,7 +275,7 @@ namespace Rennerio.Negocios.V2.PortariaVirtual.Cadastros
 
         /// <summary>
         /// Builds route 66 open every weekday, weekend and holiday, from 00:00:00 to 23:59:59;
-        /// returns null on any failure, with nothing logged.
+        /// returns null on any failure, after logging it.
         /// </summary>
         public PRO_RotaUniversalDTO SalvarRotaFacialMobile()
         {
@@ -301,8 +302,10 @@ namespace Rennerio.Negocios.V2.PortariaVirtual.Cadastros
                 var rotaDal = new PRO_RotaUniversalDAO();
                 return rotaDal.GravarOuAtualizar(rota);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                GravarLogErro(Application.ProductName, GetType().Name, "Erro ao Salvar Rota", ex, "SalvarRotaFacialMobile");
+                Debug.Print(ex.Message);
                 return null;
             }
         }
