@@ -146,6 +146,8 @@ namespace Rennerio.Negocios.V2.PortariaVirtual.Cadastros
             {
                 PRT_PessoaDTO pessoa = pessoaDAO.RetornaListaPorTipoeReferencia("FUNCIONARIO", pFuncionarioDTO.Codigo );
 
+                logAntes = pessoa != null ? RetornaLogObjeto(pessoa) : "";
+
                 if (pessoa == null) 
                     pessoa = new PRT_PessoaDTO();
 
