@@ -93,7 +93,7 @@ namespace Rennerio.Negocios.V2.PortariaVirtual.Cadastros
                 // and a Unidade that is null skips the lookup.
                 if (View.Unidade?.CodigoBloco>0)
                 {
-                    var oldEnreco = unidadeDAO.RetornarPorCodigo(View.Unidade.CodigoBloco);
+                    var oldEnreco = unidadeDAO.RetornarPorCodigo(View.Unidade.IDUnidade);
                     if (oldEnreco != null && oldEnreco.CodigoBloco > 0)
                         old = RetornaLogObjeto(oldEnreco);
                 }
