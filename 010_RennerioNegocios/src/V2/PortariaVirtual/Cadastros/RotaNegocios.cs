@@ -26,14 +26,14 @@ namespace Rennerio.Negocios.V2.PortariaVirtual.Cadastros
         }
 
         /// <summary>
-        /// The lookup uses View.Rota.NumeroRota, not pNumero. Unlike the other methods here, it
+        /// The lookup uses pNumero. Unlike the other methods here, it
         /// logs the error twice and rethrows.
         /// </summary>
         public PRO_RotaUniversalDTO RetornaRotaPorNumero(int pNumero)
         {
             try
             {
-                return RotaDAO.RetornaListaRotaPorClienteNumero(View.CodigoCliente, View.Rota.NumeroRota).FirstOrDefault();
+                return RotaDAO.RetornaListaRotaPorClienteNumero(View.CodigoCliente, pNumero).FirstOrDefault();
             }
             catch (Exception e)
             {
