@@ -44,7 +44,7 @@ namespace Rennerio.Negocios.V2.PortariaVirtual.Cadastros
         }
 
         /// <summary>
-        /// Returns false on success and on failure alike. Setting pTemplateDTO to null only clears
+        /// Returns true on success and false on failure. Setting pTemplateDTO to null only clears
         /// the local parameter.
         /// </summary>
         public bool SalvarOuAtualizarTemplate(PRT_TemplateDTO pTemplateDTO)
@@ -56,6 +56,8 @@ namespace Rennerio.Negocios.V2.PortariaVirtual.Cadastros
                 pTemplateDTO = null;
 
                 RetornaTemplates();
+
+                return true;
             }
             catch (Exception e)
             {
@@ -84,7 +86,7 @@ namespace Rennerio.Negocios.V2.PortariaVirtual.Cadastros
         }
 
         /// <summary>
-        /// Returns false whether or not the delete succeeds. The list reload needs View.Template to
+        /// Returns true if the delete succeeds, else false. The list reload needs View.Template to
         /// stay set.
         /// </summary>
         public bool ExcluirTemplate(PRT_TemplateDTO pTemplateDTO)
@@ -96,6 +98,8 @@ namespace Rennerio.Negocios.V2.PortariaVirtual.Cadastros
                 pTemplateDTO = null;
 
                 RetornaTemplates();
+
+                return true;
             }
             catch (Exception e)
             {
