@@ -187,11 +187,8 @@ namespace Rennerio.Negocios.V2.PortariaVirtual.Cadastros
             {
                 GravarLogErro(Application.ProductName, GetType().Name, "Erro ao Retornar Quantidade", e, "RetornaQtdPessoasCadastrados");
                 System.Diagnostics.Debug.Print(e.Message);
+                throw;
             }
-            // Returns zero after a failure, so a direct caller cannot tell a failed count from an
-            // empty unit; ValidaExclusao never reaches this line through its own path without the
-            // count running.
-            return 0;
         }
     }
 }
