@@ -95,10 +95,12 @@ namespace Rennerio.Negocios.V2.Processador.Conexoes
                     // logRetorno is filled only for a stored device and is not used afterwards.
                     if(dispoBanco != null && dispoBanco.Codigo > 0)
                         logRetorno = RetornaLogObjeto(dispoBanco);
-                    // When a stored device matches client, address and remote, the stored row is
-                    // saved again and the incoming values are not copied into it.
+                    // When a stored device matches client, address and remote, the name and model
+                    // the device reports are copied into the stored row, which keeps its other values.
                     if (dispoBanco != null)
                     {
+                        dispoBanco.Descricao = pDispo.Descricao;
+                        dispoBanco.Modelo = pDispo.Modelo;
                         dispDAO.GravarOuAtualizar(dispoBanco, "ATUALIZAR - DISPOSITIVO MIP");
                     }
                     else
