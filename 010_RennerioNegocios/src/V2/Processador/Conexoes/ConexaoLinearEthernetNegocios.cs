@@ -207,9 +207,10 @@ namespace Rennerio.Negocios.V2.Processador.Conexoes
                         passagem.CodigoBloco = unidade.CodigoBloco;
                         passagem.CodigoUnidade = unidade.IDUnidade;
                     }
-                    // Overwrites the unit just taken from the apartment lookup, so the vehicle's
-                    // own CodigoUnidade always wins; only CodigoBloco from that lookup is kept.
-                    passagem.CodigoUnidade = veiculo.CodigoUnidade;                    
+                    // The vehicle's own CodigoUnidade is used only when the apartment lookup
+                    // finds no unit, so unit and block come from the same record.
+                    if (unidade == null)
+                        passagem.CodigoUnidade = veiculo.CodigoUnidade;                    
                     passagem.CodigoPessoa = veiculo.CodigoPessoa;
                     passagem.NomePessoa = veiculo.Marca + " - " + veiculo.Modelo +
                         " - " + veiculo.Cor + " - " + veiculo.Placa;
