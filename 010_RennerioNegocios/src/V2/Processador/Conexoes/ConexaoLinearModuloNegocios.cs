@@ -341,8 +341,8 @@ namespace Rennerio.Negocios.V2.Processador.Conexoes
                 pAcessoDTO.Bloco = "";
                 pAcessoDTO.Observacao = "";
 
-                // Without a device nothing else is filled, so a type-5 biometric read resolves no
-                // person in this overload.
+                // Device data is only filled when a device was found. A person found without a
+                // device, as in a type-5 biometric read, is filled after this block.
                 if (dispositivo != null)
                 {
                     // Unlike the other overload, last use is stamped for every saved device,
@@ -387,14 +387,13 @@ namespace Rennerio.Negocios.V2.Processador.Conexoes
 
                         if (apto != null)
                         {
-                            // The unit found by apartment number is overwritten two lines down by
-                            // the vehicle's own CodigoUnidade. Only CodigoBloco survives from this
-                            // lookup.
+                            // The unit found by apartment number takes precedence over the
+                            // vehicle's own CodigoUnidade, keeping unit and block consistent.
                             pAcessoDTO.CodigoBloco = apto.CodigoBloco;
                             pAcessoDTO.CodigoUnidade = apto.IDUnidade;
                         }
-
-                        pAcessoDTO.CodigoUnidade = veiculo.CodigoUnidade;
+                        else
+                            pAcessoDTO.CodigoUnidade = veiculo.CodigoUnidade;
                         // For vehicles CodigoPessoa holds the owner code, whereas the other
                         // overload stores the vehicle's own code there.
                         pAcessoDTO.CodigoPessoa = veiculo.CodigoPessoa;
@@ -402,6 +401,17 @@ namespace Rennerio.Negocios.V2.Processador.Conexoes
                         pAcessoDTO.CodigoImagem = veiculo.CodigoImagem;
                         pAcessoDTO.TipoResponsavel = "VEICULO";
                     }
+                }
+                else if (pessoa != null)
+                {
+                    pAcessoDTO.CodigoUnidade = pessoa.CodigoUnidade;
+                    pAcessoDTO.NumeroApartamento = pessoa.Unidade;
+                    pAcessoDTO.CodigoBloco = pessoa.CodigoBloco;
+                    pAcessoDTO.Bloco = pessoa.Bloco;
+                    pAcessoDTO.CodigoPessoa = pessoa.CodigoPessoa;
+                    pAcessoDTO.NomePessoa = pessoa.Nome;
+                    pAcessoDTO.CodigoImagem = pessoa.CodigoImagem;
+                    pAcessoDTO.TipoResponsavel = "PEDESTRE";
                 }
             }
             catch (Exception ex)
