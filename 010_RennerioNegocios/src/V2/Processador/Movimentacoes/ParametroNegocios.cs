@@ -25,7 +25,7 @@ namespace Rennerio.Negocios.V2.Processador.Movimentacoes
             catch (Exception ex)
             {
                 Debug.Print(ex.Message);
-                return null;
+                throw;
             }
         }
 
