@@ -101,9 +101,11 @@ namespace Rennerio.Negocios.V2.SuporteTecnico.Cadastros
             try
             {
                 // Envia os parametros
-                var request = _request.GetRequestStream();
-                request.Write(encondedParametros, 0, encondedParametros.Length);
-                request.Close();
+                using (var request = _request.GetRequestStream())
+                {
+                    request.Write(encondedParametros, 0, encondedParametros.Length);
+                    request.Close();
+                }
 
                 // Receba a resposta
                 HttpWebResponse response = (HttpWebResponse)_request.GetResponse();
@@ -140,15 +142,19 @@ namespace Rennerio.Negocios.V2.SuporteTecnico.Cadastros
             // GET THE RESPONSE.
             try
             {
-                HttpWebResponse _response = (HttpWebResponse)_request.GetResponse();
-                Stream newStream = _response.GetResponseStream();
-                StreamReader sr = new StreamReader(newStream, Encoding.UTF8);
-                string _resultado = sr.ReadToEnd();
+                using (HttpWebResponse _response = (HttpWebResponse)_request.GetResponse())
+                {
+                    Stream newStream = _response.GetResponseStream();
+                    using (StreamReader sr = new StreamReader(newStream, Encoding.UTF8))
+                    {
+                        string _resultado = sr.ReadToEnd();
 
-                m_json = (JObject)JObject.Parse(_resultado);
+                        m_json = (JObject)JObject.Parse(_resultado);
 
-                _response.Close();
-                sr.Close();
+                        _response.Close();
+                        sr.Close();
+                    }
+                }
             }
             catch (Exception e)
             {
