@@ -79,9 +79,9 @@ namespace Rennerio.Negocios.V2.SuporteTecnico.Cadastros
                 string logTexto = "";
                 if (View.Particao != null && View.Particao.Codigo > 0)
                 {
-                    PRT_ZonaDTO zonaConsulta = zonaDAO.RetornarPorCodigo(View.Particao.Codigo);
-                    if (zonaConsulta != null && zonaConsulta.Codigo > 0)
-                        logTexto = RetornaLogObjeto(zonaConsulta);
+                    var particaoConsulta = particaoDAO.RetornarPorCodigo(View.Particao.Codigo);
+                    if (particaoConsulta != null && particaoConsulta.Codigo > 0)
+                        logTexto = RetornaLogObjeto(particaoConsulta);
                 }
 
                 this.particaoDAO.GravarOuAtualizar(View.Particao, UsuarioConectado.NomeUsuario, true, "CADASTRAR - ZONAS", logTexto);
