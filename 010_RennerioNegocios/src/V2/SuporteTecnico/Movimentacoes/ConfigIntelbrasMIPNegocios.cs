@@ -80,6 +80,7 @@ namespace Rennerio.Negocios.V2.SuporteTecnico.Movimentacoes
                 {
                     byte[] usuario_int2 = new byte[4];
                     usuario_int2 = GerarBytesAPartirDoNumeroMaior(pUsuario.Numero);
+                    Array.Reverse(usuario_int2);
                     comando.AddRange(usuario_int2);
                     //#3.1- Limpar 2 bytes.
                     byte[] inteiro_2bytes = new byte[2];
@@ -212,6 +213,7 @@ namespace Rennerio.Negocios.V2.SuporteTecnico.Movimentacoes
                {
                     byte[] usuario_int2 = new byte[4];
                     usuario_int2 = GerarBytesAPartirDoNumeroMaior(pControle.NumeroControle);
+                    Array.Reverse(usuario_int2);
                     comando.AddRange(usuario_int2);
                     //#3.1- Limpar 2 bytes.
                     byte[] inteiro_2bytes = new byte[2];
@@ -232,6 +234,7 @@ namespace Rennerio.Negocios.V2.SuporteTecnico.Movimentacoes
                 {
                     byte[] usuario_int2 = new byte[4];
                     usuario_int2 = GerarBytesAPartirDoNumeroMaior(usuario_controle);
+                    Array.Reverse(usuario_int2);
                     comando.AddRange(usuario_int2);
                     //#3.1- Limpar 2 bytes.
                     byte[] inteiro_2bytes = new byte[2];
@@ -325,6 +328,7 @@ namespace Rennerio.Negocios.V2.SuporteTecnico.Movimentacoes
                 {
                     byte[] usuario_int2 = new byte[4];
                     usuario_int2 = GerarBytesAPartirDoNumeroMaior(pTemplate.NumeroTemplate);
+                    Array.Reverse(usuario_int2);
                     comando.AddRange(usuario_int2);
                     //#3.1- Limpar 2 bytes.
                     byte[] inteiro_2bytes = new byte[2];
@@ -344,6 +348,7 @@ namespace Rennerio.Negocios.V2.SuporteTecnico.Movimentacoes
                 {
                     byte[] usuario_int2 = new byte[4];
                     usuario_int2 = GerarBytesAPartirDoNumeroMaior(usuarioTemplate);
+                    Array.Reverse(usuario_int2);
                     comando.AddRange(usuario_int2);
                     //#3.1- Limpar 2 bytes.
                     byte[] inteiro_2bytes = new byte[2];
@@ -432,6 +437,7 @@ namespace Rennerio.Negocios.V2.SuporteTecnico.Movimentacoes
                 {
                     byte[] usuario_int2 = new byte[4];
                     usuario_int2 = GerarBytesAPartirDoNumeroMaior(pChaveiro.NumeroChaveiro);
+                    Array.Reverse(usuario_int2);
                     comando.AddRange(usuario_int2);
                     //#3.1- Limpar 2 bytes.
                     byte[] inteiro_2bytes = new byte[2];
@@ -451,6 +457,7 @@ namespace Rennerio.Negocios.V2.SuporteTecnico.Movimentacoes
                 {
                     byte[] usuario_int2 = new byte[4];
                     usuario_int2 = GerarBytesAPartirDoNumeroMaior(usuarioChaveiro);
+                    Array.Reverse(usuario_int2);
                     comando.AddRange(usuario_int2);
                     //#3.1- Limpar 2 bytes.
                     byte[] inteiro_2bytes = new byte[2];
@@ -704,7 +711,7 @@ namespace Rennerio.Negocios.V2.SuporteTecnico.Movimentacoes
         {
             if (string.IsNullOrEmpty(senha))
             {
-                senha = "FFF";
+                return new byte[] { 0xFF, 0xFF };
             }
             else
             {
