@@ -50,17 +50,18 @@ namespace Rennerio.DataAccess.Base {
       // ObjectId.Parse throws on a string that is not a valid 24-digit hex id, so callers must
       // pass ids taken from stored documents.
       var objectId = ObjectId.Parse(id);
-      // The whole document is replaced; the passed object is returned as given, whether or not any
-      // document matched the id.
+      objeto.Id = objectId;
+      // The whole document is replaced; the passed object is returned when a document matched the id,
+      // otherwise the type's default.
       var filter = _collection.ReplaceOne(f => f.Id == objectId, objeto);
-      return objeto;
+      return filter.MatchedCount > 0 ? objeto : default(T);
     }
 
     public bool excluir(string id) {
       var objectId = ObjectId.Parse(id);
       var filter = _collection.DeleteOne(f => f.Id == objectId);
-      // Returns true regardless of whether a document with that id existed.
-      return true;
+      // Returns true only when a document with that id was deleted.
+      return filter.DeletedCount > 0;
     }
 
     public T retornaPorId(string id) {
