@@ -103,6 +103,8 @@ namespace Rennerio.Integracoes.ControlID.Classes
             DateTime final = DateTime.Now.AddYears(5);
             if (veiculo.DataValidadeFinal.Year > final.Year && veiculo.DataValidadeFinal.Year < 2030)
                 final = veiculo.DataValidadeFinal;
+            if (veiculo.DataValidadeFinal < final)
+                final = veiculo.DataValidadeFinal;
             id = veiculo.Codigo;
             name = veiculo.Placa;
             password = "";
@@ -265,8 +267,8 @@ namespace Rennerio.Integracoes.ControlID.Classes
         }
         public UserRole(PRT_VeiculoDTO veiculo)
         {
-            // For vehicles the role is taken from CodigoCliente, not from an administrator flag.
-            role = veiculo.CodigoCliente;
+            // Vehicles have no administrator flag, so they are always sent as non-administrators.
+            role = 0;
             user_id = veiculo.Codigo;
         }
 
