@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
+using System.Threading;
 using static System.Net.Mime.MediaTypeNames;
 
 namespace Rennerio.Integracoes.ControlID
@@ -64,7 +65,7 @@ namespace Rennerio.Integracoes.ControlID
         public ConexaoControlIDStandAPI(PRO_TerminalBiometricoDTO biometrico, TimeSpan time)
         {
             restClient = new RestClient($"http://{biometrico.HostIP}:{biometrico.Porta}/");
-            login(new RequestLogin(biometrico), (int)time.TotalSeconds);
+            login(new RequestLogin(biometrico), (int)time.TotalMilliseconds);
         }
         public ConexaoControlIDStandAPI(PRO_ControlID_FacialDTO facial)
         {
@@ -74,11 +75,12 @@ namespace Rennerio.Integracoes.ControlID
         public ConexaoControlIDStandAPI(PRO_ControlID_FacialDTO facial, TimeSpan time)
         {
             restClient = new RestClient($"http://{facial.Host}:{facial.Porta}/");
-            login(new RequestLogin(facial), (int)time.TotalSeconds);
+            login(new RequestLogin(facial), (int)time.TotalMilliseconds);
         }
         public ConexaoControlIDStandAPI(PRO_AntenaUHFDTO antena)
         {
             restClient = new RestClient($"http://{antena.Host}:{antena.Porta}/");
+            restClient.Dispose();
             string enderecoHost = antena.Host.StartsWith("http", StringComparison.OrdinalIgnoreCase) ? antena.Host : $"http://{antena.Host}";
             restClient = new RestClient($"{enderecoHost}:{antena.Porta}/");
             login(new RequestLogin(antena));
@@ -94,7 +96,8 @@ namespace Rennerio.Integracoes.ControlID
 
             try
             {
-                var response = restClient.PostJson<RequestLogin, ResponseLogin>("login.fcgi", requestLogin);
+                using var cts = new CancellationTokenSource(timeout);
+                var response = restClient.PostJsonAsync<RequestLogin, ResponseLogin>("login.fcgi", requestLogin, cts.Token).GetAwaiter().GetResult();
                 if (response != null)
                 {
                     restClient.AddDefaultQueryParameter("session", response.session);
@@ -471,7 +474,7 @@ namespace Rennerio.Integracoes.ControlID
         }
         private (bool isSuccessful, string? content) enviarImagem(PRT_ImagemDTO imgDTO, int unixTimestamp, PRT_PessoaDTO pessoa)
         {
-            var client = new RestClient();
+            using var client = new RestClient();
             client.AddDefaultQueryParameter("session", session);
 
             var request = new RestRequest(restClient.BuildUri(new RestRequest()).AbsoluteUri.Replace("?", $"{UserSerImage}?"), Method.Post);
@@ -494,10 +497,11 @@ namespace Rennerio.Integracoes.ControlID
         }
         private bool enviarImagem2(long id, int timeStamp, int match, PRT_ImagemDTO imgDTO)
         {
-            var request_content = new RequestCreateImage("&user_id=", Convert.ToInt64(id).ToString(), "&timestamp=", timeStamp, "&match=", match);
             restRequest = new RestRequest(UserSerImage, Method.Post);
 
-            restRequest.AddBody(request_content);
+            restRequest.AddQueryParameter("user_id", Convert.ToInt64(id));
+            restRequest.AddQueryParameter("timestamp", timeStamp);
+            restRequest.AddQueryParameter("match", match);
 
             restRequest.AddParameter("application/octet-stream", imgDTO.Imagem, ParameterType.RequestBody);
 
@@ -545,6 +549,7 @@ namespace Rennerio.Integracoes.ControlID
         {
             try
             {
+                bool sucesso = true;
                 if (cGroup || cRule)
                 {
                     var create_object0 = new
@@ -552,7 +557,7 @@ namespace Rennerio.Integracoes.ControlID
                         @object = "group_access_rules",
                         values = new[] { new { group_id = grupo.id, access_rule_id = rule.id } }
                     };
-                    AssociaAccessObjects(create_object0);
+                    sucesso &= AssociaAccessObjects(create_object0);
                 }
                 if (cTime || cRule)
                 {
@@ -561,7 +566,7 @@ namespace Rennerio.Integracoes.ControlID
                         @object = "access_rule_time_zones",
                         values = new[] { new { access_rule_id = rule.id, time_zone_id = time.id } }
                     };
-                    AssociaAccessObjects(create_object1);
+                    sucesso &= AssociaAccessObjects(create_object1);
                 }
                 if (cRule)
                 {
@@ -570,17 +575,17 @@ namespace Rennerio.Integracoes.ControlID
                         @object = "portal_access_rules",
                         values = new[] { new { portal_id = portal, access_rule_id = rule.id } }
                     };
-                    AssociaAccessObjects(create_object2);
+                    sucesso &= AssociaAccessObjects(create_object2);
 
                     var create_object3 = new
                     {
                         @object = "portal_access_rules",
                         values = new[] { new { portal_id = portal + 1, access_rule_id = rule.id } }
                     };
-                    AssociaAccessObjects(create_object3);
+                    sucesso &= AssociaAccessObjects(create_object3);
 
                 }
-                return true;
+                return sucesso;
             }
             catch (Exception)
             {
@@ -829,7 +834,7 @@ namespace Rennerio.Integracoes.ControlID
                 restRequest = new RestRequest(pTipoMetodo, Method.Post);
                 if (pObjetoBody != null)
                 {
-                    var body = JsonConvert.SerializeObject(pObjetoBody);
+                    var body = pObjetoBody;
                     restRequest.AddJsonBody(body);
                 }
                 var response = restClient.Execute(restRequest);
@@ -846,13 +851,13 @@ namespace Rennerio.Integracoes.ControlID
         {
             try
             {
-                var client = new RestClient();
+                using var client = new RestClient();
                 restRequest = new RestRequest(restClient.BuildUri(new RestRequest()).AbsoluteUri.Replace("?", $"{pObjeto.GetDescription()}?"), Method.Get);
                 restRequest.AddParameter(new QueryParameter("session", session));
                 restRequest.AddParameter(new QueryParameter("user_id", pUserId));
                 RestResponse<Bitmap> response = client.Execute<Bitmap>(restRequest);
                 ultimoContent = response.Content;
-                string? retorno = Convert.ToBase64String(response.RawBytes);
+                string? retorno = Convert.ToBase64String(response.RawBytes ?? Array.Empty<byte>());
                 if (response.IsSuccessStatusCode)
                 {
                     ultimoContent = response.Content;
@@ -884,13 +889,13 @@ namespace Rennerio.Integracoes.ControlID
             if (objeto != null) restRequest.AddJsonBody(JsonConvert.SerializeObject(objeto));
             var response = restClient.Execute(restRequest);
             ultimoContent = response.Content;
-            return JsonConvert.DeserializeObject<T>(response.Content);
+            return JsonConvert.DeserializeObject<T>(response.Content ?? string.Empty);
         }
         public List<Group> retornaListaGroups()
         {
             try
             {
-                var grupo = retornaObjeto<Grupos>(EnumComandos.LoadObjects, new Objeto("groups")).groups;
+                var grupo = retornaObjeto<Grupos>(EnumComandos.LoadObjects, new Objeto("groups"))?.groups;
                 if (grupo == null)
                     grupo = new List<Group>();
                 return grupo;
@@ -905,7 +910,7 @@ namespace Rennerio.Integracoes.ControlID
         {
             try
             {
-                var grupo = retornaObjeto<TimesZones>(EnumComandos.LoadObjects, new Objeto("time_zones")).time_zones;
+                var grupo = retornaObjeto<TimesZones>(EnumComandos.LoadObjects, new Objeto("time_zones"))?.time_zones;
                 if (grupo == null)
                     grupo = new List<TimesZone>();
                 return grupo;
@@ -920,7 +925,7 @@ namespace Rennerio.Integracoes.ControlID
         {
             try
             {
-                var grupo = retornaObjeto<AccessRules>(EnumComandos.LoadObjects, new Objeto("access_rules")).access_rules;
+                var grupo = retornaObjeto<AccessRules>(EnumComandos.LoadObjects, new Objeto("access_rules"))?.access_rules;
                 if (grupo == null)
                     grupo = new List<AccessRule>();
                 return grupo;
