@@ -20,7 +20,7 @@ namespace Rennerio.Integracoes.Hibrido
             try
             {
                 // host is the base address; the route below is relative to it.
-                var client = new RestClient(host);
+                using var client = new RestClient(host);
                 var request = new RestRequest("api/hibrido/atendimento/visitantes", Method.Post);
                 request.AddJsonBody(bodyRequest);
 
