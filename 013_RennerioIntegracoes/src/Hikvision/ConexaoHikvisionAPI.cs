@@ -56,11 +56,10 @@ namespace Rennerio.Integracoes.Hikvision
             try
             {
 
-                // Any host containing the letter "o" is treated as a name and the DDNS host is
-                // used; otherwise the plain server address is used. The "org" test is already
-                // covered by the "o" test.
-                var host = facial.Host.Contains("o") || facial.Host.Contains("org") ? parametroDTO.HostDDNS : parametroDTO.HostServidor;
-                var hostType = facial.Host.Contains("o") || facial.Host.Contains("org") ? "hostname" : "ipaddress";
+                // Any host that does not parse as an IP address is treated as a name and the DDNS
+                // host is used; otherwise the plain server address is used.
+                var host = !System.Net.IPAddress.TryParse(facial.Host, out _) ? parametroDTO.HostDDNS : parametroDTO.HostServidor;
+                var hostType = !System.Net.IPAddress.TryParse(facial.Host, out _) ? "hostname" : "ipaddress";
                 // This list object is built but not sent; the body below is the hand-written XML.
                 var notificationList = new HttpHostNotificationList(new HttpHostNotification("/HikVision", host, parametroDTO.PortaServidorWebAPI, hostType));
                 var resource = "Event/notification/httpHosts";
@@ -151,6 +150,7 @@ namespace Rennerio.Integracoes.Hikvision
 
         public void Dispose()
         {
+            restClient?.Dispose();
         }
     }
 }
