@@ -178,11 +178,11 @@ namespace Rennerio.Integracoes.Hikvision
                             }
                             else if (image)
                             {
-                                // Everything after this point is taken as image bytes, trailing
-                                // boundary included, and the loop then ends because the reader is
+                                // The image bytes are taken from the raw response, up to the
+                                // trailing boundary, and the loop then ends because the reader is
                                 // exhausted.
-                                var text = reader.ReadToEnd();
-                                imageByteArray = Encoding.Default.GetBytes(text);
+                                reader.ReadToEnd();
+                                imageByteArray = extrairImagem(response.RawBytes, boundary);
                             }
 
 
@@ -209,6 +209,31 @@ namespace Rennerio.Integracoes.Hikvision
         }
 
 
+
+        private static byte[] extrairImagem(byte[] raw, string boundary)
+        {
+            var cabecalho = indiceBytes(raw, Encoding.ASCII.GetBytes("Content-Type:image/jpeg"), 0);
+            if (cabecalho < 0) return null;
+            var inicio = indiceBytes(raw, new byte[] { 0xFF, 0xD8 }, cabecalho);
+            if (inicio < 0) return null;
+            var fim = indiceBytes(raw, Encoding.ASCII.GetBytes("--" + boundary), inicio);
+            if (fim < 0) fim = raw.Length;
+            while (fim > inicio && (raw[fim - 1] == '\r' || raw[fim - 1] == '\n')) fim--;
+            var imagem = new byte[fim - inicio];
+            Array.Copy(raw, inicio, imagem, 0, imagem.Length);
+            return imagem;
+        }
+
+        private static int indiceBytes(byte[] dados, byte[] padrao, int inicio)
+        {
+            for (int i = inicio; i <= dados.Length - padrao.Length; i++)
+            {
+                int j = 0;
+                while (j < padrao.Length && dados[i + j] == padrao[j]) j++;
+                if (j == padrao.Length) return i;
+            }
+            return -1;
+        }
 
         public Image ConvertStringInImage(byte[] sbbytes)
         {
@@ -290,7 +315,7 @@ namespace Rennerio.Integracoes.Hikvision
 
             TimeHik timeHik = new TimeHik(dateTime);
             restRequest = new RestRequest("System/time", Method.Put);
-            restRequest.AddHeader("Content-Type", "application/x-www-form-urlencoded");
+            restRequest.AddHeader("Content-Type", "application/xml");
             string xml = SerializeUtil.ExtrairXML(timeHik);
             restRequest.AddParameter(ContentType.Xml, xml, ParameterType.RequestBody);
             var response = restClient.Execute(restRequest);
