@@ -266,7 +266,7 @@ namespace Rennerio.Integracoes.Intelbras
 					break;
 			}
 
-            if (info.AlarmType == EM_ALARM_TYPE.VIDEOLOST || info.AlarmType == EM_ALARM_TYPE.DISKERROR) 
+            if (info.AlarmType == EM_ALARM_TYPE.VIDEOLOST || info.AlarmType == EM_ALARM_TYPE.DISKERROR || info.AlarmType == EM_ALARM_TYPE.DISKFULL) 
             {
 
                 var linha = "";
@@ -423,6 +423,7 @@ namespace Rennerio.Integracoes.Intelbras
 
                         // 失败原因
                         string error = NETClient.GetLastError();
+                        alarmes.Add("FALHA NO LOGIN - " + error);
                     }
                     else m_ID = 1;
                 }
