@@ -13,7 +13,7 @@ namespace Rennerio.Integracoes.MeuCondominioWeb
         // Construtor para inicializar o _client com a baseUrl padrão
         public CondiLockerClient(string tokenEmpresa)
         {
-            _client = new RestClient("https://meucondominioweb.com.br/api/");
+            _client = new RestClient("https://meucondominioweb.com.br/");
             _client.AddDefaultHeader("tokenEmpresa", tokenEmpresa);
            
         }
