@@ -42,7 +42,7 @@ namespace Rennerio.Integracoes.MeuCondominioWeb
             Celular2 = residenteDTO.CelularDois?.Replace("+55", "");
             Telefone = residenteDTO.TelefoneUm;
             DataNascimento = residenteDTO.DataNascimento;
-            Proprietario = residenteDTO.Tipo == "TItular";
+            Proprietario = string.Equals(residenteDTO.Tipo, "Titular", StringComparison.OrdinalIgnoreCase);
             NomeTratamento = NomeCompleto;
         }
 
