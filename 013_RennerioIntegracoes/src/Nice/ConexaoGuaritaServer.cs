@@ -69,8 +69,9 @@ namespace Rennerio.Integracoes.Nice
                 {
                     try
                     {
-                        tcpListener.BeginAcceptTcpClient(AcceptCallback, null);
-                        Thread.Sleep(100); 
+                        IAsyncResult ar = tcpListener.BeginAcceptTcpClient(AcceptCallback, null);
+                        while (!ar.IsCompleted && !cancellationToken.IsCancellationRequested)
+                            ar.AsyncWaitHandle.WaitOne(100);
                     }
                     catch (Exception ex)
                     {
@@ -125,6 +126,8 @@ namespace Rennerio.Integracoes.Nice
                     break;
                 }
 
+                try
+                {
                 string conteudoRecebido = Encoding.ASCII.GetString(bytesRead, 0, bytesReadCount);
                 Console.WriteLine(conteudoRecebido);
                 if (conteudoRecebido == "K1")
@@ -141,6 +144,12 @@ namespace Rennerio.Integracoes.Nice
                 else
                 {
                     MensagemRecebida(bytesReadCount, bytesRead, conteudoRecebido, client.Client.RemoteEndPoint);
+                }
+                }
+                catch (Exception ex)
+                {
+                    Console.WriteLine("Erro durante o processamento do cliente: " + ex.Message);
+                    break;
                 }
             }
             client.Close();
