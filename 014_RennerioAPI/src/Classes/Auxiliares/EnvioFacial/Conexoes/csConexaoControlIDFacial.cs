@@ -62,10 +62,11 @@ namespace Rennerio.API.Classes.Auxiliares.EnvioFacial.Conexoes
                IRestResponse response = client.Execute(request);
                UtilControlIDFacial.Session vSessao = JsonConvert.DeserializeObject<UtilControlIDFacial.Session>(response.Content);
 
-               if (vSessao != null)
+               if (vSessao != null && !string.IsNullOrEmpty(vSessao.session))
+               {
                    _sessao = vSessao.session;
-
-               vConectado = true;
+                   vConectado = true;
+               }
             }
             catch (Exception)
             {
