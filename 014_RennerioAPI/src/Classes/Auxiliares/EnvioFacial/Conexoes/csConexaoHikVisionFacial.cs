@@ -110,7 +110,7 @@ namespace Rennerio.API.Classes.Auxiliares.EnvioFacial.Conexoes
                     // DeletarPessoa.
                     var body2 = new
                     {
-                        faceURL = "http://" + vParametro.HostServidor + ":" + vParametro.PortaServidorWebAPI + "User/RetornaImgBase64Terceiro/" + pPessoa.CodigoImagem.ToString(),
+                        faceURL = "http://" + vParametro.HostServidor + ":" + vParametro.PortaServidorWebAPI + "/User/RetornaImgBase64Terceiro/" + pPessoa.CodigoImagem.ToString(),
                         faceLibType = "blackFD",
                         FDID = "1",
                         FPID = pPessoa.CodigoPessoa.ToString(),
