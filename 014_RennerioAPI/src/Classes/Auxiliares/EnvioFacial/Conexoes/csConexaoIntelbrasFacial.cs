@@ -119,9 +119,14 @@ namespace Rennerio.API.Classes.Auxiliares.EnvioFacial.Conexoes
                                             vRestRequest = new RestRequest(Method.GET);
                                             vRestRequest.Credentials = new NetworkCredential(pLeitorFacial.Usuario, pLeitorFacial.Senha);
 
-                                            // The removal responses are not inspected. Success is
-                                            // reported once the find request returned 200.
+                                            // Each removal response is inspected, and a removal the
+                                            // reader does not accept is reported as a failure.
                                             vRestResponse = vRestClient.Execute(vRestRequest);
+                                            if (vRestResponse == null || vRestResponse.StatusCode != HttpStatusCode.OK)
+                                            {
+                                                vRespostaRecebida.RespostaEquip = "400 BadRequest";
+                                                return vRespostaRecebida;
+                                            }
                                         }
                                     }
 
@@ -139,9 +144,10 @@ namespace Rennerio.API.Classes.Auxiliares.EnvioFacial.Conexoes
                                     return vRespostaRecebida;
                                 }
                             }
-                            catch (Exception)
+                            catch (Exception ex)
                             {
-
+                                vRespostaRecebida.RespostaEquip = "400 BadRequest( " + ex.Message.ToString() + " )";
+                                return vRespostaRecebida;
                             }
                         }
                         #endregion
@@ -252,9 +258,10 @@ namespace Rennerio.API.Classes.Auxiliares.EnvioFacial.Conexoes
                                 }
                                 #endregion
                             }
-                            catch (Exception)
+                            catch (Exception ex)
                             {
-
+                                vRespostaRecebida.RespostaEquip = "400 BadRequest( " + ex.Message.ToString() + " )";
+                                return vRespostaRecebida;
                             }
                         }
                         #endregion
@@ -267,8 +274,8 @@ namespace Rennerio.API.Classes.Auxiliares.EnvioFacial.Conexoes
                     #endregion
                 }
                 // Reached when the probe returns a status other than 0, 401 or 200. It is also
-                // reached when any step after login throws, because the inner catch blocks swallow
-                // the exception and fall through to this message.
+                // reached when an exception after login is swallowed by the surrounding catch
+                // block and falls through to this message.
                 vRespostaRecebida.RespostaEquip = "400 BadRequest(Erro não identificado ao fazer login no equipamento!)";
                 return vRespostaRecebida;
             }
@@ -384,7 +391,7 @@ namespace Rennerio.API.Classes.Auxiliares.EnvioFacial.Conexoes
                                          "&CardType=" + "0" +
                                          "&CardStatus=" + "0" +
                                          "&Password=" + "" +
-                                         "&CardName=" + pPessoa.Nome +
+                                         "&CardName=" + Uri.EscapeDataString(pPessoa.Nome) +
                                          "&UserID=" + pPessoa.CodigoPessoa +
                                          "&Doors[0]=" + "0" +
                                          "&UseTime=" + "200" +
@@ -404,20 +411,19 @@ namespace Rennerio.API.Classes.Auxiliares.EnvioFacial.Conexoes
                                     Thread.Sleep(50);
                                     if (pFoto != null)
                                     {
-                                        vRestClient = new RestClient("http://" + pLeitorFacial.Host + ":" + pLeitorFacial.Porta + "/cgi-bin/FaceInfoManager.cgi?action=remove&UserID=" + pPessoa.CodigoPessoa.ToString());
-                                        vRestRequest = new RestRequest(Method.POST);
-                                        vRestRequest.Credentials = new NetworkCredential(pLeitorFacial.Usuario, pLeitorFacial.Senha);
-                                        vRestResponse = vRestClient.Execute(vRestRequest);
-
-
                                         //Converte a imagem para Base64
                                         String b64Image = Convert.ToBase64String(pFoto.Imagem);
                                         // b64Image is passed by ref, so the add sends whatever
                                         // ValidaImage leaves in it. A false result stops before
-                                        // the add, after the old face was already removed above.
+                                        // the old face is removed and before the add.
                                         bool buffer = Util.UtilFacial.ValidaImage(ref b64Image);
                                         if (buffer)
                                         {
+                                            vRestClient = new RestClient("http://" + pLeitorFacial.Host + ":" + pLeitorFacial.Porta + "/cgi-bin/FaceInfoManager.cgi?action=remove&UserID=" + pPessoa.CodigoPessoa.ToString());
+                                            vRestRequest = new RestRequest(Method.POST);
+                                            vRestRequest.Credentials = new NetworkCredential(pLeitorFacial.Usuario, pLeitorFacial.Senha);
+                                            vRestResponse = vRestClient.Execute(vRestRequest);
+
                                             #region V1
 
                                             vRestClient = new RestClient("http://" + pLeitorFacial.Host + ":" + pLeitorFacial.Porta + "/cgi-bin/FaceInfoManager.cgi?action=add");
@@ -433,8 +439,7 @@ namespace Rennerio.API.Classes.Auxiliares.EnvioFacial.Conexoes
                                                     Photo = new[] { b64Image }
                                                 }
                                             };
-                                            string strBody = Newtonsoft.Json.JsonConvert.SerializeObject(body);
-                                            vRestRequest.AddJsonBody(strBody);
+                                            vRestRequest.AddJsonBody(body);
                                             vRestResponse = vRestClient.Execute(vRestRequest);
 
                                             // A non-200 add does not return here. It falls through
@@ -463,9 +468,9 @@ namespace Rennerio.API.Classes.Auxiliares.EnvioFacial.Conexoes
                                 }
                                 #endregion
                             }
-                            catch (Exception)
+                            catch (Exception ex)
                             {
-
+                                return "400 BadRequest( " + ex.Message.ToString() + " )";
                             }
                         }
                         #endregion
@@ -543,7 +548,7 @@ namespace Rennerio.API.Classes.Auxiliares.EnvioFacial.Conexoes
                 RestClient cliente = new RestClient("http://" + pLeitor.HostIP + ":" + pLeitor.Porta + "/api");
                 var request = new RestRequest(Method.POST);
                 request.Credentials = new NetworkCredential(pLeitor.Usuario, pLeitor.Senha);
-                request.AddJsonBody(Newtonsoft.Json.JsonConvert.SerializeObject(body));
+                request.AddJsonBody(body);
                 IRestResponse response = cliente.Execute(request);
                 // Only 200 counts as success. Any other status, or a null response, is reported as
                 // "400 BadRequest".
