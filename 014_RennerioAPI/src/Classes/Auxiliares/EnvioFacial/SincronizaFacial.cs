@@ -50,7 +50,7 @@ namespace Rennerio.API.Classes.Auxiliares.EnvioFacial
                         {
                             case "Control ID - Leitor Facial":
                                 PRO_ControlID_FacialDTO Id = db.PRO_ControlID_Facial.Where(w => w.CodigoCliente == codCliente && w.Codigo == equip.CodigoEquipamento).FirstOrDefault();
-                                ControlIdFacial.Add(Id);
+                                if (Id != null) { ControlIdFacial.Add(Id); }
                                 break;
 
                             case "INTELBRAS - Leitor Facial":
@@ -129,8 +129,8 @@ namespace Rennerio.API.Classes.Auxiliares.EnvioFacial
                             {
                                 // The person is registered as valid from now until 20 years from
                                 // now.
-                                if (action == "INSERT") { resposta = HikesFacial.EnviarPessoa(pessoa, DateTime.Now, DateTime.Now.AddYears(20), ""); }
-                                else if (action == "DELETE") { resposta = HikesFacial.DeletarPessoa(pessoa); }
+                                if (action == "INSERT") { Respostas.Add(HikesFacial.EnviarPessoa(pessoa, DateTime.Now, DateTime.Now.AddYears(20), "")); }
+                                else if (action == "DELETE") { Respostas.Add(HikesFacial.DeletarPessoa(pessoa)); }
                             }
                         }
                     }
@@ -145,7 +145,7 @@ namespace Rennerio.API.Classes.Auxiliares.EnvioFacial
                             {
                                 if (action == "INSERT")
                                 {
-                                    resposta = Face.EnviarFacialXPE(item, pessoa, imgDTO);
+                                    Respostas.Add(Face.EnviarFacialXPE(item, pessoa, imgDTO));
                                 }
 
                             }
@@ -263,7 +263,7 @@ namespace Rennerio.API.Classes.Auxiliares.EnvioFacial
                             {
                                 using (csConexaoIntelbrasFacial Face = new csConexaoIntelbrasFacial())
                                 {
-                                    resposta = Face.EnviarFacialXPE((PRO_Int_PorteiroDTO)Equipamento, pessoa, imgDTO);
+                                    if (action == "INSERT") { resposta = Face.EnviarFacialXPE((PRO_Int_PorteiroDTO)Equipamento, pessoa, imgDTO); }
                                 }
                             }
                             break;
@@ -451,7 +451,7 @@ namespace Rennerio.API.Classes.Auxiliares.EnvioFacial
                                 {
                                     using (csConexaoIntelbrasFacial Face = new csConexaoIntelbrasFacial())
                                     {
-                                        resposta = Face.EnviarFacialXPE((PRO_Int_PorteiroDTO)Equipamento, pessoa, imgDTO);
+                                        if (action == "INSERT") { resposta = Face.EnviarFacialXPE((PRO_Int_PorteiroDTO)Equipamento, pessoa, imgDTO); }
                                     }
                                 }
                                 break;
