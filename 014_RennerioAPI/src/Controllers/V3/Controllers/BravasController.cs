@@ -57,7 +57,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                         passagem.Tipo = "SENHA";
                                         break;
                                     case "Credencial tag":
-                                        passagem.Tipo = "SENHA";
+                                        passagem.Tipo = "TAG";
                                         break;
                                     default:
                                         passagem.Tipo = "DESCONHECIDO";
@@ -66,7 +66,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                                 PRO_PlacaBravasModuloDTO modulo;
 
-                                if (evento.@event.user_uuid.Contains("VE"))
+                                if (evento.@event.user_uuid?.Contains("VE") == true)
                                 {
                                     int usrUUID = Convert.ToInt32(evento.@event.user_uuid.Substring(2));
 
@@ -100,7 +100,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                 }
                                 else
                                 {
-                                    int codigoPessoa = Convert.ToInt32(evento.@event.user_uuid);
+                                    int.TryParse(evento.@event.user_uuid, out int codigoPessoa);
                                     pessoa = dataAccess.PRT_Pessoa.Where(w => w.CodigoPessoa == codigoPessoa).FirstOrDefault();
 
                                     if (pessoa != null)
@@ -144,17 +144,20 @@ namespace Rennerio.API.Controllers.V3.Controllers
                             if (evento.@event.type == "Alarme")
                             {
 
-                                if (evento.@event.user_uuid.Contains("VE"))
+                                if (evento.@event.user_uuid?.Contains("VE") == true)
                                 {
-                                    int usrUUID = Convert.ToInt32(evento.@event.user_uuid.Substring(2));
+                                    int.TryParse(evento.@event.user_uuid.Substring(2), out int usrUUID);
 
                                     veiculo = dataAccess.PRT_Veiculo.Where(w => w.Codigo == usrUUID).FirstOrDefault();
                                 }
                                 else
                                 {
-                                    int codigoPessoa = Convert.ToInt32(evento.@event.user_uuid);
+                                    int.TryParse(evento.@event.user_uuid, out int codigoPessoa);
                                     pessoa = dataAccess.PRT_Pessoa.Where(w => w.CodigoPessoa == codigoPessoa).FirstOrDefault();
                                 }
+
+                                if (pessoa == null && veiculo == null)
+                                    veiculo = new PRT_VeiculoDTO();
 
                                 PRT_EventoDTO evnt = new PRT_EventoDTO();
                                 evnt.CodigoCliente = placa.CodigoCliente;
