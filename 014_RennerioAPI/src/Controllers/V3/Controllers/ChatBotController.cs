@@ -272,6 +272,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
+                if (pToken == null || !pToken.Equals(Token, StringComparison.Ordinal))
+                    return Unauthorized();
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
                     ///  pega configuração de email
@@ -319,6 +321,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
+                if (pToken == null || !pToken.Equals(Token, StringComparison.Ordinal))
+                    return Unauthorized();
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
 
@@ -366,6 +370,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
             try
             {
+                if (pToken == null || !pToken.Equals(Token, StringComparison.Ordinal))
+                    return Unauthorized();
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
                     ///  pega configuração de email
@@ -479,7 +485,11 @@ namespace Rennerio.API.Controllers.V3.Controllers
                         };
 
                         if (pedido.Codigo > 0)
+                        {
+                            if (!db.PTL_Pedido.Any(w => w.Codigo == pedido.Codigo && w.CodigoCliente == pessoa.CodigoCliente))
+                                return BadRequest("Pedido não encontrado!");
                             db.PTL_Pedido.Update(pedido);
+                        }
                         else
                             db.PTL_Pedido.Add(pedido);
 
@@ -526,6 +536,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                             if (pItem.Codigo > 0)
                             {
+                                if (!db.PTL_ItemPedido.Any(w => w.Codigo == pItem.Codigo && w.CodigoPedido == pedido.Codigo))
+                                    return BadRequest("Item não encontrado!");
                                 db.PTL_ItemPedido.Attach(pItem);
                                 db.PTL_ItemPedido.Update(pItem);
                             }
@@ -949,6 +961,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
+                if (pToken == null || !pToken.Equals(Token, StringComparison.Ordinal))
+                    return Unauthorized();
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
 
@@ -1093,7 +1107,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception)
             {
-
+                throw;
             }
             return null;
         }
@@ -1143,7 +1157,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception)
             {
-
+                throw;
             }
             return null;
         }
@@ -1199,6 +1213,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception)
             {
+                throw;
             }
             return false;
         }
