@@ -1,6 +1,8 @@
 using MySqlConnector;
 using Rennerio.Classes;
 using Rennerio.DataAccess;
+using Rennerio.Negocios.RecursosHumanos.Cadastros;
+using Rennerio.View.RecursosHumanos.Cadastros;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -53,6 +55,23 @@ namespace Rennerio.Tests.DataAccess
 
             var prazos = prazoDAO.RetornaListaPrazoPorCodigoFuncioarData(codigoFuncionario, new DateTime(2024, 1, 1), new DateTime(2024, 12, 31));
             Assert.Equal(new[] { new DateTime(2024, 3, 1) }, prazos.Select(s => s.Inicio));
+        }
+
+        private class VistaFerias : IFeriasView
+        {
+            public RH_FeriasDTO Ferias { get; set; }
+            public List<RH_FeriasDTO> ListaFerias { get; set; }
+        }
+
+        [Fact]
+        public void FeriasQueComecamNoPrimeiroDiaDoPeriodoSaoListadas()
+        {
+            int codigoFuncionario = new Random().Next(100000, int.MaxValue);
+            new RH_FeriasDAO().GravarOuAtualizar(new RH_FeriasDTO { CodigoFuncionario = codigoFuncionario, DataSaida = new DateTime(2024, 1, 1), DataRetorno = new DateTime(2024, 1, 20) });
+
+            VistaFerias vista = new VistaFerias();
+            new FeriasNegocios(vista).RetornarFeriasFuncionarioCodigo(codigoFuncionario, new DateTime(2024, 1, 1), new DateTime(2024, 12, 31));
+            Assert.Single(vista.ListaFerias);
         }
     }
 }
