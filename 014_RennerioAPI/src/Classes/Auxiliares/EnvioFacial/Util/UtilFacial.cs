@@ -106,11 +106,11 @@ namespace Rennerio.API.Classes.Auxiliares.EnvioFacial.Util
         }
         static ImageCodecInfo ObterCodec(ImageFormat formato)
         {
-            ImageCodecInfo vCodec = System.Drawing.Imaging.ImageCodecInfo.GetImageDecoders().FirstOrDefault(c => c.FormatID == formato.Guid);
+            ImageCodecInfo vCodec = System.Drawing.Imaging.ImageCodecInfo.GetImageEncoders().FirstOrDefault(c => c.FormatID == formato.Guid);
 
-            // When no codec matches the format, the second entry of the decoder list is used.
+            // When no codec matches the format, the second entry of the encoder list is used.
             if (vCodec == null)
-                vCodec = ImageCodecInfo.GetImageDecoders()[1];
+                vCodec = ImageCodecInfo.GetImageEncoders()[1];
 
 
             return vCodec;
