@@ -86,24 +86,22 @@ namespace Rennerio.Web.API.Classes.Auxiliares.EnvioFacial.Conexoes
                                                 pLeitorFacial.Senha);
                                             responseAuthorization = client.Execute(request);
 
-                                            if (responseAuthorization != null)
-                                            { 
-                                                HttpStatusCode status = responseAuthorization.StatusCode;
-                                            }
+                                            if (responseAuthorization == null || responseAuthorization.StatusCode != HttpStatusCode.OK)
+                                                return "400 Badrequest";
                                         }
                                     }
 
 
-                                    // Reached whenever the finder answered 200, even with no
-                                    // records found. Removal statuses are not checked.
+                                    // Reached when the finder answered 200 and every removal was
+                                    // accepted, even with no records found.
                                     return "200 OK(Exluído com sucesso!)";
                                 }
                                 return "400 Badrequest";
 
                             }
                             catch (Exception err)
-                            { 
-                            
+                            {
+                                return "400 BadRequest( " + err.Message.ToString() + " )";
                             }
                             
 
@@ -115,14 +113,13 @@ namespace Rennerio.Web.API.Classes.Auxiliares.EnvioFacial.Conexoes
                                 // CardNo ({0}, filled by string.Format) and UserID are both
                                 // CodigoPessoa. CardName is always exactly 10 characters: "Ana"
                                 // becomes "Ana" plus 7 spaces, and "Maria Aparecida" becomes
-                                // "Maria Apar". A null Nome throws, and the method ends with the
-                                // generic message at the end.
+                                // "Maria Apar". A null Nome throws, and its message is returned.
                                 string ConfigFacial = "http://"
                         + pLeitorFacial.Host + ":" + pLeitorFacial.Porta
                         + "/cgi-bin/recordUpdater.cgi?action=insert"
                         + "&name=AccessControlCard&CardNo=" + "{0}"
                         + "&CardType=" + "0" + "&CardStatus=" + "0" + "&Password="
-                        + "" + "&CardName=" + pPessoa.Nome.PadRight(10, ' ').Substring(0, 10) + "&UserID="
+                        + "" + "&CardName=" + Uri.EscapeDataString(pPessoa.Nome.PadRight(10, ' ').Substring(0, 10)) + "&UserID="
                         + pPessoa.CodigoPessoa + "&Doors[0]=" + "0"
                         + "&UseTime=" + "200"
                         + "&ValidDateStart=" + "2020-03-09 00:00:00" + "&ValidDateEnd="
@@ -183,15 +180,16 @@ namespace Rennerio.Web.API.Classes.Auxiliares.EnvioFacial.Conexoes
                                 return "400 BadRequest(Foto nao encontrada)";
                             }
                             catch (Exception err)
-                            { }
+                            {
+                                return "400 BadRequest( " + err.Message.ToString() + " )";
+                            }
                         }
                     }
                     catch (Exception err)
                     { }
                 }
 
-                // Also reached when an inner catch swallowed an exception, or when the probe
-                // status was neither 0, 401 nor 200.
+                // Reached when the probe status was neither 0, 401 nor 200.
                 return "400 BadRequest(Erro não identificado ao fazer login no equipamento!)";
             }
             catch (Exception err)
@@ -233,9 +231,7 @@ namespace Rennerio.Web.API.Classes.Auxiliares.EnvioFacial.Conexoes
                     RestRequest requisicao = new RestRequest(Method.POST);
                     requisicao.Credentials = new NetworkCredential(pLeitor.Usuario, pLeitor.Senha);
 
-                    string json = JsonConvert.SerializeObject(body);
-
-                    requisicao.AddJsonBody(json);
+                    requisicao.AddJsonBody(body);
                     IRestResponse resposta = client.Execute(requisicao);
 
                     if(resposta != null && resposta.StatusCode == HttpStatusCode.OK)
