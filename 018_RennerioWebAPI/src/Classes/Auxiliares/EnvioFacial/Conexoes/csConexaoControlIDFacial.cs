@@ -44,11 +44,11 @@ namespace Rennerio.Web.API.Classes.Auxiliares.EnvioFacial.Conexoes
                 IRestResponse resposta = cliente.Execute(requisicao);
                 ControlID.UtilControlIDFacial.Session session = JsonConvert.DeserializeObject<ControlID.UtilControlIDFacial.Session>(resposta.Content);
 
-                if (session != null)
+                if (session != null && !string.IsNullOrEmpty(session.session))
                 {
                     _sessao = session.session;
+                    retorno = true;
                 }
-                retorno = true;
             }
             catch (Exception e)
             {}
