@@ -182,6 +182,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception)
             {
+                throw;
             }
 
             return null;
@@ -215,6 +216,11 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
+                if (pToken != Token)
+                {
+                    return Unauthorized();
+                }
+
                 using var db = new DataAccess.DataAccess();
 
                 var parametro = db.ADM_Parametro.FirstOrDefault();
@@ -272,6 +278,11 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
+                if (pToken != Token)
+                {
+                    return Unauthorized();
+                }
+
                 using var db = new DataAccess.DataAccess();
                 var parametro = db.ADM_Parametro.FirstOrDefault();
                 if (parametro != null)
@@ -325,6 +336,11 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
+                if (pToken != Token)
+                {
+                    return Unauthorized();
+                }
+
                 using var db = new DataAccess.DataAccess();
 
                 var parametro = db.ADM_Parametro.FirstOrDefault();
@@ -678,6 +694,11 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
+                if (pToken != Token)
+                {
+                    return Unauthorized();
+                }
+
                 using var db = new DataAccess.DataAccess();
 
                 var parametro = db.ADM_Parametro.FirstOrDefault();
@@ -836,6 +857,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception)
             {
+                throw;
             }
 
             return false;
