@@ -62,6 +62,32 @@ namespace Rennerio.Web.Tests.Api014
             }
         }
 
+        [Fact]
+        public void TagAccess_IsStoredAsATagPassage()
+        {
+            int cliente = mFixture.CodigoCliente + 31;
+            var (placa, pessoa, modulo) = NovaPlaca(cliente);
+
+            Enviar(placa, pessoa, modulo, "Acesso", "Credencial tag");
+
+            using (var db = new Banco())
+                Assert.Equal("TAG", db.PRO_Passagem.Single(p => p.CodigoCliente == cliente && p.TipoEquipamento == "BRAVAS - PLACA").Tipo);
+        }
+
+        /// <summary>A door left open is an alarm with no user: it still opens its event.</summary>
+        [Fact]
+        public void DoorOpenAlarmWithoutUser_OpensItsEvent()
+        {
+            int cliente = mFixture.CodigoCliente + 32;
+            var (placa, _, modulo) = NovaPlaca(cliente);
+            var corpo = new { @event = new { type = "Alarme", name = "Porta aberta", data = "", user_uuid = "", date = "2031-02-03", time = "08:30:00", device = new { codigoIntegracaoCondominio = placa.Codigo.ToString() }, target = new { name = modulo } } };
+
+            Assert.Equal(HttpStatusCode.OK, mFixture.Client.PostAsync("/Bravas/Passagem", new StringContent(JsonConvert.SerializeObject(corpo), Encoding.UTF8, "application/json")).Result.StatusCode);
+
+            using (var db = new Banco())
+                Assert.Equal("E140", db.PRT_Evento.Single(e => e.CodigoCliente == cliente && e.TipoEquipamento == "BRAVAS - PLACA").ContactID);
+        }
+
         /// <summary>The older push (/Bravas, board found by its serial) stores the access as a passage of the board's client.</summary>
         [Fact]
         public void OlderPush_StoresThePassageWithTheClientOfTheBoard()
