@@ -34,9 +34,11 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                 request.AddParameter("application/json", "{\"login\": \"" + _facial.Usuario + "\", \"password\": \"" + _facial.Senha + "\"}", ParameterType.RequestBody);
                 RestResponse response = client.Execute(request);
                 var session = JsonConvert.DeserializeObject<Session>(response.Content);
-                if (session != null)
+                if (session != null && !string.IsNullOrEmpty(session.session))
+                {
                     _sessao = session.session;
-                retorno = true;
+                    retorno = true;
+                }
             }
             catch (Exception ex)
             {
