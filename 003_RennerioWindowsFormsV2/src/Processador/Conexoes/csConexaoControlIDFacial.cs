@@ -48,9 +48,11 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     request.AddParameter("application/json", "{\"login\": \"" + _antena.Usuario + "\", \"password\": \"" + _antena.Senha + "\"}", ParameterType.RequestBody);
                 var response = client.Execute(request);
                 var sessao = JsonConvert.DeserializeObject<Session>(response.Content);
-                if (sessao != null)
+                if (sessao != null && !string.IsNullOrEmpty(sessao.session))
+                {
                     _sessao = sessao.session;
-                ret = true;
+                    ret = true;
+                }
             }
             catch (Exception ex)
             {
