@@ -151,7 +151,7 @@ namespace Rennerio.Classes
             {
                 var tmp = _email;
                 if (UtilClasses.isLGPD && !string.IsNullOrEmpty(_email))
-                    tmp = Regex.Replace(_email, "^(.{4}).*@(.+)$", "$1*****$2");
+                    tmp = Regex.Replace(_email, "^(.{4}).*@(.+)$", "$1*****@$2");
                 return tmp;
             }
             set { if (value != Email) _email = value; }
