@@ -218,7 +218,7 @@ namespace Rennerio.Classes
                 if (UtilClasses.isLGPD)
                 {
                     if (!string.IsNullOrEmpty(_email))
-                        pEmail = Regex.Replace(_email, "^(.{4}).*@(.+)$", "$1*****$2");
+                        pEmail = Regex.Replace(_email, "^(.{4}).*@(.+)$", "$1*****@$2");
                 }
                 return pEmail;
             }
