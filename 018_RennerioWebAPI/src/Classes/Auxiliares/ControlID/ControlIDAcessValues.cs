@@ -38,7 +38,7 @@ namespace Rennerio.Web.API.Classes.Auxiliares.ControlID
         public DateTime Time
         {
             get{
-                return new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(Convert.ToDouble(_Time));
+                return new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(string.IsNullOrEmpty(_Time) ? 0 : Convert.ToDouble(_Time));
             }
         }
 
