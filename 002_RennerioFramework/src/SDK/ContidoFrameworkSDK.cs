@@ -556,7 +556,7 @@ namespace Rennerio.Framework.SDK
             }
             public DateTime Time
             {
-                get { return new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(Convert.ToDouble(_Time)); }
+                get { return new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(string.IsNullOrEmpty(_Time) ? 0 : Convert.ToDouble(_Time)); }
             }
 
             [JsonProperty("event")]
