@@ -53,5 +53,26 @@ namespace Rennerio.Tests.DataAccess
             Assert.Equal(new[] { "API", "DESKTOP" }, logs.Select(s => s.Modulo).OrderBy(o => o));
             Assert.Equal(2, logs.Select(s => s.Codigo).Distinct().Count());
         }
+
+        [Fact]
+        public void PassagensDeVeiculoDoApartamentoSaoLidasPelaSessaoV2()
+        {
+            int codigoCliente = new Random().Next(100000, int.MaxValue);
+            var passagens = new Rennerio.DataAccess.PRO_PassagemDAO();
+            passagens.GravarOuAtualizar(new PRO_PassagemDTO { CodigoCliente = codigoCliente, NumeroApartamento = "12", Evento = "PASSAGEM", DescricaoEquipamento = "PORTAO VEICULOS", DataHora = DateTime.Now, DataHoraGerou = DateTime.Now });
+            passagens.GravarOuAtualizar(new PRO_PassagemDTO { CodigoCliente = codigoCliente, NumeroApartamento = "12", Evento = "PASSAGEM", DescricaoEquipamento = "PORTAO SOCIAL", DataHora = DateTime.Now, DataHoraGerou = DateTime.Now });
+
+            Assert.Equal(new[] { "PORTAO VEICULOS" }, new Rennerio.DataAccess.V2.PRO_PassagemDAO().RetornaPassagemDeVeiculo(codigoCliente, "12").Select(s => s.DescricaoEquipamento));
+        }
+
+        [Fact]
+        public void AssociacaoDeClienteAoGrupoEhLidaPelaSessaoV2ComOCliente()
+        {
+            int codigoCliente = new Random().Next(100000, int.MaxValue);
+            new Rennerio.DataAccess.ADM_AssociaClienteGrupoMonitoramentoDAO().GravarOuAtualizar(new ADM_AssociaClienteGrupoMonitoramentoDTO { CodigoGrupoMonitoramento = 7, CodigoCliente = codigoCliente });
+
+            var associacao = new Rennerio.DataAccess.V2.ADM_AssociaClienteGrupoMonitoramentoDAO().retornaTodos().Single(s => s.CodigoCliente == codigoCliente);
+            Assert.Equal(7, associacao.CodigoGrupoMonitoramento);
+        }
     }
 }
