@@ -119,6 +119,23 @@ namespace Rennerio.Tests.Services
         }
 
         [Fact]
+        public void MongoTransfer_reads_and_deletes_a_day_of_logs_without_the_next_days_midnight_log()
+        {
+            // trataLogs lists one day of logs, copies them, then deletes that day.
+            var dia = DateTime.Today.AddDays(-40);
+            var logs = new ADM_LOGDAO();
+            var doDia = logs.GravarOuAtualizar(new ADM_LOGDTO { Modulo = "TRANSFERE", NomeUsuario = "LOG", NomeTela = "LOG", Observacao = "DIA", DataHora = dia.AddHours(12) });
+            var meiaNoite = logs.GravarOuAtualizar(new ADM_LOGDTO { Modulo = "TRANSFERE", NomeUsuario = "LOG", NomeTela = "LOG", Observacao = "DIA SEGUINTE", DataHora = dia.AddDays(1) });
+            var negocios = new Rennerio.Negocios.Processador.Movimentacoes.TransfereBDNegocios();
+
+            Assert.Equal(new[] { doDia.Codigo }, negocios.retornaListaLogsPorDia(dia).Select(l => l.Codigo));
+            negocios.excluirLogsPorLista(dia);
+            Assert.Null(logs.RetornarPorCodigo(doDia.Codigo));
+            Assert.NotNull(logs.RetornarPorCodigo(meiaNoite.Codigo));
+            logs.Excluir(meiaNoite);
+        }
+
+        [Fact]
         public void ConfiguradorControlID_sets_clock_and_event_server_and_stores_the_device_ids_of_terminals_and_antennas()
         {
             // A ControlID device on this machine: answers login, reports device id 4242, keeps each request.
