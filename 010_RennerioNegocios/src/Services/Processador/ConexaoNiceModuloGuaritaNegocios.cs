@@ -588,9 +588,10 @@ namespace Rennerio.Negocios.Services.Processador
                             pAcessoDTO.CodigoUnidade = unidade.IDUnidade;
                         }
 
-                        // The vehicle's own CodigoUnidade overwrites the unit id just taken from
-                        // the apartment lookup, so the lookup only decides CodigoBloco.
-                        pAcessoDTO.CodigoUnidade = veiculoDTO.CodigoUnidade;
+                        // The vehicle's own CodigoUnidade is used only when the apartment lookup
+                        // finds no unit, so unit and block come from the same record.
+                        if (unidade == null)
+                            pAcessoDTO.CodigoUnidade = veiculoDTO.CodigoUnidade;
                         pAcessoDTO.CodigoPessoa = veiculoDTO.CodigoPessoa;
                         pAcessoDTO.NomePessoa = veiculoDTO.Marca + " - " + veiculoDTO.Modelo + " - " + veiculoDTO.Cor + " - " + veiculoDTO.Placa;
                         pAcessoDTO.CodigoImagem = veiculoDTO.CodigoImagem;
