@@ -221,7 +221,7 @@ namespace Rennerio.Negocios.V2.Processador.Conexoes
                     if (apto != null)
                         passagemDTO = new PRO_PassagemDTO()
                         {
-                            CodigoPessoa = veiculo.Codigo,
+                            CodigoPessoa = veiculo.CodigoPessoa,
                             TipoResponsavel = "Veiculo",
                             CodigoImagem = veiculo.CodigoImagem,
                             InformacaoEvento = dispositivo != null ? ( ( dispositivo.Responsavel != null && dispositivo.Responsavel.Length > 0 ) ? dispositivo.Responsavel : dispositivo.Observacao ) : "",
@@ -394,8 +394,7 @@ namespace Rennerio.Negocios.V2.Processador.Conexoes
                         }
                         else
                             pAcessoDTO.CodigoUnidade = veiculo.CodigoUnidade;
-                        // For vehicles CodigoPessoa holds the owner code, whereas the other
-                        // overload stores the vehicle's own code there.
+                        // For vehicles CodigoPessoa holds the owner code, as in the other overload.
                         pAcessoDTO.CodigoPessoa = veiculo.CodigoPessoa;
                         pAcessoDTO.NomePessoa = veiculo.Marca + " - " + veiculo.Modelo + " - " + veiculo.Cor + " - " + veiculo.Placa;
                         pAcessoDTO.CodigoImagem = veiculo.CodigoImagem;
