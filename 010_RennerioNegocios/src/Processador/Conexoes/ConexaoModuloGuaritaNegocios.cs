@@ -96,7 +96,7 @@ namespace Rennerio.Negocios.Processador.Conexoes
         }
 
         /// <summary>
-        /// Any error gives null, the same as "not found", and nothing is logged.
+        /// Any error gives null, the same as "not found", after logging it.
         /// </summary>
         public PRT_DispositivoDTO RetornaDispositivoPorTipoSerial(int pCodigoCliente, string pTipo, string pSerial)
         {
@@ -105,8 +105,9 @@ namespace Rennerio.Negocios.Processador.Conexoes
             {
                 Retorno = dispositivoDAO.RetornaDispositivoPorClienteTipoSerial(pCodigoCliente, pTipo, pSerial);
             }
-            catch
+            catch (Exception ex)
             {
+                GravarLogErro(Application.ProductName, GetType().Name, "", ex, "RetornaDispositivoPorTipoSerial");
             }
             return Retorno;
         }
