@@ -144,9 +144,8 @@ namespace Rennerio.Negocios.V2.PortariaVirtual.Cadastros
                 // notification see the code the save assigned.
                 res = residenteDAO.GravarOuAtualizar(res, UsuarioConectado.NomeUsuario, true, "CADASTRAR - RESIDENTE", logAntes);
 
-                // Its result is ignored: a failed person save is only logged, and the resident
-                // still counts as saved.
-                SalvarOuAtualizarPessoa(res, logAntes);
+                if (!SalvarOuAtualizarPessoa(res, logAntes))
+                    return false;
                 if (RetornaListaUsuariosApartamento(res.CodigoCliente, res.NumeroApartamento))
                 {
                     NotificationVisitante pPayload = new NotificationVisitante();
