@@ -74,9 +74,8 @@ namespace Rennerio.Negocios.V2.PortariaVirtual.Cadastros
                 // that the person record references.
                 funcionario =  funcionarioDAO.GravarOuAtualizar(funcionario, this.UsuarioConectado.NomeUsuario, true, "CADASTRAR - FUNCIONARIO", logAntes );
 
-                // The result is not checked: a failure in the person record is only logged and the
-                // save still reports success.
-                SalvarOuAtualizarPessoa(funcionario, logAntes );
+                if (!SalvarOuAtualizarPessoa(funcionario, logAntes ))
+                    return false;
 
                 //NOTIFICAÇÃO DE CADASTRO
                 if (RetornaListaUsuariosApartamento(funcionario.CodigoCliente, funcionario.NumeroApartamento)) {
