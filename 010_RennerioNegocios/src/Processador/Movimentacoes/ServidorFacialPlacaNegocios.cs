@@ -93,7 +93,7 @@ namespace Rennerio.Negocios.Processador.Movimentacoes
 
                                 if (leitor.Tipo == "FACIAL") 
                                 {
-                                    if (item.Modo.Contains("CONTROL ID") && item.InformacaoEvento.Contains("Card Nº:") && item.NumeroApartamento != null && item.NumeroApartamento.Trim() != "")
+                                    if (item.Modo != null && item.Modo.Contains("CONTROL ID") && item.InformacaoEvento.Contains("Card Nº:") && item.NumeroApartamento != null && item.NumeroApartamento.Trim() != "")
                                     {
                                         // The visitor id is the text after the last colon.
                                         // Example: "Card Nº: 123" gives "123". An id of "0" is not
@@ -117,7 +117,7 @@ namespace Rennerio.Negocios.Processador.Movimentacoes
                                     // Plate readers are shown only for "Porta violada" events
                                     // whose mode contains the reader's receiver type and address
                                     // and whose exit contains the reader.
-                                    if (item.Modo.Contains(leitor.TipoReceptor) && item.Modo.Contains(leitor.Endereco) && item.Saida.Contains(leitor.Leitor) && item.InformacaoEvento.Contains("Porta violada"))
+                                    if (item.Modo != null && item.Modo.Contains(leitor.TipoReceptor) && item.Modo.Contains(leitor.Endereco) && item.Saida != null && item.Saida.Contains(leitor.Leitor) && item.InformacaoEvento.Contains("Porta violada"))
                                         View.Leitura(leitor, item, camera, acionador,null);                                    
                                 }
 
