@@ -90,6 +90,32 @@ namespace Rennerio.Tests.Services
         }
 
         [Fact]
+        public void BloqueioDispositivo_deletes_an_unused_remote_control_from_every_gate_module_of_its_client()
+        {
+            var comDois = new PRT_ClienteDAO().GravarOuAtualizar(new PRT_ClienteDTO { Codigo = cliente + 6, RazaoSocial = "DOIS MODULOS", NomeFantasia = "DOIS MODULOS", UtilizaFiltroAcionadorPerfil = false });
+            // Two gate modules of the client (entrance and exit gate), each a board on this machine.
+            var leituras = new[] { "ENTRADA", "SAIDA" }.Select(descricao =>
+            {
+                var placa = new TcpListener(IPAddress.Loopback, 0);
+                placa.Start();
+                new PRO_ModuloGuaritaDAO().GravarOuAtualizar(new PRO_ModuloGuaritaDTO { CodigoCliente = comDois.Codigo, Descricao = descricao, HostIP = "127.0.0.1",
+                    ModoClient = true, PortaTCPUm = ((IPEndPoint)placa.LocalEndpoint).Port.ToString(), DataCadastro = DateTime.Now, UltimoRecebimento = DateTime.Now });
+                var recebido = new byte[43];
+                return placa.AcceptTcpClientAsync().ContinueWith(t => { t.Result.GetStream().Read(recebido, 0, 43); placa.Stop(); return recebido[2]; });
+            }).ToList();
+            var dao = new PRT_DispositivoDAO();
+            var controle = dao.GravarOuAtualizar(new PRT_DispositivoDTO { CodigoCliente = comDois.Codigo, Tipo = "CONTROLE REMOTO", Code = "DEF456", NumeroApartamento = "102",
+                UtilizaModuloGuarita = true, UltimoUso = DateTime.Now.AddDays(-100) });
+
+            var servico = Servico("BloqueioDispositivo");
+            ((Rennerio.Negocios.Services.Processador.BloqueioDispositivoNegocios)Campo(servico, "_negocios").GetValue(servico)).BloqueiaDispositivos();
+
+            Assert.True(dao.RetornarPorCodigo(controle.Codigo).Bloqueado);
+            // Both modules got the delete, so the blocked control opens neither gate.
+            Assert.All(leituras, l => { Assert.True(l.Wait(5000)); Assert.Equal(0x04, l.Result); });
+        }
+
+        [Fact]
         public void MongoTransfer_moves_passages_older_than_15_days_and_closed_events_older_than_90_to_mongo_and_deletes_them_from_sql()
         {
             var passagens = new PRO_PassagemDAO();
