@@ -656,5 +656,32 @@ namespace Rennerio.Tests.Processador
                 pabx.Stop();
             }
         }
+
+        private class TelaFacialPlaca : IProcessadorFacialPlacaView
+        {
+            public List<int> Passagens = new List<int>();
+            public EventoLeitura Evento { set { Passagens.Add(value.CodigoPassagem); } }
+        }
+
+        [Fact]
+        public void ProcessadorFacialPlaca_shows_a_tag_read_polled_after_a_passage_with_no_type()
+        {
+            GravarCliente();
+            new PRO_LeitorFacialPlacaDAO().GravarOuAtualizar(new PRO_LeitorFacialPlacaDTO { CodigoCliente = Cliente, Tipo = "FACIAL", TipoEquipamento = "CONTROL ID",
+                CodigoEquipamento = 9091, Descricao = "FACIAL PORTARIA", DataCadastro = DateTime.Now });
+            var imagem = new PRT_ImagemDAO().GravarOuAtualizar(new PRT_ImagemDTO { CodigoCliente = Cliente, Imagem = new byte[] { 1, 2, 3 }, DataCadastro = DateTime.Now });
+            new PRT_ApartamentoDAO().GravarOuAtualizar(new PRT_ApartamentoDTO { CodigoCliente = Cliente, NumeroApartamento = "909", CodigoImagem = imagem.Codigo });
+            var tela = new TelaFacialPlaca();
+            var negocios = new ProcessadorFacialPlacaNegocios(tela);
+            // A passage of the terminal with no type (e.g. a door event), then a tag read of unit 909.
+            PRO_PassagemDTO Passagem(string tipo) => new PRO_PassagemDAO().GravarOuAtualizar(new PRO_PassagemDTO { CodigoCliente = Cliente, CodigoEquipamento = 9091,
+                TipoEquipamento = "CONTROL ID", Evento = "PASSAGEM", Serial = "77", Tipo = tipo, NumeroApartamento = "909", DataHora = DateTime.Now, DataHoraGerou = DateTime.Now });
+            Passagem(null);
+            var tag = Passagem("TAG");
+
+            negocios.RetornaUltimasPassagens();
+
+            Assert.Equal(new[] { tag.Codigo }, tela.Passagens);
+        }
     }
 }
