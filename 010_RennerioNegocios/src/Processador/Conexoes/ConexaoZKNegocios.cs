@@ -4,6 +4,7 @@ using Rennerio.View.Processador.Conexoes;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.Net.Sockets;
 using System.Windows.Forms;
 
@@ -165,9 +166,8 @@ namespace Rennerio.Negocios.Processador.Conexoes
       }
 
       /// <summary>
-      /// Returns everything after the first occurrence of "linha" (keeping the space), up to the
-      /// end of the trace, so the result can span several frames. Example: "em X.cs:linha 42" gives
-      /// " 42".
+      /// Returns the digits after the first occurrence of "linha ". Example: "em X.cs:linha 42" gives
+      /// "42".
       /// </summary>
       public string GetLineNumberFromStackTrace(string stackTrace)
       {
@@ -176,7 +176,7 @@ namespace Rennerio.Negocios.Processador.Conexoes
          int lineNumberIndex = stackTrace.IndexOf("linha ");
          if (lineNumberIndex != -1)
          {
-            string lineNumberPart = stackTrace.Substring(lineNumberIndex + 5);
+            string lineNumberPart = new string(stackTrace.Substring(lineNumberIndex + 6).TakeWhile(char.IsDigit).ToArray());
             return lineNumberPart;
          }
          return "Linha desconhecida";
