@@ -914,8 +914,8 @@ namespace Rennerio.Negocios.V2.SuporteTecnico.Movimentacoes
         #endregion
 
         /// <summary>
-        /// Looks for the localized word "linha " in the stack trace and returns everything after
-        /// it, so the result may carry the rest of the trace.
+        /// Looks for the localized word "linha " in the stack trace and returns the line number
+        /// that follows it.
         /// </summary>
         public static string GetLineNumberFromStackTrace(string stackTrace)
         {           
@@ -923,7 +923,7 @@ namespace Rennerio.Negocios.V2.SuporteTecnico.Movimentacoes
             int lineNumberIndex = stackTrace.IndexOf("linha ");
             if (lineNumberIndex != -1)
             {
-                string lineNumberSubstring = stackTrace.Substring(lineNumberIndex + 5);
+                string lineNumberSubstring = new string(stackTrace.Substring(lineNumberIndex + 6).TakeWhile(char.IsDigit).ToArray());
                 return lineNumberSubstring;
             }
 
