@@ -107,6 +107,28 @@ namespace Rennerio.Tests.PortariaVirtual
         }
 
         [Fact]
+        public void A_validacao_do_morador_oferece_o_fim_do_celular_e_o_nome_do_outro_morador()
+        {
+            const int cliente = 99872;
+            var dao = new PRT_ResidenteDAO();
+            try
+            {
+                var joao = dao.GravarOuAtualizar(new PRT_ResidenteDTO { CodigoCliente = cliente, NumeroApartamento = "101", Nome = "JOAO", CelularUm = "11987654321" });
+                dao.GravarOuAtualizar(new PRT_ResidenteDTO { CodigoCliente = cliente, NumeroApartamento = "101", Nome = "JOAO PEDRO" });
+                using (var tela = new frmValidaResidente(joao))
+                {
+                    new ValidaResidenteNegocios(tela).RetornarPerguntas();
+                    Assert.Equal("4321", tela.Pergunta2Opcao1);
+                    Assert.Equal("O NOME CERTO É: JOAO PEDRO", tela.Resposta3);
+                }
+            }
+            finally
+            {
+                foreach (var r in dao.RetornaListaPorClienteApartamento(cliente, "101")) dao.Excluir(r);
+            }
+        }
+
+        [Fact]
         public void Cadastra_um_visitante_do_cliente_e_recusa_sem_nome()
         {
             const int cliente = 99804;
