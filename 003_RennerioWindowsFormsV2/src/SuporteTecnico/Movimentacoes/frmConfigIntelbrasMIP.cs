@@ -288,8 +288,9 @@ namespace Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes
                     }
                     else
                     {
-                        // Big-endian id, high byte first: i = 300 gives { 0x01, 0x2C }.
+                        // Low byte first, as the one-byte ids: i = 300 gives { 0x2C, 0x01 }.
                         byte[] sequenciaBits = GerarBytesAPartirDoNumeroMaior(i);
+                        Array.Reverse(sequenciaBits);
 
                         bytes.AddRange(sequenciaBits);
                         byte[] id2Bytes = new byte[2];
