@@ -75,8 +75,8 @@ namespace Rennerio.Negocios.V2.PortariaVirtual.Cadastros
 
         /// <summary>
         /// Keeps one person record of type "RESIDENTE" per resident, keyed by the resident's code,
-        /// and copies the shown fields onto it. logAntes is passed on so the person's change log
-        /// shares the resident's before-image.
+        /// and copies the shown fields onto it. The person's change log takes the person's own
+        /// before-image, so logAntes is replaced.
         /// </summary>
         public bool SalvarOuAtualizarPessoa(PRT_ResidenteDTO pResidenteDTO, string logAntes)
         {
@@ -85,6 +85,8 @@ namespace Rennerio.Negocios.V2.PortariaVirtual.Cadastros
                 // Runs only after the resident has been saved, so pResidenteDTO.Codigo is already
                 // the stored key even for a new resident.
                 PRT_PessoaDTO pessoa = pessoaDAO.RetornaListaPorTipoeReferencia("RESIDENTE", pResidenteDTO.Codigo);
+
+                logAntes = pessoa != null ? RetornaLogObjeto(pessoa) : "";
 
                 if (pessoa == null)
                     pessoa = new PRT_PessoaDTO();
