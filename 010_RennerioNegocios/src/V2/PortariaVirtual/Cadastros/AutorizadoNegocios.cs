@@ -154,6 +154,8 @@ namespace Rennerio.Negocios.V2.PortariaVirtual.Cadastros
                 #region Cadastro na tabela pessoa
                 var pessoa = pessoaDAO.RetornaListaPorTipoeReferencia("AUTORIZADO", pAutorizadoDTO.Codigo);
 
+                logAntes = pessoa != null ? RetornaLogObjeto(pessoa) : "";
+
                 if (pessoa == null)
                     pessoa = new PRT_PessoaDTO();
 
@@ -169,8 +171,7 @@ namespace Rennerio.Negocios.V2.PortariaVirtual.Cadastros
                 pessoa.CodigoRota = pAutorizadoDTO.CodigoRota;
                 pessoa.PermiteTerceiros = pAutorizadoDTO.PermiteTerceiros;
 
-                // The authorized record's before-state is passed as the person's audit
-                // before-state.
+                // The person's own before-state goes to its audit entry.
                 pessoaDAO.GravarOuAtualizar(pessoa, UsuarioConectado.NomeUsuario, true, "CADASTRAR - AUTORIZADO (PESSOA)", logAntes);
                 #endregion Cadastro na tabela pessoa
 
