@@ -159,25 +159,25 @@ namespace Rennerio.Negocios.Services.Processador
                 pAcessoDTO.Bloco = "";
                 pAcessoDTO.Observacao = "";
 
-                // Person and vehicle data are applied only when a device was found, so type 5,
-                // which finds no device, never fills the passage.
-                if (lPRT_DispositivoDTO != null)
+                // Person and vehicle data are applied when a device or a person was found, so
+                // type 5, which finds no device, fills the person's fields.
+                if (lPRT_DispositivoDTO != null || lPRT_PessoaDTO != null)
                 {
 
-                    if (lPRT_DispositivoDTO.NumeroApartamento != null)
+                    if (lPRT_DispositivoDTO != null && lPRT_DispositivoDTO.NumeroApartamento != null)
                         pAcessoDTO.NumeroApartamento = lPRT_DispositivoDTO.NumeroApartamento;
 
-                    if (lPRT_DispositivoDTO.Responsavel != null)
+                    if (lPRT_DispositivoDTO != null && lPRT_DispositivoDTO.Responsavel != null)
                     {
                         pAcessoDTO.InformacaoEvento = lPRT_DispositivoDTO.Responsavel;
                         pAcessoDTO.NomePessoa = lPRT_DispositivoDTO.Responsavel;
                     }
 
-                    if (lPRT_DispositivoDTO.Observacao != null)
+                    if (lPRT_DispositivoDTO != null && lPRT_DispositivoDTO.Observacao != null)
                         pAcessoDTO.Observacao = lPRT_DispositivoDTO.Observacao;
 
 
-                    if (lPRT_DispositivoDTO.Tipo != null)
+                    if (lPRT_DispositivoDTO != null && lPRT_DispositivoDTO.Tipo != null)
                         pAcessoDTO.Tipo = lPRT_DispositivoDTO.Tipo;
 
                     // Person data overwrites the device's Responsavel name in NomePessoa, but
@@ -204,9 +204,10 @@ namespace Rennerio.Negocios.Services.Processador
                         }
 
 
-                        // This overwrites the unit code taken from the apartment lookup just
-                        // above, so only the apartment's block code survives.
-                        pAcessoDTO.CodigoUnidade = lPRT_VeiculoDTO.CodigoUnidade;
+                        // The vehicle's own CodigoUnidade is used only when the apartment lookup
+                        // finds no unit, so unit and block come from the same record.
+                        if (lPRT_ApartamentoDTO == null)
+                            pAcessoDTO.CodigoUnidade = lPRT_VeiculoDTO.CodigoUnidade;
                         pAcessoDTO.CodigoPessoa = lPRT_VeiculoDTO.CodigoPessoa;
                         // Example name: "Fiat - Uno - Branco - ABC1234".
                         pAcessoDTO.NomePessoa = lPRT_VeiculoDTO.Marca + " - " + lPRT_VeiculoDTO.Modelo + " - " + lPRT_VeiculoDTO.Cor + " - " + lPRT_VeiculoDTO.Placa;
