@@ -1,7 +1,10 @@
 using System.Linq;
 using Rennerio.Classes;
 using Rennerio.DataAccess;
+using Rennerio.Negocios.V2.Processador.Conexoes;
+using Rennerio.Negocios.V2.SuporteTecnico.Movimentacoes;
 using Rennerio.Tests.Forms;
+using Rennerio.WindowsForms.V2.Processador.Conexoes;
 using Rennerio.WindowsForms.V2.SuporteTecnico.Cadastros;
 using Xunit;
 
@@ -88,6 +91,41 @@ namespace Rennerio.Tests.SuporteTecnico
                     foreach (var c in chaveiroDAO.RetornaListaPorClienteUsuario(cliente, u.Codigo)) chaveiroDAO.Excluir(c);
                     usuarioDAO.Excluir(u);
                 }
+            }
+        }
+
+        [Fact]
+        public void O_usuario_256_vai_a_central_com_numero_proprio_e_sem_senha_com_a_senha_vazia()
+        {
+            // The user record as SINCRONIZAR sends it: the number in 4 bytes, low byte first as for
+            // numbers up to 255; the password (offset 101) as 3 BCD digits after F, all F when empty.
+            byte[] usuario256 = ConfigIntelbrasMIPNegocios.CriarEnvioUsuarioBit(new PRT_Int_UsuarioDTO { Numero = 256, Nome = "MORADOR MIP", Senha = "", NumeroApartamento = "101", Status = "A" });
+            byte[] usuario1 = ConfigIntelbrasMIPNegocios.CriarEnvioUsuarioBit(new PRT_Int_UsuarioDTO { Numero = 1, Nome = "MORADOR MIP", Senha = "123", NumeroApartamento = "101", Status = "A" });
+            Assert.Equal(new byte[] { 0x00, 0x01, 0x00, 0x00 }, usuario256.Take(4));
+            Assert.Equal(new byte[] { 0x01, 0x00, 0x00, 0x00 }, usuario1.Take(4));
+            Assert.Equal(new byte[] { 0xFF, 0xFF }, usuario256.Skip(101).Take(2));
+            Assert.Equal(new byte[] { 0xF1, 0x23 }, usuario1.Skip(101).Take(2));
+        }
+
+        [Fact]
+        public void A_busca_de_dispositivos_grava_o_nome_novo_do_dispositivo_ja_cadastrado()
+        {
+            const int cliente = 99982;
+            var dao = new PRO_Int_DispositivosDAO();
+            var gravado = dao.GravarOuAtualizar(new PRO_Int_DispositivosDTO { CodigoCliente = cliente, Endereco = 3, CodigoRemoteMIP = 5, Descricao = "LEITOR", Modelo = "XPE", ColetaBiometria = true });
+            try
+            {
+                // What the central answers for the device at address 3, as BUSCAR reads it.
+                using (var conexao = new csConexaoIntelbrasMIP())
+                    Assert.True(new ConexaoIntelbrasMIPNegocios(conexao).GravarDispositivo(new PRO_Int_DispositivosDTO { CodigoCliente = cliente, Endereco = 3, CodigoRemoteMIP = 5, Descricao = "PORTARIA", Modelo = "XPE" }));
+                PRO_Int_DispositivosDTO lido = dao.RetornaListaDispositivosPorClienteRemote(cliente, 5).Single();
+                Assert.Equal(gravado.Codigo, lido.Codigo);
+                Assert.Equal("PORTARIA", lido.Descricao);
+                Assert.True(lido.ColetaBiometria);
+            }
+            finally
+            {
+                foreach (var d in dao.RetornaListaDispositivosPorClienteRemote(cliente, 5)) dao.Excluir(d);
             }
         }
     }
