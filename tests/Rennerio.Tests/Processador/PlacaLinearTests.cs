@@ -3,6 +3,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using Rennerio.Classes;
 using Rennerio.DataAccess;
+using Rennerio.Negocios.V2.Processador.Conexoes;
 using Rennerio.Tests.Forms;
 using Rennerio.WindowsForms.V2.Processador.Conexoes;
 using Rennerio.WindowsForms.V2.Processador.Movimentacoes;
@@ -205,6 +206,33 @@ namespace Rennerio.Tests.Processador
             finally
             {
                 escuta.Stop();
+            }
+        }
+
+        [Fact]
+        public void A_tag_do_veiculo_sem_unidade_propria_gera_a_passagem_na_unidade_do_seu_apartamento()
+        {
+            var apartamentoDAO = new PRT_ApartamentoDAO();
+            var veiculoDAO = new PRT_VeiculoDAO();
+            var dispositivoDAO = new PRT_DispositivoDAO();
+            var apartamento = apartamentoDAO.GravarOuAtualizar(new PRT_ApartamentoDTO { CodigoCliente = Cliente, NumeroApartamento = "201" });
+            var veiculo = veiculoDAO.GravarOuAtualizar(new PRT_VeiculoDTO { CodigoCliente = Cliente, NumeroApartamento = "201", Placa = "PLA-0201", Marca = "FIAT" });
+            var tag = dispositivoDAO.GravarOuAtualizar(new PRT_DispositivoDTO { CodigoCliente = Cliente, Tipo = "TAG VEICULAR", FacilityCode = "7A7A7A", CodigoVeiculo = veiculo.Codigo });
+            try
+            {
+                using (var conexao = new csConexaoLinearEthernet2 { PlacaEthernet = new PRO_PlacaDTO { CodigoCliente = Cliente, Descricao = "PLACA ETHERNET" } })
+                {
+                    // Type 6 is the Ethernet board's vehicle tag.
+                    PRO_PassagemDTO passagem = new ConexaoLinearEthernetNegocios(conexao).RetornaPessoaOuVeiculoResponsavel(6, "7A7A7A");
+                    Assert.Equal("VEICULO", passagem.TipoResponsavel);
+                    Assert.Equal(apartamento.IDUnidade, passagem.CodigoUnidade);
+                }
+            }
+            finally
+            {
+                dispositivoDAO.Excluir(tag);
+                veiculoDAO.Excluir(veiculo);
+                apartamentoDAO.Excluir(apartamento);
             }
         }
     }
