@@ -249,6 +249,22 @@ namespace Rennerio.Tests.Services
         }
 
         [Fact]
+        public void ConexaoNiceModuloGuaritaServer_names_the_remote_control_whose_code_the_board_sends()
+        {
+            // Two remote controls as frmDispositivo stores them (code padded to 12); the first one's code contains the other's.
+            var dispositivos = new PRT_DispositivoDAO();
+            foreach (var code in new[] { "11ABCDEF", "1ABCDEF" })
+                dispositivos.GravarOuAtualizar(new PRT_DispositivoDTO { CodigoCliente = cliente + 6, Tipo = "CONTROLE REMOTO", Code = code, FacilityCode = code.PadLeft(12, '0'),
+                    FacilityCodeHex = code.PadLeft(12, '0'), NumeroApartamento = "101", Responsavel = "CONTROLE " + code });
+            // A valid passage of remote control 1ABCDEF on TX receptor 1 (receptor type 1 in byte 10).
+            NaGuarita(cliente + 6, "TX" + cliente, new byte[] { 0x01, 0xAB, 0xCD, 0xEF, 0x10, 0x20, 0x30, 0x15, 0x01, 0x24, 0x10, 0, 0, 0, 0x00, 0 });
+
+            var passagem = new PRO_PassagemDAO().RetornaPassagemPorClienteData(cliente + 6, DateTime.Now.AddMinutes(-5), DateTime.Now.AddMinutes(1)).Single();
+            Assert.Equal("1ABCDEF", passagem.Serial);
+            Assert.Equal("CONTROLE 1ABCDEF", passagem.NomePessoa);
+        }
+
+        [Fact]
         public void ConexaoNiceModuloGuaritaServer_gives_the_passage_to_the_module_that_connected_last_from_its_endpoint()
         {
             var modulos = new PRO_ModuloGuaritaDAO();
