@@ -39,9 +39,9 @@ namespace Rennerio.Web.Tests.Api014
             }
         }
 
-        private void Enviar(PRO_PlacaBravaDTO pPlaca, PRT_PessoaDTO pPessoa, string pModulo, string pTipo, string pNome)
+        private void Enviar(PRO_PlacaBravaDTO pPlaca, string pUsuario, string pModulo, string pTipo, string pNome)
         {
-            var corpo = new { @event = new { type = pTipo, name = pNome, data = "", user_uuid = pPessoa.CodigoPessoa.ToString(), date = "2031-02-03", time = "08:30:00", device = new { codigoIntegracaoCondominio = pPlaca.Codigo.ToString() }, target = new { name = pModulo } } };
+            var corpo = new { @event = new { type = pTipo, name = pNome, data = "", user_uuid = pUsuario, date = "2031-02-03", time = "08:30:00", device = new { codigoIntegracaoCondominio = pPlaca.Codigo.ToString() }, target = new { name = pModulo } } };
             Assert.Equal(HttpStatusCode.OK, mFixture.Client.PostAsync("/Bravas/Passagem", new StringContent(JsonConvert.SerializeObject(corpo), Encoding.UTF8, "application/json")).Result.StatusCode);
         }
 
@@ -51,7 +51,7 @@ namespace Rennerio.Web.Tests.Api014
             int cliente = mFixture.CodigoCliente + 8;
             var (placa, pessoa, modulo) = NovaPlaca(cliente);
 
-            Enviar(placa, pessoa, modulo, "Acesso", "Credencial biometria");
+            Enviar(placa, pessoa.CodigoPessoa.ToString(), modulo, "Acesso", "Credencial biometria");
 
             using (var db = new Banco())
             {
@@ -68,7 +68,7 @@ namespace Rennerio.Web.Tests.Api014
             int cliente = mFixture.CodigoCliente + 31;
             var (placa, pessoa, modulo) = NovaPlaca(cliente);
 
-            Enviar(placa, pessoa, modulo, "Acesso", "Credencial tag");
+            Enviar(placa, pessoa.CodigoPessoa.ToString(), modulo, "Acesso", "Credencial tag");
 
             using (var db = new Banco())
                 Assert.Equal("TAG", db.PRO_Passagem.Single(p => p.CodigoCliente == cliente && p.TipoEquipamento == "BRAVAS - PLACA").Tipo);
@@ -80,9 +80,7 @@ namespace Rennerio.Web.Tests.Api014
         {
             int cliente = mFixture.CodigoCliente + 32;
             var (placa, _, modulo) = NovaPlaca(cliente);
-            var corpo = new { @event = new { type = "Alarme", name = "Porta aberta", data = "", user_uuid = "", date = "2031-02-03", time = "08:30:00", device = new { codigoIntegracaoCondominio = placa.Codigo.ToString() }, target = new { name = modulo } } };
-
-            Assert.Equal(HttpStatusCode.OK, mFixture.Client.PostAsync("/Bravas/Passagem", new StringContent(JsonConvert.SerializeObject(corpo), Encoding.UTF8, "application/json")).Result.StatusCode);
+            Enviar(placa, "", modulo, "Alarme", "Porta aberta");
 
             using (var db = new Banco())
                 Assert.Equal("E140", db.PRT_Evento.Single(e => e.CodigoCliente == cliente && e.TipoEquipamento == "BRAVAS - PLACA").ContactID);
@@ -113,7 +111,7 @@ namespace Rennerio.Web.Tests.Api014
             int cliente = mFixture.CodigoCliente + 9;
             var (placa, pessoa, modulo) = NovaPlaca(cliente);
 
-            Enviar(placa, pessoa, modulo, "Alarme", "Porta violada");
+            Enviar(placa, pessoa.CodigoPessoa.ToString(), modulo, "Alarme", "Porta violada");
 
             using (var db = new Banco())
             {
