@@ -58,8 +58,9 @@ namespace Rennerio.Integracoes.Hikvision
 
                 // Any host that does not parse as an IP address is treated as a name and the DDNS
                 // host is used; otherwise the plain server address is used.
-                var host = !System.Net.IPAddress.TryParse(facial.Host, out _) ? parametroDTO.HostDDNS : parametroDTO.HostServidor;
-                var hostType = !System.Net.IPAddress.TryParse(facial.Host, out _) ? "hostname" : "ipaddress";
+                bool porNome = !System.Net.IPAddress.TryParse(facial.Host, out _);
+                var host = porNome ? parametroDTO.HostDDNS : parametroDTO.HostServidor;
+                var hostType = porNome ? "hostname" : "ipaddress";
                 // This list object is built but not sent; the body below is the hand-written XML.
                 var notificationList = new HttpHostNotificationList(new HttpHostNotification("/HikVision", host, parametroDTO.PortaServidorWebAPI, hostType));
                 var resource = "Event/notification/httpHosts";
