@@ -210,9 +210,10 @@ namespace Rennerio.API.Controllers.V3.Controllers
                         add.UltimoAcesso = DateTime.Now;
                         antena.DataUltimoRecebimento = DateTime.Now;
                         db.PRO_AntenaUHF.Update(antena);
+                        db.SaveChanges();
                     }
 
-                    ControlIDAcessLogs resultado = retorno.object_changes.FirstOrDefault();
+                    foreach (ControlIDAcessLogs resultado in retorno.object_changes)
                     if (antena != null)
                     {
                         if (resultado.Object == "access_logs" || resultado.Object == "alarm_logs")
@@ -306,15 +307,15 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                     passagem.Evento = "PASSAGEM";
 
 
-                                    long decimalNumberToConvert = Convert.ToInt64(resultado.values.card_value);
+                                    long.TryParse(resultado.values.card_value, out long decimalNumberToConvert);
 
                                     int int1, int2;
 
-                                    int1 = (int)(decimalNumberToConvert / Math.Pow(2, 32));
-                                    int2 = (int)(decimalNumberToConvert % Math.Pow(2, 32));
+                                    int1 = (int)(decimalNumberToConvert >> 32);
+                                    int2 = unchecked((int)(decimalNumberToConvert & 0xFFFFFFFF));
 
-                                    var s1 = int1.ToString("X");
-                                    var s2 = int2.ToString("X");
+                                    var s1 = int1.ToString("X2");
+                                    var s2 = int2.ToString("X4");
                                     passagem.Serial = s1 + s2;
 
                                     switch (resultado.values.Event)
@@ -394,7 +395,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
-                    ControlIDAcessLogs resultado = retorno.object_changes.FirstOrDefault();
+                    foreach (ControlIDAcessLogs resultado in retorno.object_changes)
 
                     if (terminal != null)
                     {
@@ -594,7 +595,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception ex)
             {
-
+                throw;
             }
             return false;
         }
@@ -606,7 +607,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
-                    ControlIDAcessLogs resultado = retorno.object_changes.FirstOrDefault();
+                    foreach (ControlIDAcessLogs resultado in retorno.object_changes)
 
                     if (facial != null)
                     {
