@@ -185,7 +185,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 throw ex;
             }
 
-            return null;
+            return Unauthorized();
         }
         
         [HttpGet]
@@ -219,8 +219,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
                         {
                             QtdLigacoesPorHora obj = new QtdLigacoesPorHora();
                             
-                            // The window covers the hour up to dtFinal, with both ends inclusive.
-                            obj.CountTotal = list.Where(w => w.DataHoraChegada >= dtFinal.AddHours(-1) && w.DataHoraChegada <= dtFinal).ToList().Count;
+                            // The window covers the hour up to dtFinal, with the start exclusive and the end inclusive.
+                            obj.CountTotal = list.Where(w => w.DataHoraChegada > dtFinal.AddHours(-1) && w.DataHoraChegada <= dtFinal).ToList().Count;
                             // The label shows the start of the hour and the count. For the window
                             // ending at 14:59 it starts with 14:00, formatted in the current
                             // culture.
@@ -285,10 +285,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
                             obj.CountMenor = count2;
                             obj.CountMaior = count;
                             obj.Count = countTudo;
-                            // The percentage is computed in integers before it becomes a double,
-                            // so it is truncated: 2 of 3 gives 66, not 66.67. A client with no
-                            // calls gets 0.
-                            double totalPorCent = countTudo <= 0 ? 0 : ((count * 100) / countTudo);
+                            // The percentage is rounded to a whole number: 2 of 3 gives 67. A
+                            // client with no calls gets 0.
+                            double totalPorCent = countTudo <= 0 ? 0 : Math.Round(count * 100.0 / countTudo);
                             string totalPorCentStringPc = Convert.ToString(totalPorCent) +  "%" ;
                             obj.TotalPorCent = totalPorCentStringPc;
                             
