@@ -38,8 +38,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
                             (w =>
                                 w.CodigoCliente == cod &&
                                 (w.ContactID == "L110" || w.ContactID == "T110") &&
-                                w.DataHoraChegada > dataInicio &&
-                                w.DataHoraChegada < dataFim &&
+                                w.DataHoraChegada >= dataInicio &&
+                                w.DataHoraChegada < dataFim.AddSeconds(1) &&
                                 !w.InfoLOG.Contains("EVENTO FECHADO AUTOMATICAMENTE")
                             ).ToList();
 
@@ -53,8 +53,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                         for (DateTime data = dataInicio; data <= dataFim; data = data.AddDays(1))
                         {
-                            var inicio = Convert.ToDateTime(data.ToString("dd/MM/yyyy 00:00:00"));
-                            var fim = Convert.ToDateTime(data.ToString("dd/MM/yyyy 23:59:59"));
+                            var inicio = new DateTime(data.Year, data.Month, data.Day, 0, 0, 0);
+                            var fim = new DateTime(data.Year, data.Month, data.Day, 23, 59, 59);
 
                             RelatorioLigacaoCliente novo = new RelatorioLigacaoCliente();
                             novo.DiaReferencia = data;
@@ -80,7 +80,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                             novo.Count = totalDoDia;
 
                             novo.Count = totalDoDia;
-                            double porcentagem = totalDoDia <= 0 ? 0 : (qteMaior * 100 / totalDoDia);
+                            double porcentagem = totalDoDia <= 0 ? 0 : Math.Round(qteMaior * 100.0 / totalDoDia);
                             String porcentagemViewer = Convert.ToString(porcentagem) + "%";
                             novo.TotalPorCent = porcentagemViewer;
 
@@ -180,7 +180,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 {
                     if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
                     {
-                        var listaRecados = dDataAccess.PRT_Recado.Where(w => w.DataCriacao > dataInicio && w.DataCriacao < dataFim).ToList();
+                        var listaRecados = dDataAccess.PRT_Recado.Where(w => w.DataCriacao >= dataInicio && w.DataCriacao < dataFim.AddSeconds(1)).ToList();
                         var listaCliente = dDataAccess.PRT_Cliente.Where(w => listaRecados.Select(s=>s.CodigoCliente).Distinct().Contains(w.Codigo)).ToList();
 
                         List<RelatorioRecados> NovaLista = new List<RelatorioRecados>();
@@ -246,7 +246,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
                     {
 
-                        return dDataAccess.ADM_LOG.Where(w => w.DataHora > dataInicial && w.DataHora < dataFinal).ToArray();
+                        return dDataAccess.ADM_LOG.Where(w => w.DataHora >= dataInicial && w.DataHora < dataFinal.AddSeconds(1)).ToArray();
 
                     }
                 }
@@ -309,8 +309,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
                             .Where
                             (w=> 
                                 (w.ContactID == "L110" || w.ContactID == "T110") &&
-                                w.DataHoraChegada > dataTime &&
-                                w.DataHoraChegada < dataTimeOut &&
+                                w.DataHoraChegada >= dataTime &&
+                                w.DataHoraChegada < dataTimeOut.AddSeconds(1) &&
                                 !w.InfoLOG.Contains("EVENTO FECHADO AUTOMATICAMENTE")
                             ).ToList();
 
@@ -354,6 +354,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception )
             {
+                throw;
             }
             return null;
         }
@@ -496,7 +497,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception)
             {
-
+                throw;
             }
             return null;
         }
