@@ -46,6 +46,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     if (pToken == "CHANGE_ME_DASHBOARD_TOKEN")
                     {
                         var pabxdto = conn.PRO_PABX.Where(w => w.Codigo == codigo).FirstOrDefault();
+                        if (pabxdto == null)
+                            return NotFound();
                         conn.PRO_PABX.Remove(pabxdto);
                         conn.SaveChanges();
 
@@ -55,7 +57,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception ex)
             {
-
+                throw;
             }
 
             return BadRequest();
@@ -80,6 +82,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception ex)
             {
+                throw;
             }
             return null;
         }
@@ -608,7 +611,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception ex)
             {
-
+                throw;
             }
 
             return NoContent();
