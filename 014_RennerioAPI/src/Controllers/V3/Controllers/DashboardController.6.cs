@@ -397,6 +397,10 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     }
                 }
             }
+            catch (Exception e) when (e is FormatException || e is OverflowException)
+            {
+                return BadRequest();
+            }
             catch (Exception) { }
 
             return null;
@@ -412,6 +416,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     using (DataAccess.DataAccess d = new DataAccess.DataAccess())
                     {
                         ADM_UsuarioDTO usuario = d.ADM_Usuario.Where(w => w.NomeUsuario == pNome).FirstOrDefault();
+                        if (usuario == null)
+                            return new ClienteGrupo[0];
 
                         List<ADM_AssociaClienteGrupoMonitoramentoDTO> listaClientesUsuario = d.ADM_AssociaClienteGrupoMonitoramento.Where(w => w.CodigoGrupoMonitoramento == usuario.CodigoGrupoMonitoramento).ToList();
                         List<PRT_ClienteDTO> listaClientes = d.PRT_Cliente.Where(w => listaClientesUsuario.Select(s => s.CodigoCliente).Distinct().Contains(w.Codigo)).ToList();
@@ -427,7 +433,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                             c.CodigoCliente = cliente.CodigoCliente;
                             c.CodigoGrupoMonitoramento = cliente.CodigoGrupoMonitoramento;
                             c.CodigoAssociaClienteGrupo = cliente.Codigo;
-                            c.RazaoSocial = cli.RazaoSocial;
+                            c.RazaoSocial = cli?.RazaoSocial;
 
                             result.Add(c);
                         }
