@@ -36,10 +36,11 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception err)
             {
+                return BadRequest(err.Message);
             }
-            return null;
+            return Unauthorized();
         }
 
         [HttpGet]
@@ -87,6 +88,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception)
             {
+                throw;
             }
             return null;
         }
@@ -109,6 +111,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception)
             {
+                throw;
             }
             return null;
         }
