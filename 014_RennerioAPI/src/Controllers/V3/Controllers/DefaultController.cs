@@ -174,14 +174,16 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
             foreach (var line in inputString.Split('\n', StringSplitOptions.RemoveEmptyEntries))
             {
-                var keyValue = line.Trim().Split('=');
+                var keyValue = line.Trim().Split(new[] { '=' }, 2);
                 if (keyValue.Length == 2)
                 {
                     var key = keyValue[0];
                     var value = keyValue[1];
 
                     // Extract camera index from the key
-                    int currentCameraIndex = int.Parse(key.Split('[', ']')[1]);
+                    var indexParts = key.Split('[', ']');
+                    if (indexParts.Length < 2 || !int.TryParse(indexParts[1], out int currentCameraIndex))
+                        continue;
 
                     // Check if we are moving to a new camera
                     if (camera == null || cameraIndex != currentCameraIndex)
@@ -519,9 +521,12 @@ namespace Rennerio.API.Controllers.V3.Controllers
                             return File(objMidia.Imagem, "image/jpeg");
                 }
             }
-            catch (Exception)
-            { }
-            return null;
+            catch (Exception e)
+            {
+                Console.WriteLine(e);
+                return StatusCode(StatusCodes.Status500InternalServerError);
+            }
+            return NotFound();
         }
 
 
