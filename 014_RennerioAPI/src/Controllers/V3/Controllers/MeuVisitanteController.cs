@@ -196,11 +196,15 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                         Int32 _acicodigo = desconvertAcionadorQR(pLeitura.qrLido);
 
+                        var _acionador = _db.PRT_Acionador.Where(w => w.Codigo == _acicodigo).FirstOrDefault();
+                        if (_acionador == null || _acionador.CodigoCliente != _chave.CodigoCliente)
+                            return BadRequest("Acionador não encontrado");
+
                         MobileController _mobileController = new MobileController();
                         notificaVisitanteQRPassivoChegou(_db, _chave, _mobileController);
                         
 
-                        return Ok(acionar(8899.ToString("X") + "$00", _acicodigo));
+                        return Ok(acionar(_acionador.CodigoCliente.ToString("X") + "$00", _acicodigo));
                     }
                 }
                 
@@ -235,7 +239,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                         var _codigoAve = _db.PRT_Acionador.Where(w => w.Codigo == _acicodigo).FirstOrDefault();
 
-                        if (_codigoAve == null)
+                        if (_codigoAve == null || _codigoAve.CodigoCliente != _chave.CodigoCliente)
                             throw new Exception("Acionador não encontrado");
 
                         if (ValidaDistanciaAcionamento(pLat.Replace(',', '.') + "," + pLong.Replace(',', '.'), _codigoAve.CodigoCliente.ToString(), _db))
