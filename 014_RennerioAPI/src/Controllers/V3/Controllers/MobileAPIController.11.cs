@@ -32,7 +32,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("User/Convite/Visitante/Link/{pTipoEntrada}/{pCodigo}/")]
         public IActionResult ConviteVisitanteLink([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, string pTipoEntrada, int pCodigo)
         {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!string.Equals(pTokenAPI, Tokeb, StringComparison.Ordinal))
             {
                 return Unauthorized();
             }
@@ -110,7 +110,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("User/Convite/Visitante/")]
         public IActionResult ConviteVisitante([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] string pSendSMS, [FromBody] EnvioVisitante pVisitante)
         {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
             {
                 return Unauthorized();
             }
@@ -198,13 +198,21 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                     db.GravarLog(string.Format("Cliente: {0} Unidade: {1} Usuario: {2} - Salvou", usuario.CodigoCliente, usuario.NumeroApartamento, usuario.NomeUsuario), "Utech Usuario", ativo);
                                     db.SaveChanges();
 
-                                    Task.Run(() =>
+                                    try
                                     {
-                                        using (DataAccess.DataAccess db = new DataAccess.DataAccess())
+                                        Task.Run(() =>
                                         {
-                                            EnviarQRAtivo(db, usuario, ADM_Parametro, ativo);
-                                        }
-                                    });
+                                            using (DataAccess.DataAccess db = new DataAccess.DataAccess())
+                                            {
+                                                EnviarQRAtivo(db, usuario, ADM_Parametro, ativo);
+                                            }
+                                        }).Wait();
+                                    }
+                                    catch (AggregateException)
+                                    {
+                                        // The invite is saved: a device report that the server refuses
+                                        // (its header name holds spaces) does not turn it into an error.
+                                    }
 
                                     retorno = "https://visitor-portal.example/Liberacao/" + ADM_Parametro.NomeEmpresa + "?pToken=" + ativo.Codigo.ToString("X") + "&pType=QR";
                                     isValid = true;
@@ -219,7 +227,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                     break;
                             }
 
-                            if (pSendSMS != null && pSendSMS.Contains("rue") && ADM_Parametro.UtilizaSendPulse && ADM_Parametro.UtilizaSendPulse)
+                            if (isValid && pSendSMS != null && pSendSMS.Contains("rue") && ADM_Parametro.UtilizaSendPulse)
                             {
                                 string mSMS = "Olá " + usuario.Nome + " te enviou um convite digital. Acesse o link para visualizar: " + retorno;
                                 if (!new MobileController().SendSMSSendPulse(ADM_Parametro, chave.Documento, mSMS))
@@ -340,6 +348,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     }
                     catch (Exception)
                     {
+                        Response.Headers.Add("Erro - ControlID - " + fac.Codigo.ToString(), "Erro ao enviar qr ao equipamento!");
 
                     }
                 }
@@ -357,7 +366,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("User/Convite/Visitante/{pTipoEntrada}/{pCodigo}/")]
         public IActionResult ConviteVisitante([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, string pTipoEntrada, int pCodigo)
         {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
             {
                 return Unauthorized();
             }
@@ -378,6 +387,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                         {
                             case "K":
                             case "P":
+                            case "F":
                                 PRT_ChaveVirtualDTO chave = db.PRT_ChaveVirtual.SingleOrDefault(w => w.Codigo == pCodigo &&
                                                                                              w.CodigoCliente == usuario.CodigoCliente &&
                                                                                              w.NumeroApartamento == usuario.NumeroApartamento);
@@ -440,7 +450,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("QRPassivo/Visitante/")]
         public IActionResult QRPassivoVisitante([FromHeader] string pTokenAPI, [FromHeader] string pToken, [FromHeader] string pQRLido)
         {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
             {
                 return Unauthorized();
             }
@@ -455,13 +465,16 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     PRT_ChaveVirtualDTO chave = db.PRT_ChaveVirtual.SingleOrDefault(w => w.Codigo == codigoChave);
                     if (chave != null)
                     {
-                        if (agora >= chave.HoraInicial && agora <= chave.HoraFinal)
+                        DateTime inicioVisita = chave.Data.Date + chave.HoraInicial.TimeOfDay;
+                        DateTime fimVisita = chave.Data.Date + chave.HoraFinal.TimeOfDay;
+                        if (fimVisita < inicioVisita) fimVisita = fimVisita.AddDays(1);
+                        if (chave.TipoEntrada == "P" && agora >= inicioVisita && agora <= fimVisita)
                         {
                             byte[] int64Bytes = Convert.FromBase64String(pQRLido);
                             int codigoAcionador = JsonConvert.DeserializeObject<int>(Encoding.UTF8.GetString(int64Bytes));
 
                             PRT_AcionadorDTO acionador = db.PRT_Acionador.SingleOrDefault(s => s.Codigo == codigoAcionador);
-                            if (acionador != null)
+                            if (acionador != null && acionador.CodigoCliente == chave.CodigoCliente)
                             {
                                 ADM_ParametroDTO ADM_Parametro = db.ADM_Parametro.FirstOrDefault();
                                 bool isOk = Acionar(db, null, acionador, ADM_Parametro);
@@ -496,7 +509,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("TokenEntradaSaida/Visitante/")]
         public IActionResult TokenEntradaSaidaVisitante([FromHeader] string pTokenAPI, [FromHeader] string pTokenEntradaSaida)
         {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
             {
                 return Unauthorized();
             }
@@ -542,7 +555,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+                if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
                 {
                     return Unauthorized();
                 }
