@@ -156,9 +156,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                 {
                                     imgDTO = db.PRT_Imagem.Where(w => w.Codigo == pessoa.CodigoImagem).FirstOrDefault();
 
-                                    if (imgDTO != null && imgDTO.Imagem != null)
+                                    if (imgDTO != null)
                                     {
-                                        if (imgDTO?.Imagem?.Length > 0)
+                                        if (img.Length > 0)
                                         {
                                             imgDTO.Imagem = img;
                                             db.PRT_Imagem.Update(imgDTO);
@@ -452,6 +452,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     {
                         pEncomenda.CodigoCliente = usuario.CodigoCliente;
                         pEncomenda.NumeroApartamento = pUnidade;
+                        visitanteNotification.CodigoCliente = pEncomenda.CodigoCliente;
+                        visitanteNotification.UnidadeVisitada = pEncomenda.NumeroApartamento;
                         if (pEncomenda.Codigo > 0)
                         {
                             if (!db.APT_Encomenda.Any(s => s.Codigo == pEncomenda.Codigo && s.CodigoCliente == usuario.CodigoCliente))
@@ -466,7 +468,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                             db.APT_Encomenda.Add(pEncomenda);
                         }
 
-                        db.GravarLog($"Cliente: {usuario.CodigoCliente} Unidade: {usuario.NumeroApartamento}  Usuario: {usuario.NomeUsuario} - " + (usuario.Codigo > 0 ? "Atualizou" : "Salvou"), "Veiculo", pEncomenda);
+                        db.GravarLog($"Cliente: {usuario.CodigoCliente} Unidade: {usuario.NumeroApartamento}  Usuario: {usuario.NomeUsuario} - " + (pEncomenda.Codigo > 0 ? "Atualizou" : "Salvou"), "Veiculo", pEncomenda);
                         db.SaveChanges();
 
                         if (pCodigoMorador > 0)
