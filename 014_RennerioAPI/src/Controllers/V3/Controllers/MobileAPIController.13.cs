@@ -36,7 +36,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             // This header check runs before any database work, so a request with the wrong API
             // token gets 401 and never opens a DataAccess context.
-            if (!pTokenAPI.Equals(Tokeb)) return Unauthorized();
+            if (pTokenAPI == null || !pTokenAPI.Equals(Tokeb)) return Unauthorized();
             try
             {
                 // The context lives only for this request, and the using block disposes it on
@@ -93,7 +93,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("User/MeusEventos/AreaHorario/{pCodigoArea}/")]
         public IActionResult MeusEventosAreasHorario([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, int pCodigoArea)
         {
-            if (!pTokenAPI.Equals(Tokeb)) return Unauthorized();
+            if (!Tokeb.Equals(pTokenAPI)) return Unauthorized();
             try
             {
                 using (var banco = new DataAccess.DataAccess())
@@ -161,7 +161,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("User/MeusEventos/")]
         public IActionResult MeusEventos([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] string pDataHoraInicial, [FromHeader] string pDataHoraFinal)
         {
-            if (!pTokenAPI.Equals(Tokeb)) return Unauthorized();
+            if (!Tokeb.Equals(pTokenAPI)) return Unauthorized();
             try
             {
                 // Convert.ToDateTime parses with the server's current culture, so the header
@@ -218,7 +218,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("Sindico/MeusEventos/")]
         public IActionResult SindicoMeusEventos([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] string pDataHoraInicial, [FromHeader] string pDataHoraFinal)
         {
-            if (!pTokenAPI.Equals(Tokeb)) return Unauthorized();
+            if (!Tokeb.Equals(pTokenAPI)) return Unauthorized();
             try
             {
                 var inicio = Convert.ToDateTime(pDataHoraInicial);
@@ -266,7 +266,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("User/MeusEventos/{pCodigo}/")]
         public IActionResult MeusEventos([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, int pCodigo)
         {
-            if (!pTokenAPI.Equals(Tokeb)) return Unauthorized();
+            if (!Tokeb.Equals(pTokenAPI)) return Unauthorized();
             try
             {
                 using (var banco = new DataAccess.DataAccess())
@@ -306,7 +306,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("Sindico/MeusEventos/{pCodigo}/")]
         public IActionResult SindicoMeusEventos([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, int pCodigo)
         {
-            if (!pTokenAPI.Equals(Tokeb)) return Unauthorized();
+            if (!Tokeb.Equals(pTokenAPI)) return Unauthorized();
             try
             {
                 using (var banco = new DataAccess.DataAccess())
@@ -344,7 +344,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("Visitante/MeusEventos/{pCodigo}/")]
         public IActionResult VisitanteMeusEventos([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, int pCodigo)
         {
-            if (!pTokenAPI.Equals(Tokeb)) return Unauthorized();
+            if (!Tokeb.Equals(pTokenAPI)) return Unauthorized();
             try
             {
                 using (var banco = new DataAccess.DataAccess())
@@ -402,16 +402,16 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("EventosDoMes/{pCodigoArea}/{pMes}/{pAno}/")]
         public IActionResult EventosDoMes([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, int pCodigoArea, int pMes, int pAno)
         {
-            if (!pTokenAPI.Equals(Tokeb)) return Unauthorized();
+            if (!Tokeb.Equals(pTokenAPI)) return Unauthorized();
             try
             {
                 // The month is padded to two digits and the text is parsed with the current
                 // culture. For pMes 3 the string ends in "-03-01", the first day of that month at
                 // 00:00. A month outside 1 to 12 cannot be parsed, throws, and comes back as 400.
                 var inicio = Convert.ToDateTime(pAno.ToString() + "-" + pMes.ToString("00") + "-01");
-                // Adding one month and subtracting one day gives the last day of the month at
-                // 00:00. For pMes 2 in a leap year, final is the 29th at midnight.
-                var final = inicio.AddMonths(1).AddDays(-1);
+                // Adding one month gives the first day of the next month at 00:00. For pMes 2,
+                // final is March 1st at midnight.
+                var final = inicio.AddMonths(1);
                 
                 using (var banco = new DataAccess.DataAccess())
                 {
@@ -420,14 +420,13 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     // Unidade" entry from the area list never has a month calendar.
                     if (usuario != null && pCodigoArea > 0)
                     {
-                        // These bounds are inclusive, unlike the day and list routes. Because
-                        // final sits at midnight, a reservation on the month's last day matches
-                        // only if its time is exactly 00:00. The query covers every apartment in
-                        // the building.
+                        // The lower bound is inclusive and the upper bound exclusive, so a
+                        // reservation at any time on the month's last day matches. The query
+                        // covers every apartment in the building.
                         var lista = banco.APT_ReservaAreaComum
                             .Where(w => w.CodigoCliente == usuario.CodigoCliente
                                         && w.CodigoArea == pCodigoArea
-                                        && w.DataReserva >= inicio && w.DataReserva <= final).ToList();
+                                        && w.DataReserva >= inicio && w.DataReserva < final).ToList();
 
                         if (lista != null && lista.Count > 0)
                         {
@@ -457,7 +456,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("EventosDoDia/{pCodigoArea}/{pDia}/{pMes}/{pAno}/")]
         public IActionResult EventosDoDia([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, int pCodigoArea, int pDia, int pMes, int pAno)
         {
-            if (!pTokenAPI.Equals(Tokeb)) return Unauthorized();
+            if (!Tokeb.Equals(pTokenAPI)) return Unauthorized();
             try
             {
                 // The string is built day first, as in "05/03/…", so it parses as intended only
@@ -470,13 +469,13 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     var usuario = banco.APT_Usuario.SingleOrDefault(s => s.Token == pTokenUser && !s.Bloqueado);
                     if (usuario != null && pCodigoArea > 0)
                     {
-                        // The comparisons are strict, so a reservation stamped exactly 00:00:00 or
+                        // The upper comparison is strict, so a reservation stamped exactly
                         // 23:59:59 on the chosen day is not listed. Like the month view, this
                         // query covers every apartment in the building.
                         var lista = banco.APT_ReservaAreaComum
                             .Where(w => w.CodigoCliente == usuario.CodigoCliente
                                         && w.CodigoArea == pCodigoArea
-                                        && w.DataReserva > inicio && w.DataReserva < final).ToList();
+                                        && w.DataReserva >= inicio && w.DataReserva < final).ToList();
 
                         if (lista != null && lista.Count > 0)
                         {
