@@ -153,6 +153,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception ex)
             {
+                Console.WriteLine(ex.ToString());
             }
             return false;
         }
@@ -206,7 +207,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 }
                 else
                 {
-                    return true;
+                    return false;
                 }
             }
             catch(Exception ex)
@@ -300,7 +301,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 }
 
                 byte[] img2 = Convert.FromBase64String(str2);
-                Image<Gray, byte> Imagem = ((Bitmap)Rennerio.Classes.Base.UtilClasses.ConverteArrayEmImagem(img2)).ToImage<Gray, byte>();
+                using Bitmap bitmap = (Bitmap)Rennerio.Classes.Base.UtilClasses.ConverteArrayEmImagem(img2);
+                using Image<Gray, byte> Imagem = bitmap.ToImage<Gray, byte>();
                 using (CascadeClassifier _cascadeClassifier = new CascadeClassifier("haarcascade_frontalface_default.xml"))
                 {
                     Rectangle[] _faceDetected = _cascadeClassifier.DetectMultiScale(Imagem, 1.2, 5, new Size(20, 20));
@@ -363,7 +365,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                 imagemDTO.Imagem = Convert.FromBase64String(jsonRetorno);
                             }
                         }
-                        Image<Gray, byte> Imagem = ((Bitmap)Rennerio.Classes.Base.UtilClasses.ConverteArrayEmImagem(imagemDTO.Imagem)).ToImage<Gray, byte>();
+                        using Bitmap bitmap = (Bitmap)Rennerio.Classes.Base.UtilClasses.ConverteArrayEmImagem(imagemDTO.Imagem);
+                        using Image<Gray, byte> Imagem = bitmap.ToImage<Gray, byte>();
                         using (CascadeClassifier _cascadeClassifier = new CascadeClassifier("haarcascade_frontalface_default.xml"))
                         {
                             Rectangle[] _faceDetected = _cascadeClassifier.DetectMultiScale(Imagem, 1.2, 5, new Size(20, 20));
