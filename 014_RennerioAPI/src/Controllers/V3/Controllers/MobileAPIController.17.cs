@@ -44,7 +44,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             [FromHeader] string action,
             [FromHeader] string pTipoReferencia)
         {
-             if (!pTokenAPI.Equals(Tokeb))
+             if (pTokenAPI != Tokeb)
             {
                 return Unauthorized();
             }
