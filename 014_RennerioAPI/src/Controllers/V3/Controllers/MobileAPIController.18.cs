@@ -30,7 +30,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+                if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
                     return Unauthorized();
                 
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
@@ -112,6 +112,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                     await _imagensService.GetBaseImageByIdBaseAsync(terceiro.CodigoImagem);
                                 if (teste != null)
                                     return Ok(teste);
+                                return BadRequest("Imagem não encontrada");
                             }
                         }
                             
@@ -137,7 +138,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+                if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
                     return Unauthorized();
 
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
@@ -170,6 +171,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
+                if (!string.Equals(pTokenAPI, Tokeb, StringComparison.Ordinal))
+                    return Unauthorized();
+
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
                     var itens = db.PRT_ChaveVirtual
@@ -220,6 +224,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
+                if (!string.Equals(pTokenAPI, Tokeb, StringComparison.Ordinal))
+                    return Unauthorized();
+
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
                     var token = db.ADM_Parametro.Select(s => s.TokenMonuv).FirstOrDefault();
