@@ -22,7 +22,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         public IActionResult LoginMulti([FromHeader] string pTokenAPI,[FromHeader] string pUsuario, [FromHeader] string pSenha)
         {
 
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!string.Equals(pTokenAPI, Tokeb, StringComparison.Ordinal))
             {
                 return Unauthorized();
             }
@@ -79,7 +79,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             , [FromHeader] string pUnidade)
         {
 
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
             {
                 return Unauthorized();
             }
@@ -131,14 +131,14 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     html.AppendLine("                        SOLICITAÇÃO DE ACESSO");
                     html.AppendLine("                    </div>");
                     html.AppendLine("                    <div class='card-body'>");
-                    html.AppendLine("                        <p class='card-text'>Olá Sr(a) " + pNome + ", seja Bem Vindo!</p>");
+                    html.AppendLine("                        <p class='card-text'>Olá Sr(a) " + System.Net.WebUtility.HtmlEncode(pNome) + ", seja Bem Vindo!</p>");
                     html.AppendLine("                        <p class='card-text'>Nós recebemos a sua solicitação de acesso ao nosso app. Nosso pessoal irá verificar as informações, e lhe retornaremos em breve com os dados de acesso.</p>");
                     html.AppendLine("                        <p class='card-text'>Estes foram os dados que recebemos, confirme se estão corretos.</p>");
-                    html.AppendLine("                        <p class='card-text'>Nome: " + pNome + " </p>");
-                    html.AppendLine("                        <p class='card-text'>Telefone: " + pTelefone + "  </p>");
-                    html.AppendLine("                        <p class='card-text'>Email: " + pEmail + "</p>");
-                    html.AppendLine("                        <p class='card-text'>Condominio: " + pCondominio + " </p>");
-                    html.AppendLine("                        <p class='card-text'>Unidade: " + pUnidade + " </p>");
+                    html.AppendLine("                        <p class='card-text'>Nome: " + System.Net.WebUtility.HtmlEncode(pNome) + " </p>");
+                    html.AppendLine("                        <p class='card-text'>Telefone: " + System.Net.WebUtility.HtmlEncode(pTelefone) + "  </p>");
+                    html.AppendLine("                        <p class='card-text'>Email: " + System.Net.WebUtility.HtmlEncode(pEmail) + "</p>");
+                    html.AppendLine("                        <p class='card-text'>Condominio: " + System.Net.WebUtility.HtmlEncode(pCondominio) + " </p>");
+                    html.AppendLine("                        <p class='card-text'>Unidade: " + System.Net.WebUtility.HtmlEncode(pUnidade) + " </p>");
                     html.AppendLine("                        <p class='card-text'>Codigo de solicitação: " + usuario.Codigo.ToString() + " </p>");
                     html.AppendLine("                        <br />");
                     html.AppendLine("                        <p class='card-text'>Caso tenha dúvidas, ou necessite de mais informações, entre em contato conosco, através do e-mail " + parametro.EmailsAlerta + ".</p>");
@@ -181,7 +181,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         public IActionResult AtualizaLogin([FromHeader] string pTokenAPI, 
             [FromBody] APT_UsuarioDTO pUsuario)
         {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
             {
                 return Unauthorized();
             }
@@ -206,7 +206,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         public IActionResult AceiteTermosUso([FromHeader] string pTokenAPI,
             [FromHeader] string pTokenUser)
         {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
 
             {
                 return Unauthorized();
@@ -246,7 +246,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             [FromHeader] string pSenhaNova,
             [FromHeader] string pSenhaNovaConfirma)
         {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
 
             {
                 return Unauthorized();
@@ -302,7 +302,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             [FromHeader] string pTokenUser,
             [FromBody] ReceberImageBase64 pBase64Imagem)
         {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
             {
                 return Unauthorized();
             }
@@ -381,7 +381,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         public IActionResult GetUsuariosUnidade([FromHeader] string pTokenAPI,
             [FromHeader] string pTokenUser)
         {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
 
             {
                 return Unauthorized();
