@@ -35,7 +35,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         public async Task<ActionResult> SaveOrUpdateImagemMorador([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] int pCodigoMorador, [FromBody] ReceberImageBase64 pBase64Imagem)
         {
             // A key that doesn't match Tokeb returns 401 before any database work.
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
                 return Unauthorized();
 
             // Any exception becomes a 400 with the exception text, including invalid base64 in
@@ -141,7 +141,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("Sindico/Morador/Imagem/")]
         public async Task<IActionResult> SindicoSaveOrUpdateImagemMorador([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] int pCodigoMorador, [FromBody] ReceberImageBase64 pBase64Imagem, [FromHeader] string pUnidade)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
                 return Unauthorized();
 
             try
@@ -230,7 +230,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("User/Morador/Deletar")]
         public ActionResult DeleteMorador([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] int pCodMorador)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
                 return Unauthorized();
 
             try
@@ -243,6 +243,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
                         // Matching on client and the caller's unit stops a resident from deleting
                         // people in other units.
                         PRT_ResidenteDTO residente = db.PRT_Residente.SingleOrDefault(w => w.Codigo == pCodMorador && w.CodigoCliente == usuario.CodigoCliente && w.NumeroApartamento == usuario.NumeroApartamento);
+                        if (residente == null)
+                            return NotFound();
                         db.PRT_Residente.Remove(residente);
                         // The removal is saved at once, and this action writes no log.
                         db.SaveChanges();
@@ -266,7 +268,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("Sindico/Morador/Deletar")]
         public ActionResult SindicoDeleteMorador([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] int pCodMorador)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
                 return Unauthorized();
 
             try
@@ -277,6 +279,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     if (usuario != null)
                     {
                         PRT_ResidenteDTO residente = db.PRT_Residente.SingleOrDefault(w => w.Codigo == pCodMorador && w.CodigoCliente == usuario.CodigoCliente);
+                        if (residente == null)
+                            return NotFound();
                         db.PRT_Residente.Remove(residente);
                         db.SaveChanges();
                         return Ok();
@@ -384,12 +388,12 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("User/Funcionario/")]
         public IActionResult SaveOrUpdateFuncionario([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromBody] PRT_FuncionarioDTO pFuncionario)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
                 return Unauthorized();
 
             // A name is required only for new records, and a name of only spaces is rejected
             // through Trim; updates skip this check.
-            if (pFuncionario.Codigo == 0 && pFuncionario.Nome.Trim().Length <= 0)
+            if (pFuncionario.Codigo == 0 && (pFuncionario.Nome == null || pFuncionario.Nome.Trim().Length <= 0))
                 return BadRequest("O funcionario deve conter um nome!");
 
             try
@@ -435,7 +439,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                         // The log gets the caller's name, the new object and the old snapshot in
                         // logN, so both the before and after states are written.
-                        db.GravarLogV2(usuario.NomeUsuario, $"Cliente: {usuario.CodigoCliente} Unidade: {usuario.NumeroApartamento}  Usuario: {usuario.NomeUsuario} - " + ((usuario.Codigo > 0) ? "Atualizou" : "Salvou"), "Funcionario", pFuncionario, logN);
+                        db.GravarLogV2(usuario.NomeUsuario, $"Cliente: {usuario.CodigoCliente} Unidade: {usuario.NumeroApartamento}  Usuario: {usuario.NomeUsuario} - " + ((pFuncionario.Codigo > 0) ? "Atualizou" : "Salvou"), "Funcionario", pFuncionario, logN);
 
                         // For inserts, this save fills pFuncionario.Codigo with the generated key.
                         db.SaveChanges();
@@ -463,10 +467,10 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("Sindico/Funcionario/")]
         public IActionResult SindicoSaveOrUpdateFuncionario([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromBody] PRT_FuncionarioDTO pFuncionario, [FromHeader] string pUnidade)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
                 return Unauthorized();
 
-            if (pFuncionario.Codigo == 0 && pFuncionario.Nome.Trim().Length <= 0)
+            if (pFuncionario.Codigo == 0 && (pFuncionario.Nome == null || pFuncionario.Nome.Trim().Length <= 0))
                 return BadRequest("O funcionario deve conter um nome!");
 
             try
@@ -504,7 +508,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                         else
                             db.PRT_Funcionario.Add(pFuncionario);
 
-                        db.GravarLogV2(usuario.NomeUsuario, $"Cliente: {usuario.CodigoCliente} Unidade: {usuario.NumeroApartamento}  Usuario: {usuario.NomeUsuario} - " + ((usuario.Codigo > 0) ? "Atualizou" : "Salvou"), "Funcionario", pFuncionario, logN);
+                        db.GravarLogV2(usuario.NomeUsuario, $"Cliente: {usuario.CodigoCliente} Unidade: {usuario.NumeroApartamento}  Usuario: {usuario.NomeUsuario} - " + ((pFuncionario.Codigo > 0) ? "Atualizou" : "Salvou"), "Funcionario", pFuncionario, logN);
 
                         db.SaveChanges();
 
