@@ -23,7 +23,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                                         [FromHeader] int pCodigoFuncionario,
                                                         [FromBody] ReceberImageBase64 pBase64Imagem)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (pTokenAPI == null || !pTokenAPI.Equals(Tokeb))
             {
                 return Unauthorized();
             }
@@ -43,6 +43,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                         if (funcionario != null)
                         {
+                            byte[] bytesImagem = Convert.FromBase64String(pBase64Imagem.base64);
                             PRT_ImagemDTO imagemDTO = null;
 
                             if (funcionario.CodigoImagem > 0)
@@ -85,7 +86,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                             #region [Salvar imagem em disco de arquivos]
 
-                            await _imagensService.SalvarArquivo(Convert.FromBase64String(pBase64Imagem.base64), imagemDTO, null);
+                            await _imagensService.SalvarArquivo(bytesImagem, imagemDTO, null);
 
                             #endregion
                             
@@ -116,7 +117,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                                         [FromBody] ReceberImageBase64 pBase64Imagem,
                                                         [FromHeader] string pUnidade)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
@@ -137,6 +138,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                         if (funcionario != null)
                         {
+                            byte[] bytesImagem = Convert.FromBase64String(pBase64Imagem.base64);
                             PRT_ImagemDTO imagemDTO = null;
 
                             if (funcionario.CodigoImagem > 0)
@@ -179,7 +181,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                             #region [Salvar imagem em disco de arquivos]
 
-                            await _imagensService.SalvarArquivo(Convert.FromBase64String(pBase64Imagem.base64), imagemDTO, null);
+                            await _imagensService.SalvarArquivo(bytesImagem, imagemDTO, null);
 
                             #endregion
 
@@ -208,7 +210,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                             [FromHeader] string pTokenUser,
                                             [FromHeader] int pCodFuncionario)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
@@ -225,6 +227,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
                         PRT_FuncionarioDTO funcionario = f.PRT_Funcionario.SingleOrDefault(w => w.Codigo == pCodFuncionario
                                                                                              && w.CodigoCliente == usuario.CodigoCliente
                                                                                              && w.NumeroApartamento == usuario.NumeroApartamento);
+
+                        if (funcionario == null)
+                            return NotFound("Funcionario não encontrado na base!");
 
                         f.PRT_Funcionario.Remove(funcionario);
                         f.SaveChanges();
@@ -247,7 +252,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                              [FromHeader] string pTokenUser,
                                              [FromHeader] int pCodFuncionario)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
@@ -264,6 +269,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     {
                         PRT_FuncionarioDTO funcionario = f.PRT_Funcionario.SingleOrDefault(w => w.Codigo == pCodFuncionario
                                                                                              && w.CodigoCliente == usuario.CodigoCliente);
+
+                        if (funcionario == null)
+                            return NotFound("Funcionario não encontrado na base!");
 
                         f.PRT_Funcionario.Remove(funcionario);
                         f.SaveChanges();
@@ -387,12 +395,12 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                                            [FromHeader] string pTokenUser,
                                                            [FromBody] PRT_AutorizadoDTO pAutorizado)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
 
-            if (pAutorizado.Codigo == 0 && pAutorizado.Nome.Trim().Length <= 0)
+            if (pAutorizado.Codigo == 0 && string.IsNullOrWhiteSpace(pAutorizado.Nome))
             {
                 return BadRequest("O autorizado deve conter um nome!");
             }
@@ -462,12 +470,12 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                                            [FromBody] PRT_AutorizadoDTO pAutorizado,
                                                            [FromHeader] string pUnidade)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
 
-            if (pAutorizado.Codigo == 0 && pAutorizado.Nome.Trim().Length <= 0)
+            if (pAutorizado.Codigo == 0 && string.IsNullOrWhiteSpace(pAutorizado.Nome))
             {
                 return BadRequest("O autorizado deve conter um nome!");
             }
@@ -536,7 +544,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                                         [FromHeader] int pCodigoAutorizado,
                                                         [FromBody] ReceberImageBase64 pBase64Imagem)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
