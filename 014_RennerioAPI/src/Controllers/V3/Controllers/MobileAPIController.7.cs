@@ -22,7 +22,7 @@ public partial class MobileAPIController : ControllerBase
     [Route("User/Veiculo/Deletar")]
     public ActionResult DeleteVeiculo([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] int pCodigoVeiculo)
     {
-        if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal)) return Unauthorized();
+        if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal)) return Unauthorized();
 
         try
         {
@@ -35,6 +35,8 @@ public partial class MobileAPIController : ControllerBase
                         var veiculo = context.PRT_Veiculo.SingleOrDefault(w =>
                             w.Codigo == pCodigoVeiculo && w.CodigoCliente == usuario.CodigoCliente &&
                             w.NumeroApartamento == usuario.NumeroApartamento);
+
+                        if (veiculo == null) return NotFound();
 
                         context.PRT_Veiculo.Remove(veiculo);
                         context.SaveChanges();
@@ -52,7 +54,7 @@ public partial class MobileAPIController : ControllerBase
     [Route("Sindico/Veiculo/Deletar")]
     public ActionResult SindicoDeleteVeiculo([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] int pCodigoVeiculo)
     {
-        if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal)) return Unauthorized();
+        if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal)) return Unauthorized();
 
         try
         {
@@ -66,6 +68,8 @@ public partial class MobileAPIController : ControllerBase
                     {
                         var veiculo = context.PRT_Veiculo.SingleOrDefault(w =>
                             w.Codigo == pCodigoVeiculo && w.CodigoCliente == usuario.CodigoCliente);
+
+                        if (veiculo == null) return NotFound();
 
                         context.PRT_Veiculo.Remove(veiculo);
                         context.SaveChanges();
@@ -85,7 +89,7 @@ public partial class MobileAPIController : ControllerBase
     [Route("User/BaseImage/{pCodigoImagem}/{pDefault}/")]
     public async Task<IActionResult> GetBaseImageByIdBase([FromQuery] string TA, [FromQuery] string TU, int pCodigoImagem, string pDefault = "P")
     {
-        if (!TA.Equals(Tokeb, StringComparison.Ordinal)) return Unauthorized();
+        if (!Tokeb.Equals(TA, StringComparison.Ordinal)) return Unauthorized();
 
         try
         {
@@ -135,7 +139,7 @@ public partial class MobileAPIController : ControllerBase
     [Route("User/FileImage/{pCodigoImagem}/{pDefault}/")]
     public async Task<IActionResult> GetFileImageById([FromQuery] string TA, [FromQuery] string TU, int pCodigoImagem, string pDefault = "P")
     {
-        if (!TA.Equals(Tokeb, StringComparison.Ordinal)) return Unauthorized();
+        if (!Tokeb.Equals(TA, StringComparison.Ordinal)) return Unauthorized();
 
         try
         {
@@ -186,7 +190,7 @@ public partial class MobileAPIController : ControllerBase
     [Route("User/FileThumbImage/{pCodigoImagem}/{pDefault}/")]
     public IActionResult GetFileThumbImageById([FromQuery] string TA, [FromQuery] string TU, int pCodigoImagem, string pDefault = "P")
     {
-        if (!TA.Equals(Tokeb, StringComparison.Ordinal)) return Unauthorized();
+        if (!Tokeb.Equals(TA, StringComparison.Ordinal)) return Unauthorized();
 
         var file = _imagensService.GetFileThumbImageById(pCodigoImagem, out var mime);
         if (file != null) return File(file, mime);
@@ -199,7 +203,7 @@ public partial class MobileAPIController : ControllerBase
     [Route("User/BaseThumbImage/{pCodigoImagem}/{pDefault}/")]
     public async Task<IActionResult> GetBaseThumbImageById([FromQuery] string TA, [FromQuery] string TU, int pCodigoImagem, string pDefault = "P")
     {
-        if (!TA.Equals(Tokeb, StringComparison.Ordinal)) return Unauthorized();
+        if (!Tokeb.Equals(TA, StringComparison.Ordinal)) return Unauthorized();
 
         try
         {
@@ -219,7 +223,7 @@ public partial class MobileAPIController : ControllerBase
     [Route("User/FileDownloadImage/{pCodigoImagem}/{pDefault}/")]
     public IActionResult GetFileDownloadImageById([FromQuery] string TA, [FromQuery] string TU, int pCodigoImagem, string pDefault = "P")
     {
-        if (!TA.Equals(Tokeb, StringComparison.Ordinal)) return Unauthorized();
+        if (!Tokeb.Equals(TA, StringComparison.Ordinal)) return Unauthorized();
 
         try
         {
@@ -262,7 +266,7 @@ public partial class MobileAPIController : ControllerBase
     [Route("User/ObjectImage/{pCodigoImagem}/")]
     public async Task<IActionResult> GetObjectImageById([FromHeader] string pTokenAPI, int pCodigoImagem)
     {
-        if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal)) return Unauthorized();
+        if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal)) return Unauthorized();
 
         try
         {
@@ -305,7 +309,7 @@ public partial class MobileAPIController : ControllerBase
     [Route("Mural/")]
     public IActionResult GetAllMural([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser)
     {
-        if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal)) return Unauthorized();
+        if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal)) return Unauthorized();
 
         try
         {
@@ -332,7 +336,7 @@ public partial class MobileAPIController : ControllerBase
     [Route("Mural/{pCodigo}/")]
     public IActionResult GetByIdMural([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, int pCodigo)
     {
-        if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal)) return Unauthorized();
+        if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal)) return Unauthorized();
 
         try
         {
@@ -361,7 +365,7 @@ public partial class MobileAPIController : ControllerBase
     public IActionResult SaveOrUpdateMural([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser,
         [FromBody] APT_MuralDTO pMural)
     {
-        if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal)) return Unauthorized();
+        if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal)) return Unauthorized();
 
        
         {
@@ -371,7 +375,7 @@ public partial class MobileAPIController : ControllerBase
 
             if (pMural.Codigo == 0)
             {
-                if (pMural.Titulo.Trim().Length <= 0 || pMural.Mensagem.Trim().Length <= 0)
+                if (string.IsNullOrWhiteSpace(pMural.Titulo) || string.IsNullOrWhiteSpace(pMural.Mensagem))
                     return BadRequest("Deve conter titulo e mensagem!");
             }
             
@@ -430,7 +434,7 @@ public partial class MobileAPIController : ControllerBase
     [Route("User/Mural/")]
     public IActionResult GetAllUserMural([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser)
     {
-        if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal)) return Unauthorized();
+        if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal)) return Unauthorized();
 
         try
         {
