@@ -23,7 +23,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [HttpGet, Route("User/Acionadores/")]
         public IActionResult GetAllUserAcionadores([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser)
         {
-            if (pTokenAPI.Equals(Tokeb) == false)
+            if (pTokenAPI == null || pTokenAPI.Equals(Tokeb) == false)
             {
                 return Unauthorized();
             }
@@ -64,7 +64,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [HttpGet, Route("User/RetornaCameraPorID/{pCodigoCamera}/")]
         public IActionResult GetCameraAcionador([FromHeader] string pTokenAPI, [FromRoute] int pCodigoCamera)
         {
-            if (pTokenAPI.Equals(Tokeb) == false)
+            if (Tokeb.Equals(pTokenAPI) == false)
             {
                 return Unauthorized();
             }
@@ -90,7 +90,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [HttpGet, Route("Visitant/Acionadores/")]
         public IActionResult GetAllVisitantAcionadores([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser)
         {
-            if (pTokenAPI.Equals(Tokeb) == false)
+            if (Tokeb.Equals(pTokenAPI) == false)
             {
                 return Unauthorized();
             }
@@ -118,7 +118,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [HttpGet, Route("Open/Acionador/QRCode/{pCodigoQR}/")]
         public IActionResult OpenAcionador([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, string pCodigoQR)
         {
-            if (pTokenAPI.Equals(Tokeb) == false)
+            if (Tokeb.Equals(pTokenAPI) == false)
             {
                 return Unauthorized();
             }
@@ -133,7 +133,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                         string decodedString = Encoding.UTF8.GetString(data);
                         var codigo = JsonConvert.DeserializeObject<int>(decodedString);
                         var Acionador = Contexto.PRT_Acionador.SingleOrDefault(w => w.Codigo == codigo && w.CodigoCliente == usuario.CodigoCliente && w.HabilitaApp == true);
-                        if (Acionador != null)
+                        if (Acionador != null && (!Contexto.PRT_Cliente.Any(w => w.Codigo == usuario.CodigoCliente && w.UtilizaFiltroAcionadorPerfil) || Contexto.APT_AcionadorPerfil.Any(w => w.CodigoCliente == usuario.CodigoCliente && w.Perfil == usuario.Tipo && w.CodigoAcionador == Acionador.Codigo)))
                         {
                             var ParametroPortaria = Contexto.ADM_Parametro.FirstOrDefault();
                             var tentouAbrir = Acionar(Contexto, usuario, Acionador, ParametroPortaria);
@@ -191,7 +191,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [HttpGet, Route("Open/Acionador/{pCodigoAcionador}/")]
         public IActionResult OpenAcionador([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, int pCodigoAcionador)
         {
-            if (pTokenAPI.Equals(Tokeb) == false)
+            if (Tokeb.Equals(pTokenAPI) == false)
             {
                 return Unauthorized();
             }
@@ -207,7 +207,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                         var Cliente = Contexto.PRT_Cliente.FirstOrDefault(w => w.Codigo == usuario.CodigoCliente);
                         if (Acionador != null && Cliente != null)
                         {
-                            if (Acionador.HabilitaApp == true || Cliente.UtilizaFiltroAcionadorPerfil)
+                            if ((Acionador.HabilitaApp == true && !Cliente.UtilizaFiltroAcionadorPerfil) || Contexto.APT_AcionadorPerfil.Any(w => w.CodigoCliente == usuario.CodigoCliente && w.Perfil == usuario.Tipo && w.CodigoAcionador == Acionador.Codigo))
                             {
                                 var ParametroPortaria = Contexto.ADM_Parametro.FirstOrDefault();
                                 var tentouAbrir = Acionar(Contexto, usuario, Acionador, ParametroPortaria);
@@ -265,7 +265,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [HttpGet, Route("OpenForLocation/Acionador/{pCodigoAcionador}/")]
         public IActionResult OpenForLocation([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] string pLatitude, [FromHeader] string pLongitude, int pCodigoAcionador)
         {
-            if (pTokenAPI.Equals(Tokeb) == false)
+            if (Tokeb.Equals(pTokenAPI) == false)
             {
                 return Unauthorized();
             }
@@ -281,7 +281,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     if (usuario != null)
                     {
                         var Acionador = Contexto.PRT_Acionador.SingleOrDefault(w => w.Codigo == pCodigoAcionador && w.CodigoCliente == usuario.CodigoCliente && w.HabilitaApp == true);
-                        if (Acionador != null)
+                        if (Acionador != null && (!Contexto.PRT_Cliente.Any(w => w.Codigo == usuario.CodigoCliente && w.UtilizaFiltroAcionadorPerfil) || Contexto.APT_AcionadorPerfil.Any(w => w.CodigoCliente == usuario.CodigoCliente && w.Perfil == usuario.Tipo && w.CodigoAcionador == Acionador.Codigo)))
                         {
                             if (!ValidaDistanciaAcionamento(pLatitude.Replace(',', '.') + "," + pLongitude.Replace(',', '.'), Acionador.CodigoCliente.ToString(), Contexto))
                             {
@@ -347,7 +347,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [HttpGet, Route("User/Cameras/")]
         public IActionResult GetAllUserCameras([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser)
         {
-            if (pTokenAPI.Equals(Tokeb) == false)
+            if (Tokeb.Equals(pTokenAPI) == false)
             {
                 return Unauthorized();
             }
@@ -375,7 +375,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [HttpGet, Route("AllCameras/")]
         public IActionResult GetAllCameras([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] string pTipo)
         {
-            if (pTokenAPI.Equals(Tokeb) == false)
+            if (Tokeb.Equals(pTokenAPI) == false)
             {
                 return Unauthorized();
             }
@@ -414,7 +414,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [HttpGet, Route("CameraRTSP/{pCodigo}")]
         public IActionResult GetCameraById([FromHeader] string pTokenAPI, int pCodigo)
         {
-            if (pTokenAPI.Equals(Tokeb) == false)
+            if (Tokeb.Equals(pTokenAPI) == false)
             {
                 return Unauthorized();
             }
@@ -439,7 +439,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [HttpPost, HttpPut, Route("Sindico/CamerasSalvar/")]
         public IActionResult SaveOrUpdateCameras([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromBody] PRT_CameraRTSPDTO pCamera)
         {
-            if (pTokenAPI.Equals(Tokeb) == false)
+            if (Tokeb.Equals(pTokenAPI) == false)
             {
                 return Unauthorized();
             }
@@ -458,6 +458,10 @@ namespace Rennerio.API.Controllers.V3.Controllers
                         if (pCamera.Codigo > 0)
                         {
                             var _CameraAnterior = _Contexto.PRT_CameraRTSP.AsNoTracking().FirstOrDefault(u => u.Codigo == pCamera.Codigo);
+                            if (_CameraAnterior != null && _CameraAnterior.CodigoCliente != _Usuario.CodigoCliente)
+                            {
+                                return Unauthorized("Usuario sem permissão!");
+                            }
                             if (_CameraAnterior != null && _CameraAnterior.Codigo > 0)
                             {
                                 _DescricaoLOG = _Contexto.RetornaLogObjeto(_CameraAnterior);
