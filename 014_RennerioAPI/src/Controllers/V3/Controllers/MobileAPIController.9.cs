@@ -23,7 +23,7 @@ namespace Rennerio.API.Controllers.V3.Controllers {
         public IActionResult RetornaAcessosPedestres([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] string pDataHoraInicial, [FromHeader] string pDataHoraFinal) {
             // The comparison is ordinal, so the header must match Tokeb character for character,
             // case included.
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
                 return Unauthorized();
             try {
                 // Convert.ToDateTime parses with the current culture: unparseable text throws
@@ -43,8 +43,8 @@ namespace Rennerio.API.Controllers.V3.Controllers {
                     APT_UsuarioDTO usuario = db.APT_Usuario.SingleOrDefault(s => s.Token == pTokenUser && s.Bloqueado == false);
                     if (usuario != null) {
                         // Both bounds are exclusive. Pedestrian rows are those whose Tipo contains
-                        // neither CONTROLE nor TX, limited to the user's client and own apartment.
-                        List<PRO_PassagemDTO> lstRetorno = db.PRO_Passagem.Where(w => w.CodigoCliente == usuario.CodigoCliente && w.NumeroApartamento == usuario.NumeroApartamento && w.DataHora > inicio && w.DataHora < fim && !w.Tipo.Contains("CONTROLE") && !w.Tipo.Contains("TX")).ToList();
+                        // none of CONTROLE, TX or VEICULAR, limited to the user's client and own apartment.
+                        List<PRO_PassagemDTO> lstRetorno = db.PRO_Passagem.Where(w => w.CodigoCliente == usuario.CodigoCliente && w.NumeroApartamento == usuario.NumeroApartamento && w.DataHora > inicio && w.DataHora < fim && !w.Tipo.Contains("CONTROLE") && !w.Tipo.Contains("TX") && !w.Tipo.Contains("VEICULAR")).ToList();
                         // ToList never returns null, so this in effect tests for an empty list,
                         // which falls through to 204.
                         if (lstRetorno != null && lstRetorno.Count > 0)
@@ -63,7 +63,7 @@ namespace Rennerio.API.Controllers.V3.Controllers {
         [HttpGet]
         [Route("Sindico/RelatorioAcessos/Pedestre")]
         public IActionResult SindicoRetornaAcessosPedestres([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] string pDataHoraInicial, [FromHeader] string pDataHoraFinal, [FromHeader] string pUnidade) {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
                 return Unauthorized();
             try {
                 DateTime inicio = Convert.ToDateTime(pDataHoraInicial);
@@ -79,7 +79,7 @@ namespace Rennerio.API.Controllers.V3.Controllers {
                         // The unit comes from the pUnidade header, but the client comes from the
                         // manager's record, so only units of the manager's own CodigoCliente can
                         // match.
-                        List<PRO_PassagemDTO> lstRetorno = db.PRO_Passagem.Where(w => w.CodigoCliente == usuario.CodigoCliente && w.NumeroApartamento == pUnidade && w.DataHora > inicio && w.DataHora < fim && !w.Tipo.Contains("CONTROLE") && !w.Tipo.Contains("TX")).ToList();
+                        List<PRO_PassagemDTO> lstRetorno = db.PRO_Passagem.Where(w => w.CodigoCliente == usuario.CodigoCliente && w.NumeroApartamento == pUnidade && w.DataHora > inicio && w.DataHora < fim && !w.Tipo.Contains("CONTROLE") && !w.Tipo.Contains("TX") && !w.Tipo.Contains("VEICULAR")).ToList();
                         if (lstRetorno != null && lstRetorno.Count > 0)
                             return Ok(lstRetorno);
                     }
@@ -93,7 +93,7 @@ namespace Rennerio.API.Controllers.V3.Controllers {
         [HttpGet]
         [Route("User/RelatorioAcessos/Veiculos")]
         public IActionResult RetornaAcessosVeiculos([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] string pDataHoraInicial, [FromHeader] string pDataHoraFinal) {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
                 return Unauthorized();
             try {
                 DateTime inicio = Convert.ToDateTime(pDataHoraInicial);
@@ -119,7 +119,7 @@ namespace Rennerio.API.Controllers.V3.Controllers {
         [HttpGet]
         [Route("Sindico/RelatorioAcessos/Veiculos")]
         public IActionResult SindicoRetornaAcessosVeiculos([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] string pDataHoraInicial, [FromHeader] string pDataHoraFinal, [FromHeader] string pUnidade) {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
                 return Unauthorized();
             try {
                 DateTime inicio = Convert.ToDateTime(pDataHoraInicial);
@@ -146,7 +146,7 @@ namespace Rennerio.API.Controllers.V3.Controllers {
         [HttpGet]
         [Route("User/Relatorio/PrestadoresEntregadores")]
         public IActionResult RetornaPrestadores([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] string pDataHoraInicial, [FromHeader] string pDataHoraFinal) {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
                 return Unauthorized();
             try {
                 DateTime inicio = Convert.ToDateTime(pDataHoraInicial);
