@@ -50,7 +50,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("VersionApp/")]
         public IActionResult VersionApp([FromHeader] string pTokenAPI)
         {
-            if (pTokenAPI.Equals(Tokeb))
+            if (Tokeb.Equals(pTokenAPI))
             {
                 try
                 {
@@ -79,7 +79,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("VersionAppChave/")]
         public IActionResult VersionAppChave([FromHeader] string pTokenAPI)
         {
-            if (pTokenAPI.Equals(Tokeb))
+            if (Tokeb.Equals(pTokenAPI))
             {
                 try
                 {
@@ -146,7 +146,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("User/Visita/Notificar")]
         public IActionResult NotificarVisitaMorador([FromHeader] string pTokenAPI, [FromHeader] string pUnidade, [FromHeader] string pCodigoCliente, [FromBody] string pBody)
         {
-            if (pTokenAPI.Equals(Tokeb))
+            if (Tokeb.Equals(pTokenAPI))
             {
                 try
                 {
@@ -186,7 +186,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("Morador/RespostaNotificarVisitante/")]
         public IActionResult MoradorRespostaNotificarVisitanteApicativo([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromBody] NotificationVisitante notifyVisitante)
         {
-            if (pTokenAPI.Equals(Tokeb))
+            if (Tokeb.Equals(pTokenAPI))
             {
                 try
                 {
@@ -286,7 +286,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("Login/")]
         public IActionResult Login([FromHeader] string pTokenAPI, [FromHeader] string pUsuario, [FromHeader] string pSenha)
         {
-            if (pTokenAPI.Equals(Tokeb))
+            if (Tokeb.Equals(pTokenAPI))
             {
                 try
                 {
