@@ -135,7 +135,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                         if (pPedido.Codigo > 0)
                         {
-                            vBanco.PTL_Pedido.Add(pPedido);
+                            vBanco.PTL_Pedido.Update(pPedido);
                             vBanco.GravarLog(string.Format("Cliente: {0} Unidade: {1} - Salvou", CodigoCliente, NumeroApartamento), "Pedido de compra", pPedido);
                             vBanco.SaveChanges();
 
@@ -183,7 +183,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
-                        PTL_PedidoDTO vPedido = vBanco.PTL_Pedido.Where(w => w.Codigo == Convert.ToInt32(pCodigoPedido)).FirstOrDefault();
+                        PTL_PedidoDTO vPedido = vBanco.PTL_Pedido.Where(w => w.Codigo == Convert.ToInt32(pCodigoPedido) && w.CodigoCliente == CodigoCliente).FirstOrDefault();
                         if (vPedido != null)
                         {
                             List<PTL_ItemPedidoDTO> vListaItem = vBanco.PTL_ItemPedido.Where(w => w.CodigoPedido == vPedido.Codigo).ToList();
@@ -341,7 +341,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
-                        PTL_PedidoDTO vPedido = vBanco.PTL_Pedido.Where(w => w.Codigo == Convert.ToInt32(pCodigoPedido)).FirstOrDefault();
+                        PTL_PedidoDTO vPedido = vBanco.PTL_Pedido.Where(w => w.Codigo == Convert.ToInt32(pCodigoPedido) && w.CodigoCliente == CodigoCliente).FirstOrDefault();
                         if (vPedido != null)
                         {
                             List<PTL_ItemPedidoDTO> vListaItem = vBanco.PTL_ItemPedido.Where(w => w.CodigoPedido == vPedido.Codigo).ToList();
