@@ -122,7 +122,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                         pRT_EventoDTO.StatusEvento = "A";
                         pRT_EventoDTO.StatusLigacao = "";
                         pRT_EventoDTO.TipoDispositivo = "";
-                        pRT_EventoDTO.NumeroApartamento = "";
+                        pRT_EventoDTO.NumeroApartamento = this.NumeroApartamento;
                         db.PRT_Evento.Add(pRT_EventoDTO);
                         db.SaveChanges();
                         return true;
