@@ -182,9 +182,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                 return null;
             }
-            catch (Exception err)
+            catch (Exception)
             {
-                throw err;
+                throw;
             }
         }
 
@@ -323,9 +323,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                 return null;
             }
-            catch (Exception err)
+            catch (Exception)
             {
-                throw err;
+                throw;
             }
         }
 
