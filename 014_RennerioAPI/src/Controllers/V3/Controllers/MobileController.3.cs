@@ -39,6 +39,11 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                         var area = db.APT_AreaComum.Where(w => w.Codigo == Convert.ToInt32(pCodigoArea) && w.CodigoCliente == CodigoCliente).FirstOrDefault();
 
+                        if (area == null)
+                        {
+                            return lRD.ToArray();
+                        }
+
                         if (area.FormaReserva.Contains("DIA"))
                         {
                             rD = rArray.Where(w=>w.CodigoArea == area.Codigo && w.Periodo == @"DIA INTEIRO").FirstOrDefault();
@@ -172,6 +177,10 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                             if (pReserva.Codigo > 0)
                             {
+                                if (!db.APT_ReservaAreaComum.Any(w => w.Codigo == pReserva.Codigo && w.CodigoCliente == CodigoCliente))
+                                {
+                                    return JsonConvert.SerializeObject(@"Erro");
+                                }
                                 db.APT_ReservaAreaComum.Update(pReserva);
                             }
                             else
@@ -245,7 +254,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                             db.APT_ReservaAreaComum.Remove(item);
 
                             // Grava Log para informar que foi alterado via web , para ter o controle
-                            db.GravarLog($"Cliente: {CodigoCliente} Unidade: {NumeroApartamento} - Excluiu", "Reserva area comum", item);
+                            db.GravarLog($"Cliente: {item.CodigoCliente} Unidade: {item.NumeroApartamento} - Excluiu", "Reserva area comum", item);
 
                             db.SaveChanges();
 
@@ -457,6 +466,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                 catch (Exception exi)
                                 {
                                     Console.WriteLine(exi.Message);
+                                    return JsonConvert.SerializeObject(@"Erro");
                                 }
 
                             }
@@ -525,7 +535,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                         if (item != null)
                         {
                             db.PRT_Residente.Remove(item);
-                            db.GravarLog($"Cliente: {CodigoCliente} Unidade: {NumeroApartamento} - Excluiu", "Residente", item);
+                            db.GravarLog($"Cliente: {item.CodigoCliente} Unidade: {item.NumeroApartamento} - Excluiu", "Residente", item);
 
                             db.SaveChanges();
                             return db.PRT_Residente.Where(w => w.CodigoCliente == item.CodigoCliente && w.NumeroApartamento == item.NumeroApartamento).ToArray();
@@ -580,7 +590,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                             db.SaveChanges();
 
 
-                            var res = db.PRT_Residente.Where(w => w.Codigo == Convert.ToInt32(pCodigoResidente)).FirstOrDefault();
+                            var res = db.PRT_Residente.Where(w => w.Codigo == Convert.ToInt32(pCodigoResidente) && w.CodigoCliente == CodigoCliente && w.NumeroApartamento == NumeroApartamento).FirstOrDefault();
 
                             
                             if (res != null)
