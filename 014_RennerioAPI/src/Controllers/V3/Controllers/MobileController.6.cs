@@ -80,7 +80,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                         {
                             db.PRT_Autorizado.Remove(autorizado);
 
-                            db.GravarLog($"Cliente: {CodigoCliente} Unidade: {NumeroApartamento} - Excluiu", "Reserva area comum", autorizado);
+                            db.GravarLog($"Cliente: {autorizado.CodigoCliente} Unidade: {autorizado.NumeroApartamento} - Excluiu", "Autorizado", autorizado);
 
                             db.SaveChanges();
 
@@ -200,6 +200,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                 catch (Exception exFuncionario)
                                 {
                                     System.Console.WriteLine(exFuncionario.Message);
+                                    return JsonConvert.SerializeObject("Erro");
                                 }
                             }
 
@@ -237,7 +238,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                         {
                             db.PRT_Funcionario.Remove(funcionario);
 
-                            db.GravarLog($"Cliente: {CodigoCliente} Unidade: {NumeroApartamento} - Excluiu", "Funcionario", funcionario);
+                            db.GravarLog($"Cliente: {funcionario.CodigoCliente} Unidade: {funcionario.NumeroApartamento} - Excluiu", "Funcionario", funcionario);
 
                             db.SaveChanges();
 
@@ -286,7 +287,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                             db.SaveChanges();
 
-                            var funcionario = db.PRT_Funcionario.Where(w => w.Codigo == Convert.ToInt32(pCodigoFuncionario)).FirstOrDefault();
+                            var funcionario = db.PRT_Funcionario.Where(w => w.Codigo == Convert.ToInt32(pCodigoFuncionario) && w.CodigoCliente == CodigoCliente && w.NumeroApartamento == NumeroApartamento).FirstOrDefault();
                             if (funcionario != null)
                             {
                                 funcionario.CodigoImagem = pFoto.Codigo;
@@ -369,8 +370,11 @@ namespace Rennerio.API.Controllers.V3.Controllers
             using (MemoryStream ms = new MemoryStream(imageBytes, 0, imageBytes.Length))
             {
                 // Convert byte[] to Image
-                Image image = Image.FromStream(ms, true);
-                return image;
+                using (Image original = Image.FromStream(ms, true))
+                {
+                    Image image = new Bitmap(original);
+                    return image;
+                }
             }
         }
 
@@ -390,7 +394,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                         if (pCodigoImagem != null && pCodigoImagem.Length > 0)
                         {
-                            var imagem = db.PRT_Imagem.Where(w => w.Codigo == Convert.ToInt32(pCodigoImagem)).FirstOrDefault();
+                            var imagem = db.PRT_Imagem.Where(w => w.Codigo == Convert.ToInt32(pCodigoImagem) && w.CodigoCliente == CodigoCliente).FirstOrDefault();
 
                             if (imagem == null)
                             {
@@ -415,7 +419,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                 string conversao = ImageToBase64(novaImagem, ImageFormat.Jpeg);
                                 byte[] bytes = Convert.FromBase64String(conversao);
                                 imagem.Imagem = bytes;
+                                novaImagem.Dispose();
                             }
+                            foto.Dispose();
                             return imagem;
                         }
                     }
@@ -445,7 +451,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                         if (pCodigoImagem != null && pCodigoImagem.Length > 0)
                         {
-                            return db.PRT_Imagem.Where(w => w.Codigo == Convert.ToInt32(pCodigoImagem)).FirstOrDefault();
+                            return db.PRT_Imagem.Where(w => w.Codigo == Convert.ToInt32(pCodigoImagem) && w.CodigoCliente == CodigoCliente).FirstOrDefault();
                         }
                     }
                     return null;
@@ -470,6 +476,11 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     if ("MOBILE_TOKEN_PLACEHOLDER" == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
+
+                        if (pFoto == null)
+                        {
+                            return null;
+                        }
 
                         pFoto.CodigoCliente = CodigoCliente;
 
@@ -597,6 +608,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                 catch (Exception exFuncionario)
                                 {
                                     System.Console.WriteLine(exFuncionario.Message);
+                                    return JsonConvert.SerializeObject("Erro");
                                 }
                             }
 
@@ -634,7 +646,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                         {
                             db.PRT_Veiculo.Remove(veiculo);
 
-                            db.GravarLog($"Cliente: {CodigoCliente} Unidade: {NumeroApartamento} - Excluiu", "Veiculo", veiculo);
+                            db.GravarLog($"Cliente: {veiculo.CodigoCliente} Unidade: {veiculo.NumeroApartamento} - Excluiu", "Veiculo", veiculo);
 
                             db.SaveChanges();
 
