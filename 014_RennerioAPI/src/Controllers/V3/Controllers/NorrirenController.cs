@@ -118,7 +118,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                     registro.DataHoraEntrega = Convert.ToDateTime(evento.data_criacao);
                                     registro.DataHoraRetirada = Convert.ToDateTime("2000-01-01T00:00:00");
                                     registro.IDEntrega = evento.id_entrega.ToString();
-                                    registro.NumeroApartamento = unidade.NumeroApartamento;
+                                    registro.NumeroApartamento = unidade?.NumeroApartamento ?? numeroUnidade;
                                     registro.Status = status;
                                     da.APT_NotificacaoArmario.Add(registro);
                                     da.SaveChanges();
@@ -179,14 +179,14 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                     }
 
                                 }
-                                else if (notificacao != null || (notificacao.Status != status && status == "RETIRADA"))
+                                else if (notificacao.Status != status && status == "RETIRADA")
                                 {
 
                                     notificacao.CodigoCliente = armario.CodigoCliente;
                                     notificacao.CodigoRetirada = evento.codigo_retirada;
                                     notificacao.DataHoraRetirada = DateTime.Now;
                                     notificacao.IDEntrega = evento.id_entrega.ToString();
-                                    notificacao.NumeroApartamento = unidade.NumeroApartamento;
+                                    notificacao.NumeroApartamento = unidade?.NumeroApartamento ?? numeroUnidade;
                                     notificacao.Status = status;
                                     da.APT_NotificacaoArmario.Update(notificacao);
                                     da.SaveChanges();
@@ -213,7 +213,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             client.CookieContainer = new CookieContainer();
             var request = new RestRequest("/login", Method.POST);
 
-            string json = "{ \"username\": \"" + pArmario.Usuario + "\", \"password\":\"" + pArmario.Senha + "\" }";
+            string json = JsonConvert.SerializeObject(new { username = pArmario.Usuario, password = pArmario.Senha });
 
             request.AddJsonBody(json);
 
@@ -238,6 +238,10 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     };
                     client.CookieContainer.Add(cookie);
                 }
+            }
+            else
+            {
+                return null;
             }
 
             request = new RestRequest("/records/apartamentos?filter=id_integracao,eq,"+ pIdUnidade.ToString(), Method.GET);
