@@ -26,7 +26,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             List<PRT_TotemDTO> lst;
             try
             {
-                if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+                if (!string.Equals(pTokenAPI, Tokeb, StringComparison.Ordinal))
                     return Unauthorized();
 
                 using (DataAccess.DataAccess da = new DataAccess.DataAccess())
@@ -68,7 +68,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             int codCliente;
             PRT_TotemDTO toten;
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!string.Equals(pTokenAPI, Tokeb, StringComparison.Ordinal))
                 return Unauthorized();
 
             try
@@ -96,7 +96,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                         evento.InfoLOG = "";
                         evento.NomeUsuario = "";
                         evento.NumeroLeitora = 0;
-                        evento.NumeroTelefone = tel.Telefone;
+                        evento.NumeroTelefone = (tel != null) ? tel.Telefone : "";
                         evento.Observacoes = "API";
                         evento.ResponsavelDispositivo = "";
                         evento.SerialDispositivo = "";
@@ -124,7 +124,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("EventoLigacao/")]
         public ActionResult SalvarEventoDeLigacao([FromHeader] string pTokenAPI, [FromHeader] int pIDEvento, [FromBody] PutQuavovio pQuavovio)
         {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!string.Equals(pTokenAPI, Tokeb, StringComparison.Ordinal))
                 return Unauthorized();
 
             if ((pIDEvento > 0) && (pQuavovio != null))
@@ -182,7 +182,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             int codCliente;
             int codigoEvento;
 
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!string.Equals(pTokenAPI, Tokeb, StringComparison.Ordinal))
                 return Unauthorized();
 
             try
