@@ -90,10 +90,12 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 {
                     PRT_BiometriaControlIDDTO pBiometria = new PRT_BiometriaControlIDDTO();
                     var usuario = dados.APT_Usuario.SingleOrDefault(s => s.Token == pTokenUser && s.Bloqueado == false);
+                    if (usuario == null) { return BadRequest("Usuário sem permissão!"); }
 
                     if (Pessoa.Tipo == "RESIDENTE")
                     {
                         var res = dados.PRT_Residente.SingleOrDefault(r => r.Codigo == Pessoa.CodPessoa && r.CodigoCliente == usuario.CodigoCliente);
+                        if (res == null) { return NotFound(); }
                         Pessoa.Nome = res.Nome;
                         Pessoa.Apartamento = res.NumeroApartamento;
                         Pessoa.CodCliente = res.CodigoCliente;
@@ -101,6 +103,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     if (Pessoa.Tipo == "FUNCIONARIO")
                     {
                         var res = dados.PRT_Funcionario.SingleOrDefault(r => r.Codigo == Pessoa.CodPessoa && r.CodigoCliente == usuario.CodigoCliente);
+                        if (res == null) { return NotFound(); }
                         Pessoa.Nome = res.Nome;
                         Pessoa.Apartamento = res.NumeroApartamento;
                         Pessoa.CodCliente = res.CodigoCliente;
@@ -108,6 +111,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     if (Pessoa.Tipo == "AUTORIZADO")
                     {
                         var res = dados.PRT_Autorizado.SingleOrDefault(r => r.Codigo == Pessoa.CodPessoa && r.CodigoCliente == usuario.CodigoCliente);
+                        if (res == null) { return NotFound(); }
                         Pessoa.Nome = res.Nome;
                         Pessoa.Apartamento = res.NumeroApartamento;
                         Pessoa.CodCliente = res.CodigoCliente;
@@ -116,7 +120,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                     var bioCtrId = dados.PRT_BiometriaControlID.Where(w => w.CodigoCliente == usuario.CodigoCliente)
                         .OrderByDescending(o => o.IDUser).Take(1).FirstOrDefault();
-                    var ultimoIDUser = bioCtrId.IDUser;
+                    var ultimoIDUser = (bioCtrId?.IDUser ?? 0) + 1;
 
 
                     var biometriaResidente = dados.PRT_BiometriaControlID.SingleOrDefault(b => b.CodigoCliente == usuario.CodigoCliente && b.NumeroApartamento == Pessoa.Apartamento && b.Name == Pessoa.Nome);
@@ -220,7 +224,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                                             templates.FingerPosition = maxIDTemplate.finger_position;
                                                             templates.Biometria = pBiometria;
 
-                                                            dados.GravarLog($"Cliente: {usuario.CodigoCliente} Unidade: {usuario.NumeroApartamento}  Usuario: {usuario.NomeUsuario} - " + (usuario.Codigo > 0 ? "Atualizou" : "Salvou"), "Autorizado", pBiometria);
+                                                            dados.GravarLog($"Cliente: {usuario.CodigoCliente} Unidade: {usuario.NumeroApartamento}  Usuario: {usuario.NomeUsuario} - " + (pBiometria.Codigo > 0 ? "Atualizou" : "Salvou"), "Autorizado", pBiometria);
                                                             dados.SaveChanges();
                                                             
                                                             return Ok(pBiometria);
@@ -257,11 +261,12 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                         strRetorno = "NÃO COLETADO - ERRO NO PROCESSO";
                                     }
                                 }
+                                return BadRequest(strRetorno);
                                 
                             }
-                            catch (Exception)
+                            catch (Exception ex)
                             {
-
+                                return BadRequest(ex.Message);
                             }
 
                         }
