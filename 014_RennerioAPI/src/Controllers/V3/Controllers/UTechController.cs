@@ -222,7 +222,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch ( Exception exec )
             {
-                
+                Console.Error.WriteLine("RetornoUtech: " + exec.ToString());
             }
             
             return sRetorno;
