@@ -39,7 +39,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -69,7 +69,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -111,7 +111,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -291,7 +291,10 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             using (VistoriaDataAccess db = new VistoriaDataAccess())
              {
-                var cod = Convert.ToInt32(codigoVistoria);
+                if (!int.TryParse(codigoVistoria, out var cod))
+                {
+                    return BadRequest();
+                }
 
                 var retorno = db.Vistoria.Where(w => w.codVistoria == cod).FirstOrDefault();
 
@@ -350,7 +353,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -405,7 +408,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -523,7 +526,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -577,7 +580,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -690,7 +693,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -729,7 +732,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -781,7 +784,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -897,7 +900,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -935,7 +938,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -1121,7 +1124,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -1158,7 +1161,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -1224,7 +1227,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -1356,7 +1359,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -1394,7 +1397,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -1458,7 +1461,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -1587,7 +1590,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -1625,7 +1628,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -1682,7 +1685,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -1803,7 +1806,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -1842,7 +1845,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -1900,7 +1903,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -2022,7 +2025,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -2057,7 +2060,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -2108,7 +2111,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -2223,7 +2226,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -2258,7 +2261,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -2311,7 +2314,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -2428,7 +2431,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -2463,7 +2466,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -2513,7 +2516,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -2633,7 +2636,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
@@ -2656,7 +2659,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception e)
             {
-                return BadRequest(e);
+                return BadRequest(e.Message);
             }
         }
 
