@@ -32,10 +32,13 @@ namespace Rennerio.API.Controllers.V3.Models
             clienteDTO.CEP = cep;
             clienteDTO.Bairro = bairro;
             clienteDTO.Numero = numero;
-            if (hostExterno.EndsWith('/')) { hostExterno = hostExterno.Remove(hostExterno.Length-1); }
-            hostExterno = hostExterno.Replace("http://", "").Replace("https://", "");
-            hostExterno = hostExterno  + ":" + portaExterno + "/";
-            clienteDTO.HostComPorta = hostExterno;
+            if (hostExterno != null)
+            {
+                if (hostExterno.EndsWith('/')) { hostExterno = hostExterno.Remove(hostExterno.Length-1); }
+                hostExterno = hostExterno.Replace("http://", "").Replace("https://", "");
+                hostExterno = hostExterno  + ":" + portaExterno + "/";
+                clienteDTO.HostComPorta = hostExterno;
+            }
             clienteDTO.RennerioAcesso = true;
 
             return clienteDTO;
