@@ -547,6 +547,7 @@ namespace Rennerio.API.DataAccess
                 {
                     Depois = serializedResponse, Observacao = pLog, PC = "WEB API", NomeUsuario = "", NomeTela = pTela, DataHora = DateTime.Now, Modulo = "API"
                 });
+                return true;
 
                 
 
@@ -554,8 +555,7 @@ namespace Rennerio.API.DataAccess
             catch (Exception)
             {
             }
-            // Returns false on every path, including after a successful Add, so the result cannot
-            // signal success.
+            // Reached only when the entry could not be added.
             return false;
         }
 
@@ -575,13 +575,14 @@ namespace Rennerio.API.DataAccess
                 {
                     Antes = pAntes, Depois = RetornaLogObjeto(pObjeto), Observacao = pLog, PC = "WEB API", NomeUsuario = pUsuario, NomeTela = pTela, DataHora = DateTime.Now, Modulo = "API"
                 });
+                return true;
 
 
             }
             catch (Exception)
             {
             }
-            // Returns false on every path, whether or not the entry was added.
+            // Reached only when the entry could not be added.
             return false;
         }
 
