@@ -81,7 +81,7 @@ namespace Rennerio.API.Negocios
                     // The thumbnail is decoded from a fresh stream over the same bytes,
                     // independent of the write above.
                     using (var thumbnailStream = GenerateThumbnail(imageStream, 150, 150))
-                    using (var thumbnailFileStream = new FileStream(thumbnailPath, FileMode.Create))
+                    using (var thumbnailFileStream = thumbnailStream == null ? null : new FileStream(thumbnailPath, FileMode.Create))
                     {
                         if (thumbnailStream != null)
                             await thumbnailStream.CopyToAsync(thumbnailFileStream);
@@ -90,6 +90,7 @@ namespace Rennerio.API.Negocios
             }
             catch (Exception e)
             {
+                throw;
             }
 
         }
@@ -111,15 +112,17 @@ namespace Rennerio.API.Negocios
                         return null;
 
                     // Cria a miniatura
-                    var resizedBitmap = originalBitmap.Resize(new SKImageInfo(width, height), SKFilterQuality.High);
-                    var image = SKImage.FromBitmap(resizedBitmap);
-                    var memoryStream = new MemoryStream();
-                    image.Encode(SKEncodedImageFormat.Jpeg, 100)
-                         .SaveTo(memoryStream);
-                    // Rewinds to the start so the caller's CopyToAsync reads the whole JPEG; left
-                    // at the end, the copy would write nothing.
-                    memoryStream.Seek(0, SeekOrigin.Begin);
-                    return memoryStream;
+                    using (var resizedBitmap = originalBitmap.Resize(new SKImageInfo(width, height), SKFilterQuality.High))
+                    using (var image = SKImage.FromBitmap(resizedBitmap))
+                    using (var data = image.Encode(SKEncodedImageFormat.Jpeg, 100))
+                    {
+                        var memoryStream = new MemoryStream();
+                        data.SaveTo(memoryStream);
+                        // Rewinds to the start so the caller's CopyToAsync reads the whole JPEG; left
+                        // at the end, the copy would write nothing.
+                        memoryStream.Seek(0, SeekOrigin.Begin);
+                        return memoryStream;
+                    }
                 }
             }
             catch (Exception e)
