@@ -49,7 +49,7 @@ namespace Rennerio.API.Repository
             }
             catch (Exception)
             {
-                return default(T);
+                throw;
             }
         }
 
@@ -70,7 +70,7 @@ namespace Rennerio.API.Repository
             }
             catch (Exception)
             {
-                return null;
+                throw;
             }
         }
 
@@ -253,7 +253,7 @@ namespace Rennerio.API.Repository
                 return;
 
             string query = "UPDATE " + pNomeTabela + " SET " + pNomePropriedade + " = :valorPadrao WHERE " + pNomePropriedade + " IS NULL";
-            var returno = Sessao.CreateQuery(query).SetParameter("valorPadrao", false).ExecuteUpdateAsync();
+            var returno = Sessao.CreateQuery(query).SetParameter("valorPadrao", false).ExecuteUpdate();
         }
 
         /// <summary>
