@@ -38,8 +38,8 @@ namespace Rennerio.API.Services.V3
 
                 if (apto != null)
                 {
-                    // Only vehicles already returned for this client can be updated; any other
-                    // code produces a new record.
+                    // Only vehicles already returned for this client, or saved earlier in this
+                    // batch, can be updated; any other code produces a new record.
                     var veiculo = veiculosAtivos.Where(w => w.CodigoIntegracao == item.CodigoVeiculo).FirstOrDefault();
 
                     if (veiculo != null)
@@ -55,6 +55,7 @@ namespace Rennerio.API.Services.V3
                     veiculo.NumeroApartamento = apto.NumeroApartamento;
                    
                     veiculoDAO.salvarOuAtualizar(veiculo);
+                    veiculosAtivos.Add(veiculo);
                 }
 
             }
