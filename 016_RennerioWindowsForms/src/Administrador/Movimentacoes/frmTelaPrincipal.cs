@@ -131,8 +131,16 @@ namespace Rennerio.WindowsForms.Administrador.Movimentacoes
         {
             try
             {
-                V2.Administador.Cadastros.frmCategoriaEvento f = new V2.Administador.Cadastros.frmCategoriaEvento();
-                f.ShowDialog();
+                if (!_negocios.PermiteAcessoTela(tsmCategoriaEvento.Text))
+                {
+                    MessageBox.Show("Usuário não tem acesso a está tela.", "Atenção", MessageBoxButtons.OK);
+                    return;
+                }
+
+                using (V2.Administador.Cadastros.frmCategoriaEvento f = new V2.Administador.Cadastros.frmCategoriaEvento())
+                {
+                    f.ShowDialog();
+                }
             }
             catch (Exception exc)
             {
