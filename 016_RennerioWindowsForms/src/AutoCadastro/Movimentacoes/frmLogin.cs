@@ -36,8 +36,10 @@ namespace Rennerio.WindowsForms.AutoCadastro.Movimentacoes
                         {
                             if (cliente.UtilizaAutoCadastro)
                             {
-                                frmTelaPrincipal frmTela = new frmTelaPrincipal(codigo);
-                                frmTela.ShowDialog();
+                                using (frmTelaPrincipal frmTela = new frmTelaPrincipal(codigo))
+                                {
+                                    frmTela.ShowDialog();
+                                }
                             }
                             else
                             {
@@ -50,10 +52,19 @@ namespace Rennerio.WindowsForms.AutoCadastro.Movimentacoes
                         }
 
                     }
-                    catch (Exception)
+                    catch (FormatException)
                     {
                         //Reaproveita a mensagem acima
                         MessageBox.Show("Senha incorreta");
+                    }
+                    catch (OverflowException)
+                    {
+                        //Reaproveita a mensagem acima
+                        MessageBox.Show("Senha incorreta");
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message);
                     }
 
                 }
