@@ -95,8 +95,8 @@ namespace Rennerio.WindowsForms.Componentes
             emotions.Add("[&48&]", Chat._048_shocked_5);
             emotions.Add("[&49&]", Chat._049_shocked_4);
             emotions.Add("[&50&]", Chat._050_embarrassed_2);
-            emotions.Add("[&51&]", Chat._052_shocked_2);
-            emotions.Add("[&52&]", Chat._051_shocked_3);
+            emotions.Add("[&51&]", Chat._051_shocked_3);
+            emotions.Add("[&52&]", Chat._052_shocked_2);
             emotions.Add("[&53&]", Chat._053_crying_2);
             emotions.Add("[&54&]", Chat._054_shocked_1);
             emotions.Add("[&55&]", Chat._055_sad_12);
@@ -210,15 +210,15 @@ namespace Rennerio.WindowsForms.Componentes
 
             if (JanelasAbertas.Count == 0)
             {
-                _frmChat = new frmChat(Enviado);
+                frmChat janela = _frmChat = new frmChat(Enviado);
                 // ShowDialog runs on its own thread, so the conversation window gets its own
                 // message loop and does not block this socket callback or the list form.
-                new Thread(() => _frmChat.ShowDialog()).Start();
+                new Thread(() => janela.ShowDialog()).Start();
 
                 // Gives the new thread a moment to start before the text is written into the
                 // window.
                 Thread.Sleep(1);
-                _frmChat.AlterarValorTxt(Enviado, Respondeu, pMensagem.Substring(pMensagem.IndexOf(":") + 1));
+                janela.AlterarValorTxt(Enviado, Respondeu, pMensagem.Substring(pMensagem.IndexOf(":") + 1));
             }
             else
             {
@@ -259,11 +259,11 @@ namespace Rennerio.WindowsForms.Componentes
                 // No open window matched, so a new conversation window is opened for the sender.
                 if (controle == 0)
                 {
-                    _frmChat = new frmChat(Enviado);
-                    new Thread(() => _frmChat.ShowDialog()).Start();
+                    frmChat janela = _frmChat = new frmChat(Enviado);
+                    new Thread(() => janela.ShowDialog()).Start();
 
                     Thread.Sleep(1);
-                    _frmChat.AlterarValorTxt(Enviado, Respondeu, pMensagem.Substring(pMensagem.IndexOf(":") + 1));
+                    janela.AlterarValorTxt(Enviado, Respondeu, pMensagem.Substring(pMensagem.IndexOf(":") + 1));
                 }
             }
         }
@@ -346,6 +346,11 @@ namespace Rennerio.WindowsForms.Componentes
                     }));
                     Reconectar(10);
                 }
+                else
+                {
+                    Console.WriteLine("Error: " + ex.ToString());
+                    Reconectar(10);
+                }
             }
         }
 
@@ -368,17 +373,17 @@ namespace Rennerio.WindowsForms.Componentes
                         List<Form> JanelasAbertas = Application.OpenForms.OfType<Form>().Where(w => w.Name == "frmChat").ToList();
                         foreach (frmChat j in JanelasAbertas)
                         {
-                            // A window counts as already open when its user contains the clicked
-                            // name, so a name that is part of a longer one also matches.
-                            if (j._usuario.Contains(Pessoa.Usuario))
+                            // A window counts as already open when its user is the clicked
+                            // name.
+                            if (j._usuario == Pessoa.Usuario)
                                 controle = 1;
                         }
                         if (controle == 0)
                         {
-                            this._frmChat = new frmChat(Pessoa.Usuario);
+                            frmChat janela = this._frmChat = new frmChat(Pessoa.Usuario);
                             // Same separate-thread ShowDialog as for incoming messages, so the
                             // list stays responsive.
-                            new Thread(() => _frmChat.ShowDialog()).Start(); 
+                            new Thread(() => janela.ShowDialog()).Start(); 
                         }
                         else
                         {
