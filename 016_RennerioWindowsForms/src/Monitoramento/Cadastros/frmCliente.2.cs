@@ -85,20 +85,31 @@ namespace Rennerio.WindowsForms.Monitoramento.Cadastros
                 
                 _cliente.Status = cbxStatusCliente.Text;
 
-                // The group code and description are overwritten only when a row is selected. With
-                // no selection they keep whatever the last assigned DTO held, so clearing the
-                // lookup does not clear the group.
+                // The group code and description are taken from the selected row. With no
+                // selection they are reset to the values of an empty DTO, so clearing the
+                // lookup clears the group.
+                var vazio = new PRT_ClienteDTO();
                 var Dados = (ADM_GrupoMonitoramentoDTO)luGrupoMonitoramento.GetSelectedDataRow();
                 if (Dados != null)
                 {
                     _cliente.CodigoGrupoDiurno = Dados.Codigo;
                     _cliente.GrupoDescricaoDiurno = Dados.Descricao;
                 }
+                else
+                {
+                    _cliente.CodigoGrupoDiurno = vazio.CodigoGrupoDiurno;
+                    _cliente.GrupoDescricaoDiurno = vazio.GrupoDescricaoDiurno;
+                }
                 Dados = (ADM_GrupoMonitoramentoDTO)luGrupoMonitoramentoNoturno.GetSelectedDataRow();
                 if (Dados != null)
                 {
                     _cliente.CodigoGrupoNoturno = Dados.Codigo;
                     _cliente.GrupoDescricaoNoturno = Dados.Descricao;
+                }
+                else
+                {
+                    _cliente.CodigoGrupoNoturno = vazio.CodigoGrupoNoturno;
+                    _cliente.GrupoDescricaoNoturno = vazio.GrupoDescricaoNoturno;
                 }
 
                 _cliente.TipoEntradaVisitante = cbxTipoEntradaVisitante.Text;
@@ -144,11 +155,11 @@ namespace Rennerio.WindowsForms.Monitoramento.Cadastros
                 cckUtilizaBiometria.Checked = value.UtilizaBiometria;
                 ccbxModeloBiometria.Text = value.ModeloBiometria;
                 ccbxModeloPABX.Text = value.ModeloPABX;
-                // Contains throws when TipoDePortaria is null. The "IN" test runs first, so any
+                // A null TipoDePortaria is treated as empty. The "IN" test runs first, so any
                 // text containing "IN" maps to index 1 before "COMERCIAL" is checked. Anything
                 // else falls back to index 0.
-                ccbxTipoDePortaria.SelectedIndex = value.TipoDePortaria.Contains("IN") ? 1 :
-                    (value.TipoDePortaria.Contains("COMERCIAL") ? 2 : 0);
+                ccbxTipoDePortaria.SelectedIndex = (value.TipoDePortaria ?? "").Contains("IN") ? 1 :
+                    ((value.TipoDePortaria ?? "").Contains("COMERCIAL") ? 2 : 0);
                 cckDesabilitaMonitoramento.Checked = value.DesabilitadoMonitoramento;
                 cckUtilizaAutoCadastro.Checked = value.UtilizaAutoCadastro;
                 cckUtilizaCartaoAssociadoBiometria.Checked = value.UtilizaBiometriaMaisCartao;
