@@ -165,10 +165,14 @@ namespace Rennerio.WindowsForms.Monitoramento.Cadastros
                     else if (pacbxTipo.Text.Contains("UTECH - PORTEIRO"))
                     {
                         _acionador.Modelo = "UTECH - PORT.";
-                        // UTECH and the non-porteiro types store only the equipment code. Host,
-                        // port and credentials keep whatever an earlier type left in the cached
-                        // DTO.
+                        // UTECH stores only the equipment code. Host, port and credentials are
+                        // reset to the empty DTO values.
                         _acionador.CodigoEquipamento = (int)equipamento;
+                        var vazio = new Classes.PRT_AcionadorDTO();
+                        _acionador.Host = vazio.Host;
+                        _acionador.Porta = vazio.Porta;
+                        _acionador.Usuario = vazio.Usuario;
+                        _acionador.Senha = vazio.Senha;
                     }
                     else if (pacbxTipo.Text.Contains("INTELBRAS - PORTEIRO"))
                     {
@@ -532,13 +536,22 @@ namespace Rennerio.WindowsForms.Monitoramento.Cadastros
                 // message.
                 ValidaClienteComoCadastrado(true);
                 int codigo = Convert.ToInt32(ctxtCodigoCliente.Text);
-                // Under monitoring-group mode this branch never loads the customer. It only
-                // disables the dependent tabs and warns when the code is outside the allowed list.
+                // Under monitoring-group mode this branch loads only customers in the allowed
+                // list. It disables the dependent tabs and warns when the code is outside it.
                 if ((_negocios.Mesa != null && _negocios.Mesa.UtilizaGrupoMonitoramento) || _negocios.UsuarioConectado.UtilizaGrupoMonitoramento)
                 {
                     ValidaClienteComoCadastrado(false);
                     if (!_negocios.ListaCodigoCliente.Contains(codigo))
                         MBoxUtil.Abrir("ATENÇÃO", "O USUÁRIO NÃO TEM PERMISSÃO PARA ACESSAR ESTE CLIENTE.", Text, false, false, false);
+                    else
+                    {
+                        var cliente = _negocios.RetornaClientePorCodigo(codigo);
+                        if (cliente != null && cliente.Codigo != 0)
+                        {
+                            Cliente = cliente;
+                            ValidaClienteComoCadastrado(true);
+                        }
+                    }
                 }
                 else
                 {
