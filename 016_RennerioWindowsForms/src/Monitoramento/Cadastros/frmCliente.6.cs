@@ -77,7 +77,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Cadastros
                             // Enable bytes go to every board the business layer reports as enabled
                             // for this customer, in mode "R".
                             var placasCliente = _negocios.RetonarPlacaHabilitadaPorCliente(this.Cliente.Codigo);
-                            new frmProcessaEnvioDadosPlaca(true, false, "R", bufferHabilitacao, placasCliente, null, null);
+                            new frmProcessaEnvioDadosPlaca(true, false, "R", bufferHabilitacao, placasCliente, null, null).ShowDialog();
                         }
 
                         V2.Componentes.MBoxUtil.Abrir("SUCESSO", "SALVO COM SUCESSO.", Text, false, false, false);
