@@ -137,11 +137,13 @@ namespace Rennerio.WindowsForms.Monitoramento.Cadastros
                         // Only the boards returned for this customer as enabled are passed to the
                         // sending dialog.
                         List<PRO_PlacaDTO> lp = _negocios.RetonarPlacaHabilitadaPorCliente(Cliente.Codigo);
-                        frmProcessaEnvioDadosPlaca frm_env = new frmProcessaEnvioDadosPlaca(true, false, "F", results, lp, null, null);
+                        using (frmProcessaEnvioDadosPlaca frm_env = new frmProcessaEnvioDadosPlaca(true, false, "F", results, lp, null, null))
+                        {
                         // The success message appears only when the dialog closes with OK. Any
                         // other result ends the method silently.
                         if (frm_env.ShowDialog().Equals(DialogResult.OK))
                             MBoxUtil.Abrir("SUCESSO", "ENVIADO COM SUCESSO.", this.Text, false, false, false);
+                        }
 
                         #endregion
                     }
