@@ -70,9 +70,9 @@ namespace Rennerio.WindowsForms.Monitoramento.Cadastros
                         // Convert.ToByte throw and reaches only the inner error box.
                         byte[] result = new Rennerio.Framework.Linear.ControladoraLinear().EditarJornada(Convert.ToByte(pgcbxJornada.SelectedIndex), (byte)pgcboxSegunda.SelectedIndex, (byte)pgcboxTerca.SelectedIndex, (byte)pgcboxQuarta.SelectedIndex, (byte)pgcboxQuinta.SelectedIndex, (byte)pgcboxSexta.SelectedIndex, (byte)pgcboxSabado.SelectedIndex, (byte)pgcboxDomingo.SelectedIndex, (byte)pgcboxFeriados.SelectedIndex);
                         List<PRO_PlacaDTO> _placas = _negocios.RetonarPlacaHabilitadaPorCliente(Cliente.Codigo);
-                        frmProcessaEnvioDadosPlaca _processa = new frmProcessaEnvioDadosPlaca(true, false, "J", result, _placas, null, null);
-                        if (_processa.ShowDialog().Equals(DialogResult.OK))
-                            MBoxUtil.Abrir("SUCESSO", "ENVIADO COM SUCESSO.", this.Text, false, false, false);
+                        using (frmProcessaEnvioDadosPlaca _processa = new frmProcessaEnvioDadosPlaca(true, false, "J", result, _placas, null, null))
+                            if (_processa.ShowDialog().Equals(DialogResult.OK))
+                                MBoxUtil.Abrir("SUCESSO", "ENVIADO COM SUCESSO.", this.Text, false, false, false);
                     }
                     catch (Exception ex)
                     {
@@ -156,9 +156,9 @@ namespace Rennerio.WindowsForms.Monitoramento.Cadastros
                             // Unlike the schedule, the group is sent as the DTO itself with
                             // operation code "G"; the schedule sends a prebuilt byte payload with
                             // "J".
-                            frmProcessaEnvioDadosPlaca _processa = new frmProcessaEnvioDadosPlaca(true, false, "G", licenca, _placas, null, null);
-                            if (_processa.ShowDialog().Equals(DialogResult.OK))
-                                MBoxUtil.Abrir("SUCESSO", "ENVIADO COM SUCESSO.", this.Text, false, false, false);
+                            using (frmProcessaEnvioDadosPlaca _processa = new frmProcessaEnvioDadosPlaca(true, false, "G", licenca, _placas, null, null))
+                                if (_processa.ShowDialog().Equals(DialogResult.OK))
+                                    MBoxUtil.Abrir("SUCESSO", "ENVIADO COM SUCESSO.", this.Text, false, false, false);
                         }
                         catch (Exception ex)
                         {
@@ -771,7 +771,15 @@ namespace Rennerio.WindowsForms.Monitoramento.Cadastros
                 }
 
                 // Existing tiles are removed first so repeated clicks do not stack mosaics.
+                List<Control> antigos = flpMosaico.Controls.Cast<Control>().ToList();
                 flpMosaico.Controls.Clear();
+                foreach (Control antigo in antigos)
+                {
+                    PictureBox pb = antigo as PictureBox;
+                    if (pb != null && pb.Image != null)
+                        pb.Image.Dispose();
+                    antigo.Dispose();
+                }
                 for (int i = 0; i < lstFotos.Count; i++)
                 {
                     // Each tile is 150 by 150 and stretched, so pictures of other proportions are
@@ -799,9 +807,9 @@ namespace Rennerio.WindowsForms.Monitoramento.Cadastros
             }
             catch (Exception ex)
             {
-                // Errors are only written to debug output; the user sees no message and the flag
-                // stays unset.
+                // Errors are written to debug output and shown to the user; the flag stays unset.
                 Debug.Print(ex.Message);
+                MBoxUtil.Abrir("ERRO", ex.Message, this.Text, false, false, true);
             }
         }
 
