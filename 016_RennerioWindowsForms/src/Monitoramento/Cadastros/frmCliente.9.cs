@@ -26,8 +26,13 @@ namespace Rennerio.WindowsForms.Monitoramento.Cadastros
 
         private void avbtnCarregarFoto_Click(object sender, EventArgs e)
         {
-            // Cliente is not checked for null here, unlike the menu handlers, so clicking before a
-            // client is loaded throws.
+            // As in the menu handlers, a client must be loaded before a photo can be selected.
+            if (Cliente == null)
+            {
+                XtraMessageBox.Show("É necessário selecionar um cliente primeiro!", "Atenção",
+                        MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
             using (frmSelecionaCapturaFoto form = new frmSelecionaCapturaFoto(Cliente.Codigo))
             {
                 if (form.ShowDialog() == DialogResult.OK)
@@ -46,8 +51,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Cadastros
 
         private void btnGerarQR_Click(object sender, EventArgs e)
         {
-            // A null Acionador throws here and is only written to the debug output, so the button
-            // silently does nothing.
+            // A null Acionador throws here and the error is shown to the user.
             try
             {
                 // The code is serialized to JSON before encoding, so a numeric code becomes its
@@ -58,16 +62,16 @@ namespace Rennerio.WindowsForms.Monitoramento.Cadastros
                 // Base64 of the UTF-8 bytes keeps the text free of characters that break when
                 // pasted, e.g. the two bytes of "42" become "NDI=".
                 var base64 = Convert.ToBase64String(bytes);
-                // The message box is modal, so the clipboard is filled only after the user closes
-                // it.
-                MessageBox.Show($"Seu QR code é: {Environment.NewLine}{base64 + Environment.NewLine}Já foi copiado para o seu CTRL + V.");
                 // Clipboard access needs an STA thread and may throw if another process holds the
-                // clipboard; the catch below swallows that and the user sees no error.
+                // clipboard; the catch below reports that to the user.
                 Clipboard.SetText(base64);
+                // The message is shown only after the clipboard has been filled.
+                MessageBox.Show($"Seu QR code é: {Environment.NewLine}{base64 + Environment.NewLine}Já foi copiado para o seu CTRL + V.");
             }
             catch (Exception ex)
             {
                 Debug.Print(ex.Message);
+                XtraMessageBox.Show(ex.Message, "Atenção");
             }
         }
 
