@@ -75,12 +75,12 @@ namespace Rennerio.WindowsForms.Monitoramento.Consultas
 
         private void btnCadastrar_Click(object sender, EventArgs e)
         {
-            frmCApartamento apartamento = new frmCApartamento(0, CodigoCliente);
+            using (frmCApartamento apartamento = new frmCApartamento(0, CodigoCliente))
             if (apartamento.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 // The current bookings are handed to the booking dialog along with the chosen
                 // apartment and date.
-                frmReservas reservas = new frmReservas(apartamento.ApartamentoSelecionado, (DateTime)this.dtReservas.EditValue, ListaReservas);
+                using (frmReservas reservas = new frmReservas(apartamento.ApartamentoSelecionado, (DateTime)this.dtReservas.EditValue, ListaReservas))
                 if (reservas.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     // The list reloads only after the dialog returns OK, which also refreshes the
@@ -103,7 +103,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Consultas
                 {
                     if (MessageBox.Show("Deseja excluir essa reserva?", "Atenção", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
                     {
-                        APT_ReservaAreaComumDTO area = (APT_ReservaAreaComumDTO)gvReservas.GetFocusedRow();
+                        APT_ReservaAreaComumDTO area = (APT_ReservaAreaComumDTO)gvReservas.GetRow(e.RowHandle);
                         if (area != null)
                         {
                             this._negocios.ExcluirReserva(area);
