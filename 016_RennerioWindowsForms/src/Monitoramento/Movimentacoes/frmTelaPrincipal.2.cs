@@ -42,6 +42,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
         /// </summary>
         bool _telafechada = false;
         UdpClient udpServer = null;
+        UdpClient udpEscuta = null;
         AutoCompleteStringCollection autoCompleteInfoCliente = new AutoCompleteStringCollection();
         /// <summary>
         /// The setter always puts a "CONDOMINIO" entry for the selected event's client first, then
@@ -441,9 +442,10 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
             catch
             {
             }
-            // Set last so the polling loop exits on its next check, after the status is recorded
-            // and the softphone is released.
+            // Set after the status is recorded and the softphone is released, so the polling loop
+            // exits on its next check and the listener stops re-arming.
             _telafechada = true;
+            if (udpEscuta != null) udpEscuta.Close();
             
         }
 
@@ -454,6 +456,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                 // This local UdpClient is a different object from the udpServer field; it listens
                 // on port 7150, and the receive loop keeps it in use.
                 UdpClient udpServer = new UdpClient(7150);
+                udpEscuta = udpServer;
 
                 udpServer.BeginReceive(new AsyncCallback(ReceiveCallback), udpServer);
             }
@@ -465,9 +468,9 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
 
         IPEndPoint recEP = new IPEndPoint(IPAddress.Any, 0);
         /// <summary>
-        /// Each callback re-arms BeginReceive whatever the outcome, so one bad datagram does not
-        /// stop listening; the datagram content is not read, only that one arrived and was
-        /// non-empty.
+        /// Each callback re-arms BeginReceive whatever the outcome until the screen closes, so one
+        /// bad datagram does not stop listening; the datagram content is not read, only that one
+        /// arrived and was non-empty.
         /// </summary>
         private void ReceiveCallback(IAsyncResult result)
         {
@@ -482,7 +485,13 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
             {
                 Console.WriteLine(ex.Message);
             }
-            socket.BeginReceive(new AsyncCallback(ReceiveCallback), socket);
+            try
+            {
+                if (!_telafechada) socket.BeginReceive(new AsyncCallback(ReceiveCallback), socket);
+            }
+            catch (ObjectDisposedException)
+            {
+            }
         }
 
         /// <summary>
