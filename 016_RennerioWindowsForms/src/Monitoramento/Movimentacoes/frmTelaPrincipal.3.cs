@@ -42,7 +42,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                     {
                         // The grid's Tag holds the status code that a double-click applies. Each
                         // event grid needs its Tag set, or ToString throws and the catch below
-                        // swallows the error.
+                        // shows the error.
                         obj.StatusEvento = gridView.Tag.ToString();
                         _negocios.AlterarStatusEvento(EventoSelecionado.CodigoEvento, obj.StatusEvento);
                     }
@@ -60,6 +60,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
             catch (Exception ex)
             {
                 System.Diagnostics.Debug.Print(ex.Message);
+                XtraMessageBox.Show(ex.Message, "Atenção");
             }
         }
 
@@ -88,7 +89,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
             try
             {
                 // Skips the request for null, blank or whitespace-only layout names, and for any
-                // name that contains "Vazio"; after a failure the next two calls are skipped.
+                // name that contains "Vazio"; after a failure the next call is skipped.
                 if (erroDguard != 0 && ++erroDguard >= 3) erroDguard = 0;
                 if (erroDguard == 0 && pNomeLayout != null && pNomeLayout.Trim().Length > 0 && pNomeLayout.Contains("Vazio") == false)
                 {
@@ -99,17 +100,19 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
 
                         // Sends the same layout to monitor 1 and then to monitor 2. If the first
                         // request throws, the second is never sent.
-                        var respostaSelbeLia =
-                        wc.OpenRead($"http://127.0.0.1:80/setlayout.cgi?layout={pNomeLayout}&monitor=1");
-                        var reader = new System.IO.StreamReader(respostaSelbeLia);
-                        var valor = reader.ReadToEnd();
-                        reader.Close();
+                        using (var respostaSelbeLia =
+                        wc.OpenRead($"http://127.0.0.1:80/setlayout.cgi?layout={pNomeLayout}&monitor=1"))
+                        using (var reader = new System.IO.StreamReader(respostaSelbeLia))
+                        {
+                            var valor = reader.ReadToEnd();
+                        }
 
-                        respostaSelbeLia =
-                        wc.OpenRead($"http://127.0.0.1:80/setlayout.cgi?layout={pNomeLayout}&monitor=2");
-                        reader = new System.IO.StreamReader(respostaSelbeLia);
-                        valor = reader.ReadToEnd();
-                        reader.Close();
+                        using (var respostaSelbeLia =
+                        wc.OpenRead($"http://127.0.0.1:80/setlayout.cgi?layout={pNomeLayout}&monitor=2"))
+                        using (var reader = new System.IO.StreamReader(respostaSelbeLia))
+                        {
+                            var valor = reader.ReadToEnd();
+                        }
 
                         wc.Dispose();
                     }
@@ -117,8 +120,8 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
             }
             catch (Exception ex)
             {
-                // Counts failed layout calls and wraps back to 0 at the third failure. Layout
-                // requests are sent only while this counter is 0.
+                // Counts failed layout calls; skipped calls advance the count, which wraps back
+                // to 0 at 3. Layout requests are sent only while this counter is 0.
                 erroDguard++;
                 if (erroDguard == 3)
                     erroDguard = 0;
