@@ -57,6 +57,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
             catch (Exception ex)
             {
                 Debug.Print(ex.Message);
+                XtraMessageBox.Show(ex.Message, "Atenção");
             }
         }
 
@@ -171,6 +172,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                 catch (Exception ex)
                 {
                     Debug.Print(ex.Message);
+                    XtraMessageBox.Show(ex.Message, "Atenção");
                 }
             }
         }
@@ -375,9 +377,8 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                 else
                     vtxtLiberadoPor.EditValue = null;
 
-                // The observation box is always cleared, even when loading a record, so its text
-                // from the stored Observacao is never shown back here.
-                vluObservacoes.EditValue = null;
+                // The observation box shows the stored Observacao, so an update keeps it.
+                vluObservacoes.EditValue = value.Observacao;
                 vcbxTempoEstimado.Text = value.TempoEstimado;
 
                 // A positive Codigo means an existing record: the button switches to update and
@@ -547,7 +548,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                 else
                     ptxtLiberadoPor.EditValue = null;
                 
-                vluObservacoesPrestador.EditValue = null;
+                vluObservacoesPrestador.EditValue = value.Observacao;
                 
                 pcbxTempoEstimado.Text = value.TempoEstimado;
 
