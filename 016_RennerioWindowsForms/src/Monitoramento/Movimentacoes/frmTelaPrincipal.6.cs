@@ -57,8 +57,8 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                 if (value.NomeEmpresa != null && value.NomeEmpresa.Trim().Length > 0) etxtOrigemEntrega.Text = value.NomeEmpresa; else etxtOrigemEntrega.EditValue = null;
                 if (value.Endereco != null && value.Endereco.Trim().Length > 0) luePortasArmarioInteligente.Text = value.Endereco; else luePortasArmarioInteligente.EditValue = null;
                 if (value.LiberadoPor != null && value.LiberadoPor.Length > 0) { etxtLiberadoPor.Text = value.LiberadoPor; etxtLiberadoPor.EditValue = value.LiberadoPor; } else etxtLiberadoPor.EditValue = null;
-                // Notes are blanked on every load, including when an existing record is loaded.
-                evluObservacoes.EditValue = null;
+                // Notes are loaded from the record, and blanked when the form is cleared.
+                evluObservacoes.EditValue = value.Observacao;
                 // A Codigo above 0 marks a stored record. The button then reads ATUALIZAR and
                 // delete is enabled. A new record reads ADICIONAR and delete stays disabled.
                 ebtnAdicionar.Text = (value.Codigo > 0 ? "ATUALIZAR" : "ADICIONAR"); ebtnExcluir.Enabled = (value.Codigo > 0);
