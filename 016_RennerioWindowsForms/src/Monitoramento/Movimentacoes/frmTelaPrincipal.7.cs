@@ -117,6 +117,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
             // colTitulo3
             // 
             this.colTitulo3.Caption = "Titulo";
+            this.colTitulo3.FieldName = "Titulo";
             this.colTitulo3.Name = "colTitulo3";
             this.colTitulo3.Visible = true;
             this.colTitulo3.VisibleIndex = 0;
