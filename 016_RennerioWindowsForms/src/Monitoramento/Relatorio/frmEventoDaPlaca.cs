@@ -54,10 +54,15 @@ namespace Rennerio.WindowsForms.Monitoramento.Relatorio
                 DateTime lDataHoraInicial = new DateTime(dtPeriodoAcessosDataInicial.Value.Year, dtPeriodoAcessosDataInicial.Value.Month, dtPeriodoAcessosDataInicial.Value.Day, dtPeriodoAcessosHoraInicial.Value.Hour, dtPeriodoAcessosHoraInicial.Value.Minute, dtPeriodoAcessosHoraInicial.Value.Second);
                 DateTime lDataHoraFinal = new DateTime(dtPeriodoAcessosDataFinal.Value.Year, dtPeriodoAcessosDataFinal.Value.Month, dtPeriodoAcessosDataFinal.Value.Day, dtPeriodoAcessosHoraFinal.Value.Hour, dtPeriodoAcessosHoraFinal.Value.Minute, dtPeriodoAcessosHoraFinal.Value.Second);
 
-                // Convert.ToInt32 throws on empty or non-numeric text. MaxLength 5 keeps typed
+                // Empty or non-numeric text is rejected with a warning. MaxLength 5 keeps typed
                 // values within 0 to 99999, so "00000" parses to 0.
-                Int32 lCondominioInicial = Convert.ToInt32(txtCondominioInicialAcessos.Text.Trim());
-                Int32 lCondominioFinal = Convert.ToInt32(txtCondominioFinalAcessos.Text.Trim());
+                Int32 lCondominioInicial;
+                Int32 lCondominioFinal;
+                if (!Int32.TryParse(txtCondominioInicialAcessos.Text.Trim(), out lCondominioInicial) || !Int32.TryParse(txtCondominioFinalAcessos.Text.Trim(), out lCondominioFinal))
+                {
+                    MessageBox.Show("Informe valores numéricos para os condomínios inicial e final.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
 
                 // The old rows are cleared before rebinding so results from a previous query never
                 // mix with new ones.
