@@ -119,8 +119,8 @@ namespace Rennerio.WindowsForms.Monitoramento.Relatorio
                     dtPeriodoEventosDataFinal.Value.Day, dtPeriodoEventosHoraFinal.Value.Hour, dtPeriodoEventosHoraFinal.Value.Minute, dtPeriodoEventosHoraFinal.Value.Second);
 
                 // Client codes come from text boxes limited to 5 characters, with defaults 00000
-                // and 99999. Text that is not a number throws here, the exception is rethrown, and
-                // the finally block still re-enables the form.
+                // and 99999. Text that is not a number throws here, the message is shown to the user,
+                // and the finally block still re-enables the form.
                 int inicial = Convert.ToInt32(txtCondominioInicialEventos.Text.Trim());
                 int final = Convert.ToInt32(txtCondominioFinalEventos.Text.Trim());
 
@@ -130,14 +130,18 @@ namespace Rennerio.WindowsForms.Monitoramento.Relatorio
                 #region Repositório do grid de CATEGORIA EVENTOS
 
                 // The Motivo column shows the category description looked up by its code.
+                repositoryItemCheckedMotivo.Items.Clear();
                 foreach (ADM_CategoriaEventosDTO categorias in listaCategoriaEventos)
                     repositoryItemCheckedMotivo.Items.Add(categorias.Codigo, categorias.Descricao);
 
                 #endregion
 
                 // The three time columns are bound to Codigo, so each repository item works as a
-                // lookup from event code to a ready-made time text. Each query adds one entry per
-                // event to these lookups.
+                // lookup from event code to a ready-made time text. Each query refills these
+                // lookups with one entry per event.
+                repoTempoAntesAtender.Items.Clear();
+                repoTempoAtendimento.Items.Clear();
+                repoTempoEvento.Items.Clear();
                 foreach (var item in lista)
                 {
                     TimeSpan TempoAntesAtender = item.DataHoraAtendimento.Subtract(item.DataHoraGerouEvento);
@@ -157,7 +161,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Relatorio
             }
             catch (Exception eRetornaEventosFechados)
             {
-                throw eRetornaEventosFechados;
+                MBoxUtil.Abrir("Atenção", eRetornaEventosFechados.Message, Text, false, false, false);
             }
             finally
             {
