@@ -81,9 +81,8 @@ namespace Rennerio.WindowsForms.Monitoramento.Relatorio
 
 		private void btnConsultarLOGs_Click(object sender, EventArgs e)
 		{
-			// The whole form is disabled while the query runs. An exception rethrown from the
-			// catch skips the line that re-enables it, so the form stays disabled after a failed
-			// query.
+			// The whole form is disabled while the query runs and is re-enabled in the finally
+			// block, so it is usable again after a failed query.
 			base.Enabled = false;
 			try
 			{
@@ -98,11 +97,14 @@ namespace Rennerio.WindowsForms.Monitoramento.Relatorio
 				this.BSLogDTO.DataSource = this._negocios.RetornaListaLOGs(dateTime, dateTime1);
 				this.gvLOG.BestFitColumns();
 			}
-			catch (Exception exception)
+			catch (Exception)
 			{
-				throw exception;
+				throw;
 			}
-			base.Enabled = true;
+			finally
+			{
+				base.Enabled = true;
+			}
 		}
 
 		private void frmLOG_Load(object sender, EventArgs e)
@@ -145,7 +147,10 @@ namespace Rennerio.WindowsForms.Monitoramento.Relatorio
 					// handles, such as the auto-filter row or group rows, are ignored.
 					if (e.Clicks == 2 && e.Button == MouseButtons.Left)
 					{
-						(new frmComparaAlteracoes((ADM_LOGDTO)this.gvLOG.GetFocusedRow())).ShowDialog();
+						using (frmComparaAlteracoes frm = new frmComparaAlteracoes((ADM_LOGDTO)this.gvLOG.GetFocusedRow()))
+						{
+							frm.ShowDialog();
+						}
 					}
 				}
 			}
