@@ -17,34 +17,33 @@ namespace Rennerio.WindowsForms.Monitoramento.Relatorio
 
         private void btnEventos_Click(object sender, EventArgs e)
         {
-            // ShowDialog blocks until the report closes; the dialog is not disposed here, so its
-            // resources wait for finalization.
-            new frmEventos().ShowDialog();
+            // ShowDialog blocks until the report closes; the dialog is disposed once it returns.
+            using (var frm = new frmEventos()) frm.ShowDialog();
         }
 
         private void btnAcessosPlaca_Click(object sender, EventArgs e)
         {
-            new frmEventoDaPlaca().ShowDialog();
+            using (var frm = new frmEventoDaPlaca()) frm.ShowDialog();
         }
 
         private void btnLog_Click(object sender, EventArgs e)
         {
-            new frmLOG().ShowDialog();
+            using (var frm = new frmLOG()) frm.ShowDialog();
         }
 
         private void btnRecados_Click(object sender, EventArgs e)
         {
-            new frmRecados().ShowDialog();
+            using (var frm = new frmRecados()) frm.ShowDialog();
         }
 
         private void btnGenerico_Click(object sender, EventArgs e)
         {
-            new frmGenerico().ShowDialog();
+            using (var frm = new frmGenerico()) frm.ShowDialog();
         }
 
         private void btnMesas_Click(object sender, EventArgs e)
         {
-            new frmMesasCadastradas().ShowDialog();
+            using (var frm = new frmMesasCadastradas()) frm.ShowDialog();
         }
 
         /// <summary>
@@ -57,7 +56,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Relatorio
 
         private void btnLogEquipamentos_Click(object sender, EventArgs e)
         {
-            new frmLogDeEquipamentos().ShowDialog();
+            using (var frm = new frmLogDeEquipamentos()) frm.ShowDialog();
         }
     }
 }
