@@ -20,7 +20,7 @@ namespace Rennerio.WindowsForms.Processador.Cadastros
             _negocios = new ModuloGuaritaNegocios(this);
             CodigoCliente = pCodigoCliente;
             // The list is requested before the alarm lookup is filled. frmModuloGuarita_Load
-            // requests it again and then clears the fields.
+            // requests it again and clears the fields when no module was passed.
             _negocios.RetornaListaGuaritaPorCliente(CodigoCliente);
 
             var ListaAlarme = _negocios.RetornaListaContactIDs();
@@ -34,8 +34,7 @@ namespace Rennerio.WindowsForms.Processador.Cadastros
 
             if (pModuloGuarita != null)
             {
-                // Load runs after the constructor and sets ModuloGuarita to null, which resets
-                // these fields to blank.
+                // Load runs after the constructor and keeps these fields, since a module is set.
                 ModuloGuarita = pModuloGuarita;
             }
         }
@@ -103,7 +102,8 @@ namespace Rennerio.WindowsForms.Processador.Cadastros
         private void frmModuloGuarita_Load(object sender, EventArgs e)
         {
             _negocios.RetornaListaGuaritaPorCliente(CodigoCliente);
-            ModuloGuarita = null;
+            if (_moduloGuarita == null)
+                ModuloGuarita = null;
         }
 
         private void CbxCliente_SelectedIndexChanged(object sender, EventArgs e)
@@ -126,11 +126,14 @@ namespace Rennerio.WindowsForms.Processador.Cadastros
                 else
                     MessageBox.Show("ERRO");
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                throw ex;
+                throw;
             }
-            Cursor = Cursors.Default;
+            finally
+            {
+                Cursor = Cursors.Default;
+            }
         }
 
         private void btnLimpar_Click(object sender, EventArgs e)
@@ -184,11 +187,14 @@ namespace Rennerio.WindowsForms.Processador.Cadastros
                 else
                     MessageBox.Show("ERRO");
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                throw ex;
+                throw;
             }
-            Cursor = Cursors.Default;
+            finally
+            {
+                Cursor = Cursors.Default;
+            }
         }
 
         private void ckModoClient_CheckedChanged(object sender, EventArgs e)
