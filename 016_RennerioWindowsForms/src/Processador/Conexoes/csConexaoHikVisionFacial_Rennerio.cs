@@ -14,7 +14,8 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
     public class csConexaoHikVisionFacial : IDisposable, IConexaoHikVisionFacialView
     {
         ConexaoHikVisionFacialNegocios _negocios;
-        bool _fechar = false;
+        volatile bool _fechar = false;
+        volatile Stream _streamEventos = null;
         string HostPorta = "";
         RestClient client = null;
         RestRequest request = null;
@@ -41,6 +42,9 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
         public void Dispose()
         {
             _fechar = true;
+            var vStream = _streamEventos;
+            if (vStream != null)
+                vStream.Dispose();
             HostPorta = null;
             client?.Dispose();
             client = null;
@@ -163,11 +167,11 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                 {
 					using(HttpClientHandler aHttpClientHandler = new HttpClientHandler())
 					{
-						aHttpClientHandler.Credentials = GetCredentialCache(string.Format("http://{0}", _FacialDTO.Host), _FacialDTO.Usuario, _FacialDTO.Senha);
+						aHttpClientHandler.Credentials = GetCredentialCache(string.Format("http://{0}:{1}", _FacialDTO.Host, _FacialDTO.Porta), _FacialDTO.Usuario, _FacialDTO.Senha);
                         using(HttpClient aHttpClient = new HttpClient(aHttpClientHandler))
 						{
 							aHttpClient.Timeout = TimeSpan.FromMilliseconds (-1D);
-							var aRequestMessage = new HttpRequestMessage (HttpMethod.Get, string.Format ("http://{0}/ISAPI/Event/notification/alertStream", _FacialDTO.Host));
+							var aRequestMessage = new HttpRequestMessage (HttpMethod.Get, string.Format ("http://{0}:{1}/ISAPI/Event/notification/alertStream", _FacialDTO.Host, _FacialDTO.Porta));
 							
 							using (HttpResponseMessage aResponseMessage = aHttpClient.SendAsync (aRequestMessage, HttpCompletionOption.ResponseHeadersRead).GetAwaiter ().GetResult ()) {
 								var aImgBuilder = false;
@@ -176,7 +180,8 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
 								using (Stream aStream = aResponseMessage.Content.ReadAsStreamAsync ().GetAwaiter ().GetResult ())
 								{								
 									using (StreamReader aStreamReader = new StreamReader (aStream, true)) {
-										while (!aStreamReader.EndOfStream) {
+										_streamEventos = aStream;
+										while (!_fechar && !aStreamReader.EndOfStream) {
 											string aLine = aStreamReader.ReadLine().Trim();
 											if (aLine.Contains("Content-Disposition: form-data; name=\"Picture\""))
 												aImgBuilder = false;
@@ -199,18 +204,19 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
 														try
 														{
 															AccessLog objCart = JsonConvert.DeserializeObject<AccessLog>(msg);
-															DateTime dt = Convert.ToDateTime(objCart.dateTime);
 															if(objCart != null && objCart.eventType == "AccessControllerEvent")
 															{
 																if(objCart.AccessControllerEvent.majorEventType == 5 && objCart.AccessControllerEvent.subEventType == 75) // 5 e 75 Autorizado
 																{
+																	DateTime dt = Convert.ToDateTime(objCart.dateTime);
 																	_negocios.Entrada(objCart.AccessControllerEvent.employeeNoString, dt, _FacialDTO);
 																}
 															}
 														}
-														catch
+														catch (Exception vErrEvento)
 														{ 
-
+															System.Diagnostics.Debug.Print(vErrEvento.Message);
+															Console.WriteLine(vErrEvento.Message);
 														}
 													}
 												}
