@@ -19,6 +19,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
         #region Parametros
 
         private ConfigurarPABXNegocios _negocios;
+        private DateTime _dataPesquisa;
 
         #endregion
 
@@ -52,6 +53,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
             }
             catch (Exception ex)
             {
+                Cursor = Cursors.Default;
                 throw ex;
             }
 
@@ -183,7 +185,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                     {
                         //Se for cliente
                         arquivos = (from w in Cliente.ListDirectory("var/spool/asterisk/monitor/" + dataSelecionada.Year.ToString() + "/" + dataSelecionada.Month.ToString().PadLeft(2, '0') + "/" + dataSelecionada.Day.ToString().PadLeft(2, '0') + "/")
-                                    where w.Name.Contains("-" + ((PRT_ClienteDTO)luCliente.GetSelectedDataRow()).TelefoneUm + "-") || w.Name.Contains("-" + ((PRT_ClienteDTO)luCliente.GetSelectedDataRow()).TelefoneDois + "-") || w.Name.Contains("-" + ((PRT_ClienteDTO)luCliente.GetSelectedDataRow()).TelefoneTres + "-") || w.Name.Contains("-" + ((PRT_ClienteDTO)luCliente.GetSelectedDataRow()).TelefoneQuatro + "-")
+                                    where luCliente.GetSelectedDataRow() != null && (w.Name.Contains("-" + ((PRT_ClienteDTO)luCliente.GetSelectedDataRow()).TelefoneUm + "-") || w.Name.Contains("-" + ((PRT_ClienteDTO)luCliente.GetSelectedDataRow()).TelefoneDois + "-") || w.Name.Contains("-" + ((PRT_ClienteDTO)luCliente.GetSelectedDataRow()).TelefoneTres + "-") || w.Name.Contains("-" + ((PRT_ClienteDTO)luCliente.GetSelectedDataRow()).TelefoneQuatro + "-"))
                                     orderby w.LastWriteTime
                                     select w);
                     }
@@ -219,6 +221,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                         }
                     }
 
+                    _dataPesquisa = dataSelecionada;
                     this.Invoke(new MethodInvoker(() =>
                     {
                         gcBaixarAudioListaArquivos.DataSource = listaArquivos;
@@ -262,21 +265,20 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                         // single block sized to that row.
                         Cliente.BufferSize = row.TamanhoTMP;
 
-                        // File.OpenWrite does not truncate: overwriting a longer file of the same
-                        // name leaves its old tail after the new data.
-                        using (Stream fileStream = File.OpenWrite(fbdProcurar.SelectedPath + "\\" + row.Nome))
+                        // File.Create truncates, so overwriting a longer file of the same name
+                        // leaves no old tail after the new data.
+                        using (Stream fileStream = File.Create(fbdProcurar.SelectedPath + "\\" + row.Nome))
                         {
-                            // The download path is rebuilt from the file's last write date, so it
-                            // only matches the listed folder when that date is the same day as the
-                            // folder.
-                            Cliente.DownloadFile("/var/spool/asterisk/monitor/" + row.Data.Year.ToString() + "/" + row.Data.Month.ToString().PadLeft(2, '0') + "/" + row.Data.Day.ToString().PadLeft(2, '0') + "/" + row.Nome, fileStream);
+                            // The download path is rebuilt from the date of the listed folder.
+                            Cliente.DownloadFile("/var/spool/asterisk/monitor/" + _dataPesquisa.Year.ToString() + "/" + _dataPesquisa.Month.ToString().PadLeft(2, '0') + "/" + _dataPesquisa.Day.ToString().PadLeft(2, '0') + "/" + row.Nome, fileStream);
                         }
                     }
+
+                    // Clears the checked rows only after every selected file has been written.
+                    gvBaixarAudioListaArquivos.ClearSelection();
                 }
 
                 Cliente.Disconnect();
-                // Clears the checked rows only after every selected file has been written.
-                gvBaixarAudioListaArquivos.ClearSelection();
             }
             catch (Exception erro)
             {
@@ -292,8 +294,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
         private void btnBaixarSelecionados_Click(object sender, EventArgs e)
         {
             Cursor = Cursors.WaitCursor;
-            // The whole form is disabled while downloading; if an exception is rethrown it stays
-            // disabled with the wait cursor.
+            // The whole form is disabled while downloading.
             Enabled = false;
 
             try
@@ -301,13 +302,17 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                 if (gvBaixarAudioListaArquivos.GetSelectedRows().Count() > 0)
                 {
                     BaixarSelecionados();
-                    MessageBox.Show("Dowload concluido");
+                    // The selection stays when the folder dialog is cancelled.
+                    if (gvBaixarAudioListaArquivos.GetSelectedRows().Count() == 0)
+                        MessageBox.Show("Dowload concluido");
                 }
                 else
                     MessageBox.Show("SELECIONE UM ITEM PARA BAIXAR!");
             }
             catch (Exception erro)
             {
+                Cursor = Cursors.Default;
+                Enabled = true;
                 throw erro;
             }
 
@@ -349,7 +354,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                             {
                                 // This path has no leading slash, unlike the list and download
                                 // paths, so it relies on the earlier ChangeDirectory("/").
-                                Cliente.DownloadFile("var/spool/asterisk/monitor/" + row.Data.Year.ToString() + "/" + row.Data.Month.ToString().PadLeft(2, '0') + "/" + row.Data.Day.ToString().PadLeft(2, '0') + "/" + row.Nome, fileStream);
+                                Cliente.DownloadFile("var/spool/asterisk/monitor/" + _dataPesquisa.Year.ToString() + "/" + _dataPesquisa.Month.ToString().PadLeft(2, '0') + "/" + _dataPesquisa.Day.ToString().PadLeft(2, '0') + "/" + row.Nome, fileStream);
                             }
 
                             Cliente.Disconnect();
