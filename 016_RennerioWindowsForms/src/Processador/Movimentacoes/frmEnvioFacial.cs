@@ -579,6 +579,15 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                     erro = null;
                 }
 
+                if (response.StatusCode != System.Net.HttpStatusCode.OK && log.Count > 0)
+                {
+                    using (V2.Processador.Movimentacoes.frmEnvioFacialLogErro tela = new V2.Processador.Movimentacoes.frmEnvioFacialLogErro(log))
+                    {
+                        tela.ShowDialog();
+                        log.Clear();
+                    }
+                }
+
                 if (response.StatusCode == System.Net.HttpStatusCode.OK)
                 {
                     try
@@ -663,7 +672,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                                         "&CardType=" + "0" +
                                          "&CardStatus=" + "0" +
                                          "&Password=" + "" +
-                                         "&CardName=" + item.Nome.PadRight(10, ' ').Substring(0, 10) +
+                                         "&CardName=" + Uri.EscapeDataString(item.Nome.PadRight(10, ' ').Substring(0, 10)) +
                                          "&UserID=" + item.CodigoPessoa +
                                          "&Doors[0]=" + "0" +
                                          "&UseTime=" + "200" +
@@ -752,7 +761,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                                                     log.Add("Erro Com a foto do Usuario:       " + item.Nome + " Und:      " + item.Unidade);
 
                                                     using (var image = UtilForms.ConvertStringInImage(faceImage))
-                                                        image.Save(Application.StartupPath + "\\FacialErro\\" + item.Unidade + " - " + item.Nome + ".jpg");
+                                                        image.Save(Application.StartupPath + "\\FacialErro\\" + string.Concat((item.Unidade + " - " + item.Nome).Select(c => Path.GetInvalidFileNameChars().Contains(c) ? '_' : c)) + ".jpg");
 
                                                 }
                                             }
@@ -828,7 +837,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                                 // for this person can be found.
                                 request = new RestRequest("", Method.Post);
 
-                                request.AddJsonBody(JsonConvert.SerializeObject(post));
+                                request.AddParameter("application/json", JsonConvert.SerializeObject(post), ParameterType.RequestBody);
 
                                 response = client.Execute(request);
                                 if (response.StatusCode == System.Net.HttpStatusCode.OK)
@@ -931,7 +940,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                                             client = new RestClient(new RestClientOptions("http://" + pLeitorFacial.HostIP + ":" + pLeitorFacial.Porta + "/api") { Credentials = new System.Net.NetworkCredential(pLeitorFacial.Usuario, pLeitorFacial.Senha) });
                                             request = new RestRequest("", Method.Post);
 
-                                            request.AddJsonBody(JsonConvert.SerializeObject(post));
+                                            request.AddParameter("application/json", JsonConvert.SerializeObject(post), ParameterType.RequestBody);
 
                                             response = client.Execute(request);
                                             if (response != null && response.StatusCode == System.Net.HttpStatusCode.OK)
