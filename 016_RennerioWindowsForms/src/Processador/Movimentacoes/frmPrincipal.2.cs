@@ -460,9 +460,10 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
             }
             catch (Exception x)
             {
-                // A bind failure, such as a port already in use, is only written to debug output.
-                // Any listener not yet created stays unset.
+                // A bind failure, such as a port already in use, is written to debug output and
+                // shown in the "other" log. Any listener not yet created stays unset.
                 System.Diagnostics.Debug.Print(x.Message);
+                RecebeExcecao("Erro ao iniciar escuta UDP: " + x.Message);
             }
         }
         #endregion
