@@ -49,6 +49,8 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
 
                                     Rennerio.Negocios.Processador.Movimentacoes.ConexoesAtivas _ConexoesRemoteMIP;
                                     _ConexoesRemoteMIP = ConexoesAtivasRemoteMIP.Where(w => w.CodigoCliente.Equals(Convert.ToInt32(_objMensagem.CodigoCliente)) && w.CodigoEquipamento.Equals(Convert.ToInt32(_objMensagem.CodigoEquipamento))).FirstOrDefault();
+                                    if (_ConexoesRemoteMIP == null)
+                                        break;
 
                                     switch (_objMensagem.Comando)
                                     {
@@ -85,9 +87,9 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
 
                                                 String Result = JsonConvert.SerializeObject(_repostaColeta);
                                             }
-                                            catch
+                                            catch (Exception ex)
                                             {
-
+                                                Debug.Print(ex.Message);
                                             }
                                             break;
                                     }
@@ -106,7 +108,10 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                                         }
 
                                     }
-                                    catch { }
+                                    catch (Exception ex)
+                                    {
+                                        Debug.Print(ex.Message);
+                                    }
                                     break;
 
                                 case "ZK":
@@ -334,12 +339,28 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
             try
             {
                 socket = serverSocket.EndAccept(result);
-                socket.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, ReceiveCallback, socket);
+                try
+                {
+                    socket.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, ReceiveCallback, socket);
+                }
+                catch
+                {
+                    socket.Close();
+                    throw;
+                }
                 serverSocket.BeginAccept(AcceptCallback, null);
             }
             catch (Exception ex)
             {
                 Console.WriteLine(ex.ToString());
+                try
+                {
+                    serverSocket.BeginAccept(AcceptCallback, null);
+                }
+                catch (Exception exAccept)
+                {
+                    Console.WriteLine(exAccept.ToString());
+                }
                 
             } 
         }
