@@ -321,6 +321,8 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
 
                 while (!_telaFechada)
                 {
+                    try
+                    {
                     // Expired visits are checked before the first wait, so they are handled as
                     // soon as the thread starts.
                     lstVisitas = _negocios.RetornaListaVisitasAtivasExpiradas();
@@ -359,6 +361,11 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                             }
                         }
 
+                    }
+                    }
+                    catch (Exception ex)
+                    {
+                        System.Diagnostics.Debug.Print("Erro {0}", ex.Message);
                     }
                     // The expired-visit query repeats every 2 minutes.
                     threadVisitas.Join(TimeSpan.FromMinutes(2));
@@ -438,10 +445,8 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
 
                 if (zabbixServer.loggedOn)
                 {
-                    // This loop does not test _telaFechada, so it runs for the life of the process
-                    // once login succeeds. The logout below runs only when login fails or an
-                    // exception leaves the loop.
-                    while (true)
+                    // This loop runs until the screen closes, and the logout below then runs.
+                    while (!_telaFechada)
                     {
                         try
                         {
@@ -486,18 +491,17 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                                                         // clock is Unix seconds in UTC. The value is made
                                                         // local and moved 7 minutes later.
                                                         DateTime dataHora = new DateTime(1970, 1, 01).AddSeconds(Convert.ToDouble(objEvent.clock)).ToLocalTime().AddMinutes(7);
-                                                        // This keeps the event's date but takes the current
-                                                        // time of day. A link-down event is raised only once
+                                                        // This takes the current date and time of day.
+                                                        // A link-down event is raised only once
                                                         // that is past the event time plus 7 minutes. For
                                                         // example, an event at 14:00 local fires from
                                                         // 14:07:01 on the same day.
-                                                        DateTime dataHoraMaisMinutos = new DateTime(dataHora.Year, dataHora.Month, dataHora.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second);
+                                                        DateTime dataHoraMaisMinutos = DateTime.Now;
 
                                                         // The first four characters of the host name must be
                                                         // the client code. A name shorter than 4 characters
-                                                        // throws, which ends the rest of this batch until
-                                                        // the next poll.
-                                                        if (int.TryParse(host.host.Substring(0, 4), out codigoCliente))
+                                                        // is skipped.
+                                                        if (host.host != null && host.host.Length >= 4 && int.TryParse(host.host.Substring(0, 4), out codigoCliente))
                                                         {
                                                             PRT_ClienteDTO cliente = _clientes.Where(w => w.Codigo == codigoCliente).FirstOrDefault();
                                                             // Nothing here marks an event as already handled, so
@@ -546,9 +550,20 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
 
                     conexaoIntelbras.EventoDeAcessoXPEIP += new EventHandler(Conexao_EventoDeAcessoXPEIP);
 
-                    conexaoIntelbras.IniciarConexao();
-
-                    conexaoIntelbras.Dispose();
+                    try
+                    {
+                        conexaoIntelbras.IniciarConexao();
+                    }
+                    catch (Exception ex)
+                    {
+                        Console.WriteLine(ex.Message);
+                        // Waits before the next attempt, so a failing connect does not spin.
+                        threadPorteirosIntelbras.Join(TimeSpan.FromSeconds(5));
+                    }
+                    finally
+                    {
+                        conexaoIntelbras.Dispose();
+                    }
                 }
             }
             catch (Exception e)
