@@ -115,8 +115,8 @@ namespace Rennerio.WindowsForms.RecursosHumanos.Cadastros
                 btnCadastrarAusencia.Enabled = false;
             // The dates are set again after the lookup and combo are filled, so both start from
             // the database time.
-            dtFuncionarioDataInicial.EditValue = dataAtual;
-            dtFuncionarioDataFinal.EditValue = dataAtual;
+            dtFuncionarioDataInicial.EditValue = dataAtual.Date;
+            dtFuncionarioDataFinal.EditValue = dataAtual.Date;
         }
 
         #endregion Botões
@@ -161,10 +161,10 @@ namespace Rennerio.WindowsForms.RecursosHumanos.Cadastros
         {
             this.Ausencias = null;
             // The null reset leaves the dates from the empty DTO, so they are replaced with the
-            // database time.
+            // database date.
             DateTime dataAtual = this._negocios.DataHoraBanco();
-            dtFuncionarioDataInicial.EditValue = dataAtual;
-            dtFuncionarioDataFinal.EditValue = dataAtual;
+            dtFuncionarioDataInicial.EditValue = dataAtual.Date;
+            dtFuncionarioDataFinal.EditValue = dataAtual.Date;
         }
         #endregion Btn Limpar
 
