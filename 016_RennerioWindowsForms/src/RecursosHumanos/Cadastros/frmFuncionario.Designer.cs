@@ -686,7 +686,7 @@ namespace Rennerio.WindowsForms.RecursosHumanos.Cadastros
             this.fluCargo.Properties.NullText = "";
             this.fluCargo.Properties.ShowFooter = false;
             this.fluCargo.Properties.ShowHeader = false;
-            this.fluCargo.Properties.ValueMember = "CodigoSetorEmpresa";
+            this.fluCargo.Properties.ValueMember = "Codigo";
             this.fluCargo.Size = new System.Drawing.Size(185, 20);
             this.fluCargo.TabIndex = 3;
             // 
