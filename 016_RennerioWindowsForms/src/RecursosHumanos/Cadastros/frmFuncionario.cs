@@ -51,7 +51,7 @@ namespace Rennerio.WindowsForms.RecursosHumanos.Cadastros
                 funcionario.Celular1 = ftxtCelular1.Text.Trim();
                 funcionario.Celular2 = ftxtCelular2.Text.Trim();
                 funcionario.CodigoSetorEmpresa = Convert.ToInt32(fluSetorEmpresa.EditValue);
-                funcionario.Cargo = fluSetorEmpresa.Text.Trim();
+                funcionario.Cargo = fluCargo.Text.Trim();
                 funcionario.Banco = fcbxBanco.Text.Trim();
                 funcionario.Agencia = ftxtAgencia.Text.Trim();
                 funcionario.Conta = ftxtConta.Text.Trim();
@@ -64,7 +64,7 @@ namespace Rennerio.WindowsForms.RecursosHumanos.Cadastros
                 funcionario.Salario = txtSalario.Text.Trim().Length > 0 ? (float)Convert.ToDecimal(txtSalario.Text.Trim()) : 0;
                 funcionario.HorarioEntrada = (DateTime)dtHorarioEntrada.EditValue;
                 funcionario.HorarioSaida = (DateTime)dtHorarioSaida.EditValue;
-                funcionario.Regime = cbRegime.SelectedText;
+                funcionario.Regime = cbRegime.Text;
                 return funcionario;
             }
             set
@@ -107,7 +107,7 @@ namespace Rennerio.WindowsForms.RecursosHumanos.Cadastros
                 txtSalario.Text = value.Salario.ToString();
                 dtHorarioEntrada.EditValue = value.HorarioEntrada;
                 dtHorarioSaida.EditValue = value.HorarioSaida;
-                cbRegime.SelectedText = value.Regime;
+                cbRegime.EditValue = value.Regime;
                 // Only records with a code above 0 are saved, so only those have dependants to
                 // load. A new record (code 0) leaves the grid empty.
                 if (value.Codigo > 0)
@@ -154,7 +154,7 @@ namespace Rennerio.WindowsForms.RecursosHumanos.Cadastros
                     dcbxSexo.SelectedIndex = 0;
 
                 dckPlanoSaude.Checked = value.UltilizaPlanoSaude;
-                dcbxSexo.Text = value.Sexo;
+                if (value.Sexo.Length > 0) dcbxSexo.Text = value.Sexo;
             }
         }
 
@@ -305,13 +305,13 @@ namespace Rennerio.WindowsForms.RecursosHumanos.Cadastros
             {
                 if (pCodigo == 0)
                     _negocios.GravarFuncionario(Funcionario);
-            }
 
-            // This runs whether or not the employee checks above passed.
-            if (_negocios.GravarDependente(Dependente))
-                MessageBox.Show("DEPENDENTE SALVO COM SUCESSO!", "SUCESSO");
-            else
-                MessageBox.Show("NÃO FOI POSSIVEL SALVAR DEPENDENTE!", "ERROR");
+                // This runs only when the employee checks above passed.
+                if (_negocios.GravarDependente(Dependente))
+                    MessageBox.Show("DEPENDENTE SALVO COM SUCESSO!", "SUCESSO");
+                else
+                    MessageBox.Show("NÃO FOI POSSIVEL SALVAR DEPENDENTE!", "ERROR");
+            }
         }
 
         /// <summary>
@@ -407,12 +407,13 @@ namespace Rennerio.WindowsForms.RecursosHumanos.Cadastros
         {
             try
             {
-                // This expects the grid source to be a List<RH_DependenteDTO>, which is how
-                // ListaDependente binds it.
-                var Dependentes = (System.Collections.Generic.List<RH_DependenteDTO>)BSDependenteDTO.DataSource;
+                // Dependants are taken from the grid source when it is a List<RH_DependenteDTO>,
+                // which is how ListaDependente binds it.
+                var Dependentes = BSDependenteDTO.DataSource as System.Collections.Generic.List<RH_DependenteDTO>;
 
-                foreach (var item in Dependentes)
-                    _negocios.ExcluirDependente(item);
+                if (Dependentes != null)
+                    foreach (var item in Dependentes)
+                        _negocios.ExcluirDependente(item);
 
                 _negocios.ExcluirFuncionario(Funcionario);
                 this.Dependente = null;
