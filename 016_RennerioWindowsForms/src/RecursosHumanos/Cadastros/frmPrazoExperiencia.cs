@@ -98,6 +98,8 @@ namespace Rennerio.WindowsForms.RecursosHumanos.Cadastros
                 // value. The employee lookup keeps its current choice.
                 if (value == null)
                     value = new RH_PrazoExperienciaDTO();
+                else
+                    luCodigoFuncionario.EditValue = value.CodigoFuncionario;
 
                 pCodigo = value.Codigo;
                 dtInicio.EditValue = value.Inicio;
