@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml.Serialization;
 
 namespace Rennerio.Web.API.Classes.Auxiliares
@@ -241,11 +242,22 @@ namespace Rennerio.Web.API.Classes.Auxiliares
         [XmlElement("street")]
         public string Rua { get; set; }
         /// <summary>
-        /// Numero and CEP are int, so a number like "12A" fails to parse. A postal code also loses
+        /// Numero and CEP are int, so a number like "12A" is read as 0. A postal code also loses
         /// its leading zeros, e.g. "01310100" becomes 1310100.
         /// </summary>
-        [XmlElement("number")]
+        [XmlIgnore]
         public int Numero { get; set; }
+        [XmlElement("number")]
+        public string NumeroTexto
+        {
+            get { return Numero.ToString(CultureInfo.InvariantCulture); }
+            set
+            {
+                int n;
+                int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out n);
+                Numero = n;
+            }
+        }
         [XmlElement("complement")]
         public string Complemento { get; set; }
         [XmlElement("district")]
