@@ -17,10 +17,11 @@ namespace Rennerio.Web.API.Classes.Auxiliares.ControlID
     {
         /// <summary>
         /// Holds the raw body of the last RetornoStringClassePorParametro reply that contained
-        /// "error", and every call to that method clears it first. All callers share it, so read it
-        /// straight after the call it belongs to. The other two post methods neither set nor clear
-        /// it.
+        /// "error", and every call to that method clears it first. Each thread has its own copy, so
+        /// read it on the same thread straight after the call it belongs to. The other two post
+        /// methods neither set nor clear it.
         /// </summary>
+        [ThreadStatic]
         public static string error = "";
 
         /// <summary>
