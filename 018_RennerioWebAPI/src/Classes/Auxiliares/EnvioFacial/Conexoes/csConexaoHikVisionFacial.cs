@@ -52,28 +52,29 @@ namespace Rennerio.Web.API.Classes.Auxiliares.EnvioFacial.Conexoes
         {
             try
             {
+                ADM_ParametroDTO param = new ADM_ParametroDTO();
+                using (DataAccess.DataAccess ws = new DataAccess.DataAccess())
+                {
+                    // Only the first ADM_Parametro row is used. If the table is empty, param is
+                    // null, the next line throws before anything reaches the reader, and the
+                    // method returns "400 BadRequest( cause )".
+                    param = ws.ADM_Parametro.FirstOrDefault();
+                }
+
+                // The reader downloads the photo itself from this URL, so HostServidor and
+                // PortaServidorWebAPI must be reachable from the device.
+                var bodyFacial = new { faceURL = "http://" + param.HostServidor + ":" + param.PortaServidorWebAPI + "/imagem/" + pPessoa.CodigoImagem.ToString(), faceLibType = "blackFD", FDID = "1", FPID = pPessoa.CodigoPessoa.ToString(), name = pPessoa.Nome };
+
                 client = new RestClient(HostPorta + "ISAPI/AccessControl/UserInfo/SetUp?format=json");
                 request = new RestRequest(Method.PUT);
                 request.Credentials = ccUser;
-                var body = new { UserInfo = new { employeeNo = pPessoa.CodigoPessoa.ToString(), name = pPessoa.Nome, userType = "normal", Valid = new { enable = true, beginTime = "2017-08-01T17:30:08", endTime = "2025-08-01T17:30:08", timeType = "local" }, userVerifyMode = "face", doorRight = "1", RightPlan = new object[] { new { doorNo = 1, planTemplateNo = "1" } } } };
+                var body = new { UserInfo = new { employeeNo = pPessoa.CodigoPessoa.ToString(), name = pPessoa.Nome, userType = "normal", Valid = new { enable = false, beginTime = "2017-08-01T17:30:08", endTime = "2025-08-01T17:30:08", timeType = "local" }, userVerifyMode = "face", doorRight = "1", RightPlan = new object[] { new { doorNo = 1, planTemplateNo = "1" } } } };
                 request.AddJsonBody(body);
                 IRestResponse response2 = client.Execute(request);
                 if (response2.StatusCode == HttpStatusCode.OK)
                 {
                     try
                     {
-                        ADM_ParametroDTO param = new ADM_ParametroDTO();
-                        using (DataAccess.DataAccess ws = new DataAccess.DataAccess())
-                        {
-                            // Only the first ADM_Parametro row is used. If the table is empty,
-                            // param is null, the next line throws, and the method returns "400
-                            // BadRequest".
-                            param = ws.ADM_Parametro.FirstOrDefault();
-                        }
-
-                        // The reader downloads the photo itself from this URL, so HostServidor and
-                        // PortaServidorWebAPI must be reachable from the device.
-                        var bodyFacial = new { faceURL = "http://" + param.HostServidor + ":" + param.PortaServidorWebAPI + "/imagem/" + pPessoa.CodigoImagem.ToString(), faceLibType = "blackFD", FDID = "1", FPID = pPessoa.CodigoPessoa.ToString(), name = pPessoa.Nome };
                         client = new RestClient(HostPorta + "ISAPI/Intelligent/FDLib/FDSetUp?format=json");
                         request = new RestRequest(Method.PUT);
                         request.Credentials = ccUser;
@@ -86,14 +87,17 @@ namespace Rennerio.Web.API.Classes.Auxiliares.EnvioFacial.Conexoes
                         }
                     }
                     catch (Exception err)
-                    {}
+                    {
+                        return "400 BadRequest( " + err.Message.ToString() + " )";
+                    }
                   
                 }
                 return "400 BadRequest";
             }
             catch (Exception err)
-            {}
-            return "400 BadRequest";
+            {
+                return "400 BadRequest( " + err.Message.ToString() + " )";
+            }
             
         }
 
