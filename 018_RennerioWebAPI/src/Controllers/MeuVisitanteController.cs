@@ -154,9 +154,11 @@ namespace Rennerio.Web.API.Controllers
                         if (agora >= chave.HoraInicial && agora <= chave.HoraFinal)
                         {
                             int codigoAcionador = desconvertAcionadorQR(pLeitura.qrLido);
+                            var acionador = db.PRT_Acionador.Where(w => w.Codigo == codigoAcionador).FirstOrDefault();
+                            if (acionador == null || acionador.CodigoCliente != chave.CodigoCliente) { return BadRequest("Acionador não encontrado"); }
                             MobileController m = new MobileController();
                             notificaVisitanteQRPassivoChegou(db, chave, m);
-                            return Ok(acionar(8899.ToString("X") + "$00", codigoAcionador));
+                            return Ok(acionar($"{acionador.CodigoCliente:X}$00", codigoAcionador));
                         }
                         else { return BadRequest("Data invalida"); }
                     }
@@ -187,7 +189,7 @@ namespace Rennerio.Web.API.Controllers
                         {
                             int codigoAcionador = desconvertAcionadorQR(pLeitura.qrLido);
                             var acionador = db.PRT_Acionador.Where(w => w.Codigo == codigoAcionador).FirstOrDefault();
-                            if (acionador == null) { throw new Exception("Acionador não encontrado"); }
+                            if (acionador == null || acionador.CodigoCliente != chave.CodigoCliente) { throw new Exception("Acionador não encontrado"); }
                             if (ValidaDistanciaAcionamento($"{pLat.Replace(',', '.')},{pLong.Replace(',', '.')}", acionador.CodigoCliente.ToString(), db))
                             {
                                 return Ok(acionar($"{acionador.CodigoCliente:X}$00", acionador.Codigo));
