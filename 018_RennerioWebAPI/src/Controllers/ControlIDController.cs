@@ -90,7 +90,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (var db = new DataAccess.DataAccess())
                 {
-                    var resultado = retorno.object_changes.FirstOrDefault();
+                    foreach (var resultado in retorno.object_changes)
                     if (terminal != null)
                     {
                         if (resultado.Object == "access_logs" || resultado.Object == "alarm_logs")
@@ -235,6 +235,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
+                throw;
             }
             return false;
         }
@@ -245,7 +246,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (var db = new DataAccess.DataAccess())
                 {
-                    var resultado = retorno.object_changes.FirstOrDefault();
+                    foreach (var resultado in retorno.object_changes)
                     if (facial != null)
                     {
                         if (resultado.Object == "access_logs" || resultado.Object == "alarm_logs")
