@@ -120,6 +120,50 @@ namespace Rennerio.Web.Tests.Api014
             }
         }
 
+        /// <summary>A notification carrying two access logs stores both passages.</summary>
+        [Fact]
+        public void TwoAccessLogsInOneNotification_StoreTwoPassages()
+        {
+            var (terminal, pessoa) = NovoTerminalEPessoa();
+            var log = new { @object = "access_logs", type = "inserted", values = new { id = "1", time = "1700000000", @event = "7", device_id = terminal.DeviceIDControlID, user_id = pessoa.CodigoPessoa.ToString(), portal_id = "1", identification_rule_id = "1", card_value = "0", cause = 0 } };
+            var corpo = new { device_id = terminal.DeviceIDControlID, object_changes = new[] { log, log } };
+
+            Assert.Equal(HttpStatusCode.OK, mFixture.Client.PostAsync("/api/notification/dao", new StringContent(JsonConvert.SerializeObject(corpo), Encoding.UTF8, "application/json")).Result.StatusCode);
+
+            using (var db = new Banco())
+                Assert.Equal(2, db.PRO_Passagem.Count(p => p.CodigoEquipamento == terminal.Codigo && p.TipoEquipamento == "CONTROL ID - TERM. BIOMÉTRICO"));
+        }
+
+        /// <summary>The antenna reads a vehicle tag registered with Code "0A0010" (sent to it by Card as 10 * 2^32 + 16):
+        /// the passage carries that code and the tag's last use is updated.</summary>
+        [Fact]
+        public void AntennaAccessLog_FindsTheVehicleTagByItsCode()
+        {
+            var antena = new PRO_AntenaUHFDTO { CodigoCliente = mFixture.CodigoCliente, Descricao = "Antena portao", DeviceIDControlID = Guid.NewGuid().ToString("N") };
+            var veiculo = new PRT_VeiculoDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = "32", Placa = "UHF-2020", Modelo = "Gol", Cor = "Branco" };
+            var tag = new PRT_DispositivoDTO { CodigoCliente = mFixture.CodigoCliente, Tipo = "CARTÃO (VEICULAR)", Code = "0A0010" };
+            using (var db = new Banco())
+            {
+                db.PRO_AntenaUHF.Add(antena);
+                db.PRT_Veiculo.Add(veiculo);
+                db.PRT_Dispositivo.Add(tag);
+                db.SaveChanges();
+            }
+            var corpo = new
+            {
+                device_id = antena.DeviceIDControlID,
+                object_changes = new[] { new { @object = "access_logs", type = "inserted", values = new { id = "1", time = "1700000000", @event = "7", device_id = antena.DeviceIDControlID, user_id = veiculo.Codigo.ToString(), portal_id = "1", identification_rule_id = "1", card_value = "42949672976", cause = 0 } } }
+            };
+
+            Assert.Equal(HttpStatusCode.OK, mFixture.Client.PostAsync("/api/notifications/antena/dao", new StringContent(JsonConvert.SerializeObject(corpo), Encoding.UTF8, "application/json")).Result.StatusCode);
+
+            using (var db = new Banco())
+            {
+                Assert.Equal("0A0010", db.PRO_Passagem.Single(p => p.CodigoEquipamento == antena.Codigo && p.TipoEquipamento == "Control ID - ANTENA VEICULAR").Serial);
+                Assert.True(db.PRT_Dispositivo.Single(d => d.Codigo == tag.Codigo).UltimoUso > DateTime.Now.AddMinutes(-1));
+            }
+        }
+
         /// <summary>An alarm log of the UHF antenna (antena/dao) opens an event that arrives now, as the terminal's alarm does,
         /// so the period reports by arrival find it.</summary>
         [Fact]
