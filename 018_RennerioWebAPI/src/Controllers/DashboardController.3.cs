@@ -167,7 +167,7 @@ namespace Rennerio.Web.API.Controllers
                 throw e;
             }
 
-            return null;
+            return Unauthorized();
         }
 
         [HttpGet]
@@ -197,7 +197,7 @@ namespace Rennerio.Web.API.Controllers
                         while (dtFinal> dtInicial)
                         {
                             QtdLigacoesPorHora objeto = new QtdLigacoesPorHora();
-                            objeto.CountTotal = listaEventos.Where(w => w.DataHoraChegada >= dtFinal.AddHours(-1) && w.DataHoraChegada <= dtFinal).ToList().Count;
+                            objeto.CountTotal = listaEventos.Where(w => w.DataHoraChegada > dtFinal.AddHours(-1) && w.DataHoraChegada <= dtFinal).ToList().Count;
                             objeto.Descricao = dtFinal.AddMinutes(-59).ToShortTimeString() + "h - " +"(" +objeto.CountTotal+")";
                             objeto.HoraReferencia = posicao;
                             posicao++;
@@ -258,7 +258,7 @@ namespace Rennerio.Web.API.Controllers
                             motivo.CountMenor = countMenor1Minuto;
                             motivo.CountMaior = countMaior1Minuto;
                             motivo.Count = countTotal;
-                            double porcent = countTotal <= 0 ? 0 : (countMaior1Minuto *100) / countTotal;
+                            double porcent = countTotal <= 0 ? 0 : Math.Round(countMaior1Minuto * 100.0 / countTotal);
                             string Percent = Convert.ToString(porcent) + "%";
                             motivo.TotalPorCent = Percent;
                             if (motivo.Count> 0)
