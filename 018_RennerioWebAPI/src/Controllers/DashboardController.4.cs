@@ -24,7 +24,7 @@ namespace Rennerio.Web.API.Controllers
                     using (DataAccess.DataAccess _repository = new DataAccess.DataAccess())
                     {
                         List<Rennerio.Classes.PRT_EventoFechadoDTO> PRT_EventoFechado =
-                                                             _repository.PRT_EventoFechado.Where(w => (w.CodigoCliente == cod )&& (w.ContactID == "L110"|| w.ContactID == "T110") && w.DataHoraChegada > dataInicio && w.DataHoraChegada < dataFim && (!w.InfoLOG.Contains("EVENTO FECHADO AUTOMATICAMENTE"))).ToList();
+                                                             _repository.PRT_EventoFechado.Where(w => (w.CodigoCliente == cod )&& (w.ContactID == "L110"|| w.ContactID == "T110") && w.DataHoraChegada >= dataInicio && w.DataHoraChegada < dataFim.AddSeconds(1) && (!w.InfoLOG.Contains("EVENTO FECHADO AUTOMATICAMENTE"))).ToList();
 
                         if (PRT_EventoFechado == null)
                         {
@@ -37,8 +37,8 @@ namespace Rennerio.Web.API.Controllers
 
                         for (DateTime i = dataInicio; i <= dataFim; i = i.AddDays(1))
                         {
-                            DateTime inicio = Convert.ToDateTime(i.ToString("dd/MM/yyyy 00:00:00"));
-                            DateTime fim = Convert.ToDateTime(i.ToString("dd/MM/yyyy 23:59:59"));
+                            DateTime inicio = new DateTime(i.Year, i.Month, i.Day, 0, 0, 0);
+                            DateTime fim = new DateTime(i.Year, i.Month, i.Day, 23, 59, 59);
                             RelatorioLigacaoCliente o = new RelatorioLigacaoCliente();
                             o.DiaReferencia = i;
                             //quando a ligação demorar mais que 1 minutos
@@ -53,7 +53,7 @@ namespace Rennerio.Web.API.Controllers
                             o.CountMaior = CountMaior;
                             o.Count = CountGeral;                            
                             o.Count = CountGeral;
-                            double totPorCento = CountGeral <= 0 ? 0 : (CountMaior * 100) / CountGeral;
+                            double totPorCento = CountGeral <= 0 ? 0 : Math.Round(CountMaior * 100.0 / CountGeral);
                             string m = totPorCento + "%";
 
                             o.TotalPorCent = m;
@@ -147,7 +147,7 @@ namespace Rennerio.Web.API.Controllers
                 {
                     if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
                     {
-                        List<Rennerio.Classes.PRT_RecadoDTO> listaRecados = _repository.PRT_Recado.Where(w => w.DataCriacao > dataInicio && w.DataCriacao < dataFim).ToList();
+                        List<Rennerio.Classes.PRT_RecadoDTO> listaRecados = _repository.PRT_Recado.Where(w => w.DataCriacao >= dataInicio && w.DataCriacao < dataFim.AddSeconds(1)).ToList();
                         List<Rennerio.Classes.PRT_ClienteDTO> listaClientes = _repository.PRT_Cliente.Where(w => listaRecados.Select(s => s.CodigoCliente).Distinct().Contains(w.Codigo)).ToList();
 
                         List<RelatorioRecados> lista = new List<RelatorioRecados>();
@@ -207,7 +207,7 @@ namespace Rennerio.Web.API.Controllers
                 {
                     if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
                     {
-                        return _repository.ADM_LOG.Where(w => w.DataHora > dataInicial && w.DataHora < dataFinal).ToArray();
+                        return _repository.ADM_LOG.Where(w => w.DataHora >= dataInicial && w.DataHora < dataFinal.AddSeconds(1)).ToArray();
                     }
                 }
             }
@@ -256,7 +256,7 @@ namespace Rennerio.Web.API.Controllers
                 {
                     using (DataAccess.DataAccess _repository = new DataAccess.DataAccess())
                     {
-                        List<Rennerio.Classes.PRT_EventoFechadoDTO> _lista = _repository.PRT_EventoFechado.Where(w => (w.ContactID == "L110" || w.ContactID == "T110") && w.DataHoraChegada > dataInicio && w.DataHoraChegada < dataFim && (!w.InfoLOG.Contains("EVENTO FECHADO AUTOMATICAMENTE"))).ToList();
+                        List<Rennerio.Classes.PRT_EventoFechadoDTO> _lista = _repository.PRT_EventoFechado.Where(w => (w.ContactID == "L110" || w.ContactID == "T110") && w.DataHoraChegada >= dataInicio && w.DataHoraChegada < dataFim.AddSeconds(1) && (!w.InfoLOG.Contains("EVENTO FECHADO AUTOMATICAMENTE"))).ToList();
                         List<Rennerio.Classes.PRT_EventoFechadoDTO> _listaEventosNaoAtendidos = _lista.Where(w => w.Observacoes != "LIGAÇÃO ATENDIDA").ToList();
                         
 
@@ -289,6 +289,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception)
             {
+                throw;
             }
 
             return null;
@@ -430,7 +431,7 @@ namespace Rennerio.Web.API.Controllers
                 }
 
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
 
 
             return null;
