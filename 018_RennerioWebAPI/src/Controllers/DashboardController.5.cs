@@ -89,6 +89,7 @@ namespace Rennerio.Web.API.Controllers
                     if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER"))
                     {
                         PRO_PABXDTO pabx = context.PRO_PABX.Where(w => w.Codigo == codigo).FirstOrDefault();
+                        if (pabx == null) { return NotFound(); }
                         context.PRO_PABX.Remove(pabx);
                         context.SaveChanges();
                         return Ok();
@@ -97,7 +98,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception e)
             {
-
+                throw;
             }
             return BadRequest();
         }
@@ -125,6 +126,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception e)
             {
+                throw;
             }
             return null;
         }
@@ -730,6 +732,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception e)
             {
+                throw;
             }
             return NoContent();
         }
