@@ -433,6 +433,7 @@ namespace Rennerio.Web.API.Controllers
                     }
                 }
             }
+            catch (Exception e) when (e is FormatException || e is OverflowException) { return BadRequest(); }
             catch (Exception ex) { }
             return null;
         }
@@ -448,6 +449,7 @@ namespace Rennerio.Web.API.Controllers
                     using (DataAccess.DataAccess vContexto = new DataAccess.DataAccess())
                     {
                         ADM_UsuarioDTO usuario = vContexto.ADM_Usuario.Where(w => w.NomeUsuario == pNome).FirstOrDefault();
+                        if (usuario == null) { return new ClienteGrupo[0]; }
                         List<ADM_AssociaClienteGrupoMonitoramentoDTO> vListaClientesUsuario = vContexto.ADM_AssociaClienteGrupoMonitoramento.Where(w => w.CodigoGrupoMonitoramento == usuario.CodigoGrupoMonitoramento).ToList();
                         List<PRT_ClienteDTO> vListaClientes = vContexto.PRT_Cliente.Where(w => vListaClientesUsuario.Select(s => s.CodigoCliente).Distinct().Contains(w.Codigo)).ToList();
 
@@ -460,7 +462,7 @@ namespace Rennerio.Web.API.Controllers
                             cl.CodigoCliente = item.CodigoCliente;
                             cl.CodigoGrupoMonitoramento = item.CodigoGrupoMonitoramento;
                             cl.CodigoAssociaClienteGrupo = item.Codigo;
-                            cl.RazaoSocial = vCliente.RazaoSocial;
+                            cl.RazaoSocial = vCliente?.RazaoSocial;
 
                             vListaRetorno.Add(cl);
                         }
