@@ -52,10 +52,10 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-
+                return BadRequest(ex.Message);
             }
 
-            return null;
+            return Unauthorized();
         }
         [HttpGet]
         [Route("{pToken}/{pCliente}/{pSearch}/")]
@@ -104,7 +104,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-
+                throw;
             }
             return null;
         }
@@ -129,7 +129,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-
+                throw;
             }
             return null;
         }
