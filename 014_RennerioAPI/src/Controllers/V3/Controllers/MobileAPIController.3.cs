@@ -19,7 +19,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("User/RegistrarUsuario/")]
         public IActionResult CreateUsuarioUnidade([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromBody] RegistroUsuarioApp pUsuario)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
                 return Unauthorized();
 
             if (pUsuario == null)
@@ -88,7 +88,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("Sindico/Usuario/{pCodigo}/")]
         public IActionResult DeleteUsuarioUnidade([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, int pCodigo)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
                 return Unauthorized();
             try
             {
@@ -121,7 +121,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("Sindico/GetUsuarios/")]
         public IActionResult GetUsuarios([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
                 return Unauthorized();
 
             try
@@ -164,7 +164,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("Sindico/RegistrarUsuario/")]
         public IActionResult CreateUsuario([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromBody] RegistroUsuarioApp pUsuario)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
                 return Unauthorized();
 
             if (pUsuario == null)
@@ -218,7 +218,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("User/Usuario/{pCodigo}/")]
         public IActionResult DeleteUsuario([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, int pCodigo)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
                 return Unauthorized();
             try
             {
@@ -254,7 +254,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("Parametro/RestringePerimetroAcionamento/")]
         public IActionResult ParametroRestringePerimetroAcionamento([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
                 return Unauthorized();
             try
             {
@@ -280,7 +280,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("Parametro/DadosCliente/")]
         public IActionResult DadosCliente([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
                 return Unauthorized();
             try
             {
@@ -307,7 +307,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("Parametro/DadosClientePorCodigo/")]
         public IActionResult DadosClientePorCodigo([FromHeader] string pTokenAPI, [FromHeader] string pCodigoCliente)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
                 return Unauthorized();
             try
             {
@@ -334,7 +334,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("RegistrarChaveNotification/")]
         public IActionResult RegistrarChaveNotification([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] string pDeviceID, [FromHeader] string pNotificationKey)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
                 return Unauthorized();
             try
             {
