@@ -19,7 +19,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("Sindico/Autorizado/Imagem/")]
         public async Task<IActionResult> SaveOrUpdateSindicoImagemAutorizado([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] int pCodigoAutorizado, [FromBody] ReceberImageBase64 pBase64Imagem)
         {
-            if (pTokenAPI.Equals(Tokeb) == false)
+            if (Tokeb.Equals(pTokenAPI) == false)
             {
                 return Unauthorized();
             }
@@ -95,7 +95,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("User/Autorizado/Deletar")]
         public ActionResult DeleteAutorizado([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] int pCodigoAutorizado)
         {
-            if (pTokenAPI.Equals(Tokeb) == false)
+            if (Tokeb.Equals(pTokenAPI) == false)
             {
                 return Unauthorized();
             }
@@ -108,6 +108,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     {
                         var autorizado = db.PRT_Autorizado.SingleOrDefault(w => w.Codigo == pCodigoAutorizado && w.CodigoCliente == usuario.CodigoCliente && w.NumeroApartamento == usuario.NumeroApartamento);
 
+                        if (autorizado == null) return NotFound();
                         db.PRT_Autorizado.Remove(autorizado);
                         db.SaveChanges();
 
@@ -131,7 +132,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("Sindico/Autorizado/Deletar")]
         public ActionResult SindicoDeleteAutorizado([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] int pCodigoAutorizado)
         {
-            if (pTokenAPI.Equals(Tokeb) == false)
+            if (Tokeb.Equals(pTokenAPI) == false)
             {
                 return Unauthorized();
             }
@@ -144,6 +145,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     {
                         var autorizado = db.PRT_Autorizado.SingleOrDefault(w => w.Codigo == pCodigoAutorizado && w.CodigoCliente == usuario.CodigoCliente);
                         
+                        if (autorizado == null) return NotFound();
                         db.PRT_Autorizado.Remove(autorizado);
                         db.SaveChanges();
 
@@ -249,7 +251,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("User/Veiculo/")]
         public IActionResult SaveOrUpdateVeiculo([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromBody] PRT_VeiculoDTO pVeiculo)
         {
-            if (pTokenAPI.Equals(Tokeb) == false)
+            if (Tokeb.Equals(pTokenAPI) == false)
             {
                 return Unauthorized();
             }
@@ -315,7 +317,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("Sindico/Veiculo/")]
         public IActionResult SindicoSaveOrUpdateVeiculo([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromBody] PRT_VeiculoDTO pVeiculo, [FromHeader] string pUnidade)
         {
-            if (pTokenAPI.Equals(Tokeb) == false)
+            if (Tokeb.Equals(pTokenAPI) == false)
             {
                 return Unauthorized();
             }
@@ -378,7 +380,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("User/Veiculo/Imagem/")]
         public async Task<IActionResult> SaveOrUpdateImagemVeiculo([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] int pCodigoVeiculo, [FromBody] ReceberImageBase64 pBase64Imagem)
         {
-            if (pTokenAPI.Equals(Tokeb) == false)
+            if (Tokeb.Equals(pTokenAPI) == false)
             {
                 return Unauthorized();
             }
@@ -450,7 +452,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("Sindico/Veiculo/Imagem/")]
         public async Task<IActionResult> SindicoSaveOrUpdateImagemVeiculo([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] int pCodigoVeiculo, [FromBody] ReceberImageBase64 pBase64Imagem, [FromHeader] string pUnidade)
         {
-            if (pTokenAPI.Equals(Tokeb) == false)
+            if (Tokeb.Equals(pTokenAPI) == false)
             {
                 return Unauthorized();
             }
