@@ -30,7 +30,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("User/Relatorio/Funcionarios")]
         public IActionResult RetornaFuncionarios([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] string pDataHoraInicial, [FromHeader] string pDataHoraFinal)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
@@ -94,7 +94,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("User/Relatorio/Visitantes")]
         public IActionResult RetornaVisitantes([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] string pDataHoraInicial, [FromHeader] string pDataHoraFinal)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
@@ -148,7 +148,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("User/CorpoDiretivo/")]
         public IActionResult GetAllCorpoDiretivo([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
@@ -186,7 +186,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("User/Convite/Visitante/")]
         public IActionResult ConviteVisitante([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] string pDataHoraInicial, [FromHeader] string pDataHoraFinal)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
