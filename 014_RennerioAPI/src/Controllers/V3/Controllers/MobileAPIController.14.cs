@@ -15,7 +15,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("User/MeusEventos/")]
         public IActionResult MeusEventos([FromHeader]string pTokenAPI, [FromHeader]string pTokenUser, [FromBody]APT_ReservaAreaComumDTO pReserva)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
@@ -188,7 +188,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("User/MeusEventos/Deletar")]
         public ActionResult DeleteReserva([FromHeader]string pTokenAPI, [FromHeader]string pTokenUser, [FromHeader]int pCodigoReserva)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
@@ -219,7 +219,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("User/MeusEventos/Convidados/{pCodigoReserva}/")]
         public IActionResult MeusEventosConvidados([FromHeader]string pTokenAPI, [FromHeader]string pTokenUser, int pCodigoReserva)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
@@ -254,7 +254,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("User/MeusEventos/Convidados/{pCodigoReserva}/")]
         public IActionResult MeusEventosConvidados([FromHeader]string pTokenAPI, [FromHeader]string pTokenUser, int pCodigoReserva, [FromBody]APT_ConvidadoReservaDTO pConvidado)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
@@ -307,7 +307,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("Sindico/Eventos/AguardandoAprovacao/")]
         public IActionResult SindicoEventosAguardandoAprovacao([FromHeader]string pTokenAPI, [FromHeader]string pTokenUser)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
@@ -337,7 +337,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("Sindico/Eventos/RetornoAprovacao/{pCodigoReserva}/")]
         public IActionResult SindicoEventosRetornoAprovacao([FromHeader]string pTokenAPI, [FromHeader]string pTokenUser, int pCodigoReserva, [FromBody]Rennerio.Web.API.Classes.Auxiliares.Mobile.RetornoAprovacao pRetornoAprovacao)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
