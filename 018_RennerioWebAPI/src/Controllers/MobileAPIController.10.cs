@@ -20,7 +20,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("User/Convite/Visitante/")]
         public IActionResult ConviteVisitante([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] string pSendSMS, [FromBody] Classes.Auxiliares.Mobile.EnvioVisitante pVisitante)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
                 return Unauthorized();
 
             try
@@ -184,7 +184,7 @@ namespace Rennerio.Web.API.Controllers
                                     break;
                             }
 
-                            if (pSendSMS != null && pSendSMS.Contains("rue"))
+                            if (sucesso && pSendSMS != null && pSendSMS.Contains("rue"))
                             {
                                 if (parametros.UtilizaSendPulse && parametros.UtilizaSendPulse)
                                 {
@@ -218,7 +218,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("User/Convite/Visitante/{pTipoEntrada}/{pCodigo}/")]
         public IActionResult ConviteVisitante([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, string pTipoEntrada, int pCodigo)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
                 return Unauthorized();
 
             try
@@ -237,6 +237,7 @@ namespace Rennerio.Web.API.Controllers
                         {
                             case "K":
                             case "P":
+                            case "F":
                                 var chaveVirtual = PRTDataAccess.PRT_ChaveVirtual.SingleOrDefault(w => w.Codigo == pCodigo && w.CodigoCliente == mUsuario.CodigoCliente && w.NumeroApartamento == mUsuario.NumeroApartamento);
                                 if (chaveVirtual != null)
                                 {
@@ -278,7 +279,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("QRPassivo/Visitante/")]
         public IActionResult QRPassivoVisitante([FromHeader] string pTokenAPI, [FromHeader] string pToken, [FromHeader] string pQRLido)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
                 return Unauthorized();
 
             try
@@ -293,14 +294,17 @@ namespace Rennerio.Web.API.Controllers
 
                     if (chaveVirtual != null)
                     {
-                        if (agora >= chaveVirtual.HoraInicial && agora <= chaveVirtual.HoraFinal)
+                        DateTime inicioVisita = chaveVirtual.Data.Date + chaveVirtual.HoraInicial.TimeOfDay;
+                        DateTime fimVisita = chaveVirtual.Data.Date + chaveVirtual.HoraFinal.TimeOfDay;
+                        if (fimVisita < inicioVisita) fimVisita = fimVisita.AddDays(1);
+                        if (chaveVirtual.TipoEntrada == "P" && agora >= inicioVisita && agora <= fimVisita)
                         {
                             byte[] plainTextBytes = Convert.FromBase64String(pQRLido);
                             var codigoAcionador = JsonConvert.DeserializeObject<int>(System.Text.Encoding.UTF8.GetString(plainTextBytes));
 
                             var acionador = PRTDataAccess.PRT_Acionador.SingleOrDefault(s => s.Codigo == codigoAcionador);
 
-                            if (acionador != null)
+                            if (acionador != null && acionador.CodigoCliente == chaveVirtual.CodigoCliente)
                             {
                                 var parametros = PRTDataAccess.ADM_Parametro.FirstOrDefault();
 
@@ -331,7 +335,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("TokenEntradaSaida/Visitante/")]
         public IActionResult TokenEntradaSaidaVisitante([FromHeader] string pTokenAPI, [FromHeader] string pTokenEntradaSaida)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
                 return Unauthorized();
 
             try
@@ -409,7 +413,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("User/MeusEventos/AreasDisponiveis")]
         public IActionResult MeusEventosAreasDisponiveis([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
                 return Unauthorized();
 
             try
@@ -440,7 +444,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("User/MeusEventos/AreaHorario/{pCodigoArea}/")]
         public IActionResult MeusEventosAreasHorario([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, int pCodigoArea)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
                 return Unauthorized();
 
             try
