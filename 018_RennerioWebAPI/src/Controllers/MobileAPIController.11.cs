@@ -270,9 +270,9 @@ namespace Rennerio.Web.API.Controllers
                 // Builds a yyyy-MM-dd string, so pMes 2 in a leap year gives the 1st to the 29th.
                 // An out-of-range month such as 13 fails to parse and ends as 400.
                 DateTime vInicio = Convert.ToDateTime($"{pAno}-{pMes.ToString("00")}-01");
-                // vFinal is the last day of the month at 00:00. Because the filter uses <=, a
-                // booking on that day with a later time of day is not returned.
-                DateTime vFinal = vInicio.AddMonths(1).AddDays(-1);
+                // vFinal is the first day of the next month at 00:00. Because the filter uses <, a
+                // booking at any time on the month's last day is returned.
+                DateTime vFinal = vInicio.AddMonths(1);
                 using (var _context = new DataAccess.DataAccess())
                 {
                     APT_UsuarioDTO usuario = _context.APT_Usuario.SingleOrDefault(s => s.Token == pTokenUser && !s.Bloqueado);
@@ -282,7 +282,7 @@ namespace Rennerio.Web.API.Controllers
                         var vRegistros = _context.APT_ReservaAreaComum.Where(w => w.CodigoCliente == usuario.CodigoCliente
                                                                                   && w.CodigoArea == pCodigoArea
                                                                                   && w.DataReserva >= vInicio
-                                                                                  && w.DataReserva <= vFinal).ToList();
+                                                                                  && w.DataReserva < vFinal).ToList();
                         if (vRegistros != null && vRegistros.Count > 0)
                             return Ok(vRegistros);
                     }
@@ -314,8 +314,8 @@ namespace Rennerio.Web.API.Controllers
             try
             {
                 // The day/month/year string is parsed with the server culture, so which number is
-                // read as the day depends on that culture. Bounds are strict, so bookings at
-                // exactly 00:00:00 or 23:59:59 are excluded.
+                // read as the day depends on that culture. The upper bound is strict, so a booking
+                // at exactly 23:59:59 is excluded.
                 DateTime vInicio = Convert.ToDateTime(String.Format("{0}/{1}/{2} 00:00:00", pDia.ToString("00"), pMes.ToString("00"), pAno));
                 DateTime vFinal = Convert.ToDateTime(String.Format("{0}/{1}/{2} 23:59:59", pDia.ToString("00"), pMes.ToString("00"), pAno));
                 using (var _context = new DataAccess.DataAccess())
@@ -325,7 +325,7 @@ namespace Rennerio.Web.API.Controllers
                     {
                         var vRegistros = _context.APT_ReservaAreaComum.Where(w => w.CodigoCliente == usuario.CodigoCliente
                                                                                 && w.CodigoArea == pCodigoArea
-                                                                                && w.DataReserva > vInicio
+                                                                                && w.DataReserva >= vInicio
                                                                                 && w.DataReserva < vFinal).ToList();
                         if (vRegistros != null && vRegistros.Count > 0)
                             return Ok(vRegistros);
