@@ -24,7 +24,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("Open/Acionador/{pCodigoAcionador}/")]
         public IActionResult OpenAcionador([FromHeader] String pTokenAPI, [FromHeader] String pTokenUser, int pCodigoAcionador)
         {
-            if (pTokenAPI.Equals(Tokeb))
+            if (Tokeb.Equals(pTokenAPI))
             {
                 try
                 {
@@ -114,7 +114,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("OpenForLocation/Acionador/{pCodigoAcionador}/")]
         public IActionResult OpenForLocation([FromHeader] String pTokenAPI, [FromHeader] String pTokenUser, [FromHeader] String pLatitude, [FromHeader] String pLongitude, int pCodigoAcionador)
         {
-            if (pTokenAPI.Equals(Tokeb))
+            if (Tokeb.Equals(pTokenAPI))
             {
                 if (pLatitude == null || pLongitude == null || pLatitude.Length <= 0 || pLongitude.Length <= 0)
                 {
@@ -213,7 +213,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("User/Cameras/")]
         public IActionResult GetAllUserCameras([FromHeader] String pTokenAPI, [FromHeader] String pTokenUser)
         {
-            if (pTokenAPI.Equals(Tokeb))
+            if (Tokeb.Equals(pTokenAPI))
             {
                 try
                 {
@@ -252,7 +252,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("AllCameras/")]
         public IActionResult GetAllCameras([FromHeader] String pTokenAPI, [FromHeader] String pTokenUser, [FromHeader] String pTipo)
         {
-            if (pTokenAPI.Equals(Tokeb))
+            if (Tokeb.Equals(pTokenAPI))
             {
                 try
                 {
@@ -304,7 +304,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("CameraRTSP/{pCodigo}")]
         public IActionResult GetCameraById([FromHeader] String pTokenAPI, int pCodigo)
         {
-            if (pTokenAPI.Equals(Tokeb))
+            if (Tokeb.Equals(pTokenAPI))
             {
                 try
                 {
@@ -341,7 +341,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("Sindico/CamerasSalvar/")]
         public IActionResult SaveOrUpdateCameras([FromHeader] String pTokenAPI, [FromHeader] String pTokenUser, [FromBody] PRT_CameraRTSPDTO pCamera)
         {
-            if (pTokenAPI.Equals(Tokeb))
+            if (Tokeb.Equals(pTokenAPI))
             {
                 try
                 {
@@ -355,6 +355,8 @@ namespace Rennerio.Web.API.Controllers
                             bool atualizacao = pCamera.Codigo > 0;
                             if (atualizacao)
                             {
+                                if (c.PRT_CameraRTSP.Any(w => w.Codigo == pCamera.Codigo && w.CodigoCliente != usuario.CodigoCliente))
+                                    return Unauthorized("Usuario sem permissão!");
                                 c.PRT_CameraRTSP.Attach(pCamera);
                                 c.PRT_CameraRTSP.Update(pCamera);
                             }
@@ -401,7 +403,7 @@ namespace Rennerio.Web.API.Controllers
         public IActionResult RetornaAcessosPedestres([FromHeader] String pTokenAPI, [FromHeader] String pTokenUser,
             [FromHeader] String pDataHoraInicial, [FromHeader] String pDataHoraFinal)
         {
-            if (pTokenAPI.Equals(Tokeb))
+            if (Tokeb.Equals(pTokenAPI))
             {
                 try
                 {
@@ -425,7 +427,7 @@ namespace Rennerio.Web.API.Controllers
                             //Buscando os dados da Unidade
                             var relAcesso = c.PRO_Passagem.Where(w => w.CodigoCliente == usuario.CodigoCliente &&
                             w.NumeroApartamento == usuario.NumeroApartamento && w.DataHora > inicio && w.DataHora < fim
-                            && w.Tipo.Contains("CONTROLE") == false && w.Tipo.Contains("TX") == false).ToList();
+                            && w.Tipo.Contains("CONTROLE") == false && w.Tipo.Contains("TX") == false && w.Tipo.Contains("VEICULAR") == false).ToList();
                             if (relAcesso != null && relAcesso.Count > 0)
                             {
                                 return Ok(relAcesso);
@@ -459,7 +461,7 @@ namespace Rennerio.Web.API.Controllers
         public IActionResult SindicoRetornaAcessosPedestres([FromHeader] String pTokenAPI, [FromHeader] String pTokenUser,
            [FromHeader] String pDataHoraInicial, [FromHeader] String pDataHoraFinal, [FromHeader] String pUnidade)
         {
-            if (pTokenAPI.Equals(Tokeb))
+            if (Tokeb.Equals(pTokenAPI))
             {
                 try
                 {
@@ -483,7 +485,7 @@ namespace Rennerio.Web.API.Controllers
                             //Buscando os dados da Unidade
                             var relAcesso = c.PRO_Passagem.Where(w => w.CodigoCliente == usuario.CodigoCliente &&
                                 w.NumeroApartamento == pUnidade && w.DataHora > inicio && w.DataHora < fim
-                                && w.Tipo.Contains("CONTROLE") == false && w.Tipo.Contains("TX") == false).ToList();
+                                && w.Tipo.Contains("CONTROLE") == false && w.Tipo.Contains("TX") == false && w.Tipo.Contains("VEICULAR") == false).ToList();
                             if (relAcesso != null && relAcesso.Count > 0)
                             {
                                 return Ok(relAcesso);
@@ -515,7 +517,7 @@ namespace Rennerio.Web.API.Controllers
         public IActionResult RetornaAcessosVeiculos([FromHeader] String pTokenAPI, [FromHeader] String pTokenUser,
             [FromHeader] String pDataHoraInicial, [FromHeader] String pDataHoraFinal)
         {
-            if (pTokenAPI.Equals(Tokeb))
+            if (Tokeb.Equals(pTokenAPI))
             {
                 try
                 {
@@ -573,7 +575,7 @@ namespace Rennerio.Web.API.Controllers
         public IActionResult SindicoRetornaAcessosVeiculos([FromHeader] String pTokenAPI, [FromHeader] String pTokenUser,
            [FromHeader] String pDataHoraInicial, [FromHeader] String pDataHoraFinal, [FromHeader] String pUnidade)
         {
-            if (pTokenAPI.Equals(Tokeb))
+            if (Tokeb.Equals(pTokenAPI))
             {
                 try
                 {
