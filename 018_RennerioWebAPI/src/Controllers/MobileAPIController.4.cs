@@ -25,7 +25,7 @@ namespace Rennerio.Web.API.Controllers
             [FromHeader] string pUnidade)
         {
             // Ordinal comparison, so the app token must match exactly, including case.
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
             {
                 return Unauthorized();
             }
@@ -113,7 +113,7 @@ namespace Rennerio.Web.API.Controllers
         public ActionResult DeleteFuncionario([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser,
             [FromHeader] int pCodFuncionario)
         {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
             {
                 return Unauthorized();
             }
@@ -127,6 +127,8 @@ namespace Rennerio.Web.API.Controllers
                     var funcionario = accessToken.PRT_Funcionario.SingleOrDefault(w =>
                         w.Codigo == pCodFuncionario && w.CodigoCliente == usuario.CodigoCliente &&
                         w.NumeroApartamento == usuario.NumeroApartamento);
+                    if (funcionario == null)
+                        return NotFound("Funcionario não encontrado na base!");
                     accessToken.PRT_Funcionario.Remove(funcionario);
                     accessToken.SaveChanges();
                     return Ok();
@@ -149,7 +151,7 @@ namespace Rennerio.Web.API.Controllers
         public ActionResult SindicoDeleteFuncionario([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser,
             [FromHeader] int pCodFuncionario)
         {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
             {
                 return Unauthorized();
             }
@@ -163,6 +165,8 @@ namespace Rennerio.Web.API.Controllers
                 {
                     var funcionario = accessToken.PRT_Funcionario.SingleOrDefault(w =>
                         w.Codigo == pCodFuncionario && w.CodigoCliente == usuario.CodigoCliente );
+                    if (funcionario == null)
+                        return NotFound("Funcionario não encontrado na base!");
                     accessToken.PRT_Funcionario.Remove(funcionario);
                     accessToken.SaveChanges();
                     return Ok();
@@ -281,7 +285,7 @@ namespace Rennerio.Web.API.Controllers
             [FromHeader] string pTokenUser,
             [FromBody] PRT_AutorizadoDTO pAutorizado)
         {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
             {
                 return Unauthorized();
             }
@@ -354,7 +358,7 @@ namespace Rennerio.Web.API.Controllers
             [FromBody] PRT_AutorizadoDTO pAutorizado,
             [FromHeader] string pUnidade)
         {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
             {
                 return Unauthorized();
             }
@@ -420,7 +424,7 @@ namespace Rennerio.Web.API.Controllers
             [FromHeader] int pCodigoAutorizado,
             [FromBody] ReceberImageBase64 pBase64Imagem)
         {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
             {
                 return Unauthorized();
             }
@@ -494,7 +498,7 @@ namespace Rennerio.Web.API.Controllers
             [FromHeader] int pCodigoAutorizado,
             [FromBody] ReceberImageBase64 pBase64Imagem)
         {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
             {
                 return Unauthorized();
             }
@@ -561,7 +565,7 @@ namespace Rennerio.Web.API.Controllers
         public ActionResult DeleteAutorizado([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser,
             [FromHeader] int pCodigoAutorizado)
         {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
             {
                 return Unauthorized();
             }
@@ -575,6 +579,8 @@ namespace Rennerio.Web.API.Controllers
                     var autorizado = accessToken.PRT_Autorizado.SingleOrDefault(w =>
                         w.Codigo == pCodigoAutorizado && w.CodigoCliente == usuario.CodigoCliente &&
                         w.NumeroApartamento == usuario.NumeroApartamento);
+                    if (autorizado == null)
+                        return NotFound();
                     accessToken.PRT_Autorizado.Remove(autorizado);
                     accessToken.SaveChanges();
                     return Ok();
@@ -596,7 +602,7 @@ namespace Rennerio.Web.API.Controllers
         public ActionResult SindicoDeleteAutorizado([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser,
             [FromHeader] int pCodigoAutorizado)
         {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
             {
                 return Unauthorized();
             }
@@ -610,6 +616,8 @@ namespace Rennerio.Web.API.Controllers
                 {
                     var autorizado = accessToken.PRT_Autorizado.SingleOrDefault(w =>
                         w.Codigo == pCodigoAutorizado && w.CodigoCliente == usuario.CodigoCliente );
+                    if (autorizado == null)
+                        return NotFound();
                     accessToken.PRT_Autorizado.Remove(autorizado);
                     accessToken.SaveChanges();
                     return Ok();
