@@ -101,7 +101,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("User/Veiculo/")]
         public IActionResult SaveOrUpdateVeiculo([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromBody] PRT_VeiculoDTO pVeiculo)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
@@ -153,7 +153,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("Sindico/Veiculo/")]
         public IActionResult SindicoSaveOrUpdateVeiculo([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromBody] PRT_VeiculoDTO pVeiculo, [FromHeader] string pUnidade)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
@@ -204,7 +204,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("User/Veiculo/Imagem/")]
         public IActionResult SaveOrUpdateImagemVeiculo([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] int pCodigoVeiculo, [FromBody] ReceberImageBase64 pBase64Imagem)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
@@ -275,7 +275,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("Sindico/Veiculo/Imagem/")]
         public IActionResult SindicoSaveOrUpdateImagemVeiculo([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] int pCodigoVeiculo, [FromBody] ReceberImageBase64 pBase64Imagem, [FromHeader] string pUnidade)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
@@ -345,7 +345,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("User/Veiculo/Deletar")]
         public ActionResult DeleteVeiculo([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] int pCodigoVeiculo)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
@@ -359,6 +359,7 @@ namespace Rennerio.Web.API.Controllers
                     {
 
                         var qVeiculo = (from w in dq.PRT_Veiculo where (w.Codigo == pCodigoVeiculo && w.CodigoCliente == usuario.CodigoCliente && w.NumeroApartamento == usuario.NumeroApartamento) select w).SingleOrDefault();
+                        if (qVeiculo == null) return NotFound();
                         dq.PRT_Veiculo.Remove(qVeiculo);
                         dq.SaveChanges();
                         return Ok();
@@ -379,7 +380,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("Sindico/Veiculo/Deletar")]
         public ActionResult SindicoDeleteVeiculo([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] int pCodigoVeiculo)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
@@ -393,6 +394,7 @@ namespace Rennerio.Web.API.Controllers
                     {
 
                         var qVeiculo = (from w in dq.PRT_Veiculo where (w.Codigo == pCodigoVeiculo && w.CodigoCliente == usuario.CodigoCliente) select w).SingleOrDefault();
+                        if (qVeiculo == null) return NotFound();
                         dq.PRT_Veiculo.Remove(qVeiculo);
                         dq.SaveChanges();
                         return Ok();
@@ -418,7 +420,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("User/BaseImage/{pCodigoImagem}/{pDefault}/")]
         public IActionResult GetBaseImageByIdBase([FromQuery] string TA, [FromQuery] string TU, int pCodigoImagem, string pDefault = "P")
         {
-            if (!TA.Equals(Tokeb))
+            if (!Tokeb.Equals(TA))
             {
                 return Unauthorized();
             }
@@ -472,7 +474,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("User/FileImage/{pCodigoImagem}/{pDefault}/")]
         public IActionResult GetFileImageById([FromQuery] string TA, [FromQuery] string TU, int pCodigoImagem, string pDefault = "P")
         {
-            if (!TA.Equals(Tokeb))
+            if (!Tokeb.Equals(TA))
             {
                 return Unauthorized();
             }
