@@ -205,6 +205,7 @@ namespace Rennerio.Web.API.Controllers
                     if (usuario != null)
                     {
                         PRT_ResidenteDTO p = session.PRT_Residente.Where(w => w.Codigo == pCodMorador && w.CodigoCliente == usuario.CodigoCliente && w.NumeroApartamento == usuario.NumeroApartamento).SingleOrDefault();
+                        if (p == null) return NotFound();
                         session.PRT_Residente.Remove(p);
                         session.SaveChanges();
                         return Ok();
@@ -234,6 +235,7 @@ namespace Rennerio.Web.API.Controllers
                     if (usuario != null)
                     {
                         PRT_ResidenteDTO p = session.PRT_Residente.Where(w => w.Codigo == pCodMorador && w.CodigoCliente == usuario.CodigoCliente).SingleOrDefault();
+                        if (p == null) return NotFound();
                         session.PRT_Residente.Remove(p);
                         session.SaveChanges();
                         return Ok();
