@@ -283,9 +283,9 @@ namespace Rennerio.Web.API.Controllers
                         corpo.AppendLine("                    <div class='card-body'>");
                         corpo.AppendLine("                        <h5 class='card-title'>Recebemos sua solicitação</h5>");
                         corpo.AppendLine("                        <p class='card-text'>Vamos verificar as informações e então enviaremos em seu email o Usuário e Senha para acesso ao Portal e ao Aplicativo.</p>");
-                        corpo.AppendLine("                        <p class='card-text'>Sr.(a) " + pNome + " </p>");
-                        corpo.AppendLine("                        <p class='card-text'>Email: " + pEmail + " Telefone: " + pTelefone + " </p>");
-                        corpo.AppendLine("                        <p class='card-text'>Condominio: " + pCondominio + " Unidade: " + pUnidade + " </p>");
+                        corpo.AppendLine("                        <p class='card-text'>Sr.(a) " + System.Net.WebUtility.HtmlEncode(pNome) + " </p>");
+                        corpo.AppendLine("                        <p class='card-text'>Email: " + System.Net.WebUtility.HtmlEncode(pEmail) + " Telefone: " + System.Net.WebUtility.HtmlEncode(pTelefone) + " </p>");
+                        corpo.AppendLine("                        <p class='card-text'>Condominio: " + System.Net.WebUtility.HtmlEncode(pCondominio) + " Unidade: " + System.Net.WebUtility.HtmlEncode(pUnidade) + " </p>");
                         corpo.AppendLine("                        <p class='card-text'>Codigo de solicitação: " + usuario.Codigo.ToString() + " </p>");
                         corpo.AppendLine("                        <br />");
                         corpo.AppendLine("                        <p class='card-text'>Grato. Ficamos a disposição.</p>");
