@@ -65,7 +65,7 @@ namespace Rennerio.Web.API.Controllers
                 }
                 else
                 {
-                    return true;
+                    return false;
                 }
             }
             catch (Exception)
@@ -134,7 +134,8 @@ namespace Rennerio.Web.API.Controllers
             try
             {
                 bool faceDetected = false;
-                var image = ((System.Drawing.Bitmap)Rennerio.Classes.Base.UtilClasses.ConverteArrayEmImagem(Convert.FromBase64String(pBase64Imagem.base64))).ToImage<Gray, byte>();
+                using var bitmap = (System.Drawing.Bitmap)Rennerio.Classes.Base.UtilClasses.ConverteArrayEmImagem(Convert.FromBase64String(pBase64Imagem.base64));
+                using var image = bitmap.ToImage<Gray, byte>();
 
                 using (CascadeClassifier classifier = new CascadeClassifier("haarcascade_frontalface_default.xml"))
                 {
