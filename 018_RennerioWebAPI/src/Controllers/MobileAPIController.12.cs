@@ -753,8 +753,9 @@ namespace Rennerio.Web.API.Controllers
                     return response.StatusCode == HttpStatusCode.OK;
                 }
             }
-            catch(Exception)
+            catch(Exception ex)
             {
+                Console.WriteLine(ex.ToString());
             }
 
             return false;
