@@ -20,7 +20,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("Perfil/Imagem/")]
         public IActionResult AlterarPerfil([FromHeader] String pTokenAPI, [FromHeader] String pTokenUser, [FromBody] ReceberImageBase64 pBase64Imagem             )
         {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal)) { return Unauthorized(); }
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal)) { return Unauthorized(); }
            
 
             try
@@ -81,7 +81,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("Parametro/RestringePerimetroAcionamento/")]
         public IActionResult ParametroRestringePerimetroAcionamento([FromHeader] String pTokenAPI, [FromHeader] String pTokenUser)
         {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal)) { return Unauthorized(); }
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal)) { return Unauthorized(); }
 
             try
             {
@@ -111,7 +111,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("Parametro/DadosCliente/")]
         public IActionResult DadosCliente([FromHeader] String pTokenAPI, [FromHeader] String pTokenUser)
         {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal)) { return Unauthorized(); }
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal)) { return Unauthorized(); }
 
             try
             {
@@ -142,7 +142,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("RegistrarChaveNotification/")]
         public IActionResult RegistrarChaveNotification([FromHeader] String pTokenAPI, [FromHeader] String pTokenUser,[FromHeader] String pDeviceID, [FromHeader] String pNotificationKey)
         {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal)) { return Unauthorized(); }
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal)) { return Unauthorized(); }
          
             try
             {
@@ -428,7 +428,7 @@ namespace Rennerio.Web.API.Controllers
         public IActionResult SaveOrUpdateMorador([FromHeader] String pTokenAPI, [FromHeader] String pTokenUser, [FromBody] PRT_ResidenteDTO pResidente)
         {
 
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal)) { return Unauthorized(); }
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal)) { return Unauthorized(); }
 
             if (pResidente.Codigo == 0 && pResidente.Nome.Trim().Length <= 0)
             {
