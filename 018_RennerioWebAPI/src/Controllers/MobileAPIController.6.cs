@@ -24,7 +24,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("User/FileThumbImage/{pCodigoImagem}/{pDefault}/")]
         public IActionResult GetFileThumbImageById([FromQuery] string TA, [FromQuery] string TU, int pCodigoImagem, string pDefault = "P")//default P-Pessoa F-Funcionario V-Veiculo
         {
-            if (!TA.Equals(Tokeb))
+            if (!Tokeb.Equals(TA))
             {
                 return Unauthorized();
             }
@@ -98,7 +98,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("User/BaseThumbImage/{pCodigoImagem}/{pDefault}/")]
         public IActionResult GetBaseThumbImageById([FromQuery] string TA, [FromQuery] string TU, int pCodigoImagem, string pDefault = "P")//default P-Pessoa F-Funcionario V-Veiculo
         {
-            if (!TA.Equals(Tokeb))
+            if (!Tokeb.Equals(TA))
             {
                 return Unauthorized();
             }
@@ -172,7 +172,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("User/FileDownloadImage/{pCodigoImagem}/{pDefault}/")]
         public IActionResult GetFileDownloadImageById([FromQuery] string TA, [FromQuery] string TU, int pCodigoImagem, string pDefault = "P")//default P-Pessoa F-Funcionario V-Veiculo
         {
-            if (!TA.Equals(Tokeb))
+            if (!Tokeb.Equals(TA))
             {
                 return Unauthorized();
             }
@@ -229,7 +229,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("User/ObjectImage/{pCodigoImagem}/")]
         public IActionResult GetObjectImageById([FromHeader] string pTokenAPI, int pCodigoImagem)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
@@ -257,7 +257,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("Mural/")]
         public IActionResult GetAllMural([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
@@ -287,7 +287,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("Mural/{pCodigo}/")]
         public IActionResult GetByIdMural([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, int pCodigo)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
@@ -317,7 +317,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("Mural/")]
         public IActionResult SaveOrUpdateMural([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromBody] APT_MuralDTO pMural)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
@@ -376,7 +376,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("User/Mural/")]
         public IActionResult GetAllUserMural([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
@@ -406,7 +406,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("User/Acionadores/")]
         public IActionResult GetAllUserAcionadores([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
@@ -451,7 +451,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("Visitant/Acionadores/")]
         public IActionResult GetAllVisitantAcionadores([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
@@ -483,7 +483,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("Open/Acionador/QRCode/{pCodigoQR}/")]
         public IActionResult OpenAcionador([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, string pCodigoQR)
         {
-            if (!pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }
