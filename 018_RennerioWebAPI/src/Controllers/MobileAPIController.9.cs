@@ -17,7 +17,7 @@ namespace Rennerio.Web.API.Controllers
         public IActionResult RetornaVisitantes([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser,
             [FromHeader] string pDataHoraInicial, [FromHeader] string pDataHoraFinal)
         {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
                 return Unauthorized();
 
             try
@@ -58,7 +58,7 @@ namespace Rennerio.Web.API.Controllers
         [HttpGet, Route("User/CorpoDiretivo/")]
         public IActionResult GetAllCorpoDiretivo([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser)
         {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
                 return Unauthorized();
 
             try
@@ -87,7 +87,7 @@ namespace Rennerio.Web.API.Controllers
         public IActionResult ConviteVisitante([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser,
             [FromHeader] string pDataHoraInicial, [FromHeader] string pDataHoraFinal)
         {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
                 return Unauthorized();
 
             try
@@ -150,7 +150,7 @@ namespace Rennerio.Web.API.Controllers
         [HttpGet, Route("User/Convite/Visitante/Link/{pTipoEntrada}/{pCodigo}/")]
         public IActionResult ConviteVisitanteLink([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, string pTipoEntrada, int pCodigo)
         {
-            if (!pTokenAPI.Equals(Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
                 return Unauthorized();
 
             try
