@@ -207,6 +207,42 @@ namespace Rennerio.Web.Tests.Api014
             }
         }
 
+        /// <summary>The day view of a common area (EventosDoDia) lists a booking the resident made for that day, which
+        /// the app stores at the day's midnight (dataReserva date-only).</summary>
+        [Fact]
+        public void EventosDoDia_ListsTheAreasBookingStoredAtTheDaysMidnight()
+        {
+            int area = new Random().Next(10000, 99999);
+            var morador = NovoMoradorComToken("404");
+            Assert.Equal(HttpStatusCode.OK, Reservar(morador.Token, area, "14:00", "18:00"));
+
+            var dia = Get("/MobileAPI/EventosDoDia/" + area + "/26/12/2026/", ("pTokenAPI", Api014Fixture.TokenMobileAPI), ("pTokenUser", morador.Token));
+
+            Assert.Equal(HttpStatusCode.OK, dia.StatusCode);
+            Assert.Equal("Aniversário", (string)JArray.Parse(dia.Content.ReadAsStringAsync().Result).Single()["observacao"]);
+        }
+
+        /// <summary>The resident's pedestrian report (User/RelatorioAcessos/Pedestre) leaves out a vehicle's passage
+        /// (a "TAG VEICULAR" read), which the vehicle report lists.</summary>
+        [Fact]
+        public void RelatorioAcessosPedestre_LeavesOutTheVehiclesPassage()
+        {
+            var morador = NovoMoradorComToken("405");
+            using (var db = new Banco())
+            {
+                foreach (string tipo in new[] { "APP", "TAG VEICULAR" })
+                    db.PRO_Passagem.Add(new PRO_PassagemDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = "405", Evento = "PASSAGEM", Tipo = tipo, Serial = "1", Leitora = tipo, NomePessoa = "R", DataHora = DateTime.Now.AddMinutes(-30), DataHoraGerou = DateTime.Now });
+                db.SaveChanges();
+            }
+            (string, string)[] cabecalhos = { ("pTokenAPI", Api014Fixture.TokenMobileAPI), ("pTokenUser", morador.Token), ("pDataHoraInicial", DateTime.Now.AddHours(-2).ToString("yyyy-MM-dd HH:mm:ss")), ("pDataHoraFinal", DateTime.Now.AddHours(1).ToString("yyyy-MM-dd HH:mm:ss")) };
+
+            var pedestres = JArray.Parse(Get("/MobileAPI/User/RelatorioAcessos/Pedestre", cabecalhos).Content.ReadAsStringAsync().Result);
+            var veiculos = JArray.Parse(Get("/MobileAPI/User/RelatorioAcessos/Veiculos", cabecalhos).Content.ReadAsStringAsync().Result);
+
+            Assert.Equal("APP", (string)pedestres.Single()["tipo"]);
+            Assert.Equal("TAG VEICULAR", (string)veiculos.Single()["tipo"]);
+        }
+
         /// <summary>The sindico's photo of an authorised person (Sindico/Autorizado/Imagem) is linked to the person
         /// (PRT_Pessoa) as well as to the authorised record, as the resident's own route links it.</summary>
         [Fact]
