@@ -243,6 +243,49 @@ namespace Rennerio.Web.Tests.Api014
             Assert.Equal("TAG VEICULAR", (string)veiculos.Single()["tipo"]);
         }
 
+        /// <summary>A passive QR invite made on an earlier day for a visit today (its hours carry the day it was made, as
+        /// the app's invite stores them) opens the client's gate when the visitor's QR is read (QRPassivo/Visitante).</summary>
+        [Fact]
+        public void QRPassivoVisitante_AnInviteMadeTheDayBefore_OpensOnTheVisitsDay()
+        {
+            int cliente = mFixture.CodigoCliente + 52;
+            var livre = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+            livre.Start();
+            int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
+            livre.Stop();
+            var acionador = new PRT_AcionadorDTO { CodigoCliente = cliente, Descricao = "PORTAO SOCIAL", Modelo = "INTEL - PORT.", Rele = 1 };
+            var convite = new PRT_ChaveVirtualDTO { CodigoCliente = cliente, NumeroApartamento = "12", Nome = "Vitor", TipoDocumento = "RG", Documento = "1", Observacao = "", QRCode = "", ConfirmacaoEntrada = "N", TipoEntrada = "P",
+                Data = DateTime.Today, HoraInicial = DateTime.Today.AddDays(-1), HoraFinal = DateTime.Today.AddSeconds(-1) };
+            using (var db = new Banco())
+            {
+                var porteiro = new PRO_Int_PorteiroDTO { CodigoCliente = cliente, Descricao = "Porteiro social", HostIP = "127.0.0.1", Porta = porta.ToString(), Usuario = "admin", Senha = "admin", SenhaAbertura = "4321", Modelo = "TVIP 300" };
+                db.PRT_Cliente.Add(new PRT_ClienteDTO { Codigo = cliente, RazaoSocial = "Cond. Social", NomeFantasia = "Social" });
+                db.PRO_Int_Porteiro.Add(porteiro);
+                db.PRT_ChaveVirtual.Add(convite);
+                db.SaveChanges();
+                acionador.CodigoEquipamento = porteiro.Codigo;
+                db.PRT_Acionador.Add(acionador);
+                db.SaveChanges();
+            }
+            using (var aparelho = new HttpListener())
+            {
+                aparelho.Prefixes.Add("http://127.0.0.1:" + porta + "/");
+                aparelho.Start();
+                var pedido = aparelho.GetContextAsync();
+                var mensagem = new HttpRequestMessage(HttpMethod.Post, "/MobileAPI/QRPassivo/Visitante/");
+                mensagem.Headers.Add("pTokenAPI", Api014Fixture.TokenMobileAPI);
+                mensagem.Headers.Add("pToken", convite.Codigo.ToString("X"));
+                mensagem.Headers.Add("pQRLido", Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(acionador.Codigo.ToString())));
+
+                var resposta = System.Threading.Tasks.Task.Run(() => mFixture.Client.SendAsync(mensagem).Result);
+
+                Assert.True(pedido.Wait(TimeSpan.FromSeconds(10)), resposta.IsCompleted ? resposta.Result.Content.ReadAsStringAsync().Result : "no answer");
+                Assert.Equal("/cgi-bin/ConfigManApp.com?key=F_LOCK&code=4321", pedido.Result.Request.RawUrl);
+                pedido.Result.Response.Close();
+                Assert.Equal(HttpStatusCode.OK, resposta.Result.StatusCode);
+            }
+        }
+
         /// <summary>The sindico's photo of an authorised person (Sindico/Autorizado/Imagem) is linked to the person
         /// (PRT_Pessoa) as well as to the authorised record, as the resident's own route links it.</summary>
         [Fact]
