@@ -156,7 +156,7 @@ namespace Rennerio.Web.API.Controllers
 
                         if (pPedido.Codigo > 0)
                         {
-                            db.PTL_Pedido.Add(pPedido);
+                            db.PTL_Pedido.Update(pPedido);
                             db.GravarLog($"Cliente: {CodigoCliente} Unidade: {NumeroApartamento} - Salvou", "Pedido de compra", pPedido);
                             db.SaveChanges();
 
