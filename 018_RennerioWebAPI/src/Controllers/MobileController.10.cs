@@ -63,7 +63,7 @@ namespace Rennerio.Web.API.Controllers
                     if ("MOBILE_API_TOKEN" == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
-                        PTL_PedidoDTO pedido = dataAccess.PTL_Pedido.Where(w => w.Codigo == Convert.ToInt32(pCodigoPedido)).FirstOrDefault();
+                        PTL_PedidoDTO pedido = dataAccess.PTL_Pedido.Where(w => w.Codigo == Convert.ToInt32(pCodigoPedido) && w.CodigoCliente == CodigoCliente).FirstOrDefault();
                         if (pedido != null)
                         {
                             List<PTL_ItemPedidoDTO> lstItemPedidos = dataAccess.PTL_ItemPedido.Where(w => w.CodigoPedido == pedido.Codigo).ToList();
@@ -462,7 +462,7 @@ namespace Rennerio.Web.API.Controllers
                         eventoGerado.StatusEvento = "A";
                         eventoGerado.StatusLigacao = "";
                         eventoGerado.TipoDispositivo = "";
-                        eventoGerado.NumeroApartamento = "";
+                        eventoGerado.NumeroApartamento = NumeroApartamento;
                         dataAccess.PRT_Evento.Add(eventoGerado);
                         dataAccess.SaveChanges();
                         return true;
