@@ -34,6 +34,11 @@ namespace Rennerio.Web.API.Controllers
 
                         var area = db.APT_AreaComum.Where(w => w.Codigo == Convert.ToInt32(pCodigoArea) && w.CodigoCliente == CodigoCliente).FirstOrDefault();
 
+                        if (area == null)
+                        {
+                            return reservasDisponiveis.ToArray();
+                        }
+
                         if (area.FormaReserva.Contains("DIA"))
                         {
                             var pX = reservas.Where(w => w.CodigoArea == area.Codigo && w.Periodo == "DIA INTEIRO").FirstOrDefault();
@@ -155,6 +160,10 @@ namespace Rennerio.Web.API.Controllers
 
                             if (pReserva.Codigo > 0)
                             {
+                                if (!db.APT_ReservaAreaComum.Any(w => w.Codigo == pReserva.Codigo && w.CodigoCliente == CodigoCliente))
+                                {
+                                    return JsonConvert.SerializeObject("Erro");
+                                }
                                 db.APT_ReservaAreaComum.Update(pReserva);
                             }
                             else
@@ -212,7 +221,7 @@ namespace Rennerio.Web.API.Controllers
                         if (item != null)
                         {
                             db.APT_ReservaAreaComum.Remove(item);
-                            db.GravarLog($"Cliente: {CodigoCliente} Unidade: {NumeroApartamento} - Excluiu", "Reserva area comum", item);
+                            db.GravarLog($"Cliente: {item.CodigoCliente} Unidade: {item.NumeroApartamento} - Excluiu", "Reserva area comum", item);
                             db.SaveChanges();
 
                             DateTime data = Convert.ToDateTime(item.DataReserva);
@@ -395,6 +404,7 @@ namespace Rennerio.Web.API.Controllers
                                 catch (Exception ex)
                                 {
                                     Console.WriteLine(ex.Message);
+                                    return JsonConvert.SerializeObject("Erro");
                                 }
                             }
 
@@ -450,7 +460,7 @@ namespace Rennerio.Web.API.Controllers
                         if (item != null)
                         {
                             db.PRT_Residente.Remove(item);
-                            db.GravarLog($"Cliente: {CodigoCliente} Unidade: {NumeroApartamento} - Excluiu", "Residente", item);
+                            db.GravarLog($"Cliente: {item.CodigoCliente} Unidade: {item.NumeroApartamento} - Excluiu", "Residente", item);
                             db.SaveChanges();
 
                             return db.PRT_Residente.Where(w => w.CodigoCliente == item.CodigoCliente && w.NumeroApartamento == item.NumeroApartamento).ToArray();
