@@ -48,9 +48,9 @@ namespace Rennerio.Web.API.Controllers
                     {
                         QtdVisitasPorHora retorno = new QtdVisitasPorHora();
 
-                        retorno.CountMorador = acessos.Where(w => (w.InfoLOG.Contains(item.NumeroApartamento) && !w.InfoLOG.Contains("FUNCIONARIO") && !w.InfoLOG.Contains("func")) && w.InfoLOG.Contains("MORADOR OU OUTROS")).Count();
-                        retorno.CountPrestador = acessos.Where(w => (w.InfoLOG.Contains(item.NumeroApartamento) && (w.InfoLOG.Contains("FUNCIONARIO") || w.InfoLOG.Contains("func")) && w.InfoLOG.Contains("MORADOR OU OUTROS"))).Count();
-                        retorno.CountTotal = acessos.Where(w => w.InfoLOG.Contains(item.NumeroApartamento) && w.InfoLOG.Contains("MORADOR OU OUTROS")).Count();
+                        retorno.CountMorador = acessos.Where(w => (ContemNumeroUnidade(w.InfoLOG, item.NumeroApartamento) && !w.InfoLOG.Contains("FUNCIONARIO") && !w.InfoLOG.Contains("func")) && w.InfoLOG.Contains("MORADOR OU OUTROS")).Count();
+                        retorno.CountPrestador = acessos.Where(w => (ContemNumeroUnidade(w.InfoLOG, item.NumeroApartamento) && (w.InfoLOG.Contains("FUNCIONARIO") || w.InfoLOG.Contains("func")) && w.InfoLOG.Contains("MORADOR OU OUTROS"))).Count();
+                        retorno.CountTotal = acessos.Where(w => ContemNumeroUnidade(w.InfoLOG, item.NumeroApartamento) && w.InfoLOG.Contains("MORADOR OU OUTROS")).Count();
                         retorno.Descricao = item.NumeroApartamento;
 
                         ctx.Add(retorno);
@@ -212,7 +212,7 @@ namespace Rennerio.Web.API.Controllers
                         {
                             context.PRT_Autorizado.Remove(autorizado);
 
-                            context.GravarLog($"Cliente: {CodigoCliente} Unidade: {NumeroApartamento} - " + "Excluiu", "Reserva area comum", autorizado);
+                            context.GravarLog($"Cliente: {autorizado.CodigoCliente} Unidade: {autorizado.NumeroApartamento} - " + "Excluiu", "Autorizado", autorizado);
 
                             context.SaveChanges();
 
@@ -343,6 +343,7 @@ namespace Rennerio.Web.API.Controllers
                                 catch(Exception ex)
                                 {
                                     Console.WriteLine(ex.Message);
+                                    return JsonConvert.SerializeObject("Erro");
                                 }
                             }
 
@@ -379,7 +380,7 @@ namespace Rennerio.Web.API.Controllers
                         {
                             context.PRT_Funcionario.Remove(funcionario);
 
-                            context.GravarLog($"Cliente: {CodigoCliente} Unidade: {NumeroApartamento} - " + "Excluiu", "Funcionario", funcionario);
+                            context.GravarLog($"Cliente: {funcionario.CodigoCliente} Unidade: {funcionario.NumeroApartamento} - " + "Excluiu", "Funcionario", funcionario);
 
                             context.SaveChanges();
 
@@ -430,7 +431,7 @@ namespace Rennerio.Web.API.Controllers
 
                             context.SaveChanges();
 
-                            PRT_FuncionarioDTO funcionario = context.PRT_Funcionario.Where(w => w.Codigo == Convert.ToInt32(pCodigoFuncionario)).FirstOrDefault();
+                            PRT_FuncionarioDTO funcionario = context.PRT_Funcionario.Where(w => w.Codigo == Convert.ToInt32(pCodigoFuncionario) && w.CodigoCliente == CodigoCliente && w.NumeroApartamento == NumeroApartamento).FirstOrDefault();
 
                             if (funcionario != null)
                             {
@@ -525,9 +526,12 @@ namespace Rennerio.Web.API.Controllers
             
             using (MemoryStream ms = new MemoryStream(imageBytes, 0, imageBytes.Length))
             {
-                System.Drawing.Image retorno = System.Drawing.Image.FromStream(ms, true);
-                
-                return retorno;
+                using (System.Drawing.Image original = System.Drawing.Image.FromStream(ms, true))
+                {
+                    System.Drawing.Image retorno = new System.Drawing.Bitmap(original);
+
+                    return retorno;
+                }
             }
         }
 
@@ -546,7 +550,7 @@ namespace Rennerio.Web.API.Controllers
 
                         if (pCodigoImagem != null && pCodigoImagem.Length > 0)
                         {
-                            PRT_ImagemDTO ctx = context.PRT_Imagem.Where(w => w.Codigo == Convert.ToInt32(pCodigoImagem)).FirstOrDefault();
+                            PRT_ImagemDTO ctx = context.PRT_Imagem.Where(w => w.Codigo == Convert.ToInt32(pCodigoImagem) && w.CodigoCliente == CodigoCliente).FirstOrDefault();
 
                             // converte a imagem para base64 string
                             string base64ImageRepresentation = Convert.ToBase64String(ctx.Imagem);
@@ -569,7 +573,9 @@ namespace Rennerio.Web.API.Controllers
                                 byte[] newArray = Convert.FromBase64String(newBase64);
 
                                 ctx.Imagem = newArray;
+                                reimg.Dispose();
                             }
+                            bitmap.Dispose();
 
                             return ctx;
                         }
@@ -601,7 +607,7 @@ namespace Rennerio.Web.API.Controllers
 
                         if (pCodigoImagem != null && pCodigoImagem.Length > 0)
                         {
-                            PRT_ImagemDTO ctx = context.PRT_Imagem.Where(w => w.Codigo == Convert.ToInt32(pCodigoImagem)).FirstOrDefault();
+                            PRT_ImagemDTO ctx = context.PRT_Imagem.Where(w => w.Codigo == Convert.ToInt32(pCodigoImagem) && w.CodigoCliente == CodigoCliente).FirstOrDefault();
 
                             return ctx;
                         }
@@ -631,6 +637,11 @@ namespace Rennerio.Web.API.Controllers
                     if ("<mobile-api-token>" == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
+
+                        if (pFoto == null)
+                        {
+                            return null;
+                        }
                         
                         pFoto.CodigoCliente = CodigoCliente;
 
