@@ -119,6 +119,7 @@ namespace Rennerio.Web.API.Controllers
                                 catch (Exception ex)
                                 {
                                     Console.WriteLine(ex.Message);
+                                    return JsonConvert.SerializeObject("Erro");
                                 }
                             }
                             return JsonConvert.SerializeObject("Sucesso");
@@ -153,7 +154,7 @@ namespace Rennerio.Web.API.Controllers
                         {
                             db.PRT_Veiculo.Remove(item);
                             
-                            db.GravarLog($"Cliente: {CodigoCliente} Unidade: {NumeroApartamento} - Excluiu", "Veiculo", item);
+                            db.GravarLog($"Cliente: {item.CodigoCliente} Unidade: {item.NumeroApartamento} - Excluiu", "Veiculo", item);
                             db.SaveChanges();
 
                                 return db.PRT_Veiculo.Where(w => w.CodigoCliente == item.CodigoCliente 
