@@ -193,9 +193,9 @@ namespace Rennerio.Web.API.Controllers
 
                 return null;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                throw ex;
+                throw;
             }
         }
 
@@ -347,9 +347,9 @@ namespace Rennerio.Web.API.Controllers
 
                 return null;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                throw ex;
+                throw;
             }
         }
 
