@@ -126,7 +126,10 @@ namespace Rennerio.Web.API.Controllers
                     retorno = true;
                 }
             }
-            catch { }
+            catch (Exception exec)
+            {
+                Console.Error.WriteLine("RetornoUtech: " + exec.ToString());
+            }
 
             return retorno;
         }
