@@ -44,7 +44,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
 
         }
@@ -70,7 +70,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
 
         }
@@ -109,7 +109,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
 
         }
@@ -287,7 +287,10 @@ namespace Rennerio.Web.API.Controllers
             }
             using (VistoriaDataAccess contexto = new VistoriaDataAccess())
             {
-                int cod = Convert.ToInt32(codigoVistoria);
+                if (!int.TryParse(codigoVistoria, out var cod))
+                {
+                    return BadRequest();
+                }
                 var vistoria = contexto.Vistoria.Where(w => w.codVistoria == cod).FirstOrDefault();
                 if (vistoria != null)
                 {
@@ -325,7 +328,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
 
         }
@@ -374,7 +377,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
         [HttpPut]
@@ -473,7 +476,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
 
         }
@@ -519,7 +522,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
         [HttpPut]
@@ -612,7 +615,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
 
         }
@@ -646,7 +649,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
 
         }
@@ -694,7 +697,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
         [HttpPut]
@@ -791,7 +794,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
 
         }
@@ -825,7 +828,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
 
         }
@@ -986,7 +989,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
 
         }
@@ -1020,7 +1023,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
 
         }
@@ -1081,7 +1084,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
         [HttpPut]
@@ -1191,7 +1194,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
 
         }
@@ -1225,7 +1228,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
 
         }
@@ -1286,7 +1289,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
 
@@ -1395,7 +1398,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
         [HttpGet]
@@ -1427,7 +1430,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
         [HttpPost]
@@ -1479,7 +1482,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
         [HttpPut]
@@ -1579,7 +1582,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
         [HttpGet]
@@ -1611,7 +1614,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
 
@@ -1663,7 +1666,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
         [HttpPut]
@@ -1764,7 +1767,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
         [HttpGet]
@@ -1793,7 +1796,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
 
@@ -1838,7 +1841,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
         [HttpPut]
@@ -1931,7 +1934,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
         [HttpGet]
@@ -1960,7 +1963,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
         [HttpPost]
@@ -2006,7 +2009,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
         [HttpPut]
@@ -2102,7 +2105,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
         [HttpGet]
@@ -2131,7 +2134,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
 
@@ -2176,7 +2179,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
         [HttpPut]
@@ -2278,7 +2281,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
         [HttpGet]
@@ -2298,7 +2301,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
         #endregion
