@@ -107,5 +107,54 @@ namespace Rennerio.Web.Tests.Api014
             Assert.Equal(1, (int)dia["countPedestres"]);
             Assert.Equal(2, (int)dia["countVeiculos"]);
         }
+
+        /// <summary>The visits per unit count for each unit only the events of that unit: a unit whose number
+        /// begins another's (10 and 101) does not take the other's visits.</summary>
+        [Fact]
+        public void RetornaVisitasPorCategoriaUND_CountsOnlyTheUnitsOwnVisits()
+        {
+            int cliente = mFixture.CodigoCliente + 61;
+            using (var db = new Banco())
+            {
+                db.PRT_Apartamento.Add(new PRT_ApartamentoDTO { CodigoCliente = cliente, NumeroApartamento = "10" });
+                db.PRT_Apartamento.Add(new PRT_ApartamentoDTO { CodigoCliente = cliente, NumeroApartamento = "101" });
+                db.PRT_EventoFechado.Add(new PRT_EventoFechadoDTO { CodigoCliente = cliente, ContactID = "L110", CategoriaEvento = "VISITANTE", DataHoraAtendimento = new DateTime(2026, 12, 18, 10, 0, 0),
+                    InfoLOG = "Tipo atendimento: VISITANTE - Local atendido: 101 - Nome do atendido: Ana" });
+                db.SaveChanges();
+            }
+            var mensagem = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Get, "/Mobile/RetornaVisitasPorCategoriaUND");
+            mensagem.Headers.Add("token", "MOBILE_APP_TOKEN");
+            mensagem.Headers.Add("chaveUsuario", cliente.ToString("X") + "$10");
+            mensagem.Headers.Add("dataInicio", "2026-12-18 00:00:00");
+            mensagem.Headers.Add("dataFim", "2026-12-18 23:59:59");
+
+            var unidades = JArray.Parse(mFixture.Client.SendAsync(mensagem).Result.Content.ReadAsStringAsync().Result);
+
+            Assert.Equal(1, (int)unidades.Single(u => (string)u["descricao"] == "101")["countVisitante"]);
+            Assert.Equal(0, (int)unidades.Single(u => (string)u["descricao"] == "10")["countVisitante"]);
+        }
+
+        /// <summary>Posting an order that already has a code updates that order instead of inserting it again.</summary>
+        [Fact]
+        public void CadastrarPedidoCompra_WithTheCodeOfAnExistingOrder_UpdatesIt()
+        {
+            int cliente = mFixture.CodigoCliente + 62;
+            var pedido = new PTL_PedidoDTO { CodigoCliente = cliente, NumeroApartamento = "101", ValorTotal = 10 };
+            using (var db = new Banco())
+            {
+                db.PTL_Pedido.Add(pedido);
+                db.SaveChanges();
+            }
+            pedido.ValorTotal = 25;
+
+            var resposta = mFixture.Client.PostAsync("/Mobile/CadastrarPedidoCompra/MOBILE_TOKEN/" + cliente.ToString("X") + "$101/",
+                new System.Net.Http.StringContent(Newtonsoft.Json.JsonConvert.SerializeObject(pedido), System.Text.Encoding.UTF8, "application/json")).Result;
+
+            Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
+            using (var db = new Banco())
+            {
+                Assert.Equal(25m, db.PTL_Pedido.Where(p => p.CodigoCliente == cliente).Single().ValorTotal);
+            }
+        }
     }
 }
