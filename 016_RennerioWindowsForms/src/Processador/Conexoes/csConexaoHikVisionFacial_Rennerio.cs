@@ -69,7 +69,7 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                         userType = "normal",
                         Valid = new 
                         {
-                            enable = true,
+                            enable = false,
                             beginTime = "2017-08-01T17:30:08",
                             endTime = "2025-08-01T17:30:08",
                             timeType = "local"
