@@ -461,7 +461,8 @@ namespace Rennerio.Web.API.DataAccess
         /// <summary>
         /// Adds an entry to this context's ADM_LOG set without saving it. The row reaches the
         /// database only when the caller later calls SaveChanges on this same instance. Other
-        /// pending changes are saved with it. Returns false on every path.
+        /// pending changes are saved with it. Returns true once the entry is added, false when
+        /// it is not.
         /// </summary>
         public bool GravarLog(String pLog, String pTela, Object pObjeto)
         {
@@ -475,6 +476,7 @@ namespace Rennerio.Web.API.DataAccess
                 // NomeUsuario is left empty and PC and Modulo are fixed, so entries from this API
                 // are told apart by those two values. DataHora is local server time, not UTC.
                 ADM_LOG.Add(new ADM_LOGDTO() { Depois = v_JSON, Observacao = pLog, PC = "WEB API", NomeUsuario = "", NomeTela = pTela, DataHora = DateTime.Now, Modulo = "API" });
+                return true;
             }
             catch (Exception)
             { }
