@@ -53,6 +53,21 @@ namespace Rennerio.Web.Tests.Api014
         }
 
         [Fact]
+        public void AVehicleSentTwiceInOneBatch_IsUpdated_NotInsertedAgain()
+        {
+            int idUnidade = new Random().Next(1000000, 9999999);
+            Enviar("/api/v3/acesso/unidade/list", TokenV3, new[] { new { IDScondUnidade = idUnidade, NumeroApartamento = "303", Bloco = "B" } });
+            Enviar("/api/v3/acesso/veiculo/list", TokenV3, new[] { new { CodigoVeiculo = idUnidade, IDScondUnidade = idUnidade, Placa = "ASD4F56", Modelo = "Gol" } });
+
+            Assert.Equal(HttpStatusCode.OK, Enviar("/api/v3/acesso/veiculo/list", TokenV3, new[] {
+                new { CodigoVeiculo = idUnidade, IDScondUnidade = idUnidade, Placa = "ASD4F56", Modelo = "Up" },
+                new { CodigoVeiculo = idUnidade, IDScondUnidade = idUnidade, Placa = "ASD4F56", Modelo = "Up TSI" } }).StatusCode);
+
+            using (var db = new Banco())
+                Assert.Equal("Up TSI", db.PRT_Veiculo.Single(v => v.CodigoCliente == mFixture.CodigoCliente && v.CodigoIntegracao == idUnidade).Modelo);
+        }
+
+        [Fact]
         public void ImportedResidents_AreUpdatedByTheirCode_NotInsertedAgain()
         {
             int idUnidade = new Random().Next(1000000, 9999999);
@@ -83,6 +98,17 @@ namespace Rennerio.Web.Tests.Api014
                 Assert.Equal("acesso.serra.local:8443/", salvo.HostComPorta);
                 Assert.True(salvo.RennerioAcesso);
             }
+        }
+
+        [Fact]
+        public void ImportedClient_WithoutAnExternalHost_IsSaved()
+        {
+            int cliente = mFixture.CodigoCliente + 11;
+            var resposta = Enviar("/api/v3/acesso/cliente", TokenV3, new { codigoCliente = cliente, nomeCliente = "Cond. Lago" });
+
+            Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
+            using (var db = new Banco())
+                Assert.Equal("Cond. Lago", db.PRT_Cliente.Single(c => c.Codigo == cliente).NomeFantasia);
         }
 
         [Fact]
