@@ -9,7 +9,8 @@ using Banco = Rennerio.API.DataAccess.DataAccess;
 namespace Rennerio.Web.Tests.Api014
 {
     /// <summary>
-    /// The clients the desk looks up by part of their corporate name (clientes/razao/).
+    /// The clients the desk looks up by part of their corporate name (clientes/razao/), and the
+    /// PagSeguro payment notification read by notificacao/.
     /// </summary>
     [Collection("Api014")]
     public class DefaultTests
@@ -37,6 +38,18 @@ namespace Rennerio.Web.Tests.Api014
             var clientes = JArray.Parse(mFixture.Client.SendAsync(mensagem).Result.Content.ReadAsStringAsync().Result);
 
             Assert.Equal(new[] { mFixture.CodigoCliente + 4 }, clientes.Select(c => (int)c["codigo"]).ToArray());
+        }
+
+        [Fact]
+        public void PaymentNotification_ForAnAddressWithoutNumber_IsRead()
+        {
+            string xml = "<transaction><code>9E884542-81B3</code><reference>42</reference><status>3</status>"
+                + "<shipping><address><street>Rua das Flores</street><number>S/N</number><city>Serra</city></address></shipping></transaction>";
+
+            var transacao = Rennerio.API.Controllers.V3.Controllers.DefaultController.DeserealizarXML<Rennerio.Web.API.Classes.Auxiliares.TransacaoNotificacao>(xml);
+
+            Assert.Equal(3, transacao.Status);
+            Assert.Equal("42", transacao.Referencia);
         }
     }
 }
