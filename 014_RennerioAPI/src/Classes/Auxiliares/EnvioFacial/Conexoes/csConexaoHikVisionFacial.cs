@@ -66,6 +66,27 @@ namespace Rennerio.API.Classes.Auxiliares.EnvioFacial.Conexoes
                     TipoEquip = "HIKVISION - Leitor Facial",
                 };
 
+                ADM_ParametroDTO vParametro = new ADM_ParametroDTO();
+                using (DataAccess.DataAccess conn = new DataAccess.DataAccess())
+                {
+                    // The server address comes from the first ADM_Parametro row. With no row,
+                    // the resulting exception ends up in RespostaEquip before anything reaches
+                    // the terminal.
+                    vParametro = conn.ADM_Parametro.FirstOrDefault();
+                }
+
+                // The terminal is given a URL on this server for the photo instead of the
+                // image itself. FDID 1 and blackFD must stay in step with the delete URL in
+                // DeletarPessoa.
+                var body2 = new
+                {
+                    faceURL = "http://" + vParametro.HostServidor + ":" + vParametro.PortaServidorWebAPI + "/User/RetornaImgBase64Terceiro/" + pPessoa.CodigoImagem.ToString(),
+                    faceLibType = "blackFD",
+                    FDID = "1",
+                    FPID = pPessoa.CodigoPessoa.ToString(),
+                    name = pPessoa.Nome
+                };
+
                 client = new RestClient(HostPorta + "ISAPI/AccessControl/UserInfo/SetUp?format=json");
                 request = new RestRequest(Method.PUT);
                 request.Credentials = ccUser;
@@ -97,26 +118,6 @@ namespace Rennerio.API.Classes.Auxiliares.EnvioFacial.Conexoes
 
                 if (response.StatusCode == System.Net.HttpStatusCode.OK)
                 {
-                    ADM_ParametroDTO vParametro = new ADM_ParametroDTO();
-                    using (DataAccess.DataAccess conn = new DataAccess.DataAccess())
-                    {
-                        // The server address comes from the first ADM_Parametro row. With no row,
-                        // the resulting exception ends up in RespostaEquip.
-                        vParametro = conn.ADM_Parametro.FirstOrDefault();
-                    }
-
-                    // The terminal is given a URL on this server for the photo instead of the
-                    // image itself. FDID 1 and blackFD must stay in step with the delete URL in
-                    // DeletarPessoa.
-                    var body2 = new
-                    {
-                        faceURL = "http://" + vParametro.HostServidor + ":" + vParametro.PortaServidorWebAPI + "/User/RetornaImgBase64Terceiro/" + pPessoa.CodigoImagem.ToString(),
-                        faceLibType = "blackFD",
-                        FDID = "1",
-                        FPID = pPessoa.CodigoPessoa.ToString(),
-                        name = pPessoa.Nome
-                    };
-
                     client = new RestClient(HostPorta + "ISAPI/Intelligent/FDLib/FDSetUp?format=json");
                     request = new RestRequest(Method.PUT);
                     request.Credentials = ccUser;
