@@ -123,8 +123,13 @@ namespace Rennerio.WindowsForms.V2.Administrador.Movimentacoes
         {
             try
             {
-                frmCategoriaEvento tela = new frmCategoriaEvento();
-                tela.ShowDialog();
+                if (!_negocios.PermiteAcessoTela("CATEGORIA DO EVENTO"))
+                {
+                    XtraMessageBox.Show("Usuário não tem acesso a está tela.", "Atenção", MessageBoxButtons.OK);
+                    return;
+                }
+                using (frmCategoriaEvento tela = new frmCategoriaEvento())
+                    tela.ShowDialog();
 
             }
             catch (Exception exc)
