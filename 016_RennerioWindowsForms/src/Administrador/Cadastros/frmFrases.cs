@@ -146,10 +146,10 @@ namespace Rennerio.WindowsForms.Administrador.Cadastros
                 else
                     MessageBox.Show("Erro ao tentar excluir.", "Atenção", MessageBoxButtons.OK);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
-                throw ex;
+                throw;
             }
             finally
             {
