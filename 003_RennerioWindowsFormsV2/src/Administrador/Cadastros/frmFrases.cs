@@ -148,9 +148,9 @@ namespace Rennerio.WindowsForms.V2.Administrador.Cadastros
                 else
                     XtraMessageBox.Show("Erro ao tentar excluir.", "Atenção", MessageBoxButtons.OK);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                throw ex;
+                throw;
             }
             finally
             {
@@ -174,9 +174,9 @@ namespace Rennerio.WindowsForms.V2.Administrador.Cadastros
                 else
                     XtraMessageBox.Show("Erro ao tentar excluir.", "Atenção", MessageBoxButtons.OK);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                throw ex;
+                throw;
             }
             finally
             {
