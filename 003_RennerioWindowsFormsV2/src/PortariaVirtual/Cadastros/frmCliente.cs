@@ -166,8 +166,8 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                 cbxStatusCliente.Text = value.Status;
                 // The selected index must match the designer item order COMPARTILHADA, INTEGRAL,
                 // COMERCIAL. "IN" is tested first, so INTEGRAL maps to 1, and any text holding
-                // neither "IN" nor "COMERCIAL" falls back to 0. A null TipoDePortaria throws here.
-                cbxTipoDePortaria.SelectedIndex = value.TipoDePortaria.Contains("IN") ?  1 : (value.TipoDePortaria.Contains("COMERCIAL") ? 2 : 0);
+                // neither "IN" nor "COMERCIAL" falls back to 0. A null TipoDePortaria is treated as empty.
+                cbxTipoDePortaria.SelectedIndex = (value.TipoDePortaria ?? "").Contains("IN") ?  1 : ((value.TipoDePortaria ?? "").Contains("COMERCIAL") ? 2 : 0);
                 // The combo is reset to NENHUMA first so a null TipoEntradaVisitante leaves the
                 // default rather than the previous client's value.
                 cbxTipoEntradaVisitante.Text = "NENHUMA";
