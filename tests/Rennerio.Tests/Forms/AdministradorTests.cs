@@ -180,6 +180,27 @@ namespace Rennerio.Tests.Forms
         }
 
         [Fact]
+        public void Categoria_do_evento_nao_abre_para_perfil_sem_acesso_a_tela()
+        {
+            Rennerio.Negocios.Base.Logado._usuarioConectado = new ADM_UsuarioDTO("TESTE.SEM.CATEGORIA") { CodigoPerfil = 99 };
+            Rennerio.Negocios.Base.Logado._listaPermissaoPorTela = new System.Collections.Generic.List<ADM_AssociaTelaPorPerfilDTO>
+                { new ADM_AssociaTelaPorPerfilDTO(99) { NomeTela = "CATEGORIA DO EVENTO", Abrir = false } };
+            try
+            {
+                using (var tela = new frmTelaPrincipal())
+                {
+                    tela.Show();
+                    Assert.EndsWith(":Atenção", Tela.Clicar(tela, "tsmCategoriaEvento").Single());
+                }
+            }
+            finally
+            {
+                Rennerio.Negocios.Base.Logado._usuarioConectado = null;
+                Rennerio.Negocios.Base.Logado._listaPermissaoPorTela = null;
+            }
+        }
+
+        [Fact]
         public void O_perfil_exclui_conforme_a_permissao_de_excluir_da_tela()
         {
             var perfilDAO = new ADM_PerfilUsuarioDAO();

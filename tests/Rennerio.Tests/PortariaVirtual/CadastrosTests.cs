@@ -50,6 +50,30 @@ namespace Rennerio.Tests.PortariaVirtual
         }
 
         [Fact]
+        public void Abre_o_cadastro_de_um_cliente_gravado_sem_tipo_de_portaria()
+        {
+            const int codigo = 99808;
+            var dao = new PRT_ClienteDAO();
+            try
+            {
+                dao.GravarOuAtualizar(new PRT_ClienteDTO { Codigo = codigo, RazaoSocial = "SEM TIPO", NomeFantasia = "SEM TIPO", TipoDePortaria = null, UtilizaFiltroAcionadorPerfil = false });
+                Assert.Null(dao.RetornarPorCodigo(codigo).TipoDePortaria);
+                // the dashboard's CONFIGURAÇÕES opens the client by its code; a type that is neither INTEGRAL nor COMERCIAL shows the first
+                using (var tela = new frmCliente(codigo))
+                {
+                    tela.Show();
+                    Assert.Equal("SEM TIPO", Tela.Controle<TextEdit>(tela, "txtNomeFantasia").Text);
+                    Assert.Equal(0, Tela.Controle<ComboBoxEdit>(tela, "cbxTipoDePortaria").SelectedIndex);
+                }
+            }
+            finally
+            {
+                var cliente = dao.RetornarPorCodigo(codigo);
+                if (cliente != null) dao.Excluir(cliente);
+            }
+        }
+
+        [Fact]
         public void Cadastra_uma_area_comum_e_recusa_sem_descricao()
         {
             const int cliente = 99805;
