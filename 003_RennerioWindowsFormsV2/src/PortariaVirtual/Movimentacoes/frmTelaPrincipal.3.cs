@@ -104,13 +104,16 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
             }
             catch { }
             _telafechada = true;
+            if (udpEscuta != null) udpEscuta.Close();
         }
 
+        private UdpClient udpEscuta = null;
         private void InicializaSocket()
         {
         try
             {
                 System.Net.Sockets.UdpClient socket = new System.Net.Sockets.UdpClient(7150);
+                udpEscuta = socket;
                 socket.BeginReceive(new AsyncCallback(ReceiveCallback), socket);
             }
             catch (Exception e)
@@ -133,7 +136,13 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
             {
                 Console.WriteLine(e.Message);
             }
-            u.BeginReceive(new AsyncCallback(ReceiveCallback), u);
+            try
+            {
+                if (!_telafechada) u.BeginReceive(new AsyncCallback(ReceiveCallback), u);
+            }
+            catch (ObjectDisposedException)
+            {
+            }
         }
         private void MensagemRecebidaSocket(Byte[] pBuffer)
         {
