@@ -59,13 +59,15 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Relatorio
                     gvLOG.BestFitColumns();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
-                throw ex;
+                throw;
             }
-
-            Enabled = true;
+            finally
+            {
+                Enabled = true;
+            }
         }
 
 
@@ -108,7 +110,8 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Relatorio
                 if (e.RowHandle < 0) return;
 
                 if (e.Clicks == 2 && e.Button == MouseButtons.Left)
-                    new frmComparaAlteracoes((ADM_LOGDTO)gvLOG.GetFocusedRow()).ShowDialog();
+                    using (frmComparaAlteracoes frm = new frmComparaAlteracoes((ADM_LOGDTO)gvLOG.GetFocusedRow()))
+                        frm.ShowDialog();
 
             }
             catch (Exception)
