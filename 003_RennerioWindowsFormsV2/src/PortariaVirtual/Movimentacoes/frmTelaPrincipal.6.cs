@@ -197,9 +197,8 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                 else
                     vtxtLiberadoPor.EditValue = null;
 
-                // Observations are always cleared and never loaded from the record, so each save
-                // needs a fresh observation to be typed.
-                vluObservacoes.EditValue = null;
+                // The observation box shows the stored Observacao, so an update keeps it.
+                vluObservacoes.EditValue = value.Observacao;
                 vcbxTempoEstimado.Text = value.TempoEstimado;
 
                 // A record with a positive Codigo already exists, so the button offers an update
@@ -417,7 +416,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                 else
                     ptxtLiberadoPor.EditValue = null;
 
-                vluObservacoesPrestador.EditValue = null;
+                vluObservacoesPrestador.EditValue = value.Observacao;
                 pcbxTempoEstimado.Text = value.TempoEstimado;
 
                 ppbxFotoVisitante.Image = null;
@@ -632,8 +631,8 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                 else
                     etxtLiberadoPor.EditValue = null;
 
-                // Observations are always cleared when a delivery is loaded, as in the other tabs.
-                evluObservacoes.EditValue = null;
+                // Notes are loaded from the record, and blanked when the form is cleared.
+                evluObservacoes.EditValue = value.Observacao;
 
                 ebtnAdicionar.Text = value.Codigo > 0 ? "ATUALIZAR" : "ADICIONAR";
                 ebtnExcluir.Enabled = value.Codigo > 0;
