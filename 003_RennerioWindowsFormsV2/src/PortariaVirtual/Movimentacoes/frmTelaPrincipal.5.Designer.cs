@@ -337,8 +337,8 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
             this.tlpVisitas.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
             this.tlpVisitas.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33334F));
             this.tlpVisitas.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33334F));
-            this.tlpVisitas.Controls.Add(this.btnProrrogarVisita1Hora, 0, 2);
-            this.tlpVisitas.Controls.Add(this.btnProrrogarVisita3Horas, 0, 2);
+            this.tlpVisitas.Controls.Add(this.btnProrrogarVisita1Hora, 1, 2);
+            this.tlpVisitas.Controls.Add(this.btnProrrogarVisita3Horas, 2, 2);
             this.tlpVisitas.Controls.Add(this.btnProrrogarVisita6Horas, 0, 3);
             this.tlpVisitas.Controls.Add(this.btnDarBaixaVisita, 0, 4);
             this.tlpVisitas.Controls.Add(this.btnProrrogarVisita12Horas, 2, 3);
