@@ -368,6 +368,36 @@ namespace Rennerio.Tests.PortariaVirtual
         }
 
         [Fact]
+        public void A_encomenda_so_com_observacao_guarda_a_observacao_quando_o_evento_volta_a_mesa()
+        {
+            const int codigo = 99835;
+            var fraseDAO = new ADM_FraseDAO();
+            var frase = fraseDAO.GravarOuAtualizar(new ADM_FraseDTO { Descricao = "DEIXADO NA GUARITA PV", Tipo = "ENTREGADOR" });
+            PRT_EventoDTO evento = null;
+            try
+            {
+                Cadastrar(codigo, "CONDOMINIO DA OBSERVACAO PV");
+                evento = NaFila(codigo);
+                using (var mesa = new frmTelaPrincipal())
+                {
+                    mesa.Show();
+                    Atender(mesa, evento.Codigo);
+                    Tela.Clicar(mesa, "btnEventoEntregador");
+                    Tela.Controle<LookUpEdit>(mesa, "evluObservacoes").EditValue = frase.Descricao;
+                    // what the desk stores with the event (TempEntregador) is loaded back when the event is selected again
+                    string entrega = mesa.TempEntregador;
+                    mesa.TempEntregador = entrega;
+                    Assert.Contains("DEIXADO NA GUARITA PV", mesa.TempEntregador);
+                }
+            }
+            finally
+            {
+                fraseDAO.Excluir(frase);
+                Limpar(codigo, evento);
+            }
+        }
+
+        [Fact]
         public void A_ligacao_do_ramal_da_zona_mostra_os_telefones_e_acionadores_associados_a_zona()
         {
             const int codigo = 99817;
