@@ -698,7 +698,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                                                                 // person, e.g. "101 - Name.jpg", inside FacialErro
                                                                 // under the program folder. The adjusted image is
                                                                 // saved, not the stored original.
-                                                                imagea.Save(Application.StartupPath + "\\FacialErro\\" + item.Unidade + " - " + item.Nome + ".jpg");
+                                                                imagea.Save(Application.StartupPath + "\\FacialErro\\" + string.Concat((item.Unidade + " - " + item.Nome).Select(c => Path.GetInvalidFileNameChars().Contains(c) ? '_' : c)) + ".jpg");
                                                             }
                                                             pPessoasErroImagem.Add(item);
                                                         }
