@@ -284,12 +284,28 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             try
             {
                 socket = serverSocket.EndAccept(result);
-                socket.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(ReceiveCallback), socket);
+                try
+                {
+                    socket.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(ReceiveCallback), socket);
+                }
+                catch
+                {
+                    socket.Close();
+                    throw;
+                }
                 serverSocket.BeginAccept(new AsyncCallback(AcceptCallback), null);
             }
             catch (Exception ex)
             {
                 Console.WriteLine(ex.ToString());
+                try
+                {
+                    serverSocket.BeginAccept(new AsyncCallback(AcceptCallback), null);
+                }
+                catch (Exception exAccept)
+                {
+                    Console.WriteLine(exAccept.ToString());
+                }
             }
         }
     }
