@@ -438,6 +438,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 
                 while (!_telaFechada)
                 {
+                    try
+                    {
                     // This is polled every 2 minutes; each expired visit found produces a V110
                     // event.
                     listaVisitas = _negocios.RetornaListaVisitasAtivasExpiradas();
@@ -484,13 +486,18 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 
                         }
                     }
+                    }
+                    catch (Exception ex)
+                    {
+                        Debug.Print("Erro {0}", ex.Message);
+                    }
                    
                     threadVisitas.Join(TimeSpan.FromMinutes(2));
                 }
             }
             catch (Exception ex)
             {
-                // An unhandled exception ends this loop for good, and nothing restarts it here.
+                // A failed pass is caught inside the loop, so only an error outside it ends the loop.
                 Debug.Print("Erro {0}", ex.Message);
             }
         }
@@ -803,10 +810,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                 if (zabbixAPI.loggedOn)
                 {
 
-                    // This loop ignores _telaFechada and stops only on an exception that escapes
-                    // it; each pass handles its own exceptions, so the logout below is reached
-                    // only in that case.
-                    while (true)
+                    // This loop runs until the screen closes, and the logout below then runs.
+                    while (!_telaFechada)
                     {
 
                         try
@@ -883,9 +888,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 
                                                         // The client code is taken from the first four
                                                         // characters of the host name. A host name shorter
-                                                        // than four characters throws, and the whole pass is
-                                                        // skipped.
-                                                        if (Int32.TryParse(claedt.host.Substring(0, 4), out codCliente))
+                                                        // than four characters is skipped.
+                                                        if (claedt.host != null && claedt.host.Length >= 4 && Int32.TryParse(claedt.host.Substring(0, 4), out codCliente))
                                                         {
                                                             var cliente = _clientes.Where(w => w.Codigo == codCliente).FirstOrDefault();
 
@@ -940,9 +944,20 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                     // IniciarConexao blocks until the connection ends; once it does, the object is
                     // disposed and a new one is built, so the link reconnects right away with no
                     // delay.
-                    csConexaoPorteiroIntelbras.IniciarConexao();
-
-                    csConexaoPorteiroIntelbras.Dispose();
+                    try
+                    {
+                        csConexaoPorteiroIntelbras.IniciarConexao();
+                    }
+                    catch (Exception ex)
+                    {
+                        System.Console.WriteLine(ex.Message);
+                        // Waits before the next attempt, so a failing connect does not spin.
+                        threadPorteirosIntelbras.Join(TimeSpan.FromSeconds(5));
+                    }
+                    finally
+                    {
+                        csConexaoPorteiroIntelbras.Dispose();
+                    }
                 }
             }
             catch(Exception ex)
