@@ -65,5 +65,42 @@ namespace Rennerio.Tests.Antigo
                 }
             }
         }
+
+        [Fact]
+        public void Leitor_com_senha_errada_mostra_a_lista_de_erros()
+        {
+            using (var leitor = new ServidorHttpTeste((pedido, corpo) =>
+            {
+                if (pedido.Headers["Authorization"] != "Basic YWRtaW46MTIz") return (401, "", "Basic realm=\"leitor\""); // admin:123
+                return (200, "OK", null);
+            }))
+            {
+                var facialDAO = new PRO_Intelbras_FacialDAO();
+                var pessoaDAO = new PRT_PessoaDAO();
+                var facial = facialDAO.GravarOuAtualizar(new PRO_Intelbras_FacialDTO { CodigoCliente = Cliente, Descricao = "LEITOR SENHA", Host = "127.0.0.1", Porta = leitor.Porta.ToString(), Usuario = "admin", Senha = "999" });
+                var pessoa = pessoaDAO.GravarOuAtualizar(new PRT_PessoaDTO { CodigoCliente = Cliente, Nome = "BIA ENVIO", Unidade = "102", TipoReferencia = "RESIDENTE" });
+                try
+                {
+                    using (var tela = new frmEnvioFacial("INTELBRAS") { CodigoCliente = Cliente })
+                    {
+                        tela.Show();
+                        Tela.Controle<GridView>(tela, "gvPessoas").SelectAll();
+                        var abertas = Tela.Clicar(tela, "btnEnviarPessoas");
+                        abertas.AddRange(Tela.Fechando(tela, () =>
+                        {
+                            var relogio = Stopwatch.StartNew();
+                            while (relogio.ElapsedMilliseconds < 3000) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                        }));
+                        // The refused login is shown to the operator in the error list.
+                        Assert.Contains(abertas, a => a.StartsWith("frmEnvioFacialLogErro:"));
+                    }
+                }
+                finally
+                {
+                    pessoaDAO.Excluir(pessoa);
+                    facialDAO.Excluir(facial);
+                }
+            }
+        }
     }
 }
