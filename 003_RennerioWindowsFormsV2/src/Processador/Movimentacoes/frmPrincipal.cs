@@ -640,13 +640,29 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             try
             {
                 Socket client = (Socket)serverSocket.EndAccept(result);
-                client.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(ReceiveCallback),
-                                    client);
+                try
+                {
+                    client.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(ReceiveCallback),
+                                        client);
+                }
+                catch
+                {
+                    client.Close();
+                    throw;
+                }
                 serverSocket.BeginAccept(new AsyncCallback(AcceptCallback), null);
             }
             catch (Exception ex)
             {
                 Console.WriteLine(ex.ToString());
+                try
+                {
+                    serverSocket.BeginAccept(new AsyncCallback(AcceptCallback), null);
+                }
+                catch (Exception exAccept)
+                {
+                    Console.WriteLine(exAccept.ToString());
+                }
             }
         }
 
@@ -1765,9 +1781,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                                                             .ToLocalTime()
                                                             .AddMinutes(7);
 
-                                                        DateTime tempoAtual = new DateTime(tempoAlerta.Year,
-                                                            tempoAlerta.Month, tempoAlerta.Day, DateTime.Now.Hour,
-                                                            DateTime.Now.Minute, DateTime.Now.Second);
+                                                        DateTime tempoAtual = DateTime.Now;
 
                                                         if (host.host.Length > 4)
                                                         {
