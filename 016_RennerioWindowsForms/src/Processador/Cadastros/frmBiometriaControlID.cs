@@ -107,6 +107,7 @@ namespace Rennerio.WindowsForms.Processador.Cadastros
                     }
                     catch (Exception)
                     {
+                        throw;
                     }
                     return retorno;
                 }
