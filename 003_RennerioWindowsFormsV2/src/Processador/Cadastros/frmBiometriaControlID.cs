@@ -105,6 +105,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Cadastros
                     }
                     catch (Exception)
                     {
+                        throw;
                     }
 
                     return retorno;
