@@ -141,6 +141,15 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
 		public async void ColetaBiometria(int pIDUsuario, byte pIDTemplate)
 		{
 			TemplateColetado = new byte[0];
+			if (TCPConexao == null || !TCPConexao.Connected)
+			{
+				if (ColetaStatus != null)
+				{
+					ColetaStatus("NÃO COLETADO", null);
+					ColetaFinalizada?.Invoke(null, null);
+				}
+				return;
+			}
 			// Clears any data already stored under this user and template slot before enrolling.
 			// The terminal's reply sets mre, and that unblocks the first reading.
 			mre.Reset();
