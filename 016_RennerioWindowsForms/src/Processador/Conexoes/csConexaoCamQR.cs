@@ -116,13 +116,13 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                                                     if (_camera.CodigoAcionamento2 > 0)
                                                     {
                                                         // Join on the current thread just waits for the
-                                                        // given number of milliseconds. Actuator 3 is
+                                                        // configured number of seconds. Actuator 3 is
                                                         // considered only when actuator 2 is configured.
-                                                        Thread.CurrentThread.Join(_camera.TempoSegAcionar2);
+                                                        Thread.CurrentThread.Join(TimeSpan.FromSeconds(_camera.TempoSegAcionar2));
                                                         Acionar(_camera.CodigoAcionamento2);
                                                         if (_camera.CodigoAcionamento3 > 0)
                                                         {
-                                                            Thread.CurrentThread.Join(_camera.TempoSegAcionar3);
+                                                            Thread.CurrentThread.Join(TimeSpan.FromSeconds(_camera.TempoSegAcionar3));
                                                             Acionar(_camera.CodigoAcionamento3);
                                                         }
                                                     }
@@ -191,6 +191,8 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                     if (!ACIONANDO)
                     {
                         ACIONANDO = true;
+                        try
+                        {
 
                         Console.WriteLine("ACIONOU - " + DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
 
@@ -221,10 +223,13 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                                 break;
                         }
 
-                        // This flag is not reset when an actuation method throws. In that case the
-                        // catch returns failure with ACIONANDO still true, and every later call is
-                        // refused.
-                        ACIONANDO = false;
+                        }
+                        finally
+                        {
+                            // The flag is reset even when an actuation method throws, so the catch
+                            // returns failure without refusing later calls.
+                            ACIONANDO = false;
+                        }
 
                         return "COMANDO ENVIADO COM SUCESSO.";
                     }
@@ -273,15 +278,22 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                                 address = IPAddress.Parse(placa.HostIP);
                             }
                             Socket socket = new Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Dgram, System.Net.Sockets.ProtocolType.Udp);
-                            socket.Connect(address, Convert.ToUInt16(placa.PortaUDP));
+                            try
+                            {
+                                socket.Connect(address, Convert.ToUInt16(placa.PortaUDP));
 
-                            byte[] mensagem = CarregaMensagemUDP(placa.PortaUDP, buffer);
+                                byte[] mensagem = CarregaMensagemUDP(placa.PortaUDP, buffer);
 
-                            socket.Send(mensagem);
-                            socket.Close();
+                                socket.Send(mensagem);
+                            }
+                            finally
+                            {
+                                socket.Close();
+                            }
                         }
                         catch
                         {
+                            throw;
                         }
                     }
                     else
@@ -651,10 +663,10 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
 
         private void AcionarVirdi(PRT_AcionadorDTO pAcionador)
         {
+            //Vamos enviar o comando para o client
+            TcpClient myTcpClient = new TcpClient();
             try
             {
-                //Vamos enviar o comando para o client
-                TcpClient myTcpClient = new TcpClient();
                 // The command is forwarded as UTF-8 JSON to a service on port 3000 of the
                 // configured server host. That service drives the relay.
                 myTcpClient.Connect(new IPEndPoint(IPAddress.Parse(_negocios.Parametro.HostServidor), 3000)); //Conecta com o service
@@ -681,20 +693,23 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                     System.Threading.Thread.Sleep(50);
                     myTcpClient.Client.Shutdown(SocketShutdown.Both);
                     myTcpClient.Client.Disconnect(false);
-                    myTcpClient.Close();
                 }
             }
             catch (Exception)
             {
             }
+            finally
+            {
+                myTcpClient.Close();
+            }
         }
 
         private void AcionarRemote(PRT_AcionadorDTO pAcionador)
         {
+            //Vamos enviar o comando para o client
+            TcpClient myTcpClient = new TcpClient();
             try
             {
-                //Vamos enviar o comando para o client
-                TcpClient myTcpClient = new TcpClient();
                 myTcpClient.Connect(new IPEndPoint(IPAddress.Parse(_negocios.Parametro.HostServidor), 3000)); //Conecta com o service
                 if (myTcpClient.Connected)
                 {
@@ -717,11 +732,14 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                     System.Threading.Thread.Sleep(50);
                     myTcpClient.Client.Shutdown(SocketShutdown.Both);
                     myTcpClient.Client.Disconnect(false);
-                    myTcpClient.Close();
                 }
             }
             catch (Exception)
             {
+            }
+            finally
+            {
+                myTcpClient.Close();
             }
         }
 
