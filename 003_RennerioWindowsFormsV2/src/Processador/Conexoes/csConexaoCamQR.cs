@@ -130,14 +130,14 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                                                     if (_camera.CodigoAcionamento2 > 0)
                                                     {
                                                         // Join on the current thread acts as a sleep of
-                                                        // TempoSegAcionar2, taken as milliseconds, before
+                                                        // TempoSegAcionar2, taken as seconds, before
                                                         // the second relay.
-                                                        Thread.CurrentThread.Join(_camera.TempoSegAcionar2);
+                                                        Thread.CurrentThread.Join(TimeSpan.FromSeconds(_camera.TempoSegAcionar2));
                                                         Acionar(_camera.CodigoAcionamento2);
 
                                                         if (_camera.CodigoAcionamento3 > 0)
                                                         {
-                                                            Thread.CurrentThread.Join(_camera.TempoSegAcionar3);
+                                                            Thread.CurrentThread.Join(TimeSpan.FromSeconds(_camera.TempoSegAcionar3));
                                                             Acionar(_camera.CodigoAcionamento3);
                                                         }
                                                     }
@@ -277,17 +277,22 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                             // Connect on a datagram socket only fixes the default destination for
                             // Send; no handshake takes place.
-                            clientSocket.Connect(address, Convert.ToUInt16(placa.PortaUDP));                //liga a interface com o dispositivo
+                            try
+                            {
+                                clientSocket.Connect(address, Convert.ToUInt16(placa.PortaUDP));                //liga a interface com o dispositivo
 
-                            //formata o datagrama com o buffer
-                            byte[] udpBuf = CarregaMensagemUDP(placa.PortaUDP, buffer);
-                            clientSocket.Send(udpBuf);
-
-                            clientSocket.Close();
+                                //formata o datagrama com o buffer
+                                byte[] udpBuf = CarregaMensagemUDP(placa.PortaUDP, buffer);
+                                clientSocket.Send(udpBuf);
+                            }
+                            finally
+                            {
+                                clientSocket.Close();
+                            }
                         }
                         catch
                         {
-
+                            throw;
                         }
                     }
                     else
@@ -676,9 +681,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
         private void AcionarVirdi(PRT_AcionadorDTO pAcionador)
         {
+            System.Net.Sockets.TcpClient newSocket = new System.Net.Sockets.TcpClient();
             try
             {
-                System.Net.Sockets.TcpClient newSocket = new System.Net.Sockets.TcpClient();
                 // The command is relayed through the processing server on port 3000 rather than
                 // sent to the device directly.
                 newSocket.Connect(new System.Net.IPEndPoint(IPAddress.Parse(this._negocios.Parametro.HostServidor), 3000));
@@ -703,19 +708,22 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                     newSocket.Client.Shutdown(System.Net.Sockets.SocketShutdown.Both);
                     newSocket.Client.Disconnect(false);
-                    newSocket.Close();
                 }
             }
             catch (Exception ex)
             {
             }
+            finally
+            {
+                newSocket.Close();
+            }
         }
 
         private void AcionarRemote(PRT_AcionadorDTO pAcionador)
         {
+            System.Net.Sockets.TcpClient newSocket = new System.Net.Sockets.TcpClient();
             try
             {
-                System.Net.Sockets.TcpClient newSocket = new System.Net.Sockets.TcpClient();
                 newSocket.Connect(new System.Net.IPEndPoint(IPAddress.Parse(this._negocios.Parametro.HostServidor), 3000));
                 if (newSocket.Connected)
                 {
@@ -736,12 +744,15 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                     newSocket.Client.Shutdown(System.Net.Sockets.SocketShutdown.Both);
                     newSocket.Client.Disconnect(false);
-                    newSocket.Close();
                 }
             }
             catch (Exception ex)
             {
                 throw;
+            }
+            finally
+            {
+                newSocket.Close();
             }
         }
 
