@@ -31,7 +31,7 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                 var client = new RestClient(_enderecoHttp + "login.fcgi");
                 var request = new RestRequest("", Method.Post);
                 request.AddHeader("content-type", "application/json");
-                request.AddParameter("application/json", "{\"login\": \"" + _facial.Usuario + "\", \"password\": \"" + _facial.Senha + "\"}", ParameterType.RequestBody);
+                request.AddParameter("application/json", JsonConvert.SerializeObject(new { login = _facial.Usuario, password = _facial.Senha }), ParameterType.RequestBody);
                 RestResponse response = client.Execute(request);
                 var session = JsonConvert.DeserializeObject<Session>(response.Content);
                 if (session != null && !string.IsNullOrEmpty(session.session))
