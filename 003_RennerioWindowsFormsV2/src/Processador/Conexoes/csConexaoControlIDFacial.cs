@@ -43,9 +43,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 var request = new RestRequest("", Method.Post);
                 request.AddHeader("content-type", "application/json");
                 if (_antena == null)
-                    request.AddParameter("application/json", "{\"login\": \"" + _facial.Usuario + "\", \"password\": \"" + _facial.Senha + "\"}", ParameterType.RequestBody);
+                    request.AddParameter("application/json", JsonConvert.SerializeObject(new { login = _facial.Usuario, password = _facial.Senha }), ParameterType.RequestBody);
                 else
-                    request.AddParameter("application/json", "{\"login\": \"" + _antena.Usuario + "\", \"password\": \"" + _antena.Senha + "\"}", ParameterType.RequestBody);
+                    request.AddParameter("application/json", JsonConvert.SerializeObject(new { login = _antena.Usuario, password = _antena.Senha }), ParameterType.RequestBody);
                 var response = client.Execute(request);
                 var sessao = JsonConvert.DeserializeObject<Session>(response.Content);
                 if (sessao != null && !string.IsNullOrEmpty(sessao.session))

@@ -40,7 +40,7 @@ namespace Rennerio.Web.API.Classes.Auxiliares.EnvioFacial.Conexoes
                 RestClient cliente = new RestClient(_enderecoHttp + "login.fcgi");                
                 RestRequest requisicao = new RestRequest(Method.POST);                                                
                 requisicao.AddHeader("content-type", "application/json");
-                requisicao.AddParameter("application/json", "{\"login\": \"" + _facial.Usuario + "\", \"password\": \"" + _facial.Senha + "\"}", ParameterType.RequestBody);
+                requisicao.AddParameter("application/json", JsonConvert.SerializeObject(new { login = _facial.Usuario, password = _facial.Senha }), ParameterType.RequestBody);
                 IRestResponse resposta = cliente.Execute(requisicao);
                 ControlID.UtilControlIDFacial.Session session = JsonConvert.DeserializeObject<ControlID.UtilControlIDFacial.Session>(resposta.Content);
 
