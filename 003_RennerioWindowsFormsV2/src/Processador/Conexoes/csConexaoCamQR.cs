@@ -533,7 +533,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 var client = new RestClient(enderecoHTTP + "login.fcgi");
                 var request = new RestRequest("", Method.Post);
                 request.AddHeader("content-type", "application/json");
-                request.AddParameter("application/json", "{\"login\": \"" + usuarioLogin + "\", \"password\": \"" + senhaLogin + "\"}", ParameterType.RequestBody);
+                request.AddParameter("application/json", JsonConvert.SerializeObject(new { login = usuarioLogin, password = senhaLogin }), ParameterType.RequestBody);
                 RestResponse response = client.Execute(request);
                 // Only a null deserialization yields an empty session; a response without a
                 // session field can still return null from the property.
