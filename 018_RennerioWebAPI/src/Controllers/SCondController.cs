@@ -1753,7 +1753,7 @@ namespace Rennerio.Web.API.Controllers
                 request = new RestRequest(Method.POST);
                 request.AddHeader("content-type", "application/json");
                 request.AddParameter("application/json",
-                    "{\"login\": \"" + usuarioLogin + "\", \"password\": \"" + senhaLogin + "\"}",
+                    JsonConvert.SerializeObject(new { login = usuarioLogin, password = senhaLogin }),
                 ParameterType.RequestBody);
 
                 response = client.Execute(request);
