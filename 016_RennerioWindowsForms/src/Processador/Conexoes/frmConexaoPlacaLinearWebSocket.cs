@@ -56,7 +56,7 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
             _negocios = new Rennerio.Negocios.Processador.Conexoes.ConexaoWebSocketNegocios(this);
             _placaDTO = pPlacaDTO;
             _telaPrincipal = pTelaPrincipal;
-            _listaContactID = pListaContactID;
+            _listaContactID = pListaContactID ?? new List<Classes.ADM_ContactIDDTO>();
             // This must run after _listaContactID is assigned, because the reader lookups read
             // that list.
             RefreshRegistroPlaca(0, pPlacaDTO);
@@ -215,7 +215,7 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
         /// <summary>
         /// Handles one read from a connection. It scans the received bytes for frames, dispatches
         /// each valid frame, and posts the next read. A read of 0 bytes means the peer closed, so
-        /// no new read is posted and the connection is left alone.
+        /// no new read is posted and the connection is closed.
         /// </summary>
         private void ReceiveCallBack(IAsyncResult ar)
         {
