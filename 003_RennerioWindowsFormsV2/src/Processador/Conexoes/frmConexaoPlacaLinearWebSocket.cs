@@ -85,7 +85,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
       _negocios = new ConexaoWebSocketNegocios(this);
       _placaDTO = pPlacaDTO;
       _telaPrincipal = pTelaPrincipal;
-      _listaContactID = pListaContactID;
+      _listaContactID = pListaContactID ?? new List<ADM_ContactIDDTO>();
 
       // The constructor assigns _placaDTO before this call, because the lookups read the field
       // rather than the parameter.
