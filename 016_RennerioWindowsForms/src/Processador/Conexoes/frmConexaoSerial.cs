@@ -21,6 +21,7 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
         public event EventHandler onRecebeEmTela;
         byte[] ackResposta = null;
         string infoRecebimento = "5011";
+        string pendente = "";
         Parity paridade = Parity.None;
         StopBits stopBits = StopBits.None;
         private IContainer components = null;
@@ -138,8 +139,16 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                 string recebimento = System.Text.Encoding.ASCII.GetString(buffer, 0, numBytesRead);
                 sp.Write(ackResposta, 0, ackResposta.Length);
                 System.Diagnostics.Debug.Print(recebimento);
-                if(recebimento.Contains(this.infoRecebimento))
-                    this.onRecepcaoEvento.Invoke(recebimento, null);
+                string completo = this.pendente + recebimento;
+                this.pendente = "";
+                int inicio = completo.LastIndexOf(this.infoRecebimento);
+                if (inicio >= 0 && completo.Substring(inicio + this.infoRecebimento.Length).Trim().Length < 15)
+                {
+                    this.pendente = completo.Substring(inicio);
+                    completo = completo.Substring(0, inicio);
+                }
+                if(completo.Contains(this.infoRecebimento))
+                    this.onRecepcaoEvento.Invoke(completo, null);
             }
             catch (Exception ex)
             {
