@@ -25,6 +25,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
         byte[] ackResposta = null;
 
         string infoRecebimento = "5011";
+        string pendente = "";
         Parity paridade = Parity.None;
         StopBits stopBits = StopBits.None;
         public csConexaoSerial(PRO_SerialDTO pSerial)
@@ -162,8 +163,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             {
                 SerialPort sp = (SerialPort)sender;
 
-                // A message split across two reads is handled as two chunks, and a part without
-                // the prefix is dropped.
+                // A message split across two reads is joined: an unfinished trailing message is
+                // kept and parsed with the next chunk.
                 byte[] bytesEntrada = new byte[sp.ReadBufferSize];
 
                 int count = sp.Read(bytesEntrada, 0, bytesEntrada.Length);
@@ -175,6 +176,15 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 sp.Write(ackResposta, 0, ackResposta.Length);
 
                 System.Diagnostics.Debug.Print(receiveData);
+
+                receiveData = pendente + receiveData;
+                pendente = "";
+                int inicio = receiveData.LastIndexOf(infoRecebimento);
+                if (inicio >= 0 && receiveData.Substring(inicio + infoRecebimento.Length).Trim().Length < 15)
+                {
+                    pendente = receiveData.Substring(inicio);
+                    receiveData = receiveData.Substring(0, inicio);
+                }
 
                 if (receiveData.Contains(infoRecebimento))
                 {
