@@ -213,6 +213,10 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
 
         private void frmConexaoTermControlID_FormClosing(object sender, FormClosingEventArgs e)
         {
+            Socket socket = this._socket;
+            this._socket = null;
+            if (socket != null)
+                socket.Close();
         }
 
         private void IniciaServidorControlID()
@@ -265,8 +269,12 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
             }
             catch(SocketException)
             {
-                this._socket.Close();
-                this.IniciaServidorControlID();
+                ((Socket)ar.AsyncState).Close();
+                if (this._socket != null)
+                    this.IniciaServidorControlID();
+            }
+            catch(ObjectDisposedException)
+            {
             }
         }
 
