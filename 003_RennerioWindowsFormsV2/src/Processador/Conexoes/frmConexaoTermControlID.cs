@@ -221,6 +221,10 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
         private void frmConexaoTermControlID_FormClosing(object sender, FormClosingEventArgs e)
         {
+            Socket socket = _socket;
+            _socket = null;
+            if (socket != null)
+                socket.Close();
         }
 
         private void IniciaServidorControlID()
@@ -265,8 +269,12 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             }
             catch (SocketException exc)
             {
-                _socket.Close();
-                IniciaServidorControlID();
+                ((Socket)ar.AsyncState).Close();
+                if (_socket != null)
+                    IniciaServidorControlID();
+            }
+            catch (ObjectDisposedException)
+            {
             }
         }
     }
