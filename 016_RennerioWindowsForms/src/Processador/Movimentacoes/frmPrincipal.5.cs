@@ -146,7 +146,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
             }
             catch (Exception ex)
             {
-                throw ex;
+                MBoxUtil.Abrir("Atenção", ex.Message, this.Text, false, false, true);
             }
         }
 
@@ -310,6 +310,8 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
             try
             {
                 frmSocket tela = new frmSocket();
+                tela.ShowDialog();
+                tela.Dispose();
             }
             catch (Exception ex)
             {
