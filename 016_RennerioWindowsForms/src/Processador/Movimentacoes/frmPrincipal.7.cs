@@ -321,8 +321,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
         {
             string ret;
 
-            // Looked up before the try so the catch block can still put the client's trade name in
-            // the line; an unknown client gives an empty name, not an exception.
+            // An unknown client gives an empty name in the line, not an exception.
             PRT_ClienteDTO buscaCliente = _clientes.Where(w => w.Codigo == pTerminal.CodigoCliente).FirstOrDefault();
 
             try
@@ -373,19 +372,20 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                     {
                     }
                 }
+                else
+                    throw new Exception("CONTROL ID: login " + responseLogin.StatusCode + " " + responseLogin.ErrorMessage);
 
-                // This line is returned whether the login succeeds, fails or returns a non-OK
-                // status. Callers can't tell from the string alone if the terminal was updated.
-                // Each line ends in "<br>", so the lines are meant to be joined into HTML.
+                // This line is returned once the login succeeded; an unreachable terminal or a
+                // refused login throws instead. Each line ends in "<br>", so the lines are meant
+                // to be joined into HTML.
                 ret = "Cliente: " + pTerminal.CodigoCliente + " - " + (buscaCliente != null ? buscaCliente.NomeFantasia : "") + " Codigo terminal: " + pTerminal.Codigo + " Descrição: " + pTerminal.Descricao + " Pouco acesso: " + (pTerminal.PoucoUso ? "Sim" : "Não") + " Ultimo recebimento: " + pTerminal.UltimoRecebimento.ToShortDateString() + " - " + pTerminal.UltimoRecebimento.ToShortTimeString() + "<br>";
             }
             catch(Exception ex)
             {
                 System.Diagnostics.Debug.Print(ex.Message);
-                // This matches the success text exactly. An exception inside the try is swallowed
-                // here, so the per-terminal catch in btnAtualizaDataHoraControlID_Click only sees
-                // failures raised before the try, such as a null terminal.
-                ret = "Cliente: " + pTerminal.CodigoCliente + " - " + (buscaCliente != null ? buscaCliente.NomeFantasia : "") + " Codigo terminal: " + pTerminal.Codigo + " Descrição: " + pTerminal.Descricao + " Pouco acesso: " + (pTerminal.PoucoUso ? "Sim" : "Não") + " Ultimo recebimento: " + pTerminal.UltimoRecebimento.ToShortDateString() + " - " + pTerminal.UltimoRecebimento.ToShortTimeString() + "<br>";
+                // The exception is rethrown, so the per-terminal catch in
+                // btnAtualizaDataHoraControlID_Click lists the terminal as not updated.
+                throw;
             }
             return ret;
         }
@@ -462,20 +462,19 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
             }
             catch (Exception ex)
             {
-                // Rethrowing with "throw ex" resets the stack trace, and nothing in this handler
-                // catches the exception again.
-                throw ex;
+                MBoxUtil.Abrir("Atenção", ex.Message, this.Text, false, false, true);
             }
         }
 
         private void tsmEnviarBiometrias_Click(object sender, EventArgs e)
         {
+            TcpClient cliente = null;
             try
             {
                 // The TCP connection to port 1605 on HostServidor is opened before the dialog and
                 // handed to it, so the dialog works over this socket. Parse needs a literal IP
                 // address; a host name throws and is shown as a message.
-                TcpClient cliente = new TcpClient();
+                cliente = new TcpClient();
                 cliente.Connect(new System.Net.IPEndPoint(IPAddress.Parse(_negocios.Parametro.HostServidor), 1605));
 
                 if (cliente.Connected)
@@ -484,10 +483,9 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                     UtilForms.AbrirTelaDialog(new frmConfigurarTermVirdi(null, terminal.CodigoCliente, terminal.IDTerminal, cliente));
 
                     // Shutdown runs before Disconnect(false), as Shutdown throws on a socket
-                    // already disconnected; then the TcpClient is closed.
+                    // already disconnected; the TcpClient is closed in the finally block.
                     cliente.Client.Shutdown(SocketShutdown.Both);
                     cliente.Client.Disconnect(false);
-                    cliente.Close();
                 }
                 else
                 {
@@ -497,6 +495,11 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "Atenção");
+            }
+            finally
+            {
+                if (cliente != null)
+                    cliente.Close();
             }
         }
 
@@ -644,8 +647,8 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                                 Console.Write(Environment.NewLine + "Codigo: " + term.Codigo + " Descrição: " + term.Descricao + " Cliente: " + term.CodigoCliente);
                             }
                         }
-                        // The success message is always shown. FalhasUpdate is empty unless a
-                        // failure happens outside AtualizaDadosTerminalControlID's own catch.
+                        // The success message is always shown. FalhasUpdate lists the terminals
+                        // whose update threw.
                         MBoxUtil.Abrir("SUCESSO", "Terminais online atualizado com sucesso. Terminais não atualizados " + FalhasUpdate, this.Text, false, false, false);
                     }                    
                 }
