@@ -553,7 +553,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 			}
 			catch (Exception ex)
 			{
-				throw ex;
+				XtraMessageBox.Show(ex.Message, "Atenção");
 			}
 		}
 
