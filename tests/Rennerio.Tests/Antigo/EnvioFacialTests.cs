@@ -26,18 +26,42 @@ namespace Rennerio.Tests.Antigo
         public void Pessoa_escolhida_vai_ao_leitor_Intelbras_do_cliente()
         {
             var pedidos = new List<string>();
+            var pessoa = new PRT_PessoaDTO { CodigoCliente = Cliente, Nome = "ANA ENVIO", Unidade = "101", TipoReferencia = "RESIDENTE" };
+
+            var abertas = Enviar("LEITOR 016", "123", pessoa, pedidos);
+
+            Assert.Equal(2, abertas.Count(a => a == "MessageBoxForm:Atenção"));
+            string insercao = pedidos.Single(p => p.Contains("recordUpdater.cgi?action=insert"));
+            Assert.Contains("UserID=" + pessoa.CodigoPessoa, insercao);
+            Assert.Contains("CardName=ANA ENVIO ", insercao);
+            Assert.Contains(pedidos, p => p.Contains("global.cgi?action=getCurrentTime"));
+        }
+
+        [Fact]
+        public void Leitor_com_senha_errada_mostra_a_lista_de_erros()
+        {
+            var abertas = Enviar("LEITOR SENHA", "999", new PRT_PessoaDTO { CodigoCliente = Cliente, Nome = "BIA ENVIO", Unidade = "102", TipoReferencia = "RESIDENTE" }, new List<string>());
+
+            // The refused login is shown to the operator in the error list.
+            Assert.Contains(abertas, a => a.StartsWith("frmEnvioFacialLogErro:"));
+        }
+
+        /// <summary>Stores pPessoa and a reader of the client stored with login admin / pSenha, against a stand-in that
+        /// takes admin:123 and keeps in pPedidos what it took; sends the person picked in the list and returns the
+        /// windows that opened.</summary>
+        private static List<string> Enviar(string pDescricao, string pSenha, PRT_PessoaDTO pPessoa, List<string> pPedidos)
+        {
             using (var leitor = new ServidorHttpTeste((pedido, corpo) =>
             {
-                string autorizacao = pedido.Headers["Authorization"];
-                if (autorizacao != "Basic YWRtaW46MTIz") return (401, "", "Basic realm=\"leitor\""); // admin:123
-                lock (pedidos) pedidos.Add(System.Uri.UnescapeDataString(pedido.Url.PathAndQuery));
+                if (pedido.Headers["Authorization"] != "Basic YWRtaW46MTIz") return (401, "", "Basic realm=\"leitor\""); // admin:123
+                lock (pPedidos) pPedidos.Add(System.Uri.UnescapeDataString(pedido.Url.PathAndQuery));
                 return (200, "OK", null);
             }))
             {
                 var facialDAO = new PRO_Intelbras_FacialDAO();
                 var pessoaDAO = new PRT_PessoaDAO();
-                var facial = facialDAO.GravarOuAtualizar(new PRO_Intelbras_FacialDTO { CodigoCliente = Cliente, Descricao = "LEITOR 016", Host = "127.0.0.1", Porta = leitor.Porta.ToString(), Usuario = "admin", Senha = "123" });
-                var pessoa = pessoaDAO.GravarOuAtualizar(new PRT_PessoaDTO { CodigoCliente = Cliente, Nome = "ANA ENVIO", Unidade = "101", TipoReferencia = "RESIDENTE" });
+                var facial = facialDAO.GravarOuAtualizar(new PRO_Intelbras_FacialDTO { CodigoCliente = Cliente, Descricao = pDescricao, Host = "127.0.0.1", Porta = leitor.Porta.ToString(), Usuario = "admin", Senha = pSenha });
+                pessoaDAO.GravarOuAtualizar(pPessoa);
                 try
                 {
                     using (var tela = new frmEnvioFacial("INTELBRAS") { CodigoCliente = Cliente })
@@ -51,53 +75,12 @@ namespace Rennerio.Tests.Antigo
                             var relogio = Stopwatch.StartNew();
                             while (relogio.ElapsedMilliseconds < 3000) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
                         }));
-                        Assert.Equal(2, abertas.Count(a => a == "MessageBoxForm:Atenção"));
-                    }
-                    string insercao = pedidos.Single(p => p.Contains("recordUpdater.cgi?action=insert"));
-                    Assert.Contains("UserID=" + pessoa.CodigoPessoa, insercao);
-                    Assert.Contains("CardName=ANA ENVIO ", insercao);
-                    Assert.Contains(pedidos, p => p.Contains("global.cgi?action=getCurrentTime"));
-                }
-                finally
-                {
-                    pessoaDAO.Excluir(pessoa);
-                    facialDAO.Excluir(facial);
-                }
-            }
-        }
-
-        [Fact]
-        public void Leitor_com_senha_errada_mostra_a_lista_de_erros()
-        {
-            using (var leitor = new ServidorHttpTeste((pedido, corpo) =>
-            {
-                if (pedido.Headers["Authorization"] != "Basic YWRtaW46MTIz") return (401, "", "Basic realm=\"leitor\""); // admin:123
-                return (200, "OK", null);
-            }))
-            {
-                var facialDAO = new PRO_Intelbras_FacialDAO();
-                var pessoaDAO = new PRT_PessoaDAO();
-                var facial = facialDAO.GravarOuAtualizar(new PRO_Intelbras_FacialDTO { CodigoCliente = Cliente, Descricao = "LEITOR SENHA", Host = "127.0.0.1", Porta = leitor.Porta.ToString(), Usuario = "admin", Senha = "999" });
-                var pessoa = pessoaDAO.GravarOuAtualizar(new PRT_PessoaDTO { CodigoCliente = Cliente, Nome = "BIA ENVIO", Unidade = "102", TipoReferencia = "RESIDENTE" });
-                try
-                {
-                    using (var tela = new frmEnvioFacial("INTELBRAS") { CodigoCliente = Cliente })
-                    {
-                        tela.Show();
-                        Tela.Controle<GridView>(tela, "gvPessoas").SelectAll();
-                        var abertas = Tela.Clicar(tela, "btnEnviarPessoas");
-                        abertas.AddRange(Tela.Fechando(tela, () =>
-                        {
-                            var relogio = Stopwatch.StartNew();
-                            while (relogio.ElapsedMilliseconds < 3000) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-                        }));
-                        // The refused login is shown to the operator in the error list.
-                        Assert.Contains(abertas, a => a.StartsWith("frmEnvioFacialLogErro:"));
+                        return abertas;
                     }
                 }
                 finally
                 {
-                    pessoaDAO.Excluir(pessoa);
+                    pessoaDAO.Excluir(pPessoa);
                     facialDAO.Excluir(facial);
                 }
             }

@@ -175,33 +175,49 @@ namespace Rennerio.Web.Tests.Api014
         public void OpenAcionador_TheDesktopsIntelbrasDoorPhone_SendsItsUnlock()
         {
             int cliente = mFixture.CodigoCliente + 51;
+            var morador = new APT_UsuarioDTO { CodigoCliente = cliente, NumeroApartamento = "12", NomeUsuario = "p" + Guid.NewGuid().ToString("N").Substring(0, 10), Nome = "P", Tipo = "COMUM", Token = Guid.NewGuid().ToString("N") };
+            var acionador = AcionadorIntelbras(cliente, "PORTA HALL", "1234", db => db.APT_Usuario.Add(morador), out int porta);
+
+            AssertDestrava(porta, "1234", () => Get("/MobileAPI/Open/Acionador/" + acionador.Codigo + "/", ("pTokenAPI", Api014Fixture.TokenMobileAPI), ("pTokenUser", morador.Token)));
+        }
+
+        /// <summary>Stores a client with an Intelbras door phone (a stand-in port on 127.0.0.1, opening code pSenha) and its
+        /// trigger, as the desktop stores them ("INTEL - PORT."), with what pMais adds in the same save.</summary>
+        private static PRT_AcionadorDTO AcionadorIntelbras(int pCliente, string pDescricao, string pSenha, Action<Banco> pMais, out int pPorta)
+        {
             var livre = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
             livre.Start();
-            int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
+            pPorta = ((IPEndPoint)livre.LocalEndpoint).Port;
             livre.Stop();
-            var morador = new APT_UsuarioDTO { CodigoCliente = cliente, NumeroApartamento = "12", NomeUsuario = "p" + Guid.NewGuid().ToString("N").Substring(0, 10), Nome = "P", Tipo = "COMUM", Token = Guid.NewGuid().ToString("N") };
-            var acionador = new PRT_AcionadorDTO { CodigoCliente = cliente, Descricao = "PORTA HALL", Modelo = "INTEL - PORT.", Rele = 1, HabilitaApp = true };
+            var acionador = new PRT_AcionadorDTO { CodigoCliente = pCliente, Descricao = pDescricao, Modelo = "INTEL - PORT.", Rele = 1, HabilitaApp = true };
             using (var db = new Banco())
             {
-                var porteiro = new PRO_Int_PorteiroDTO { CodigoCliente = cliente, Descricao = "Porteiro hall", HostIP = "127.0.0.1", Porta = porta.ToString(), Usuario = "admin", Senha = "admin", SenhaAbertura = "1234", Modelo = "TVIP 300" };
-                db.PRT_Cliente.Add(new PRT_ClienteDTO { Codigo = cliente, RazaoSocial = "Cond. Hall", NomeFantasia = "Hall" });
-                db.APT_Usuario.Add(morador);
+                var porteiro = new PRO_Int_PorteiroDTO { CodigoCliente = pCliente, Descricao = "Porteiro " + pDescricao, HostIP = "127.0.0.1", Porta = pPorta.ToString(), Usuario = "admin", Senha = "admin", SenhaAbertura = pSenha, Modelo = "TVIP 300" };
+                db.PRT_Cliente.Add(new PRT_ClienteDTO { Codigo = pCliente, RazaoSocial = "Cond. " + pDescricao, NomeFantasia = pDescricao });
                 db.PRO_Int_Porteiro.Add(porteiro);
+                pMais(db);
                 db.SaveChanges();
                 acionador.CodigoEquipamento = porteiro.Codigo;
                 db.PRT_Acionador.Add(acionador);
                 db.SaveChanges();
             }
+            return acionador;
+        }
+
+        /// <summary>Sends the request while the door phone stand-in listens: the door phone gets its unlock with code
+        /// pSenha and the request is answered 200.</summary>
+        private static void AssertDestrava(int pPorta, string pSenha, Func<HttpResponseMessage> pEnviar)
+        {
             using (var aparelho = new HttpListener())
             {
-                aparelho.Prefixes.Add("http://127.0.0.1:" + porta + "/");
+                aparelho.Prefixes.Add("http://127.0.0.1:" + pPorta + "/");
                 aparelho.Start();
                 var pedido = aparelho.GetContextAsync();
 
-                var resposta = System.Threading.Tasks.Task.Run(() => Get("/MobileAPI/Open/Acionador/" + acionador.Codigo + "/", ("pTokenAPI", Api014Fixture.TokenMobileAPI), ("pTokenUser", morador.Token)));
+                var resposta = System.Threading.Tasks.Task.Run(pEnviar);
 
-                Assert.True(pedido.Wait(TimeSpan.FromSeconds(10)));
-                Assert.Equal("/cgi-bin/ConfigManApp.com?key=F_LOCK&code=1234", pedido.Result.Request.RawUrl);
+                Assert.True(pedido.Wait(TimeSpan.FromSeconds(10)), resposta.IsCompleted ? resposta.Result.Content.ReadAsStringAsync().Result : "no answer");
+                Assert.Equal("/cgi-bin/ConfigManApp.com?key=F_LOCK&code=" + pSenha, pedido.Result.Request.RawUrl);
                 pedido.Result.Response.Close();
                 Assert.Equal(HttpStatusCode.OK, resposta.Result.StatusCode);
             }
@@ -249,41 +265,15 @@ namespace Rennerio.Web.Tests.Api014
         public void QRPassivoVisitante_AnInviteMadeTheDayBefore_OpensOnTheVisitsDay()
         {
             int cliente = mFixture.CodigoCliente + 52;
-            var livre = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
-            livre.Start();
-            int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
-            livre.Stop();
-            var acionador = new PRT_AcionadorDTO { CodigoCliente = cliente, Descricao = "PORTAO SOCIAL", Modelo = "INTEL - PORT.", Rele = 1 };
             var convite = new PRT_ChaveVirtualDTO { CodigoCliente = cliente, NumeroApartamento = "12", Nome = "Vitor", TipoDocumento = "RG", Documento = "1", Observacao = "", QRCode = "", ConfirmacaoEntrada = "N", TipoEntrada = "P",
                 Data = DateTime.Today, HoraInicial = DateTime.Today.AddDays(-1), HoraFinal = DateTime.Today.AddSeconds(-1) };
-            using (var db = new Banco())
-            {
-                var porteiro = new PRO_Int_PorteiroDTO { CodigoCliente = cliente, Descricao = "Porteiro social", HostIP = "127.0.0.1", Porta = porta.ToString(), Usuario = "admin", Senha = "admin", SenhaAbertura = "4321", Modelo = "TVIP 300" };
-                db.PRT_Cliente.Add(new PRT_ClienteDTO { Codigo = cliente, RazaoSocial = "Cond. Social", NomeFantasia = "Social" });
-                db.PRO_Int_Porteiro.Add(porteiro);
-                db.PRT_ChaveVirtual.Add(convite);
-                db.SaveChanges();
-                acionador.CodigoEquipamento = porteiro.Codigo;
-                db.PRT_Acionador.Add(acionador);
-                db.SaveChanges();
-            }
-            using (var aparelho = new HttpListener())
-            {
-                aparelho.Prefixes.Add("http://127.0.0.1:" + porta + "/");
-                aparelho.Start();
-                var pedido = aparelho.GetContextAsync();
-                var mensagem = new HttpRequestMessage(HttpMethod.Post, "/MobileAPI/QRPassivo/Visitante/");
-                mensagem.Headers.Add("pTokenAPI", Api014Fixture.TokenMobileAPI);
-                mensagem.Headers.Add("pToken", convite.Codigo.ToString("X"));
-                mensagem.Headers.Add("pQRLido", Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(acionador.Codigo.ToString())));
+            var acionador = AcionadorIntelbras(cliente, "PORTAO SOCIAL", "4321", db => db.PRT_ChaveVirtual.Add(convite), out int porta);
+            var mensagem = new HttpRequestMessage(HttpMethod.Post, "/MobileAPI/QRPassivo/Visitante/");
+            mensagem.Headers.Add("pTokenAPI", Api014Fixture.TokenMobileAPI);
+            mensagem.Headers.Add("pToken", convite.Codigo.ToString("X"));
+            mensagem.Headers.Add("pQRLido", Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(acionador.Codigo.ToString())));
 
-                var resposta = System.Threading.Tasks.Task.Run(() => mFixture.Client.SendAsync(mensagem).Result);
-
-                Assert.True(pedido.Wait(TimeSpan.FromSeconds(10)), resposta.IsCompleted ? resposta.Result.Content.ReadAsStringAsync().Result : "no answer");
-                Assert.Equal("/cgi-bin/ConfigManApp.com?key=F_LOCK&code=4321", pedido.Result.Request.RawUrl);
-                pedido.Result.Response.Close();
-                Assert.Equal(HttpStatusCode.OK, resposta.Result.StatusCode);
-            }
+            AssertDestrava(porta, "4321", () => mFixture.Client.SendAsync(mensagem).Result);
         }
 
         /// <summary>The sindico's photo of an authorised person (Sindico/Autorizado/Imagem) is linked to the person
