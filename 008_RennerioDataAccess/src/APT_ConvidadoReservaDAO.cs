@@ -33,8 +33,6 @@ namespace Rennerio.DataAccess
                 Debug.Print(ex.Message);
                 throw;
             }
-
-            return null;
         }
         #endregion
 
@@ -56,8 +54,6 @@ namespace Rennerio.DataAccess
                 Debug.Print(ex.Message);
                 throw;
             }
-
-            return null;
         }
 
         #endregion

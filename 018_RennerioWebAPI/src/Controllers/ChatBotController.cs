@@ -184,8 +184,6 @@ namespace Rennerio.Web.API.Controllers
             {
                 throw;
             }
-
-            return null;
         }
 
         private string GeradorTokenUsuario(int pCodigoPessoa)

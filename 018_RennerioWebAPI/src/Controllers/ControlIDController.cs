@@ -237,7 +237,6 @@ namespace Rennerio.Web.API.Controllers
             {
                 throw;
             }
-            return false;
         }
 
         private bool RetornoControlIDFacial(RetornoControlIDLogsCollection retorno, PRO_ControlID_FacialDTO facial)

@@ -1109,7 +1109,6 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 throw;
             }
-            return null;
         }
 
         private List<RetornoChatBotLogin> RetornaListaChatBotLoginTipo(DataAccess.DataAccess pDb, List<Rennerio.Classes.PRT_PessoaDTO> pListaPessoas, string pCPF)
@@ -1159,7 +1158,6 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 throw;
             }
-            return null;
         }
 
         private string GeradorTokenUsuario(int pCodigoPessoa)

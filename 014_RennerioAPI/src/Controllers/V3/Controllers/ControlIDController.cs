@@ -597,7 +597,6 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 throw;
             }
-            return false;
         }
 
         private bool RetornoControlIDFacial(RetornoControlIDLogsCollection retorno, PRO_ControlID_FacialDTO facial)
