@@ -1,4 +1,5 @@
 using Rennerio.Classes;
+using Rennerio.Web.API.Framework;
 using Rennerio.Web.API.Classes.Auxiliares.DashboardV2;
 using Rennerio.Web.API.Classes.Auxiliares.Mobile;
 using Rennerio.Web.API.DataAccess;
@@ -118,7 +119,7 @@ namespace Rennerio.Web.API.Controllers
                         || w.CategoriaEvento.Contains("PRESTADOR") || w.InfoLOG.Contains("PRESTADOR")
                         || w.CategoriaEvento.Contains("VISITANTE") || w.InfoLOG.Contains("VISITANTE")
                         || w.CategoriaEvento.Contains("ENTREGADOR") || w.InfoLOG.Contains("ENTREGADOR"))
-                        && (ContemNumeroUnidade(w.InfoLOG, "Local atendido: " + apt) || w.NumeroApartamento == apt)).ToList();
+                        && (Util.ContemNumeroUnidade(w.InfoLOG, "Local atendido: " + apt) || w.NumeroApartamento == apt)).ToList();
                     }
                     else if (categoria != "TODOS" && apt == "TODOS")
                     {
@@ -128,7 +129,7 @@ namespace Rennerio.Web.API.Controllers
                     else if (categoria != "TODOS" && apt != "TODOS")
                     {
                         lstFiltradaPelaCalegoria = visitasRecentes.Where(w => (w.CategoriaEvento.Contains(categoria) || w.InfoLOG.Contains(categoria))
-                        && (ContemNumeroUnidade(w.InfoLOG, "Local atendido: " + apt) || w.NumeroApartamento == apt)).ToList();
+                        && (Util.ContemNumeroUnidade(w.InfoLOG, "Local atendido: " + apt) || w.NumeroApartamento == apt)).ToList();
                     }
 
                     List<VisitaComVisitante> visitantesV2 = new List<VisitaComVisitante>();
@@ -253,7 +254,7 @@ namespace Rennerio.Web.API.Controllers
                         QtdVisitasPorHora qtd = new QtdVisitasPorHora();
 
                         List<PRT_EventoFechadoDTO> filtroEventos = new List<PRT_EventoFechadoDTO>();
-                        filtroEventos = eventos.Where(w => ContemNumeroUnidade(w.InfoLOG, "Local atendido: " + item.NumeroApartamento) || w.NumeroApartamento == item.NumeroApartamento).ToList();
+                        filtroEventos = eventos.Where(w => Util.ContemNumeroUnidade(w.InfoLOG, "Local atendido: " + item.NumeroApartamento) || w.NumeroApartamento == item.NumeroApartamento).ToList();
 
                         qtd.CountEntregador = filtroEventos.Where(w => w.CategoriaEvento.Contains("ENTREGADOR") || w.InfoLOG.Contains("ENTREGADOR") ).ToList().Count;
                         qtd.CountPrestador = filtroEventos.Where(w => w.CategoriaEvento.Contains("PRESTADOR") || w.InfoLOG.Contains("PRESTADOR")).ToList().Count;
@@ -274,21 +275,6 @@ namespace Rennerio.Web.API.Controllers
             {
                 return BadRequest(e.Message);
             }
-        }
-
-        private static bool ContemNumeroUnidade(string texto, string numero)
-        {
-            int i = texto.IndexOf(numero, StringComparison.Ordinal);
-            while (i >= 0 && i < texto.Length)
-            {
-                int fim = i + numero.Length;
-                if ((i == 0 || !char.IsLetterOrDigit(texto[i - 1])) && (fim == texto.Length || !char.IsLetterOrDigit(texto[fim])))
-                {
-                    return true;
-                }
-                i = texto.IndexOf(numero, i + 1, StringComparison.Ordinal);
-            }
-            return false;
         }
 
     } //public class MobileController : ControllerBase

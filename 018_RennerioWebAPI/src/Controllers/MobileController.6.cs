@@ -6,6 +6,7 @@ using System.Linq;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Rennerio.Classes;
+using Rennerio.Web.API.Framework;
 using Rennerio.Web.API.DataAccess;
 using Microsoft.EntityFrameworkCore;
 using Newtonsoft.Json;
@@ -48,9 +49,9 @@ namespace Rennerio.Web.API.Controllers
                     {
                         QtdVisitasPorHora retorno = new QtdVisitasPorHora();
 
-                        retorno.CountMorador = acessos.Where(w => (ContemNumeroUnidade(w.InfoLOG, item.NumeroApartamento) && !w.InfoLOG.Contains("FUNCIONARIO") && !w.InfoLOG.Contains("func")) && w.InfoLOG.Contains("MORADOR OU OUTROS")).Count();
-                        retorno.CountPrestador = acessos.Where(w => (ContemNumeroUnidade(w.InfoLOG, item.NumeroApartamento) && (w.InfoLOG.Contains("FUNCIONARIO") || w.InfoLOG.Contains("func")) && w.InfoLOG.Contains("MORADOR OU OUTROS"))).Count();
-                        retorno.CountTotal = acessos.Where(w => ContemNumeroUnidade(w.InfoLOG, item.NumeroApartamento) && w.InfoLOG.Contains("MORADOR OU OUTROS")).Count();
+                        retorno.CountMorador = acessos.Where(w => (Util.ContemNumeroUnidade(w.InfoLOG, item.NumeroApartamento) && !w.InfoLOG.Contains("FUNCIONARIO") && !w.InfoLOG.Contains("func")) && w.InfoLOG.Contains("MORADOR OU OUTROS")).Count();
+                        retorno.CountPrestador = acessos.Where(w => (Util.ContemNumeroUnidade(w.InfoLOG, item.NumeroApartamento) && (w.InfoLOG.Contains("FUNCIONARIO") || w.InfoLOG.Contains("func")) && w.InfoLOG.Contains("MORADOR OU OUTROS"))).Count();
+                        retorno.CountTotal = acessos.Where(w => Util.ContemNumeroUnidade(w.InfoLOG, item.NumeroApartamento) && w.InfoLOG.Contains("MORADOR OU OUTROS")).Count();
                         retorno.Descricao = item.NumeroApartamento;
 
                         ctx.Add(retorno);

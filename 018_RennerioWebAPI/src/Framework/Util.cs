@@ -155,5 +155,24 @@ namespace Rennerio.Web.API.Framework
                 return comparer.Compare(hashOfInput, hash) == 0;
             }
         }
+
+        /// <summary>
+        /// True when numero stands in texto as a whole number, not as the start or end of a longer one:
+        /// unit "10" is in "Local atendido: 10 -" but not in "Local atendido: 101 -".
+        /// </summary>
+        public static bool ContemNumeroUnidade(string texto, string numero)
+        {
+            int i = texto.IndexOf(numero, StringComparison.Ordinal);
+            while (i >= 0 && i < texto.Length)
+            {
+                int fim = i + numero.Length;
+                if ((i == 0 || !char.IsLetterOrDigit(texto[i - 1])) && (fim == texto.Length || !char.IsLetterOrDigit(texto[fim])))
+                {
+                    return true;
+                }
+                i = texto.IndexOf(numero, i + 1, StringComparison.Ordinal);
+            }
+            return false;
+        }
     }
 }

@@ -58,14 +58,14 @@ namespace Rennerio.API.Controllers.V3.Controllers
                         retornoFiltrado = retorno.Where(w => (w.CategoriaEvento.Contains("MORADOR") || w.InfoLOG.Contains("MORADOR") ||
                         w.CategoriaEvento.Contains("PRESTADOR") || w.InfoLOG.Contains("PRESTADOR") ||
                         w.CategoriaEvento.Contains("VISITANTE") || w.InfoLOG.Contains("VISITANTE") ||
-                        w.CategoriaEvento.Contains("ENTREGADOR") || w.InfoLOG.Contains("ENTREGADOR")) && ( ContemNumeroUnidade(w.InfoLOG, "Local atendido: " + apt) || w.NumeroApartamento == apt )).ToList();
+                        w.CategoriaEvento.Contains("ENTREGADOR") || w.InfoLOG.Contains("ENTREGADOR")) && ( Util.ContemNumeroUnidade(w.InfoLOG, "Local atendido: " + apt) || w.NumeroApartamento == apt )).ToList();
                     } else if (categoria != "TODOS" && apt == "TODOS")
                     {
                         retornoFiltrado = retorno.Where(w => w.CategoriaEvento.Contains(categoria) || w.InfoLOG.Contains(categoria)).ToList();                      
                     }
                     else if(categoria != "TODOS" && apt != "TODOS")
                     {
-                        retornoFiltrado = retorno.Where(w =>( w.CategoriaEvento.Contains(categoria) || w.InfoLOG.Contains(categoria)) && (ContemNumeroUnidade(w.InfoLOG, "Local atendido: " + apt) || w.NumeroApartamento == apt)).ToList();
+                        retornoFiltrado = retorno.Where(w =>( w.CategoriaEvento.Contains(categoria) || w.InfoLOG.Contains(categoria)) && (Util.ContemNumeroUnidade(w.InfoLOG, "Local atendido: " + apt) || w.NumeroApartamento == apt)).ToList();
                     }
 
                     List<VisitaComVisitante> listaVisitaComVisitante = new List<VisitaComVisitante>();
@@ -190,7 +190,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                         var retornoFiltradoPorCategoria = new List<PRT_EventoFechadoDTO>();
 
-                        retornoFiltradoPorCategoria = retorno.Where(w => ContemNumeroUnidade(w.InfoLOG, "Local atendido: " + item.NumeroApartamento) || w.NumeroApartamento == item.NumeroApartamento).ToList();                     
+                        retornoFiltradoPorCategoria = retorno.Where(w => Util.ContemNumeroUnidade(w.InfoLOG, "Local atendido: " + item.NumeroApartamento) || w.NumeroApartamento == item.NumeroApartamento).ToList();                     
 
                         visitas.CountEntregador = retornoFiltradoPorCategoria.Where(w => w.CategoriaEvento.Contains("ENTREGADOR") || w.InfoLOG.Contains("ENTREGADOR")).ToList().Count;
                         visitas.CountPrestador = retornoFiltradoPorCategoria.Where(w => w.CategoriaEvento.Contains("PRESTADOR") || w.InfoLOG.Contains("PRESTADOR")).ToList().Count;
@@ -239,9 +239,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     {
                         QtdVisitasPorHora qtdAcesso = new QtdVisitasPorHora();
 
-                        qtdAcesso.CountMorador = lista.Where(w => ContemNumeroUnidade(w.InfoLOG, item.NumeroApartamento) && !w.InfoLOG.Contains("FUNCIONARIO") && !w.InfoLOG.Contains("func") && w.InfoLOG.Contains("MORADOR OU OUTROS")).Count();
-                        qtdAcesso.CountPrestador = lista.Where(w => ContemNumeroUnidade(w.InfoLOG, item.NumeroApartamento) && (w.InfoLOG.Contains("FUNCIONARIO") || w.InfoLOG.Contains("func")) && w.InfoLOG.Contains("MORADOR OU OUTROS")).Count();
-                        qtdAcesso.CountTotal = lista.Where(w => ContemNumeroUnidade(w.InfoLOG, item.NumeroApartamento) && w.InfoLOG.Contains("MORADOR OU OUTROS")).Count();
+                        qtdAcesso.CountMorador = lista.Where(w => Util.ContemNumeroUnidade(w.InfoLOG, item.NumeroApartamento) && !w.InfoLOG.Contains("FUNCIONARIO") && !w.InfoLOG.Contains("func") && w.InfoLOG.Contains("MORADOR OU OUTROS")).Count();
+                        qtdAcesso.CountPrestador = lista.Where(w => Util.ContemNumeroUnidade(w.InfoLOG, item.NumeroApartamento) && (w.InfoLOG.Contains("FUNCIONARIO") || w.InfoLOG.Contains("func")) && w.InfoLOG.Contains("MORADOR OU OUTROS")).Count();
+                        qtdAcesso.CountTotal = lista.Where(w => Util.ContemNumeroUnidade(w.InfoLOG, item.NumeroApartamento) && w.InfoLOG.Contains("MORADOR OU OUTROS")).Count();
                         qtdAcesso.Descricao = item.NumeroApartamento;
 
                         listaQtdVisitas.Add(qtdAcesso);
@@ -347,21 +347,6 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 throw ex;
             }
-        }
-
-        private static bool ContemNumeroUnidade(string texto, string numero)
-        {
-            int i = texto.IndexOf(numero, StringComparison.Ordinal);
-            while (i >= 0 && i < texto.Length)
-            {
-                int fim = i + numero.Length;
-                if ((i == 0 || !char.IsLetterOrDigit(texto[i - 1])) && (fim == texto.Length || !char.IsLetterOrDigit(texto[fim])))
-                {
-                    return true;
-                }
-                i = texto.IndexOf(numero, i + 1, StringComparison.Ordinal);
-            }
-            return false;
         }
 
         #endregion
