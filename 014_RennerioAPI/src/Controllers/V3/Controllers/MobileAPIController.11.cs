@@ -200,15 +200,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                                     try
                                     {
-                                        Task.Run(() =>
-                                        {
-                                            using (DataAccess.DataAccess db = new DataAccess.DataAccess())
-                                            {
-                                                EnviarQRAtivo(db, usuario, ADM_Parametro, ativo);
-                                            }
-                                        }).Wait();
+                                        EnviarQRAtivo(db, usuario, ADM_Parametro, ativo);
                                     }
-                                    catch (AggregateException)
+                                    catch (Exception)
                                     {
                                         // The invite is saved: a device report that the server refuses
                                         // (its header name holds spaces) does not turn it into an error.
