@@ -12,7 +12,7 @@ namespace Rennerio.Web.API.Classes.Vistoria
         /// All strings start as "". A field missing from the input stays "", while an explicit null
         /// replaces it.
         /// </summary>
-        private SistemaComunicacaoModel()
+        public SistemaComunicacaoModel()
         {
             codSistemaComunicacao = 0;
             codVistoria = 0;
