@@ -120,16 +120,16 @@ namespace Rennerio.Web.API.Controllers
                             int count1a2Segundo = listaEventosMenorUmMinuto.
                                 Where(w => w.DataHoraAtendimento >= i && w.DataHoraAtendimento <= dtFimDoDia &&
                                 ((w.DataHoraAtendimento - w.DataHoraChegada).TotalMilliseconds > 10000 && (w.DataHoraAtendimento - w.DataHoraChegada).TotalMilliseconds <= 20000) && w.Observacoes.Contains("LIGAÇÃO ATENDIDA")).ToList().Count;
-                            int count2a3Segundo = listaEventosMenorUmMinuto.Where(w => w.DataHoraAtendimento >= i && w.DataHoraAtendimento <= dtFimDoDia &&  ((w.DataHoraAtendimento - w.DataHoraChegada).TotalMilliseconds >= 20001 && (w.DataHoraAtendimento - w.DataHoraChegada).TotalMilliseconds <= 30000) && w.Observacoes.Contains("LIGAÇÃO ATENDIDA")).ToList().Count;
+                            int count2a3Segundo = listaEventosMenorUmMinuto.Where(w => w.DataHoraAtendimento >= i && w.DataHoraAtendimento <= dtFimDoDia &&  ((w.DataHoraAtendimento - w.DataHoraChegada).TotalMilliseconds > 20000 && (w.DataHoraAtendimento - w.DataHoraChegada).TotalMilliseconds <= 30000) && w.Observacoes.Contains("LIGAÇÃO ATENDIDA")).ToList().Count;
                             int count3a4Segundo = listaEventosMenorUmMinuto.
                                 Where(w => w.DataHoraAtendimento >= i && w.DataHoraAtendimento <= dtFimDoDia &&
-                                ((w.DataHoraAtendimento - w.DataHoraChegada).TotalMilliseconds >= 30001 && (w.DataHoraAtendimento - w.DataHoraChegada).TotalMilliseconds <= 40000) && w.Observacoes.Contains("LIGAÇÃO ATENDIDA")).ToList().Count;
+                                ((w.DataHoraAtendimento - w.DataHoraChegada).TotalMilliseconds > 30000 && (w.DataHoraAtendimento - w.DataHoraChegada).TotalMilliseconds <= 40000) && w.Observacoes.Contains("LIGAÇÃO ATENDIDA")).ToList().Count;
                             int count4a5Segundo = listaEventosMenorUmMinuto.
                                 Where(w => w.DataHoraAtendimento >= i && w.DataHoraAtendimento <= dtFimDoDia &&
-                                ((w.DataHoraAtendimento - w.DataHoraChegada).TotalMilliseconds >= 40001 && (w.DataHoraAtendimento - w.DataHoraChegada).TotalMilliseconds <= 50000) && w.Observacoes.Contains("LIGAÇÃO ATENDIDA")).ToList().Count;
+                                ((w.DataHoraAtendimento - w.DataHoraChegada).TotalMilliseconds > 40000 && (w.DataHoraAtendimento - w.DataHoraChegada).TotalMilliseconds <= 50000) && w.Observacoes.Contains("LIGAÇÃO ATENDIDA")).ToList().Count;
                             int count5a6Segundo = listaEventosMenorUmMinuto.
                                 Where(w => w.DataHoraAtendimento >= i && w.DataHoraAtendimento <= dtFimDoDia &&
-                                   ((w.DataHoraAtendimento - w.DataHoraChegada).TotalMilliseconds >= 50001  && (w.DataHoraAtendimento - w.DataHoraChegada).TotalSeconds < 60) && w.Observacoes.Contains("LIGAÇÃO ATENDIDA")).ToList().Count;
+                                   ((w.DataHoraAtendimento - w.DataHoraChegada).TotalMilliseconds > 50000  && (w.DataHoraAtendimento - w.DataHoraChegada).TotalSeconds < 60) && w.Observacoes.Contains("LIGAÇÃO ATENDIDA")).ToList().Count;
 
                             int countMaior1Minuto = listaEventos.
                                 Where(w => w.DataHoraAtendimento >= i && w.DataHoraAtendimento <= dtFimDoDia &&
