@@ -56,6 +56,8 @@ namespace Rennerio.Web.API.Controllers
                     {
                         int codigo = Convert.ToInt32(pCodigo);
                         PRO_TerminalBiometricoDTO vTerminal = vContexto.PRO_TerminalBiometrico.Where(w => w.Codigo == codigo).FirstOrDefault();
+                        if (vTerminal == null)
+                            return NotFound();
                         vContexto.PRO_TerminalBiometrico.Remove(vTerminal);
 
                         vContexto.SaveChanges();
@@ -240,8 +242,11 @@ namespace Rennerio.Web.API.Controllers
                             vContexto.PRT_Visitante.Update(visitante);
                         }
 
-                        vContexto.PRT_Visitante.Attach(pVisitante);
-                        vContexto.PRT_Visitante.Update(pVisitante);
+                        else
+                        {
+                            vContexto.PRT_Visitante.Attach(pVisitante);
+                            vContexto.PRT_Visitante.Update(pVisitante);
+                        }
                         vContexto.SaveChanges();
 
                         return Ok();
@@ -382,7 +387,7 @@ namespace Rennerio.Web.API.Controllers
                 }
             }
             catch (Exception ex) { }
-            return null;
+            return BadRequest();
         }
 
         [HttpGet]
