@@ -135,12 +135,14 @@ namespace Rennerio.Web.API.Controllers
                             foreach (var item in listaLigacoes)
                             {
                                 var cliente = listaClientes.Where(w => w.Codigo == item.CodigoCliente).FirstOrDefault();
+                                if (cliente == null)
+                                    continue;
 
                                 Rennerio.Web.API.Classes.Auxiliares.Dashboard.LigacaoTempoReal novo = new Classes.Auxiliares.Dashboard.LigacaoTempoReal();
                                 novo.Cliente = cliente.Codigo + " - " + cliente.RazaoSocial;
                                 novo.Grupo = cliente.GrupoDescricaoDiurno;
                                 novo.Status = item.Observacoes;
-                                novo.Operador = item.NomeUsuario != "" ? usuarios.Where(w => w.NomeUsuario == item.NomeUsuario).FirstOrDefault().NomeCompleto : "";
+                                novo.Operador = item.NomeUsuario != "" ? usuarios.Where(w => w.NomeUsuario == item.NomeUsuario).FirstOrDefault()?.NomeCompleto ?? "" : "";
                                 novo.DataChegadaLigacao = item.DataHoraChegada.ToString();
                                 novo.TempoTotalAntesDeAtender = item.DataHoraAtendimento.ToString() != "01/01/1800 00:00:00" ? (item.DataHoraAtendimento - item.DataHoraChegada).ToString(@"hh\:mm\:ss") : "NÃO ATENDIDO";
                                 novo.TempoTotalDeAtendimento = item.DataHoraAtendimento.ToString() != "01/01/1800 00:00:00" ? (dataAtual - item.DataHoraAtendimento).ToString(@"hh\:mm\:ss") : "NÃO ATENDIDO";
@@ -170,7 +172,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 DateTime dataConvertida = Convert.ToDateTime(pData);
                 DateTime dataInicio = new DateTime(dataConvertida.Year, dataConvertida.Month, dataConvertida.Day, 0, 0, 0);
-                DateTime dataFinal = new DateTime(dataConvertida.Year, dataConvertida.Month, dataConvertida.Day, 23, 59, 59);
+                DateTime dataFinal = dataInicio.AddDays(1);
 
                 if (pToken == "<dashboard-token>")
                 {
@@ -179,7 +181,7 @@ namespace Rennerio.Web.API.Controllers
                     {
                         List<ADM_UsuarioDTO> usuarios = db.ADM_Usuario.ToList();
                         List<PRT_EventoFechadoDTO> listaLigacoes = db.PRT_EventoFechado.Where(w => (w.ContactID == "L110" || w.ContactID == "T110")
-                                                                                  && w.DataHoraChegada > dataInicio && w.DataHoraChegada < dataFinal
+                                                                                  && w.DataHoraChegada >= dataInicio && w.DataHoraChegada < dataFinal
                                                                                   && !w.InfoLOG.Contains("EVENTO FECHADO AUTOMATICAMENTE")).ToList();
 
 
@@ -195,12 +197,12 @@ namespace Rennerio.Web.API.Controllers
                                 var cliente = listaClientes.Where(w => w.Codigo == item.CodigoCliente).FirstOrDefault();
                                 if (cliente != null)
                                 {
-                                    var grupo = listaGrupos.Where(w => w.Codigo == cliente.CodigoGrupoDiurno).FirstOrDefault();
+                                    var grupo = listaGrupos.Where(w => w.Codigo == cliente.CodigoGrupoDiurno.GetValueOrDefault()).FirstOrDefault();
                                     if (grupo == null)
                                     {
                                         grupo = new Classes.Auxiliares.Dashboard.SLADiarioPorGrupo();
                                         grupo.Grupo = cliente.GrupoDescricaoDiurno;
-                                        grupo.Codigo = cliente.CodigoGrupoDiurno.Value;
+                                        grupo.Codigo = cliente.CodigoGrupoDiurno.GetValueOrDefault();
                                         listaGrupos.Add(grupo);
                                     }
 
@@ -253,7 +255,13 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (var db = new DataAccess.DataAccess())
                 {
-                    return db.ADM_Usuario.Where(w => w.UsuarioConectado).ToArray();
+                    ADM_UsuarioDTO[] conectados = db.ADM_Usuario.Where(w => w.UsuarioConectado).ToArray();
+                    foreach (var u in conectados)
+                    {
+                        u.Senha = default;
+                        u.SenhaHash = default;
+                    }
+                    return conectados;
                 }
             }
             return null;
@@ -308,6 +316,7 @@ namespace Rennerio.Web.API.Controllers
                     }
                     catch (Exception)
                     {
+                        throw;
                     }
                 }
             }
