@@ -105,7 +105,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception e)
             {
-
+                return BadRequest(e.Message);
             }
             return BadRequest();
         }
@@ -361,6 +361,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
+                return BadRequest(ex.Message);
             }
             return NotFound();
         }
