@@ -55,7 +55,7 @@ namespace Rennerio.Web.API.Controllers
                     }
                 }
             }
-            catch (Exception ex) {  }
+            catch (Exception ex) { return StatusCode(500); }
 
             return Ok();
         }
@@ -98,7 +98,7 @@ namespace Rennerio.Web.API.Controllers
 
                 resultado = true;
             }
-            catch { }
+            catch { throw; }
 
             return resultado;
         }
@@ -143,7 +143,7 @@ namespace Rennerio.Web.API.Controllers
                     }
                 }
             }
-            catch (Exception ex) { }
+            catch (Exception ex) { throw; }
 
             return false;
         }
