@@ -35,11 +35,15 @@ namespace Rennerio.Web.API.Controllers
                         int cc = Convert.ToInt32(pEvent.Name.Split('-').FirstOrDefault());
                         string u = pEvent.Name.Split('-').LastOrDefault();
 
-                        Passagem(pEvent.Type, pEvent.Code, cc, u);
+                        if (!Passagem(pEvent.Type, pEvent.Code, cc, u))
+                            return StatusCode(500);
                     }
                 }
             }
-            catch (Exception ex) { }
+            catch (Exception ex)
+            {
+                return BadRequest(ex.Message);
+            }
 
             return Ok();
         }
