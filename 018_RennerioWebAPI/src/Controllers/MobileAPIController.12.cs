@@ -444,9 +444,14 @@ namespace Rennerio.Web.API.Controllers
             try
             {
                 ConexaoRemoteMIP conexao = new ConexaoRemoteMIP(remote_MipDTO);
-                lRetorno = conexao.AcionarRemote(pAcionadorDTO.Rele);
-
-                conexao.Dispose();
+                try
+                {
+                    lRetorno = conexao.AcionarRemote(pAcionadorDTO.Rele);
+                }
+                finally
+                {
+                    conexao.Dispose();
+                }
             }
             catch (Exception)
             {
