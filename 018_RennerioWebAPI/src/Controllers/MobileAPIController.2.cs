@@ -202,6 +202,10 @@ namespace Rennerio.Web.API.Controllers
                 if (usuario != null)
                 {
                     var apartamento = lDataAccess.PRT_Apartamento.Where(w => w.CodigoCliente == usuario.CodigoCliente && w.NumeroApartamento == usuario.NumeroApartamento).FirstOrDefault();
+                    if (apartamento == null)
+                    {
+                        return BadRequest("Apartamento não encontrado");
+                    }
                     var resp = new { senhaDeltaOmega = apartamento.SenhaDeltaOmega, contraSenhaDeltaOmega = apartamento.ContraSenhaDeltaOmega };
                     return Ok(resp);
                 }
@@ -430,7 +434,7 @@ namespace Rennerio.Web.API.Controllers
 
             if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal)) { return Unauthorized(); }
 
-            if (pResidente.Codigo == 0 && pResidente.Nome.Trim().Length <= 0)
+            if (pResidente.Codigo == 0 && (pResidente.Nome == null || pResidente.Nome.Trim().Length <= 0))
             {
                 return BadRequest("O morador deve conter um nome!");
             }
