@@ -329,7 +329,7 @@ namespace Rennerio.Web.API.Controllers
 
             if (pMural.Codigo == 0)
             {
-                if (pMural.Titulo.Trim().Length == 0 || pMural.Mensagem.Trim().Length == 0)
+                if (string.IsNullOrWhiteSpace(pMural.Titulo) || string.IsNullOrWhiteSpace(pMural.Mensagem))
                 {
                     return BadRequest("Deve conter titulo e mensagem!");
                 }
@@ -346,6 +346,11 @@ namespace Rennerio.Web.API.Controllers
 
                         if (pMural.Codigo > 0)
                         {
+                            if (!banco.APT_Mural.Any(w => w.Codigo == pMural.Codigo && w.CodigoCliente == usuario.CodigoCliente))
+                            {
+                                return Unauthorized("Usuario sem permissão!");
+                            }
+
                             banco.APT_Mural.Attach(pMural);
                             banco.APT_Mural.Update(pMural);
                         }
