@@ -40,7 +40,9 @@ namespace Rennerio.Web.API.Controllers
                             {
                                 objSQL.PRT_Imagem.Add(pFoto);
                             }
-                            objSQL.GravarLog("Cliente: " + CodigoCliente + " Unidade: " + NumeroApartamento + " - " + (pFoto.Codigo > 0 ? "Atualizou" : "Salvou"), "Imagem", pFoto.Codigo);
+                            var acao = pFoto.Codigo > 0 ? "Atualizou" : "Salvou";
+                            objSQL.SaveChanges();
+                            objSQL.GravarLog("Cliente: " + CodigoCliente + " Unidade: " + NumeroApartamento + " - " + acao, "Imagem", pFoto.Codigo);
                             objSQL.SaveChanges();
                             var funcionario = objSQL.PRT_Residente.Where(w => w.Codigo == Convert.ToInt32(pCodigoResidente) && w.CodigoCliente == CodigoCliente).FirstOrDefault();
                             if (funcionario != null)
@@ -256,7 +258,7 @@ namespace Rennerio.Web.API.Controllers
                     var passagens = objSQL.PRO_Passagem.Where(w => w.CodigoCliente == CodigoCliente && (w.DataHora > dataInicial && w.DataHora < dataFinal) && (w.NumeroApartamento != "" && w.NumeroApartamento != "0")).ToList();
                     var Response = new List<QtdAcessos>();
 
-                    for (DateTime i = dataInicial; i < dataFinal; i = i.AddDays(1))
+                    for (DateTime i = dataInicial; i < dataFinal; i = i.Date.AddDays(1))
                     {
                         QtdAcessos QtdAcessos = new QtdAcessos();
                         DateTime dtFimDoDia = new DateTime(i.Year, i.Month, i.Day, 23, 59, 59);
@@ -293,8 +295,8 @@ namespace Rennerio.Web.API.Controllers
                 {
                     CarregaClienteApartamento(chaveUsuario);
                     DateTime dataPesquisa = Convert.ToDateTime(data);
-                    DateTime inicioDia = new DateTime(dataPesquisa.Year, dataPesquisa.Month, dataPesquisa.Day, dataPesquisa.Hour, 59, 59).AddHours(-23);
-                    DateTime fimDia = new DateTime(dataPesquisa.Year, dataPesquisa.Month, dataPesquisa.Day, dataPesquisa.Hour, 59, 0);
+                    DateTime inicioDia = new DateTime(dataPesquisa.Year, dataPesquisa.Month, dataPesquisa.Day, dataPesquisa.Hour, 0, 0).AddHours(-22).AddTicks(-1);
+                    DateTime fimDia = new DateTime(dataPesquisa.Year, dataPesquisa.Month, dataPesquisa.Day, dataPesquisa.Hour, 0, 0).AddHours(1).AddTicks(-1);
 
                     var passagens = objSQL.PRO_Passagem.Where(w => w.CodigoCliente == CodigoCliente && w.DataHora >= inicioDia && w.DataHora <= fimDia).ToList();
                     var Response = new List<QtdAcessos>();
@@ -302,7 +304,7 @@ namespace Rennerio.Web.API.Controllers
 
                     while (fimDia > inicioDia)
                     {
-                        var apt = passagens.Where(w => w.DataHora >= fimDia.AddHours(-1) && w.DataHora <= fimDia).ToList();
+                        var apt = passagens.Where(w => w.DataHora > fimDia.AddHours(-1) && w.DataHora <= fimDia).ToList();
                         QtdAcessos QtdAcessos = new QtdAcessos();
                         QtdAcessos.CountBio = apt.Where(w => w.Tipo.Contains("BIOMETRIA")).Count();
                         QtdAcessos.CountFacial = apt.Where(w => w.Tipo.Contains("FACIAL")).Count();
