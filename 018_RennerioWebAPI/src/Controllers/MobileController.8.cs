@@ -27,7 +27,7 @@ namespace Rennerio.Web.API.Controllers
 
                     using (DataAccess.DataAccess c = new DataAccess.DataAccess())
                         return c.PRO_Passagem.Where(w => w.CodigoCliente == CodigoCliente && w.NumeroApartamento == NumeroApartamento &&
-                        w.DataHora > inicio && w.DataHora < fim && !w.Tipo.Contains("CONTROLE") && !w.Tipo.Contains("TX")).ToArray();
+                        w.DataHora >= inicio && w.DataHora <= fim && !w.Tipo.Contains("CONTROLE") && !w.Tipo.Contains("TX")).ToArray();
                 }
 
                 return null;
