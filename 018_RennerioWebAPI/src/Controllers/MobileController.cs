@@ -114,7 +114,7 @@ namespace Rennerio.Web.API.Controllers
                                 usuario.Email = pUsuario.Email;
                                 usuario.Telefone = pUsuario.Telefone;
                                 dt.Update(usuario);
-                                dt.GravarLog($"Cliente: {CodigoCliente} Unidade: {NumeroApartamento} - Editou", "Usuario", usuario);
+                                dt.GravarLog($"Cliente: {usuario.CodigoCliente} Unidade: {usuario.NumeroApartamento} - Editou", "Usuario", usuario);
                                 dt.SaveChanges();
                                 return true;
                             }
@@ -342,7 +342,7 @@ namespace Rennerio.Web.API.Controllers
                     request.AddJsonBody(cardInfo);
                     response = client.Execute(request);
 
-                    return true;
+                    return response.StatusCode == HttpStatusCode.OK;
                 }
             }
             catch (Exception ex)
@@ -461,9 +461,10 @@ namespace Rennerio.Web.API.Controllers
                     request.Credentials = ccUser;
                     request.AddJsonBody(UserRightPlanTemplate);
                     response = client.Execute(request);
+                    return response.StatusCode == HttpStatusCode.OK;
                 }
 
-                return true;
+                return false;
             }
             catch (Exception ex)
             {
