@@ -198,7 +198,7 @@ namespace Rennerio.Web.API.Controllers
             }
         }
 
-        [HttpGet]
+        [NonAction]
         public string GerarToken(string conta, int codVistoria)
         {
             string chars = "ABCDEFGHIJKLMNOPQRSTUVWXYZ0123456789abcdefghijklmnopqrstuvwxyz";
@@ -953,10 +953,10 @@ namespace Rennerio.Web.API.Controllers
                 using (VistoriaDataAccess contexto = new VistoriaDataAccess())
                 {
                     int cod = Convert.ToInt32(codigoVistoria);
-                    var ret = contexto.PortaInterna.Where(w => w.codVistoria == cod).FirstOrDefault();
-                    if (ret != null)
+                    var ret = contexto.PortaInterna.Where(w => w.codVistoria == cod).ToList();
+                    if (ret.Count > 0)
                     {
-                        contexto.PortaInterna.Remove(ret);
+                        contexto.PortaInterna.RemoveRange(ret);
                         contexto.SaveChanges();
                         return Ok("SUCESSO!");
                     }
@@ -1157,10 +1157,10 @@ namespace Rennerio.Web.API.Controllers
                 using (VistoriaDataAccess contexto = new VistoriaDataAccess())
                 {
                     int cod = Convert.ToInt32(codigoVistoria);
-                    var ret = contexto.PortaoPedestre.Where(w => w.codVistoria == cod).FirstOrDefault();
-                    if (ret != null)
+                    var ret = contexto.PortaoPedestre.Where(w => w.codVistoria == cod).ToList();
+                    if (ret.Count > 0)
                     {
-                        contexto.PortaoPedestre.Remove(ret);
+                        contexto.PortaoPedestre.RemoveRange(ret);
                         contexto.SaveChanges();
                         return Ok("SUCESSO!");
                     }
@@ -1361,10 +1361,10 @@ namespace Rennerio.Web.API.Controllers
                 using (VistoriaDataAccess contexto = new VistoriaDataAccess())
                 {
                     int cod = Convert.ToInt32(codVistoria);
-                    var ret = contexto.PortaoVeiculo.Where(w => w.codVistoria == cod).FirstOrDefault();
-                    if (ret != null)
+                    var ret = contexto.PortaoVeiculo.Where(w => w.codVistoria == cod).ToList();
+                    if (ret.Count > 0)
                     {
-                        contexto.PortaoVeiculo.Remove(ret);
+                        contexto.PortaoVeiculo.RemoveRange(ret);
                         contexto.SaveChanges();
                         return Ok("SUCESSO!");
                     }
