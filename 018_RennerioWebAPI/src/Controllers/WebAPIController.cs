@@ -27,8 +27,12 @@ namespace Rennerio.Web.API.Controllers
 
         [HttpGet]
         [Route("Cliente/")]
-        public IActionResult ClienteRetornaTodos()
+        public IActionResult ClienteRetornaTodos([FromHeader] string pToken)
         {
+            if (pToken != Tokeb)
+            {
+                return Unauthorized();
+            }
             try
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
@@ -45,7 +49,10 @@ namespace Rennerio.Web.API.Controllers
         [Route("Cliente/GeoPosition/")]
         public IActionResult ClienteGeoPosition([FromHeader] string pToken)
         {
-
+            if (pToken != Tokeb)
+            {
+                return Unauthorized();
+            }
             try
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
@@ -142,7 +149,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("Open/Acionador/{pCodigoAcionador}/")]
         public IActionResult OpenAcionador([FromHeader] string pTokenAPI, [FromHeader] string pUser, [FromHeader] string pPassword, int pCodigoAcionador)
         {
-            if (!pTokenAPI.Equals(Tokeb)) {
+            if (pTokenAPI != Tokeb) {
                 return Unauthorized();
             }
             try
@@ -355,7 +362,7 @@ namespace Rennerio.Web.API.Controllers
                 }
                 return _retorno;
             }
-            catch (Exception) { }
+            catch (Exception ex) { Console.WriteLine(ex.ToString()); }
             return false;
         }
         private bool AcionarLinearPlacaEthernet(Rennerio.Classes.PRO_PlacaDTO pPlacaEthernetDTO, int pRele)
@@ -548,8 +555,14 @@ namespace Rennerio.Web.API.Controllers
             try
             {
                 Auxiliar.ConexaoRemoteMIP _con = new Auxiliar.ConexaoRemoteMIP(remote_MipDTO);
-                _retorno = _con.AcionarRemote(pAcionadorDTO.Rele);
-                _con.Dispose();
+                try
+                {
+                    _retorno = _con.AcionarRemote(pAcionadorDTO.Rele);
+                }
+                finally
+                {
+                    _con.Dispose();
+                }
             }
             catch (Exception) { }
             return _retorno;
