@@ -62,14 +62,14 @@ namespace Rennerio.Web.API.Framework
 
         /// <summary>
         /// Same as the point-to-point call, but the destination is free text. Only the origin gets
-        /// the comma-to-dot swap; pDest goes into the query as given.
+        /// the comma-to-dot swap; pDest is percent-escaped before it goes into the query.
         /// </summary>
         public RetornoRota RetornaLatLongEndPorEndereco(string pLatOut, string pLngOut, string pDest)
         {
             try
             {
                 var client = new RestClient("https://maps.googleapis.com/maps/api/directions/json?origin=" + pLatOut.Replace(',', '.') + "," +
-                    pLngOut.Replace(',', '.') + "&destination="+pDest+"&mode=walking&key=YOUR_GOOGLE_MAPS_API_KEY");
+                    pLngOut.Replace(',', '.') + "&destination="+Uri.EscapeDataString(pDest ?? "")+"&mode=walking&key=YOUR_GOOGLE_MAPS_API_KEY");
                 var request = new RestRequest(Method.GET);
                 request.AddHeader("content-type", "application/json");
                 IRestResponse response = client.Execute(request);
