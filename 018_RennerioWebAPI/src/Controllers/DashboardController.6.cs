@@ -412,7 +412,7 @@ namespace Rennerio.Web.API.Controllers
                 }
             }
             catch (Exception ex) { }
-            return null;
+            return BadRequest();
         }
 
         [HttpGet]
@@ -440,7 +440,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception e) when (e is FormatException || e is OverflowException) { return BadRequest(); }
             catch (Exception ex) { }
-            return null;
+            return BadRequest();
         }
 
         [HttpGet]
@@ -519,7 +519,7 @@ namespace Rennerio.Web.API.Controllers
                 }
             }
             catch (Exception ex) { }
-            return null;
+            return BadRequest();
         }
     }
 }

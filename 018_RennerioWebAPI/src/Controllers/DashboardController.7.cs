@@ -29,7 +29,7 @@ namespace Rennerio.Web.API.Controllers
             {
 
             }
-            return null;
+            return BadRequest();
         }
         [HttpGet]
         [Route("{pToken}/{pCod}/{pSearch}")]
