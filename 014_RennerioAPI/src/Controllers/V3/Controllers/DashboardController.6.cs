@@ -23,6 +23,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     {
                         int codTerminal = Convert.ToInt32(pCodigo);
                         PRO_TerminalBiometricoDTO terminal = d.PRO_TerminalBiometrico.Where(w => w.Codigo == codTerminal).FirstOrDefault();
+                        if (terminal == null)
+                            return NotFound();
 
                         d.PRO_TerminalBiometrico.Remove(terminal);
 
@@ -189,9 +191,11 @@ namespace Rennerio.API.Controllers.V3.Controllers
                             d.PRT_Visitante.Attach(existente);
                             d.PRT_Visitante.Update(existente);
                         }
-
-                        d.PRT_Visitante.Attach(pVisitante);
-                        d.PRT_Visitante.Update(pVisitante);
+                        else
+                        {
+                            d.PRT_Visitante.Attach(pVisitante);
+                            d.PRT_Visitante.Update(pVisitante);
+                        }
                         d.SaveChanges();
 
                         return Ok();
@@ -345,7 +349,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception) { }
 
-            return null;
+            return BadRequest();
         }
         [HttpGet, Route("{pToken}/{pCod}/")]
         public ActionResult RetornaVisitaDia(string pToken, string pCod)
@@ -371,7 +375,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception) { }
 
-            return null;
+            return BadRequest();
         }
         [HttpGet, Route("{pToken}/{pCod}/{pDataInicial}/{pDataFinal}/")]
         public ActionResult RetornaVisitaData(string pToken, string pCod, string pDataInicial, string pDataFinal)
@@ -403,7 +407,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception) { }
 
-            return null;
+            return BadRequest();
         }
 
         [HttpGet, Route("{pToken}/{pNome}")]
@@ -491,7 +495,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception) { }
 
-            return null;
+            return BadRequest();
         }
         [HttpGet, Route("{pToken}/{pCod}/{pSearch}")]
         public ActionResult RetornaResidenteSearch(string pToken, string pCod, string pSearch)
@@ -516,7 +520,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception) { }
 
-            return null;
+            return BadRequest();
         }
     }
 }
