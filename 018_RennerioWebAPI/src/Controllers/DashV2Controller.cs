@@ -964,7 +964,7 @@ namespace Rennerio.Web.API.Controllers
                         obj.Total = vTotal;
                         var vCount = listData.Where(w => w.DataHoraAtendimento >= data1 && w.DataHoraAtendimento <= dataFim && w.Observacoes != "LIGAÇÃO ATENDIDA").ToList().Count;
                         obj.Count = vCount;
-                        obj.CountMenor = listData.Where(w => w.DataHoraAtendimento >= data1 && w.DataHoraAtendimento <= dataFim && w.Observacoes != "LIGAÇÃO ATENDIDA" && (w.DataHoraAtendimento - w.DataHoraChegada).TotalMinutes < 1).ToList().Count;
+                        obj.CountMenor = listData.Where(w => w.DataHoraAtendimento >= data1 && w.DataHoraAtendimento <= dataFim && w.Observacoes != "LIGAÇÃO ATENDIDA" && (w.DataHoraAtendimento - w.DataHoraChegada).TotalMinutes <= 1).ToList().Count;
                         obj.CountMaior = listData.Where(w => w.DataHoraAtendimento >= data1 && w.DataHoraAtendimento <= dataFim && w.Observacoes != "LIGAÇÃO ATENDIDA" && (w.DataHoraAtendimento - w.DataHoraChegada).TotalMinutes > 1).ToList().Count;
                         obj.Descricao = data1.ToShortTimeString() + " - " + dataFim.ToShortTimeString();
                         Double total1 = vTotal <= 0 ? 0 : (vCount * 100) / Convert.ToDouble(vTotal);

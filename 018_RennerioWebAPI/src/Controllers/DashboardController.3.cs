@@ -250,7 +250,7 @@ namespace Rennerio.Web.API.Controllers
                             int countMaior1Minuto = listaEventos.Where(w => w.CodigoCliente == cliente.Codigo && w.DataHoraAtendimento >= dataInicio
                                   && w.DataHoraAtendimento <= dataTimeOut&& (w.DataHoraAtendimento - w.DataHoraChegada).TotalMinutes > 1).ToList().Count;
                             int countMenor1Minuto = listaEventos.Where(w => w.CodigoCliente == cliente.Codigo && w.DataHoraAtendimento >= dataInicio
-                                  && w.DataHoraAtendimento <= dataTimeOut && (w.DataHoraAtendimento - w.DataHoraChegada).TotalMinutes < 1).ToList().Count;
+                                  && w.DataHoraAtendimento <= dataTimeOut && (w.DataHoraAtendimento - w.DataHoraChegada).TotalMinutes <= 1).ToList().Count;
                             int countTotal = listaEventos.Where(w => w.CodigoCliente == cliente.Codigo && w.DataHoraAtendimento >= dataInicio
                                   && w.DataHoraAtendimento <= dataTimeOut).ToList().Count;
 

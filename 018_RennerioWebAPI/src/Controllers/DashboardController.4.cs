@@ -44,7 +44,7 @@ namespace Rennerio.Web.API.Controllers
                             //quando a ligação demorar mais que 1 minutos
                             int CountMaior = PRT_EventoFechado.Where(w => w.DataHoraAtendimento >= inicio && w.DataHoraAtendimento <= fim && (w.DataHoraAtendimento - w.DataHoraChegada).TotalMinutes > 1).ToList().Count;
                             //quando a ligação demorar até 1 minutos
-                            int CountMenor = PRT_EventoFechado.Where(w => w.DataHoraAtendimento >= inicio && w.DataHoraAtendimento <= fim && (w.DataHoraAtendimento - w.DataHoraChegada).TotalMinutes < 1).ToList().Count;
+                            int CountMenor = PRT_EventoFechado.Where(w => w.DataHoraAtendimento >= inicio && w.DataHoraAtendimento <= fim && (w.DataHoraAtendimento - w.DataHoraChegada).TotalMinutes <= 1).ToList().Count;
                             //TOTAL GERAL
                             int CountGeral = PRT_EventoFechado.Where(w => w.DataHoraAtendimento >= inicio && w.DataHoraAtendimento <= fim).ToList().Count;
                             

@@ -1009,7 +1009,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                         int count = lista.Where(w => w.DataHoraAtendimento >= dataAux && w.DataHoraAtendimento <= dataFim && w.Observacoes != "LIGAÇÃO ATENDIDA").ToList().Count;
                         dado.Count = count;
 
-                        dado.CountMenor = lista.Where(w => w.DataHoraAtendimento >= dataAux && w.DataHoraAtendimento <= dataFim && w.Observacoes != "LIGAÇÃO ATENDIDA" && (w.DataHoraAtendimento - w.DataHoraChegada).TotalMinutes < 1).ToList().Count;
+                        dado.CountMenor = lista.Where(w => w.DataHoraAtendimento >= dataAux && w.DataHoraAtendimento <= dataFim && w.Observacoes != "LIGAÇÃO ATENDIDA" && (w.DataHoraAtendimento - w.DataHoraChegada).TotalMinutes <= 1).ToList().Count;
                         dado.CountMaior = lista.Where(w => w.DataHoraAtendimento >= dataAux && w.DataHoraAtendimento <= dataFim && w.Observacoes != "LIGAÇÃO ATENDIDA" && (w.DataHoraAtendimento - w.DataHoraChegada).TotalMinutes > 1).ToList().Count;
                         dado.Descricao = dataAux.ToShortTimeString() + " - " + dataFim.ToShortTimeString();
 

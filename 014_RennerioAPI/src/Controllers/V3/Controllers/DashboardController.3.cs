@@ -275,10 +275,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
                         {
                             RelatorioLigacaoCliente obj = new RelatorioLigacaoCliente();
 
-                            // A call that waited exactly one minute falls in neither count nor
-                            // count2, so the two together can be less than countTudo.
                             int count = list.Where(w => w.CodigoCliente == cliente.Codigo && w.DataHoraAtendimento >= dataInicio && w.DataHoraAtendimento <= dataFim && (w.DataHoraAtendimento - w.DataHoraChegada).TotalMinutes > 1).ToList().Count;
-                            int count2 = list.Where(w => w.CodigoCliente == cliente.Codigo && w.DataHoraAtendimento >= dataInicio && w.DataHoraAtendimento <= dataFim && (w.DataHoraAtendimento - w.DataHoraChegada).TotalMinutes < 1).ToList().Count;
+                            int count2 = list.Where(w => w.CodigoCliente == cliente.Codigo && w.DataHoraAtendimento >= dataInicio && w.DataHoraAtendimento <= dataFim && (w.DataHoraAtendimento - w.DataHoraChegada).TotalMinutes <= 1).ToList().Count;
                             int countTudo = list.Where(w => w.CodigoCliente == cliente.Codigo && w.DataHoraAtendimento >= dataInicio && w.DataHoraAtendimento <= dataFim ).ToList().Count;
 
                             obj.Descricao = cliente.Codigo.ToString() + " - " + cliente.RazaoSocial;

@@ -66,7 +66,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                             var qteMenor = listEventos.Where(w =>
                             {
-                                return w.DataHoraAtendimento >= inicio && w.DataHoraAtendimento <= fim && (w.DataHoraAtendimento - w.DataHoraChegada).TotalMinutes < 1;
+                                return w.DataHoraAtendimento >= inicio && w.DataHoraAtendimento <= fim && (w.DataHoraAtendimento - w.DataHoraChegada).TotalMinutes <= 1;
                             }).ToList().Count;
 
                             var totalDoDia = listEventos.Where(w =>
