@@ -325,7 +325,7 @@ namespace Rennerio.Web.API.Controllers
 
 
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
 
 
             return null;

@@ -389,7 +389,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     return NovaLista.OrderBy(o =>   o.CountCliente).ToArray();
                 }
             }
-            catch (Exception ) { }
+            catch (Exception ) { throw; }
             return null;
         }
 
