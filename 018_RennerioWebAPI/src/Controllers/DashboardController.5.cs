@@ -34,7 +34,7 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception e)
             {
-
+                throw;
             }
             return BadRequest();
         }
@@ -79,10 +79,9 @@ namespace Rennerio.Web.API.Controllers
         [Route("{pToken}/{pCodigo}")]
         public ActionResult DeletePABX(String pToken, String pCodigo)
         {
-            Int32 codigo = Convert.ToInt32(pCodigo);
-
             try
             {
+                Int32 codigo = Convert.ToInt32(pCodigo);
                 using (DataAccess.DataAccess context = new DataAccess.DataAccess())
                 {
                     
@@ -95,6 +94,10 @@ namespace Rennerio.Web.API.Controllers
                         return Ok();
                     }
                 }
+            }
+            catch (Exception e) when (e is FormatException || e is OverflowException)
+            {
+                return BadRequest();
             }
             catch (Exception e)
             {

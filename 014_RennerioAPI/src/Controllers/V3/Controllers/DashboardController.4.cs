@@ -528,7 +528,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception)
             {
-
+                throw;
             }
             return BadRequest();
         }

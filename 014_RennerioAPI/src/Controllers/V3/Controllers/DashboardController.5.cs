@@ -38,9 +38,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [HttpDelete("{pToken}/{pCodigo}")]
         public ActionResult DeletePABX(string pToken, string pCodigo)
         {
-            int codigo = Convert.ToInt32(pCodigo);
             try
             {
+                int codigo = Convert.ToInt32(pCodigo);
                 using (var conn = new DataAccess.DataAccess())
                 {
                     if (pToken == "CHANGE_ME_DASHBOARD_TOKEN")
@@ -54,6 +54,10 @@ namespace Rennerio.API.Controllers.V3.Controllers
                         return Ok();
                     }
                 }
+            }
+            catch (Exception e) when (e is FormatException || e is OverflowException)
+            {
+                return BadRequest();
             }
             catch (Exception ex)
             {
