@@ -122,12 +122,14 @@ namespace Rennerio.API.Controllers.V3.Controllers
                             foreach (var item in listaLigacoes)
                             {
                                 var cliente = listaClientes.Where(w => w.Codigo == item.CodigoCliente).FirstOrDefault();
+                                if (cliente == null)
+                                    continue;
                                 retorno.Add(new Rennerio.API.Classes.Auxiliares.Dashboard.LigacaoTempoReal()
                                 {
                                     Cliente = cliente.Codigo + " - " + cliente.RazaoSocial,
                                     Grupo = cliente.GrupoDescricaoDiurno,
                                     Status = item.Observacoes,
-                                    Operador = item.NomeUsuario != "" ? listaUsuarios.Where(w => w.NomeUsuario == item.NomeUsuario).FirstOrDefault().NomeCompleto : "",
+                                    Operador = item.NomeUsuario != "" ? listaUsuarios.Where(w => w.NomeUsuario == item.NomeUsuario).FirstOrDefault()?.NomeCompleto ?? "" : "",
                                     DataChegadaLigacao = item.DataHoraChegada.ToString(),
                                     TempoTotalAntesDeAtender = item.DataHoraAtendimento.ToString() != "01/01/1800 00:00:00" ? (item.DataHoraAtendimento - item.DataHoraChegada).ToString(@"hh\:mm\:ss") : "NÃO ATENDIDO",
                                     TempoTotalDeAtendimento = item.DataHoraAtendimento.ToString() != "01/01/1800 00:00:00" ? (dthrAgora - item.DataHoraAtendimento).ToString(@"hh\:mm\:ss") : "NÃO ATENDIDO",
@@ -155,14 +157,14 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 var dt = Convert.ToDateTime(pData);
                 var dtInicial = new DateTime(dt.Year, dt.Month, dt.Day, 00, 00, 00);
-                var dtFinal = new DateTime(dt.Year, dt.Month, dt.Day, 23, 59, 59);
+                var dtFinal = dtInicial.AddDays(1);
                 if (pToken == "Dash2019")
                 {
                     List<Rennerio.API.Classes.Auxiliares.Dashboard.LigacaoTempoReal> retorno = new List<Rennerio.API.Classes.Auxiliares.Dashboard.LigacaoTempoReal>();
                     using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                     {
                         var listaUsuarios = db.ADM_Usuario.ToList();
-                        var listaLigacoes = db.PRT_EventoFechado.Where(w => (w.ContactID == "L110" || w.ContactID == "T110") && w.DataHoraChegada > dtInicial && w.DataHoraChegada < dtFinal && !w.InfoLOG.Contains("EVENTO FECHADO AUTOMATICAMENTE")).ToList();
+                        var listaLigacoes = db.PRT_EventoFechado.Where(w => (w.ContactID == "L110" || w.ContactID == "T110") && w.DataHoraChegada >= dtInicial && w.DataHoraChegada < dtFinal && !w.InfoLOG.Contains("EVENTO FECHADO AUTOMATICAMENTE")).ToList();
 
                         if (listaLigacoes != null && listaLigacoes.Count > 0)
                         {
@@ -175,12 +177,12 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                 var cliente = listaClientes.Where(w => w.Codigo == item.CodigoCliente).FirstOrDefault();
                                 if (cliente != null)
                                 {
-                                    var slaExiste = sla.Where(w => w.Codigo == cliente.CodigoGrupoDiurno).FirstOrDefault();
+                                    var slaExiste = sla.Where(w => w.Codigo == cliente.CodigoGrupoDiurno.GetValueOrDefault()).FirstOrDefault();
                                     if (slaExiste == null)
                                     {
                                         slaExiste = new Rennerio.API.Classes.Auxiliares.Dashboard.SLADiarioPorGrupo();
                                         slaExiste.Grupo = cliente.GrupoDescricaoDiurno;
-                                        slaExiste.Codigo = cliente.CodigoGrupoDiurno.Value;
+                                        slaExiste.Codigo = cliente.CodigoGrupoDiurno.GetValueOrDefault();
                                         sla.Add(slaExiste);
                                     }
 
@@ -279,6 +281,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     }
                     catch (Exception)
                     {
+                        throw;
                     }
                 }
             }
