@@ -56,6 +56,49 @@ namespace Rennerio.Web.Tests.Api014
         }
 
         [Fact]
+        public void SLADiarioPorGrupo_CountsTheDaysCallsOfAClientWithoutDayGroup_FromMidnight()
+        {
+            int cliente = mFixture.CodigoCliente + 71;
+            var dia = new DateTime(2042, 1, 1).AddDays(cliente % 3000);
+            using (var db = new Banco())
+            {
+                db.PRT_Cliente.Add(new PRT_ClienteDTO { Codigo = cliente, RazaoSocial = "Cond. Sem Grupo", NomeFantasia = "Teste" });
+                db.PRT_EventoFechado.Add(Ligacao(cliente, dia, 30, "LIGAÇÃO ATENDIDA"));
+                db.PRT_EventoFechado.Add(Ligacao(cliente, dia.AddHours(10), 150, "LIGAÇÃO ATENDIDA"));
+                db.SaveChanges();
+            }
+
+            var resposta = mFixture.Client.GetAsync($"/dashboard/RetornaSLADiarioPorGrupo/{Api014Fixture.TokenDashboard}/{dia:yyyy-MM-dd}/").Result;
+
+            Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
+            var grupo = JArray.Parse(resposta.Content.ReadAsStringAsync().Result).Single(g => (int)g["codigo"] == 0);
+            Assert.Equal(new[] { 2, 1, 1 }, new[] { "quantidade", "tempoAntesDeAtender1", "tempoAntesDeAtender3" }.Select(n => (int)grupo[n]).ToArray());
+        }
+
+        [Fact]
+        public void UpdateVisitante_OfAStoredDocument_ChangesTheName()
+        {
+            string documento = "DOC" + mFixture.CodigoCliente;
+            int codigo;
+            using (var db = new Banco())
+            {
+                var visitante = new PRT_VisitanteDTO { CodigoCliente = mFixture.CodigoCliente, NomeVisitante = "Joao", TipoDocumento = "RG", Documento = documento, DataHora = new DateTime(2030, 1, 1) };
+                db.PRT_Visitante.Add(visitante);
+                db.SaveChanges();
+                codigo = visitante.Codigo;
+            }
+            var corpo = new StringContent(JsonConvert.SerializeObject(new { Codigo = codigo, CodigoCliente = mFixture.CodigoCliente, NomeVisitante = "Joao Silva", Documento = documento }), Encoding.UTF8, "application/json");
+
+            var resposta = mFixture.Client.PutAsync("/dashboard/UpdateVisitante/DASHBOARD_TOKEN_PLACEHOLDER/", corpo).Result;
+
+            Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
+            using (var db = new Banco())
+            {
+                Assert.Equal("Joao Silva", db.PRT_Visitante.Single(v => v.Codigo == codigo).NomeVisitante);
+            }
+        }
+
+        [Fact]
         public void SLADiarioPorGrupo_WithAWrongToken_AnswersNothing()
         {
             var resposta = mFixture.Client.GetAsync("/dashboard/RetornaSLADiarioPorGrupo/OUTRO/2040-01-01/").Result;
