@@ -18,7 +18,7 @@ namespace Rennerio.Web.API.Controllers
 		public IActionResult SindicoSaveOrUpdateMorador([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromBody] PRT_ResidenteDTO pResidente, [FromHeader] string pUnidade)
 		{
 			if (pTokenAPI != Tokeb) { return Unauthorized(); }
-			if (pResidente.Codigo == 0 && pResidente.Nome.Trim().Length <= 0) { return BadRequest("O morador deve conter um nome!"); }
+			if (pResidente.Codigo == 0 && (pResidente.Nome == null || pResidente.Nome.Trim().Length <= 0)) { return BadRequest("O morador deve conter um nome!"); }
 			try
 			{
 				using (DataAccess.DataAccess session = new DataAccess.DataAccess())
@@ -338,7 +338,7 @@ namespace Rennerio.Web.API.Controllers
         public IActionResult SaveOrUpdateFuncionario([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromBody] PRT_FuncionarioDTO pFuncionario)
         {
             if (pTokenAPI != Tokeb) { return Unauthorized(); }
-            if (pFuncionario.Codigo == 0 && pFuncionario.Nome.Trim().Length <= 0) { return BadRequest("O funcionario deve conter um nome!"); }
+            if (pFuncionario.Codigo == 0 && (pFuncionario.Nome == null || pFuncionario.Nome.Trim().Length <= 0)) { return BadRequest("O funcionario deve conter um nome!"); }
             try
             {
                 using (DataAccess.DataAccess session = new DataAccess.DataAccess())
@@ -385,7 +385,7 @@ namespace Rennerio.Web.API.Controllers
         public IActionResult SindicoSaveOrUpdateFuncionario([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromBody] PRT_FuncionarioDTO pFuncionario, [FromHeader] string pUnidade)
         {
             if (pTokenAPI != Tokeb) { return Unauthorized(); }
-            if (pFuncionario.Codigo == 0 && pFuncionario.Nome.Trim().Length <= 0) { return BadRequest("O funcionario deve conter um nome!"); }
+            if (pFuncionario.Codigo == 0 && (pFuncionario.Nome == null || pFuncionario.Nome.Trim().Length <= 0)) { return BadRequest("O funcionario deve conter um nome!"); }
             try
             {
                 using (DataAccess.DataAccess session = new DataAccess.DataAccess())
