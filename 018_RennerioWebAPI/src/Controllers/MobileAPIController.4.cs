@@ -291,7 +291,7 @@ namespace Rennerio.Web.API.Controllers
             }
 
             // A name is required only on create. An update may send an empty name.
-            if (pAutorizado.Codigo == 0 && pAutorizado.Nome.Trim().Length <= 0)
+            if (pAutorizado.Codigo == 0 && (pAutorizado.Nome == null || pAutorizado.Nome.Trim().Length <= 0))
             {
                 return BadRequest("O autorizado deve conter um nome!");
             }
@@ -363,7 +363,7 @@ namespace Rennerio.Web.API.Controllers
                 return Unauthorized();
             }
 
-            if (pAutorizado.Codigo == 0 && pAutorizado.Nome.Trim().Length <= 0)
+            if (pAutorizado.Codigo == 0 && (pAutorizado.Nome == null || pAutorizado.Nome.Trim().Length <= 0))
             {
                 return BadRequest("O autorizado deve conter um nome!");
             }
