@@ -107,7 +107,7 @@ namespace Rennerio.Web.API.Controllers
             }
             if (pVeiculo.Codigo == 0)
             {
-                if (pVeiculo.Placa.Trim().Length <= 0)
+                if (pVeiculo.Placa == null || pVeiculo.Placa.Trim().Length <= 0)
                     return BadRequest("A placa deve ser preenchida!");
             }
 
@@ -124,6 +124,8 @@ namespace Rennerio.Web.API.Controllers
                         pVeiculo.NumeroApartamento = usuario.NumeroApartamento;
                         if (pVeiculo.Codigo > 0)
                         {
+                            if (!dq.PRT_Veiculo.Any(w => w.Codigo == pVeiculo.Codigo && w.CodigoCliente == usuario.CodigoCliente && w.NumeroApartamento == usuario.NumeroApartamento))
+                                return BadRequest("Veiculo não encontrado na base!");
                             dq.PRT_Veiculo.Attach(pVeiculo);
                             dq.PRT_Veiculo.Update(pVeiculo);
                         }
@@ -159,7 +161,7 @@ namespace Rennerio.Web.API.Controllers
             }
             if (pVeiculo.Codigo == 0)
             {
-                if (pVeiculo.Placa.Trim().Length <= 0)
+                if (pVeiculo.Placa == null || pVeiculo.Placa.Trim().Length <= 0)
                     return BadRequest("A placa deve ser preenchida!");
             }
 
@@ -176,6 +178,8 @@ namespace Rennerio.Web.API.Controllers
                         pVeiculo.NumeroApartamento = pUnidade;
                         if (pVeiculo.Codigo > 0)
                         {
+                            if (!dq.PRT_Veiculo.Any(w => w.Codigo == pVeiculo.Codigo && w.CodigoCliente == usuario.CodigoCliente))
+                                return BadRequest("Veiculo não encontrado na base!");
                             dq.PRT_Veiculo.Attach(pVeiculo);
                             dq.PRT_Veiculo.Update(pVeiculo);
                         }
