@@ -255,7 +255,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 return Unauthorized();
             }
-            if(pVeiculo.Codigo == 0 && pVeiculo.Placa.Trim().Length <= 0)
+            if(pVeiculo.Codigo == 0 && (pVeiculo.Placa == null || pVeiculo.Placa.Trim().Length <= 0))
             {
                 return BadRequest("A placa deve ser preenchida!");
             }
@@ -321,7 +321,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 return Unauthorized();
             }
-            if (pVeiculo.Codigo == 0 && pVeiculo.Placa.Trim().Length <= 0)
+            if (pVeiculo.Codigo == 0 && (pVeiculo.Placa == null || pVeiculo.Placa.Trim().Length <= 0))
             {
                 return BadRequest("A placa deve ser preenchida!");
             }
