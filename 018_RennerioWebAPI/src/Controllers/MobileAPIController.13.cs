@@ -174,9 +174,9 @@ namespace Rennerio.Web.API.Controllers
                 {
                     if (cliente.ValidaPerimetro == true)
                     {
-                        string endereco = cliente.Logradouro + "+" + cliente.Numero.ToString() + "+" + cliente.Bairro + "+" + cliente.Cidade + "+" + cliente.UF;
+                        string endereco = Uri.EscapeDataString(cliente.Logradouro + " " + cliente.Numero.ToString() + " " + cliente.Bairro + " " + cliente.Cidade + " " + cliente.UF);
 
-                        var mapsClient = new RestClient($"https://maps.googleapis.com/maps/api/directions/json?origin={pLatLngOut}&destination={endereco}&mode=walking&key=YOUR_GOOGLE_MAPS_API_KEY");
+                        var mapsClient = new RestClient($"https://maps.googleapis.com/maps/api/directions/json?origin={Uri.EscapeDataString(pLatLngOut ?? "")}&destination={endereco}&mode=walking&key=YOUR_GOOGLE_MAPS_API_KEY");
                         var mapsRequest = new RestRequest(Method.GET);
                         mapsRequest.AddHeader("content-type", "application/json");
 
