@@ -574,9 +574,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     {
                         string Endereco;
                         string TipoPesquisa;
-                        Endereco = clienteDTO.Logradouro + "+" + clienteDTO.Numero.ToString() + "+" + clienteDTO.Bairro + "+" + clienteDTO.Cidade + "+" + clienteDTO.UF;
+                        Endereco = Uri.EscapeDataString(clienteDTO.Logradouro + " " + clienteDTO.Numero.ToString() + " " + clienteDTO.Bairro + " " + clienteDTO.Cidade + " " + clienteDTO.UF);
                         TipoPesquisa = "walking";
-                        var client = new RestClient("https://maps.googleapis.com/maps/api/directions/json?origin=" + pLatLngOut + "&destination=" + Endereco + "&mode=" + TipoPesquisa + "&key=YOUR_GOOGLE_MAPS_API_KEY");
+                        var client = new RestClient("https://maps.googleapis.com/maps/api/directions/json?origin=" + Uri.EscapeDataString(pLatLngOut ?? "") + "&destination=" + Endereco + "&mode=" + TipoPesquisa + "&key=YOUR_GOOGLE_MAPS_API_KEY");
                         var req = new RestRequest(Method.GET);
                         req.AddHeader("content-type", "application/json");
                         IRestResponse response = client.Execute(req);
