@@ -342,6 +342,10 @@ namespace Rennerio.Web.API.Controllers
                 {
                     using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                     {
+                        if (string.IsNullOrEmpty(pUsuario.Token) || !db.APT_Usuario.Any(w => w.Codigo == pUsuario.Codigo && w.Token == pUsuario.Token))
+                        {
+                            return Unauthorized("Usuario sem permissão!");
+                        }
                         db.Attach(pUsuario);
                         db.Update(pUsuario);
                         db.SaveChanges();
