@@ -189,6 +189,10 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
+                    if (string.IsNullOrEmpty(pUsuario.Token) || !db.APT_Usuario.Any(w => w.Codigo == pUsuario.Codigo && w.Token == pUsuario.Token))
+                    {
+                        return Unauthorized("Usuario sem permissão!");
+                    }
                     db.Attach(pUsuario);
                     db.Update(pUsuario);
                     db.SaveChanges();
