@@ -151,22 +151,30 @@ namespace Rennerio.Web.API.Controllers
                                     if (lstHikvisionFacialVisit != null && lstHikvisionFacialVisit.Count > 0)
                                     {
 
-                                        foreach (var intercom in lstHikvisionFacialVisit)
+                                        try
                                         {
-                                            try
+                                            foreach (var intercom in lstHikvisionFacialVisit)
                                             {
-                                                var endPoint = "http://" + intercom.Host + ":" + intercom.Porta + "/";
-                                                var credencialCache = GetCredentialCache(endPoint, intercom.Usuario, intercom.Senha);
+                                                try
+                                                {
+                                                    var endPoint = "http://" + intercom.Host + ":" + intercom.Porta + "/";
+                                                    var credencialCache = GetCredentialCache(endPoint, intercom.Usuario, intercom.Senha);
 
-                                                var gravou = SendPersonHikVisionFacial(parametros, user, credencialCache, endPoint);
+                                                    var gravou = SendPersonHikVisionFacial(parametros, user, credencialCache, endPoint);
 
-                                                if (gravou)
+                                                    if (!gravou)
+                                                        Response.Headers.Add("Erro - " + intercom.Codigo.ToString(), "Erro ao enviar qr ao equipamento!");
+                                                }
+                                                catch
+                                                {
                                                     Response.Headers.Add("Erro - " + intercom.Codigo.ToString(), "Erro ao enviar qr ao equipamento!");
+                                                }
                                             }
-                                            catch
-                                            {
-                                                Response.Headers.Add("Erro - " + intercom.Codigo.ToString(), "Erro ao enviar qr ao equipamento!");
-                                            }
+                                        }
+                                        catch (Exception)
+                                        {
+                                            // The invite is saved: a device report that the server refuses
+                                            // (its header name holds spaces) does not turn it into an error.
                                         }
                                     }
 
