@@ -315,7 +315,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                         string url = "http://" + fac.Host + ":" + fac.Porta + "/";
                         CredentialCache credentialCache = GetCredentialCache(url, fac.Usuario, fac.Senha);
                         bool flag = SendPersonHikVisionFacial(ADM_Parametro, ativo, credentialCache, url);
-                        if (flag)
+                        if (!flag)
                         {
                             Response.Headers.Add("Erro - " + fac.Codigo.ToString(), "Erro ao enviar qr ao equipamento!");
                         }
