@@ -12,7 +12,8 @@ namespace Rennerio.Web.Tests.Api018
 {
     /// <summary>
     /// The unit's key words of the resident app (MobileAPI/Unidade/PalavraChave), which only 018
-    /// has, and the resident's common-area bookings (User/MeusEventos): the user is found by pTokenUser.
+    /// has, the resident's common-area bookings (User/MeusEventos), and the notice board's and vehicles' updates (Mural/,
+    /// User/Veiculo/): the user is found by pTokenUser.
     /// </summary>
     [Collection("Api018")]
     public class MobileAPIResidenteTests
@@ -131,6 +132,71 @@ namespace Rennerio.Web.Tests.Api018
                 Assert.Equal("/cgi-bin/ConfigManApp.com?key=F_LOCK&code=1234", pedido.Result.Request.RawUrl);
                 pedido.Result.Response.Close();
                 Assert.Equal(HttpStatusCode.OK, resposta.Result.StatusCode);
+            }
+        }
+
+        private HttpStatusCode Gravar(string pRota, string pTokenUser, object pCorpo)
+        {
+            var mensagem = new HttpRequestMessage(HttpMethod.Post, "/MobileAPI/" + pRota);
+            mensagem.Headers.Add("pTokenAPI", Api018Fixture.TokenMobileAPI);
+            mensagem.Headers.Add("pTokenUser", pTokenUser);
+            mensagem.Content = new StringContent(JsonConvert.SerializeObject(pCorpo), Encoding.UTF8, "application/json");
+            return mFixture.Client.SendAsync(mensagem).Result.StatusCode;
+        }
+
+        /// <summary>A notice posted to the board (Mural/) with the code of its own client's notice changes that notice; with
+        /// the code of another client's notice it is refused, and that notice keeps its client and text.</summary>
+        [Fact]
+        public void Mural_UpdatesTheClientsOwnNotice_AndLeavesAnotherClientsNotice()
+        {
+            string token = Guid.NewGuid().ToString("N");
+            var proprio = new APT_MuralDTO { CodigoCliente = mFixture.CodigoCliente, Titulo = "Piscina", Mensagem = "Fechada", DataHora = DateTime.Now };
+            var outro = new APT_MuralDTO { CodigoCliente = mFixture.CodigoCliente + 1, Titulo = "Assembleia", Mensagem = "Dia 20", DataHora = DateTime.Now };
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                db.APT_Usuario.Add(new APT_UsuarioDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = "501", Token = token, Nome = "Sara", Tipo = "SINDICO" });
+                db.APT_Mural.Add(proprio);
+                db.APT_Mural.Add(outro);
+                db.SaveChanges();
+            }
+
+            Assert.Equal(HttpStatusCode.OK, Gravar("Mural/", token, new { CodigoMural = proprio.Codigo, Titulo = "Piscina", Mensagem = "Aberta" }));
+            Assert.NotEqual(HttpStatusCode.OK, Gravar("Mural/", token, new { CodigoMural = outro.Codigo, Titulo = "Piscina", Mensagem = "Aberta" }));
+
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                Assert.Equal("Aberta", db.APT_Mural.Single(m => m.Codigo == proprio.Codigo).Mensagem);
+                var lido = db.APT_Mural.Single(m => m.Codigo == outro.Codigo);
+                Assert.Equal(mFixture.CodigoCliente + 1, lido.CodigoCliente);
+                Assert.Equal("Dia 20", lido.Mensagem);
+            }
+        }
+
+        /// <summary>A resident's vehicle update (User/Veiculo/) changes a vehicle of the resident's unit; one carrying the
+        /// code of another unit's vehicle is refused, and that vehicle keeps its unit and plate.</summary>
+        [Fact]
+        public void Veiculo_UpdatesTheUnitsOwnVehicle_AndLeavesAnotherUnitsVehicle()
+        {
+            string token = Guid.NewGuid().ToString("N");
+            var proprio = new PRT_VeiculoDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = "601", Placa = "ABC1D23", Modelo = "Gol" };
+            var vizinho = new PRT_VeiculoDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = "602", Placa = "XYZ9K87", Modelo = "Uno" };
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                db.APT_Usuario.Add(new APT_UsuarioDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = "601", Token = token, Nome = "Ivo" });
+                db.PRT_Veiculo.Add(proprio);
+                db.PRT_Veiculo.Add(vizinho);
+                db.SaveChanges();
+            }
+
+            Assert.Equal(HttpStatusCode.OK, Gravar("User/Veiculo/", token, new { CodigoVeiculo = proprio.Codigo, Placa = "ABC1D23", Modelo = "Polo" }));
+            Assert.NotEqual(HttpStatusCode.OK, Gravar("User/Veiculo/", token, new { CodigoVeiculo = vizinho.Codigo, Placa = "ABC1D23", Modelo = "Polo" }));
+
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                Assert.Equal("Polo", db.PRT_Veiculo.Single(v => v.Codigo == proprio.Codigo).Modelo);
+                var lido = db.PRT_Veiculo.Single(v => v.Codigo == vizinho.Codigo);
+                Assert.Equal("602", lido.NumeroApartamento);
+                Assert.Equal("XYZ9K87", lido.Placa);
             }
         }
     }
