@@ -472,6 +472,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                             if (pMural.Codigo <= 0)
                                 db.APT_Mural.Add(pMural);
+                            else if (!db.APT_Mural.Any(w => w.Codigo == pMural.Codigo && w.CodigoCliente == this.CodigoCliente))
+                                return JsonConvert.SerializeObject("Erro");
                             else
                                 db.APT_Mural.Update(pMural);
 
