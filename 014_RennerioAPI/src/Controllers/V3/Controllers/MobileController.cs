@@ -101,7 +101,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                 bD.Email = pUsuario.Email;
                                 bD.Telefone = pUsuario.Telefone;
                                 dp.Update(bD);
-                                dp.GravarLog(string.Format("Cliente: {0} Unidade: {1} - Editou", CodigoCliente, NumeroApartamento), "Usuario", bD);
+                                dp.GravarLog(string.Format("Cliente: {0} Unidade: {1} - Editou", bD.CodigoCliente, bD.NumeroApartamento), "Usuario", bD);
                                 dp.SaveChanges();
                                 return true;
                             }
@@ -271,7 +271,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     request.Credentials = ccUser;
                     request.AddJsonBody(teste2);
                     response = client.Execute(request);
-                    return true;
+                    return response.StatusCode == System.Net.HttpStatusCode.OK;
                 }
             }
             catch (Exception)
@@ -314,8 +314,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     teste2.UserRightPlanTemplate.weekPlanNo = pNumeroRota;
                     request.AddJsonBody(teste2);
                     response = client.Execute(request);
+                    return response.StatusCode == System.Net.HttpStatusCode.OK;
                 }
-                return true;
+                return false;
             }
             catch (Exception)
             {
