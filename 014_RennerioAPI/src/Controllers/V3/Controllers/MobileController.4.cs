@@ -206,7 +206,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     response.CountTag = dadosDia.Where(w => w.Tipo.Contains("TAG")).Count();
                     response.Descricao = dtFimDoDia.ToString("dd/MM/yyyy");
                     responseList.Add(response);
-                    dataAtual = dataAtual.AddDays(1);
+                    dataAtual = dataAtual.Date.AddDays(1);
                 }
                 return Ok(responseList);
 
@@ -230,8 +230,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 using DataAccess.DataAccess da = new DataAccess.DataAccess();
                 CarregaClienteApartamento(chaveUsuario);
                 var todosOsDias = Convert.ToDateTime(data);
-                DateTime inicioDia = new DateTime(todosOsDias.Year, todosOsDias.Month, todosOsDias.Day, todosOsDias.Hour, 59, 59).AddHours(-23);
-                DateTime fimDia = new DateTime(todosOsDias.Year, todosOsDias.Month, todosOsDias.Day, todosOsDias.Hour, 59, 0);
+                DateTime inicioDia = new DateTime(todosOsDias.Year, todosOsDias.Month, todosOsDias.Day, todosOsDias.Hour, 0, 0).AddHours(-22).AddTicks(-1);
+                DateTime fimDia = new DateTime(todosOsDias.Year, todosOsDias.Month, todosOsDias.Day, todosOsDias.Hour, 0, 0).AddHours(1).AddTicks(-1);
 
                 List<PRO_PassagemDTO> Dados = da.PRO_Passagem.Where(w => w.CodigoCliente == CodigoCliente && w.DataHora >= inicioDia && w.DataHora <= fimDia).ToList();
 
@@ -239,7 +239,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 int hora = 1;
                 while (fimDia > inicioDia)
                 {
-                    var dadosDia = Dados.Where(w => w.DataHora >= fimDia.AddHours(-1) && w.DataHora <= fimDia).ToList();
+                    var dadosDia = Dados.Where(w => w.DataHora > fimDia.AddHours(-1) && w.DataHora <= fimDia).ToList();
                     QtdAcessos response = new QtdAcessos();
                     response.CountBio = dadosDia.Where(w => w.Tipo.Contains("BIOMETRIA")).Count();
                     response.CountFacial = dadosDia.Where(w => w.Tipo.Contains("FACIAL")).Count();
