@@ -426,7 +426,7 @@ namespace Rennerio.Web.API.Controllers
                         {
                             //Buscando os dados da Unidade
                             var relAcesso = c.PRO_Passagem.Where(w => w.CodigoCliente == usuario.CodigoCliente &&
-                            w.NumeroApartamento == usuario.NumeroApartamento && w.DataHora > inicio && w.DataHora < fim
+                            w.NumeroApartamento == usuario.NumeroApartamento && w.DataHora >= inicio && w.DataHora <= fim
                             && w.Tipo.Contains("CONTROLE") == false && w.Tipo.Contains("TX") == false && w.Tipo.Contains("VEICULAR") == false).ToList();
                             if (relAcesso != null && relAcesso.Count > 0)
                             {
@@ -484,7 +484,7 @@ namespace Rennerio.Web.API.Controllers
                         {
                             //Buscando os dados da Unidade
                             var relAcesso = c.PRO_Passagem.Where(w => w.CodigoCliente == usuario.CodigoCliente &&
-                                w.NumeroApartamento == pUnidade && w.DataHora > inicio && w.DataHora < fim
+                                w.NumeroApartamento == pUnidade && w.DataHora >= inicio && w.DataHora <= fim
                                 && w.Tipo.Contains("CONTROLE") == false && w.Tipo.Contains("TX") == false && w.Tipo.Contains("VEICULAR") == false).ToList();
                             if (relAcesso != null && relAcesso.Count > 0)
                             {

@@ -193,11 +193,11 @@ namespace Rennerio.Web.API.Controllers
                     {
                         if (und == "TODOS")
                         {
-                            return objSQL.PRO_Passagem.Where(w => w.CodigoCliente == CodigoCliente && (w.DataHora > inicio && w.DataHora < fim) && (w.Tipo.Contains("CONTROLE") == false && w.Tipo.Contains("TX") == false && w.Serial != "0")).ToArray();
+                            return objSQL.PRO_Passagem.Where(w => w.CodigoCliente == CodigoCliente && (w.DataHora >= inicio && w.DataHora <= fim) && (w.Tipo.Contains("CONTROLE") == false && w.Tipo.Contains("TX") == false && w.Serial != "0")).ToArray();
                         }
                         else
                         {
-                            return objSQL.PRO_Passagem.Where(w => w.CodigoCliente == CodigoCliente && w.NumeroApartamento == und && (w.DataHora > inicio && w.DataHora < fim) && (w.Tipo.Contains("CONTROLE") == false && w.Tipo.Contains("TX") == false && w.Serial != "0")).ToArray();
+                            return objSQL.PRO_Passagem.Where(w => w.CodigoCliente == CodigoCliente && w.NumeroApartamento == und && (w.DataHora >= inicio && w.DataHora <= fim) && (w.Tipo.Contains("CONTROLE") == false && w.Tipo.Contains("TX") == false && w.Serial != "0")).ToArray();
                         }
                     }
                 }

@@ -44,7 +44,7 @@ namespace Rennerio.API.Controllers.V3.Controllers {
                     if (usuario != null) {
                         // Both bounds are exclusive. Pedestrian rows are those whose Tipo contains
                         // none of CONTROLE, TX or VEICULAR, limited to the user's client and own apartment.
-                        List<PRO_PassagemDTO> lstRetorno = db.PRO_Passagem.Where(w => w.CodigoCliente == usuario.CodigoCliente && w.NumeroApartamento == usuario.NumeroApartamento && w.DataHora > inicio && w.DataHora < fim && !w.Tipo.Contains("CONTROLE") && !w.Tipo.Contains("TX") && !w.Tipo.Contains("VEICULAR")).ToList();
+                        List<PRO_PassagemDTO> lstRetorno = db.PRO_Passagem.Where(w => w.CodigoCliente == usuario.CodigoCliente && w.NumeroApartamento == usuario.NumeroApartamento && w.DataHora >= inicio && w.DataHora <= fim && !w.Tipo.Contains("CONTROLE") && !w.Tipo.Contains("TX") && !w.Tipo.Contains("VEICULAR")).ToList();
                         // ToList never returns null, so this in effect tests for an empty list,
                         // which falls through to 204.
                         if (lstRetorno != null && lstRetorno.Count > 0)
@@ -79,7 +79,7 @@ namespace Rennerio.API.Controllers.V3.Controllers {
                         // The unit comes from the pUnidade header, but the client comes from the
                         // manager's record, so only units of the manager's own CodigoCliente can
                         // match.
-                        List<PRO_PassagemDTO> lstRetorno = db.PRO_Passagem.Where(w => w.CodigoCliente == usuario.CodigoCliente && w.NumeroApartamento == pUnidade && w.DataHora > inicio && w.DataHora < fim && !w.Tipo.Contains("CONTROLE") && !w.Tipo.Contains("TX") && !w.Tipo.Contains("VEICULAR")).ToList();
+                        List<PRO_PassagemDTO> lstRetorno = db.PRO_Passagem.Where(w => w.CodigoCliente == usuario.CodigoCliente && w.NumeroApartamento == pUnidade && w.DataHora >= inicio && w.DataHora <= fim && !w.Tipo.Contains("CONTROLE") && !w.Tipo.Contains("TX") && !w.Tipo.Contains("VEICULAR")).ToList();
                         if (lstRetorno != null && lstRetorno.Count > 0)
                             return Ok(lstRetorno);
                     }

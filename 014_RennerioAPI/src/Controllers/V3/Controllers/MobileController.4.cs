@@ -127,10 +127,10 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                     if (und == "TODOS")
                     {
-                        return da.PRO_Passagem.Where(w => w.CodigoCliente == CodigoCliente && w.DataHora > inicio && w.DataHora < fim
+                        return da.PRO_Passagem.Where(w => w.CodigoCliente == CodigoCliente && w.DataHora >= inicio && w.DataHora <= fim
                         && (!w.Tipo.Contains("CONTROLE")) && (!w.Tipo.Contains("TX")) && w.Serial != "0").ToArray();
                     }
-                    return da.PRO_Passagem.Where(w => w.CodigoCliente == CodigoCliente && w.NumeroApartamento == und && w.DataHora > inicio && w.DataHora < fim
+                    return da.PRO_Passagem.Where(w => w.CodigoCliente == CodigoCliente && w.NumeroApartamento == und && w.DataHora >= inicio && w.DataHora <= fim
                     && (!w.Tipo.Contains("CONTROLE")) && (!w.Tipo.Contains("TX")) && w.Serial != "0").ToArray();
 
                 }

@@ -588,7 +588,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                     using (Rennerio.API.DataAccess.DataAccess db = new Rennerio.API.DataAccess.DataAccess())
                     {
-                        return db.PRO_Passagem.Where(w => w.CodigoCliente == this.CodigoCliente && w.NumeroApartamento == this.NumeroApartamento && w.DataHora > inicio && w.DataHora < fim && !w.Tipo.Contains("CONTROLE") && !w.Tipo.Contains("TX")).ToArray();
+                        return db.PRO_Passagem.Where(w => w.CodigoCliente == this.CodigoCliente && w.NumeroApartamento == this.NumeroApartamento && w.DataHora >= inicio && w.DataHora <= fim && !w.Tipo.Contains("CONTROLE") && !w.Tipo.Contains("TX")).ToArray();
                     }
                 }
                 else
