@@ -386,7 +386,9 @@ namespace Rennerio.Web.API.Controllers
                                         db.PRT_Imagem.Add(imagemResidente);
                                     }
 
-                                    db.GravarLog($"Cliente: {CodigoCliente} Unidade: {NumeroApartamento} - " + (imagemResidente.Codigo > 0 ? "Atualizou" : "Salvou"), "Foto", new { imagemResidente.Codigo });
+                                    var acao = imagemResidente.Codigo > 0 ? "Atualizou" : "Salvou";
+                                    db.SaveChanges();
+                                    db.GravarLog($"Cliente: {CodigoCliente} Unidade: {NumeroApartamento} - " + acao, "Foto", new { imagemResidente.Codigo });
 
                                     db.SaveChanges();
 

@@ -428,7 +428,9 @@ namespace Rennerio.Web.API.Controllers
                                 context.PRT_Imagem.Add(pFoto);
                             }
 
-                            context.GravarLog($"Cliente: {CodigoCliente} Unidade: {NumeroApartamento} - " + ((pFoto.Codigo > 0) ? "Atualizou" : "Salvou"), "Imagem", new { pFoto.Codigo });
+                            var acao = (pFoto.Codigo > 0) ? "Atualizou" : "Salvou";
+                            context.SaveChanges();
+                            context.GravarLog($"Cliente: {CodigoCliente} Unidade: {NumeroApartamento} - " + acao, "Imagem", new { pFoto.Codigo });
 
                             context.SaveChanges();
 
@@ -655,7 +657,9 @@ namespace Rennerio.Web.API.Controllers
                             context.PRT_Imagem.Add(pFoto);
                         }
 
-                        context.GravarLog($"Cliente: {CodigoCliente} Unidade: {NumeroApartamento} - " + ((pFoto.Codigo > 0) ? "Atualizou" : "Salvou"), "Imagem", new { pFoto.Codigo });
+                        var acao = (pFoto.Codigo > 0) ? "Atualizou" : "Salvou";
+                        context.SaveChanges();
+                        context.GravarLog($"Cliente: {CodigoCliente} Unidade: {NumeroApartamento} - " + acao, "Imagem", new { pFoto.Codigo });
 
                         context.SaveChanges();
 

@@ -446,7 +446,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                     }
 
                                     //  Grava Log paras informar que houve alteração
-                                    db.GravarLog($"Cliente: {CodigoCliente} Unidade: {NumeroApartamento} - " + (imagem.Codigo > 0 ? "Atualizou" : "Salvou"), "Foto", new { imagem.Codigo });
+                                    var acao = imagem.Codigo > 0 ? "Atualizou" : "Salvou";
+                                    db.SaveChanges();
+                                    db.GravarLog($"Cliente: {CodigoCliente} Unidade: {NumeroApartamento} - " + acao, "Foto", new { imagem.Codigo });
 
                                     db.SaveChanges();
 
@@ -585,7 +587,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
                             }
 
                             //  Grava Log paras informar que houve alteração
-                            db.GravarLog($"Cliente: {CodigoCliente} Unidade: {NumeroApartamento} - " + (pFoto.Codigo > 0 ? "Atualizou" : "Salvou"), "Imagem", new { pFoto.Codigo });
+                            var acao = pFoto.Codigo > 0 ? "Atualizou" : "Salvou";
+                            db.SaveChanges();
+                            db.GravarLog($"Cliente: {CodigoCliente} Unidade: {NumeroApartamento} - " + acao, "Imagem", new { pFoto.Codigo });
 
                             db.SaveChanges();
 

@@ -283,7 +283,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                 db.PRT_Imagem.Add(pFoto);
                             }
 
-                            db.GravarLog($"Cliente: {CodigoCliente} Unidade: {NumeroApartamento} - " + ((pFoto.Codigo > 0) ? "Atualizou" : "Salvou"), "Imagem", new Objeto<int>(pFoto.Codigo));
+                            var acao = (pFoto.Codigo > 0) ? "Atualizou" : "Salvou";
+                            db.SaveChanges();
+                            db.GravarLog($"Cliente: {CodigoCliente} Unidade: {NumeroApartamento} - " + acao, "Imagem", new Objeto<int>(pFoto.Codigo));
 
                             db.SaveChanges();
 
@@ -493,7 +495,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
                             db.PRT_Imagem.Add(pFoto);
                         }
 
-                        db.GravarLog($"Cliente: {CodigoCliente} Unidade: {NumeroApartamento} - " + ((pFoto.Codigo > 0) ? "Atualizou" : "Salvou"), "Imagem", new Objeto<int>(pFoto.Codigo));
+                        var acao = (pFoto.Codigo > 0) ? "Atualizou" : "Salvou";
+                        db.SaveChanges();
+                        db.GravarLog($"Cliente: {CodigoCliente} Unidade: {NumeroApartamento} - " + acao, "Imagem", new Objeto<int>(pFoto.Codigo));
 
                         db.SaveChanges();
 
