@@ -361,6 +361,10 @@ namespace Rennerio.Web.API.Controllers
 
                             if (pResidente.Codigo > 0)
                             {
+                                if (!db.PRT_Residente.Any(w => w.Codigo == pResidente.Codigo && w.CodigoCliente == CodigoCliente && w.NumeroApartamento == NumeroApartamento))
+                                {
+                                    return JsonConvert.SerializeObject("Erro");
+                                }
                                 db.PRT_Residente.Update(pResidente);
                             }
                             else
