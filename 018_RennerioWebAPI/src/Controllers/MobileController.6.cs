@@ -169,6 +169,8 @@ namespace Rennerio.Web.API.Controllers
 
                             if (pAutorizado.Codigo > 0)
                             {
+                                if (!context.PRT_Autorizado.Any(w => w.Codigo == pAutorizado.Codigo && w.CodigoCliente == CodigoCliente && w.NumeroApartamento == NumeroApartamento))
+                                    return JsonConvert.SerializeObject("Erro");
                                 context.PRT_Autorizado.Update(pAutorizado);
                             }
                             else
@@ -554,6 +556,9 @@ namespace Rennerio.Web.API.Controllers
                         if (pCodigoImagem != null && pCodigoImagem.Length > 0)
                         {
                             PRT_ImagemDTO ctx = context.PRT_Imagem.Where(w => w.Codigo == Convert.ToInt32(pCodigoImagem) && w.CodigoCliente == CodigoCliente).FirstOrDefault();
+
+                            if (ctx == null)
+                                return null;
 
                             // converte a imagem para base64 string
                             string base64ImageRepresentation = Convert.ToBase64String(ctx.Imagem);

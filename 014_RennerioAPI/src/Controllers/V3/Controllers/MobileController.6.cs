@@ -35,6 +35,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                             if (pAutorizado.Codigo > 0)
                             {
+                                if (!db.PRT_Autorizado.Any(w => w.Codigo == pAutorizado.Codigo && w.CodigoCliente == CodigoCliente && w.NumeroApartamento == NumeroApartamento))
+                                    return JsonConvert.SerializeObject("Erro");
                                 db.PRT_Autorizado.Update(pAutorizado);
                             }
                             else
