@@ -79,6 +79,10 @@ namespace Rennerio.Web.API.Controllers
 
                             if (pVeiculo.Codigo > 0)
                             {
+                                if (!db.PRT_Veiculo.Any(w => w.Codigo == pVeiculo.Codigo && w.CodigoCliente == this.CodigoCliente && w.NumeroApartamento == this.NumeroApartamento))
+                                {
+                                    return JsonConvert.SerializeObject("Erro");
+                                }
                                 db.PRT_Veiculo.Update(pVeiculo);
                             }
                             else
@@ -292,16 +296,16 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (this.CodigoCliente == 4308 && this.NumeroApartamento != "901")
-                {
-                    return null;
-                }
-
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
                     if (pToken == "MOBILE_API_TOKEN")
                     {
                         CarregaClienteApartamento(pChaveUsuario);
+
+                        if (this.CodigoCliente == 4308 && this.NumeroApartamento != "901")
+                        {
+                            return null;
+                        }
                         
                             if (pAcionador != null)
                             {
@@ -497,7 +501,7 @@ namespace Rennerio.Web.API.Controllers
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
-                        if (objAcionador != null)
+                        if (objAcionador != null && objAcionador.CodigoCliente == this.CodigoCliente)
                         {
                             switch (objAcionador.Modelo)
                             {
@@ -590,13 +594,15 @@ namespace Rennerio.Web.API.Controllers
                                 LocalSrvAddr = Dns.GetHostAddresses(objPlaca.HostIP).Where(w => w.AddressFamily.Equals(System.Net.Sockets.AddressFamily.InterNetwork)).FirstOrDefault();
                             }
                             catch { LocalSrvAddr = IPAddress.Parse(objPlaca.HostIP); }
-                            Socket sock =
+                            using (Socket sock =
                                 new Socket(AddressFamily.InterNetwork,
-                                    SocketType.Dgram, ProtocolType.Udp);
-                            sock.Connect(LocalSrvAddr, Convert.ToUInt16(objPlaca.PortaUDP));
-                            byte[] mensagemUDP = CarregaMensagemUDP(objPlaca.PortaUDP, buffer);
-                            sock.Send(mensagemUDP);
-                            sock.Close();
+                                    SocketType.Dgram, ProtocolType.Udp))
+                            {
+                                sock.Connect(LocalSrvAddr, Convert.ToUInt16(objPlaca.PortaUDP));
+                                byte[] mensagemUDP = CarregaMensagemUDP(objPlaca.PortaUDP, buffer);
+                                sock.Send(mensagemUDP);
+                                sock.Close();
+                            }
                         }
                         catch { }
                     }
@@ -608,7 +614,8 @@ IPAddress TcpSrvAddr = null;
                                 TcpSrvAddr = Dns.GetHostAddresses(objPlaca.HostIP).Where(w => w.AddressFamily.Equals(System.Net.Sockets.AddressFamily.InterNetwork)).FirstOrDefault();
                             }
                             catch { TcpSrvAddr = IPAddress.Parse(objPlaca.HostIP); }
-                        System.Net.Sockets.TcpClient TcpClt = new System.Net.Sockets.TcpClient();
+                        using (System.Net.Sockets.TcpClient TcpClt = new System.Net.Sockets.TcpClient())
+                        {
                         TcpClt.ReceiveTimeout = 1000;
                         TcpClt.SendTimeout = 1000;
                         try
@@ -631,6 +638,7 @@ TcpClt.Client.Send(buffer);
                             System.Threading.Thread.Sleep(new TimeSpan(0, 0, 0, 0, 500));
                             TcpClt.Client.Disconnect(true);
                             System.Threading.Thread.Sleep(new TimeSpan(0, 0, 0, 0, 500));
+                        }
                         }
 
                     }
