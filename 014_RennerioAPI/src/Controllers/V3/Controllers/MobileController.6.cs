@@ -577,6 +577,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                             if (pVeiculo.Codigo > 0)
                             {
+                                if (!db.PRT_Veiculo.Any(w => w.Codigo == pVeiculo.Codigo && w.CodigoCliente == CodigoCliente && w.NumeroApartamento == NumeroApartamento))
+                                    return JsonConvert.SerializeObject("Erro");
                                 db.PRT_Veiculo.Update(pVeiculo);
                             }
                             else

@@ -23,15 +23,15 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (CodigoCliente == 4308 && NumeroApartamento != "901")
-                    return null;
-
                 using (DataAccess.DataAccess f = new DataAccess.DataAccess())
                 {
                     //verifica se o token informado é válido
                     if ("YOUR_MOBILE_TOKEN" == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
+
+                        if (CodigoCliente == 4308 && NumeroApartamento != "901")
+                            return null;
 
                         {
                             if (pAcionador != null)
@@ -277,7 +277,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
-                        if (pAcionador != null)
+                        if (pAcionador != null && pAcionador.CodigoCliente == CodigoCliente)
                         {
                             switch (pAcionador.Modelo)
                             {
@@ -389,15 +389,17 @@ namespace Rennerio.API.Controllers.V3.Controllers
                             catch (Exception) { hostIP = IPAddress.Parse(pPlaca.HostIP); }
 
 
-                            Socket _Client = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
-                            _Client.Connect(hostIP, Convert.ToUInt16(pPlaca.PortaUDP));
+                            using (Socket _Client = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
+                            {
+                                _Client.Connect(hostIP, Convert.ToUInt16(pPlaca.PortaUDP));
 
-                            byte[] msg = default(byte[]);
+                                byte[] msg = default(byte[]);
 
-                            msg = CarregaMensagemUDP(pPlaca.PortaUDP, cmd);
-                            _Client.Send(msg);
+                                msg = CarregaMensagemUDP(pPlaca.PortaUDP, cmd);
+                                _Client.Send(msg);
 
-                            _Client.Close();
+                                _Client.Close();
+                            }
                         }
                         catch (Exception) { }
                     }
@@ -410,7 +412,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
                         }
                         catch (Exception) { hostIP = IPAddress.Parse(pPlaca.HostIP); }
 
-                        System.Net.Sockets.TcpClient tcpSocket = new System.Net.Sockets.TcpClient();
+                        using (System.Net.Sockets.TcpClient tcpSocket = new System.Net.Sockets.TcpClient())
+                        {
                         tcpSocket.ReceiveTimeout = 1000;
                         tcpSocket.SendTimeout = 1000;
                         try
@@ -434,6 +437,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                             Thread.Sleep(new TimeSpan(0, 0, 0, 0, 500));
                             tcpSocket.Client.Disconnect(true);
                             Thread.Sleep(new TimeSpan(0, 0, 0, 0, 500));
+                        }
                         }
                     }
 
