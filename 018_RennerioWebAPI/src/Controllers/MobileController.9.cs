@@ -153,6 +153,7 @@ namespace Rennerio.Web.API.Controllers
                     if (pToken == "Mobile@2019")
                     {
                         CarregaClienteApartamento(pChaveUsuario);
+                        pPedido.CodigoCliente = CodigoCliente;
 
                         if (pPedido.Codigo > 0)
                         {

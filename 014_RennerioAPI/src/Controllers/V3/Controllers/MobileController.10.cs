@@ -132,6 +132,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     if ("MOBILE_TOKEN" == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
+                        pPedido.CodigoCliente = CodigoCliente;
 
                         if (pPedido.Codigo > 0)
                         {
