@@ -4,6 +4,7 @@ using System.Net;
 using System.Net.Http;
 using System.Text;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using Rennerio.Classes;
 using Xunit;
 
@@ -107,6 +108,68 @@ namespace Rennerio.Web.Tests.Api018
             Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
             using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
                 Assert.Single(db.PRO_Passagem.Where(p => p.Serial == chave.Codigo.ToString() && p.Leitora == "Portao visitantes").ToList());
+        }
+
+        /// <summary>Stores a TAG passage of unit 101 of the client at the given time.</summary>
+        private static void GravaPassagem(int pCliente, DateTime pDataHora)
+        {
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                db.PRO_Passagem.Add(new PRO_PassagemDTO { CodigoCliente = pCliente, NumeroApartamento = "101", Evento = "PASSAGEM", Tipo = "TAG", Serial = "123", DataHora = pDataHora });
+                db.SaveChanges();
+            }
+        }
+
+        private JArray Consulta(string pRota, params (string, string)[] pCabecalhos)
+        {
+            var mensagem = new HttpRequestMessage(HttpMethod.Get, pRota);
+            foreach (var (nome, valor) in pCabecalhos)
+                mensagem.Headers.Add(nome, valor);
+            var resposta = mFixture.Client.SendAsync(mensagem).Result;
+            Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
+            return JArray.Parse(resposta.Content.ReadAsStringAsync().Result);
+        }
+
+        /// <summary>The hourly access count (Mobile/RetornaQtdAcessosHora) counts a passage in the hour its label names,
+        /// from :00 to the end of :59, not from minute 59 of the hour before.</summary>
+        [Fact]
+        public void RetornaQtdAcessosHora_CountsAPassageInTheHourOfItsLabel()
+        {
+            int cliente = mFixture.CodigoCliente + 20;
+            GravaPassagem(cliente, new DateTime(2026, 12, 18, 10, 59, 30));
+
+            var horas = Consulta("/Mobile/RetornaQtdAcessosHora", ("token", "<MOBILE_API_TOKEN>"), ("chaveUsuario", cliente.ToString("X") + "$101"), ("data", "2026-12-18 12:00:00"));
+
+            Assert.Equal(1, (int)horas.Single(h => (string)h["descricao"] == "18/12 10:00 - 10:59")["countTag"]);
+            Assert.Equal(1, horas.Sum(h => (int)h["countTag"]));
+        }
+
+        /// <summary>The daily access count (Mobile/RetornaQtdAcessos) from a start with a time of day counts the next
+        /// day's passages from its midnight, not from the start's time of day.</summary>
+        [Fact]
+        public void RetornaQtdAcessos_CountsTheNextDaysPassagesBeforeTheStartsTimeOfDay()
+        {
+            int cliente = mFixture.CodigoCliente + 21;
+            GravaPassagem(cliente, new DateTime(2026, 12, 18, 8, 0, 0));
+
+            var dias = Consulta("/Mobile/RetornaQtdAcessos", ("token", "<MOBILE_API_TOKEN>"), ("chaveUsuario", cliente.ToString("X") + "$101"),
+                ("dataHoraInicial", "2026-12-17 10:00:00"), ("dataHoraFinal", "2026-12-18 23:59:59"));
+
+            Assert.Equal(1, (int)dias.Single(d => (string)d["descricao"] == "18/12/2026")["countPedestres"]);
+        }
+
+        /// <summary>The unit's pedestrian passages (Mobile/RetornaAcessosPedestres) include one at the very start time,
+        /// as the vehicle list does.</summary>
+        [Fact]
+        public void RetornaAcessosPedestres_ListsAPassageAtTheStartTime()
+        {
+            int cliente = mFixture.CodigoCliente + 22;
+            GravaPassagem(cliente, new DateTime(2026, 12, 18, 0, 0, 0));
+
+            var passagens = Consulta("/Mobile/RetornaAcessosPedestres", ("pToken", "<MOBILE_API_TOKEN>"), ("pChaveUsuario", cliente.ToString("X") + "$101"),
+                ("pDataHoraInicial", "2026-12-18 00:00:00"), ("pDataHoraFinal", "2026-12-18 23:59:59"));
+
+            Assert.Single(passagens);
         }
     }
 }
