@@ -108,6 +108,28 @@ namespace Rennerio.Web.Tests.Api014
             Assert.Equal(2, (int)dia["countVeiculos"]);
         }
 
+        /// <summary>The hourly access count counts a passage in the hour its label names, from :00 to the end of :59,
+        /// not from minute 59 of the hour before.</summary>
+        [Fact]
+        public void RetornaQtdAcessosHora_CountsAPassageInTheHourOfItsLabel()
+        {
+            int cliente = mFixture.CodigoCliente + 71;
+            using (var db = new Banco())
+            {
+                db.PRO_Passagem.Add(new PRO_PassagemDTO { CodigoCliente = cliente, NumeroApartamento = "101", Evento = "PASSAGEM", Tipo = "TAG", Serial = "123", DataHora = new DateTime(2026, 12, 18, 10, 59, 30) });
+                db.SaveChanges();
+            }
+            var mensagem = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Get, "/Mobile/RetornaQtdAcessosHora");
+            mensagem.Headers.Add("token", "MOBILE_API_TOKEN");
+            mensagem.Headers.Add("chaveUsuario", cliente.ToString("X") + "$101");
+            mensagem.Headers.Add("data", "2026-12-18 12:00:00");
+
+            var horas = JArray.Parse(mFixture.Client.SendAsync(mensagem).Result.Content.ReadAsStringAsync().Result);
+
+            Assert.Equal(1, (int)horas.Single(h => (string)h["descricao"] == "18/12 10:00 - 10:59")["countTag"]);
+            Assert.Equal(1, horas.Sum(h => (int)h["countTag"]));
+        }
+
         /// <summary>The visits per unit count for each unit only the events of that unit: a unit whose number
         /// begins another's (10 and 101) does not take the other's visits.</summary>
         [Fact]
