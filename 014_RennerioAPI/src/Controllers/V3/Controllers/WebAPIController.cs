@@ -50,8 +50,10 @@ namespace Rennerio.API.Controllers.V3.Controllers
         #region CONSULTAS
         [HttpGet]
         [Route("Cliente/")]
-        public IActionResult ClienteRetornaTodos()
+        public IActionResult ClienteRetornaTodos([FromHeader] string pToken)
         {
+            if (pToken != Tokeb) { return Unauthorized(); }
+
             try
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
@@ -69,6 +71,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("Cliente/GeoPosition/")]
         public IActionResult ClienteGeoPosition([FromHeader] string pToken)
         {
+            if (pToken != Tokeb) { return Unauthorized(); }
+
             try
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
@@ -467,7 +471,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 }
                 return retAcionar;
             }
-            catch (Exception) { }
+            catch (Exception ex) { Console.WriteLine(ex.ToString()); }
             return false;
         }
 
@@ -758,9 +762,14 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 ConexaoRemoteMIP conexao = new ConexaoRemoteMIP(remote_MipDTO);
 
-                result = conexao.AcionarRemote(pAcionadorDTO.Rele);
-
-                conexao.Dispose();
+                try
+                {
+                    result = conexao.AcionarRemote(pAcionadorDTO.Rele);
+                }
+                finally
+                {
+                    conexao.Dispose();
+                }
             }
             catch (Exception) { }
 
