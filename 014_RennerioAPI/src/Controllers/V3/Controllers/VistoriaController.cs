@@ -312,7 +312,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
              }
          }
 
-        [HttpGet]
+        [NonAction]
         public string GerarToken(string conta, int codVistoria)
         {
             string StringCaracteres = "ABCDEFGHIJKLMNOPQRSTUVWXYZ0123456789abcdefghijklmnopqrstuvwxyz";
@@ -1077,11 +1077,11 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 {
                     var cod = Convert.ToInt32(codigoVistoria);
 
-                    var retorno = db.PortaInterna.Where(w => w.codVistoria == cod).FirstOrDefault();
+                    var retorno = db.PortaInterna.Where(w => w.codVistoria == cod).ToList();
 
-                    if (retorno != null)
+                    if (retorno.Count > 0)
                     {
-                        db.PortaInterna.Remove(retorno);
+                        db.PortaInterna.RemoveRange(retorno);
                         db.SaveChanges();
 
                         return Ok("SUCESSO!");
@@ -1309,11 +1309,11 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 {
                     var cod = Convert.ToInt32(codigoVistoria);
 
-                    var retorno = db.PortaoPedestre.Where(w => w.codVistoria == cod).FirstOrDefault();
+                    var retorno = db.PortaoPedestre.Where(w => w.codVistoria == cod).ToList();
 
-                    if (retorno != null)
+                    if (retorno.Count > 0)
                     {
-                        db.PortaoPedestre.Remove(retorno);
+                        db.PortaoPedestre.RemoveRange(retorno);
                         db.SaveChanges();
 
                         return Ok("SUCESSO!");
@@ -1541,11 +1541,11 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 {
                     var cod = Convert.ToInt32(codVistoria);
 
-                    var retorno = db.PortaoVeiculo.Where(w => w.codVistoria == cod).FirstOrDefault();
+                    var retorno = db.PortaoVeiculo.Where(w => w.codVistoria == cod).ToList();
 
-                    if (retorno != null)
+                    if (retorno.Count > 0)
                     {
-                        db.PortaoVeiculo.Remove(retorno);
+                        db.PortaoVeiculo.RemoveRange(retorno);
                         db.SaveChanges();
 
                         return Ok("SUCESSO!");
