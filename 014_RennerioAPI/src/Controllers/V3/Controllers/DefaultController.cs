@@ -316,8 +316,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                 }
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                return BadRequest(e.Message);
             }
 
             return BadRequest();
