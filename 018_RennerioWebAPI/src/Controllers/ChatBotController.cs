@@ -401,7 +401,7 @@ namespace Rennerio.Web.API.Controllers
             try
             {
                 using var db = new DataAccess.DataAccess();
-                var u = db.PRT_Pessoa.Where(w => w.Token == pTokenUser).FirstOrDefault();
+                var u = db.PRT_Pessoa.Where(w => w.Token != null && w.Token.Length > 0 && w.Token == pTokenUser).FirstOrDefault();
                 if (u != null)
                 {
                     var parametro = db.ADM_Parametro.FirstOrDefault();
@@ -472,7 +472,7 @@ namespace Rennerio.Web.API.Controllers
             try
             {
                 using var db = new DataAccess.DataAccess();
-                var u = db.PRT_Pessoa.Where(w => w.Token == pTokenUser).FirstOrDefault();
+                var u = db.PRT_Pessoa.Where(w => w.Token != null && w.Token.Length > 0 && w.Token == pTokenUser).FirstOrDefault();
                 if (u != null)
                 {
                     var parametro = db.ADM_Parametro.FirstOrDefault();
@@ -551,7 +551,7 @@ namespace Rennerio.Web.API.Controllers
             try
             {
                 using var db = new DataAccess.DataAccess();
-                var u = db.PRT_Pessoa.Where(w => w.Token == pTokenUser).FirstOrDefault();
+                var u = db.PRT_Pessoa.Where(w => w.Token != null && w.Token.Length > 0 && w.Token == pTokenUser).FirstOrDefault();
                 if (u != null)
                 {
                     var parametro = db.ADM_Parametro.FirstOrDefault();
@@ -623,7 +623,7 @@ namespace Rennerio.Web.API.Controllers
             try
             {
                 using var db = new DataAccess.DataAccess();
-                var u = db.PRT_Pessoa.Where(w => w.Token == pTokenUser).FirstOrDefault();
+                var u = db.PRT_Pessoa.Where(w => w.Token != null && w.Token.Length > 0 && w.Token == pTokenUser).FirstOrDefault();
                 if (u != null)
                 {
                     var parametro = db.ADM_Parametro.FirstOrDefault();
@@ -758,7 +758,7 @@ namespace Rennerio.Web.API.Controllers
 
                 int idArquivo = rd.Next(1000, 999999);
 
-                var u = db.PRT_Pessoa.Where(w => w.Token == pTokenUser).FirstOrDefault();
+                var u = db.PRT_Pessoa.Where(w => w.Token != null && w.Token.Length > 0 && w.Token == pTokenUser).FirstOrDefault();
                 if (u != null)
                 {
 

@@ -179,7 +179,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
                     // pega usuario pelo token
-                    PRT_PessoaDTO pessoa = db.PRT_Pessoa.Where(w => w.Token == pTokenUser).FirstOrDefault();
+                    PRT_PessoaDTO pessoa = db.PRT_Pessoa.Where(w => w.Token != null && w.Token.Length > 0 && w.Token == pTokenUser).FirstOrDefault();
 
                     if (pessoa != null)
                     {
@@ -454,7 +454,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
                     // pega usuario pelo token
-                    PRT_PessoaDTO pessoa = db.PRT_Pessoa.Where(w => w.Token == pTokenUser).FirstOrDefault();
+                    PRT_PessoaDTO pessoa = db.PRT_Pessoa.Where(w => w.Token != null && w.Token.Length > 0 && w.Token == pTokenUser).FirstOrDefault();
                     if (pessoa != null)
                     {
                         PTL_PedidoDTO pedido = new PTL_PedidoDTO()
@@ -526,7 +526,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
                     // pega usuario pelo token
-                    PRT_PessoaDTO pessoa = db.PRT_Pessoa.Where(w => w.Token == pTokenUser).FirstOrDefault();
+                    PRT_PessoaDTO pessoa = db.PRT_Pessoa.Where(w => w.Token != null && w.Token.Length > 0 && w.Token == pTokenUser).FirstOrDefault();
                     if (pessoa != null)
                     {
                         PTL_PedidoDTO pedido = db.PTL_Pedido.Where(w => w.CodigoCliente == pessoa.CodigoCliente && w.Codigo == pItem.CodigoPedido).FirstOrDefault();
@@ -611,7 +611,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
                     // pega usuario pelo token
-                    PRT_PessoaDTO pessoa = db.PRT_Pessoa.Where(w => w.Token == pTokenUser).FirstOrDefault();
+                    PRT_PessoaDTO pessoa = db.PRT_Pessoa.Where(w => w.Token != null && w.Token.Length > 0 && w.Token == pTokenUser).FirstOrDefault();
                     if (pessoa != null)
                     {
                         int codigoItem = Convert.ToInt32(pCodigoItem);
@@ -686,7 +686,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
                     // pega usuario pelo token
-                    PRT_PessoaDTO pessoa = db.PRT_Pessoa.Where(w => w.Token == pTokenUser).FirstOrDefault();
+                    PRT_PessoaDTO pessoa = db.PRT_Pessoa.Where(w => w.Token != null && w.Token.Length > 0 && w.Token == pTokenUser).FirstOrDefault();
                     if (pessoa != null)
                     {
                         // pega configuração de email
@@ -781,7 +781,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
                     // pega usuario pelo token
-                    PRT_PessoaDTO pessoa = db.PRT_Pessoa.Where(w => w.Token == pTokenUser).FirstOrDefault();
+                    PRT_PessoaDTO pessoa = db.PRT_Pessoa.Where(w => w.Token != null && w.Token.Length > 0 && w.Token == pTokenUser).FirstOrDefault();
 
                     if (pessoa != null)
                     {
@@ -854,7 +854,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
                     // pega usuario pelo token
-                    PRT_PessoaDTO pessoa = db.PRT_Pessoa.Where(w => w.Token == pTokenUser).FirstOrDefault();
+                    PRT_PessoaDTO pessoa = db.PRT_Pessoa.Where(w => w.Token != null && w.Token.Length > 0 && w.Token == pTokenUser).FirstOrDefault();
                     if (pessoa != null)
                     {
                         ADM_ParametroDTO par = db.ADM_Parametro.FirstOrDefault();
@@ -909,7 +909,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
                     // pega usuario pelo token
-                    PRT_PessoaDTO pessoa = db.PRT_Pessoa.Where(w => w.Token == pTokenUser).FirstOrDefault();
+                    PRT_PessoaDTO pessoa = db.PRT_Pessoa.Where(w => w.Token != null && w.Token.Length > 0 && w.Token == pTokenUser).FirstOrDefault();
                     if (pessoa != null)
                     {
                         ADM_ParametroDTO par = db.ADM_Parametro.FirstOrDefault();
@@ -1014,7 +1014,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 {
                     int chamadoNumero = rd.Next(1000, 999999);
                     // pega usuario pelo token
-                    PRT_PessoaDTO pessoa = db.PRT_Pessoa.Where(w => w.Token == pTokenUser).FirstOrDefault();
+                    PRT_PessoaDTO pessoa = db.PRT_Pessoa.Where(w => w.Token != null && w.Token.Length > 0 && w.Token == pTokenUser).FirstOrDefault();
                     if (pessoa != null)
                     {
                         ///  pega configuração de email
