@@ -384,8 +384,8 @@ namespace Rennerio.Web.API.Controllers
             }
             catch (Exception ex)
             {
+                throw;
             }
-            return false;
         }
 
         private void SalvarEvento(PRT_EventoDTO pEvento, DataAccess.DataAccess pDb)

@@ -759,9 +759,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
             }
             catch (Exception ex)
             {
-
+                throw;
             }
-            return false;
         }
 
         private void SalvarEvento(PRT_EventoDTO pEvento, DataAccess.DataAccess pDb)
