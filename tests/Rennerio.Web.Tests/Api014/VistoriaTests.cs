@@ -48,6 +48,27 @@ namespace Rennerio.Web.Tests.Api014
             }
         }
 
+        /// <summary>Deleting an inspection's internal doors (ExcluirPortaInterna) takes every door saved for it.</summary>
+        [Fact]
+        public void ExcluirPortaInterna_RemovesEveryDoorOfTheInspection()
+        {
+            int codVistoria = new Random().Next(100000, 999999);
+            foreach (string numeroPortao in new[] { "1", "2" })
+            {
+                var salvar = new HttpRequestMessage(HttpMethod.Post, "/Vistoria/SalvarPortaInterna/") { Content = new StringContent(JsonConvert.SerializeObject(new { codVistoria, numeroPortao, descricao = "Porta " + numeroPortao }), Encoding.UTF8, "application/json") };
+                salvar.Headers.Add("token", "YOUR_API_TOKEN");
+                Assert.Equal(HttpStatusCode.OK, mFixture.Client.SendAsync(salvar).Result.StatusCode);
+            }
+            var excluir = new HttpRequestMessage(HttpMethod.Delete, "/Vistoria/ExcluirPortaInterna/");
+            excluir.Headers.Add("token", "YOUR_API_TOKEN");
+            excluir.Headers.Add("codigoVistoria", codVistoria.ToString());
+
+            Assert.Equal(HttpStatusCode.OK, mFixture.Client.SendAsync(excluir).Result.StatusCode);
+
+            using (var db = new VistoriaDataAccess())
+                Assert.False(db.PortaInterna.Any(p => p.codVistoria == codVistoria));
+        }
+
         [Fact]
         public void SalvarVistoria_WithAWrongToken_IsUnauthorized()
         {
