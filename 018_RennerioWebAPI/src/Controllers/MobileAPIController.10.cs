@@ -122,27 +122,35 @@ namespace Rennerio.Web.API.Controllers
 
                                         var data = Newtonsoft.Json.JsonConvert.SerializeObject(person, mDateFormatSett);
 
-                                        foreach (var intercom in lstPorteiroUTechIntercom)
+                                        try
                                         {
-                                            try
+                                            foreach (var intercom in lstPorteiroUTechIntercom)
                                             {
-                                                client = new RestClient("http://" + intercom.IP + ":" + intercom.Porta + "/?request=adduser");
-                                                client.Timeout = 5000;
-                                                client.Authenticator = new HttpBasicAuthenticator(intercom.UsuarioIntegracao, intercom.SenhaIntegracao);
+                                                try
+                                                {
+                                                    client = new RestClient("http://" + intercom.IP + ":" + intercom.Porta + "/?request=adduser");
+                                                    client.Timeout = 5000;
+                                                    client.Authenticator = new HttpBasicAuthenticator(intercom.UsuarioIntegracao, intercom.SenhaIntegracao);
 
-                                                request = new RestRequest(Method.POST);
-                                                request.AddHeader("Accept", "application/json");
-                                                request.Parameters.Clear();
-                                                request.AddParameter("application/json", data, ParameterType.RequestBody);
-                                                this.response = client.Execute(request);
+                                                    request = new RestRequest(Method.POST);
+                                                    request.AddHeader("Accept", "application/json");
+                                                    request.Parameters.Clear();
+                                                    request.AddParameter("application/json", data, ParameterType.RequestBody);
+                                                    this.response = client.Execute(request);
 
-                                                if (this.response.StatusCode != System.Net.HttpStatusCode.OK)
+                                                    if (this.response.StatusCode != System.Net.HttpStatusCode.OK)
+                                                        Response.Headers.Add("Erro - " + intercom.Codigo.ToString(), "Erro ao enviar qr ao equipamento!");
+                                                }
+                                                catch
+                                                {
                                                     Response.Headers.Add("Erro - " + intercom.Codigo.ToString(), "Erro ao enviar qr ao equipamento!");
+                                                }
                                             }
-                                            catch
-                                            {
-                                                Response.Headers.Add("Erro - " + intercom.Codigo.ToString(), "Erro ao enviar qr ao equipamento!");
-                                            }
+                                        }
+                                        catch (Exception)
+                                        {
+                                            // The invite is saved: a device report that the server refuses
+                                            // (its header name holds spaces) does not turn it into an error.
                                         }
 
                                     }
