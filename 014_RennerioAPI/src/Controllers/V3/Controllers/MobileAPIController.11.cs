@@ -32,7 +32,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("User/Convite/Visitante/Link/{pTipoEntrada}/{pCodigo}/")]
         public IActionResult ConviteVisitanteLink([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, string pTipoEntrada, int pCodigo)
         {
-            if (!string.Equals(pTokenAPI, Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
             {
                 return Unauthorized();
             }

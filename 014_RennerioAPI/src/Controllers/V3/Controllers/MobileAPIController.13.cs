@@ -36,7 +36,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             // This header check runs before any database work, so a request with the wrong API
             // token gets 401 and never opens a DataAccess context.
-            if (pTokenAPI == null || !pTokenAPI.Equals(Tokeb)) return Unauthorized();
+            if (!Tokeb.Equals(pTokenAPI)) return Unauthorized();
             try
             {
                 // The context lives only for this request, and the using block disposes it on

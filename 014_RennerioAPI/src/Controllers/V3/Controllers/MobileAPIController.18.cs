@@ -171,7 +171,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (!string.Equals(pTokenAPI, Tokeb, StringComparison.Ordinal))
+                if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
                     return Unauthorized();
 
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
@@ -224,7 +224,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (!string.Equals(pTokenAPI, Tokeb, StringComparison.Ordinal))
+                if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
                     return Unauthorized();
 
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())

@@ -22,7 +22,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         public IActionResult LoginMulti([FromHeader] string pTokenAPI,[FromHeader] string pUsuario, [FromHeader] string pSenha)
         {
 
-            if (!string.Equals(pTokenAPI, Tokeb, StringComparison.Ordinal))
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
             {
                 return Unauthorized();
             }

@@ -23,7 +23,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                                         [FromHeader] int pCodigoFuncionario,
                                                         [FromBody] ReceberImageBase64 pBase64Imagem)
         {
-            if (pTokenAPI == null || !pTokenAPI.Equals(Tokeb))
+            if (!Tokeb.Equals(pTokenAPI))
             {
                 return Unauthorized();
             }

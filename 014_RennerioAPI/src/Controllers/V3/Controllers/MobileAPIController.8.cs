@@ -23,7 +23,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [HttpGet, Route("User/Acionadores/")]
         public IActionResult GetAllUserAcionadores([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser)
         {
-            if (pTokenAPI == null || pTokenAPI.Equals(Tokeb) == false)
+            if (Tokeb.Equals(pTokenAPI) == false)
             {
                 return Unauthorized();
             }
