@@ -264,7 +264,7 @@ namespace Rennerio.Tests.Processador
                 int portaApi = ServidorHttpTeste.PortaLivre();
                 var api = Process.Start(new ProcessStartInfo("dotnet", "Rennerio.API.dll --urls http://127.0.0.1:" + portaApi)
                 {
-                    WorkingDirectory = Path.GetFullPath(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "../../../../../014_RennerioAPI/bin/Debug/net10.0")),
+                    WorkingDirectory = Path.GetFullPath(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "../../../../../Rennerio.API/bin/Debug/net10.0")),
                     UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true
                 });
                 api.BeginOutputReadLine();
