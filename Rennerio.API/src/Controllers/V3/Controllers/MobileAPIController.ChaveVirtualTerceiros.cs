@@ -38,10 +38,10 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     var erroDB = db.PRT_ErroSincronismo.Where(w => w.CodigoCliente == erro.CodigoCliente && w.CodigoConvite == erro.CodigoConvite)
                         .FirstOrDefault();
 
-                    var chAlhoVerde = db.PRT_ChaveVirtual.Where(w => w.CodigoCliente == erro.CodigoCliente && w.Codigo == erro.CodigoConvite)
+                    var chaveVirtual = db.PRT_ChaveVirtual.Where(w => w.CodigoCliente == erro.CodigoCliente && w.Codigo == erro.CodigoConvite)
                         .FirstOrDefault();
 
-                    if (chAlhoVerde != null)
+                    if (chaveVirtual != null)
                     {
                         var erroSinc = new PRT_ErroSincronismoDTO();
                         erroSinc.CodigoConvite = erro.CodigoConvite;
@@ -49,9 +49,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
                         erroSinc.LogErro = erro.LogErro;
                         erroSinc.NumeroApartamento = erro.NumeroApartamento;
                         erroSinc.CodigoCliente = erro.CodigoCliente;
-                        erroSinc.DataConvite = chAlhoVerde.Data;
-                        erroSinc.NumeroApartamento = chAlhoVerde.NumeroApartamento;
-                        erroSinc.NomeVisitante = chAlhoVerde.Nome;
+                        erroSinc.DataConvite = chaveVirtual.Data;
+                        erroSinc.NumeroApartamento = chaveVirtual.NumeroApartamento;
+                        erroSinc.NomeVisitante = chaveVirtual.Nome;
                         erroSinc.DescricaoEquipamento = erro.DescricaoEquipamento;
                         erroSinc.TipoEquipamento = erro.TipoEquipamento;
                         db.PRT_ErroSincronismo.Add(erroSinc);
