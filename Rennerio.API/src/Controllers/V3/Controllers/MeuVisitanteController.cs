@@ -237,14 +237,14 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                         Int32 _acicodigo = desconvertAcionadorQR(pLeitura.qrLido);
 
-                        var _codigoAve = _db.PRT_Acionador.Where(w => w.Codigo == _acicodigo).FirstOrDefault();
+                        var _acionador = _db.PRT_Acionador.Where(w => w.Codigo == _acicodigo).FirstOrDefault();
 
-                        if (_codigoAve == null || _codigoAve.CodigoCliente != _chave.CodigoCliente)
+                        if (_acionador == null || _acionador.CodigoCliente != _chave.CodigoCliente)
                             throw new Exception("Acionador não encontrado");
 
-                        if (ValidaDistanciaAcionamento(pLat.Replace(',', '.') + "," + pLong.Replace(',', '.'), _codigoAve.CodigoCliente.ToString(), _db))
+                        if (ValidaDistanciaAcionamento(pLat.Replace(',', '.') + "," + pLong.Replace(',', '.'), _acionador.CodigoCliente.ToString(), _db))
                         {
-                            return Ok(acionar(_codigoAve.CodigoCliente.ToString("X") + "$00", _codigoAve.Codigo));
+                            return Ok(acionar(_acionador.CodigoCliente.ToString("X") + "$00", _acionador.Codigo));
                         }
 
                     }
