@@ -44,37 +44,37 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                             if (cliente != null)
                             {
-                                RelatorioPedidos semCni = lista.Where(w => w.CodigoPedido == item.Codigo).FirstOrDefault();
+                                RelatorioPedidos relatorioPedido = lista.Where(w => w.CodigoPedido == item.Codigo).FirstOrDefault();
 
-                                if (semCni == null)
+                                if (relatorioPedido == null)
                                 {
-                                    semCni = new RelatorioPedidos();
-                                    semCni.CodigoPedido = item.Codigo;
-                                    semCni.CodigoCliente = item.CodigoCliente;
-                                    semCni.NumeroApartamento = item.NumeroApartamento;
-                                    semCni.StatusDoPedido = item.StatusDoPedido;
-                                    semCni.RazaoSocial = cliente.RazaoSocial;
-                                    semCni.FormaDeEnvio = item.FormaDeEnvio;
-                                    switch (semCni.FormaDeEnvio)
+                                    relatorioPedido = new RelatorioPedidos();
+                                    relatorioPedido.CodigoPedido = item.Codigo;
+                                    relatorioPedido.CodigoCliente = item.CodigoCliente;
+                                    relatorioPedido.NumeroApartamento = item.NumeroApartamento;
+                                    relatorioPedido.StatusDoPedido = item.StatusDoPedido;
+                                    relatorioPedido.RazaoSocial = cliente.RazaoSocial;
+                                    relatorioPedido.FormaDeEnvio = item.FormaDeEnvio;
+                                    switch (relatorioPedido.FormaDeEnvio)
                                     {
                                         case "R":
-                                            semCni.FormaDeEnvio = "Retirada na Orvalis";
+                                            relatorioPedido.FormaDeEnvio = "Retirada na Orvalis";
                                             break;
                                         case "C":
-                                            semCni.FormaDeEnvio = "Correios";
+                                            relatorioPedido.FormaDeEnvio = "Correios";
                                             break;
                                         case "L":
-                                            semCni.FormaDeEnvio = "Log";
+                                            relatorioPedido.FormaDeEnvio = "Log";
                                             break;
                                         default:
                                             break;
                                     }
-                                    semCni.Controle = controle;
-                                    semCni.Adesivo = adesivo;
-                                    semCni.Tag = tag;
-                                    semCni.CodigoItem = itemPedido == null ? 0 : itemPedido.Codigo;
+                                    relatorioPedido.Controle = controle;
+                                    relatorioPedido.Adesivo = adesivo;
+                                    relatorioPedido.Tag = tag;
+                                    relatorioPedido.CodigoItem = itemPedido == null ? 0 : itemPedido.Codigo;
 
-                                    lista.Add(semCni);
+                                    lista.Add(relatorioPedido);
                                 }
                             }
                         }
@@ -119,37 +119,37 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                             if (cliente != null)
                             {
-                                RelatorioPedidos semCni = lista.Where(w => w.CodigoPedido == item.Codigo).FirstOrDefault();
+                                RelatorioPedidos relatorioPedido = lista.Where(w => w.CodigoPedido == item.Codigo).FirstOrDefault();
 
-                                if (semCni == null)
+                                if (relatorioPedido == null)
                                 {
-                                    semCni = new RelatorioPedidos();
-                                    semCni.CodigoPedido = item.Codigo;
-                                    semCni.CodigoCliente = item.CodigoCliente;
-                                    semCni.NumeroApartamento = item.NumeroApartamento;
-                                    semCni.StatusDoPedido = item.StatusDoPedido;
-                                    semCni.RazaoSocial = cliente.RazaoSocial;
-                                    semCni.FormaDeEnvio = item.FormaDeEnvio;
-                                    switch (semCni.FormaDeEnvio)
+                                    relatorioPedido = new RelatorioPedidos();
+                                    relatorioPedido.CodigoPedido = item.Codigo;
+                                    relatorioPedido.CodigoCliente = item.CodigoCliente;
+                                    relatorioPedido.NumeroApartamento = item.NumeroApartamento;
+                                    relatorioPedido.StatusDoPedido = item.StatusDoPedido;
+                                    relatorioPedido.RazaoSocial = cliente.RazaoSocial;
+                                    relatorioPedido.FormaDeEnvio = item.FormaDeEnvio;
+                                    switch (relatorioPedido.FormaDeEnvio)
                                     {
                                         case "R":
-                                            semCni.FormaDeEnvio = "Retirada na Orvalis";
+                                            relatorioPedido.FormaDeEnvio = "Retirada na Orvalis";
                                             break;
                                         case "C":
-                                            semCni.FormaDeEnvio = "Correios";
+                                            relatorioPedido.FormaDeEnvio = "Correios";
                                             break;
                                         case "L":
-                                            semCni.FormaDeEnvio = "Log";
+                                            relatorioPedido.FormaDeEnvio = "Log";
                                             break;
                                         default:
                                             break;
                                     }
-                                    semCni.Controle = controle;
-                                    semCni.Adesivo = adesivo;
-                                    semCni.Tag = tag;
-                                    semCni.CodigoItem = itemPedido == null ? 0 : itemPedido.Codigo;
+                                    relatorioPedido.Controle = controle;
+                                    relatorioPedido.Adesivo = adesivo;
+                                    relatorioPedido.Tag = tag;
+                                    relatorioPedido.CodigoItem = itemPedido == null ? 0 : itemPedido.Codigo;
 
-                                    lista.Add(semCni);
+                                    lista.Add(relatorioPedido);
                                 }
                             }
                         }
