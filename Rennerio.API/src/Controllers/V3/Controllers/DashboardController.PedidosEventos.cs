@@ -28,7 +28,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     using (DataAccess.DataAccess da = new DataAccess.DataAccess())
                     {
                         List<PTL_PedidoDTO> listaPedidos = da.PTL_Pedido.Where(w => w.DataDaCompra > dataInicio && w.DataDaCompra < dataFinal).ToList();
-                        List<PRT_ClienteDTO> listaClientes = da.PRT_Cliente.Where(w => listaPedidos.Select(s => (int)s.CodigoCliente).Distinct().Contains(w.Codigo)).ToList();
+                        List<PRT_ClienteDTO> listaClientes = da.PRT_Cliente.Where(w => listaPedidos.Select(s => s.CodigoCliente).Distinct().Contains(w.Codigo)).ToList();
                         List<PTL_ItemPedidoDTO> listaItemPedidos = da.PTL_ItemPedido.ToList();
 
                         List<RelatorioPedidos> lista = new List<RelatorioPedidos>();
@@ -103,7 +103,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     using (DataAccess.DataAccess da = new DataAccess.DataAccess())
                     {
                         List<PTL_PedidoDTO> listaPedidos = da.PTL_Pedido.Where(w => w.CodigoCliente == codigoCliente).ToList();
-                        List<PRT_ClienteDTO> listaClientes = da.PRT_Cliente.Where(w => listaPedidos.Select(s => (int)s.CodigoCliente).Distinct().Contains(w.Codigo)).ToList();
+                        List<PRT_ClienteDTO> listaClientes = da.PRT_Cliente.Where(w => listaPedidos.Select(s => s.CodigoCliente).Distinct().Contains(w.Codigo)).ToList();
                         List<PTL_ItemPedidoDTO> listaItemPedidos = da.PTL_ItemPedido.ToList();
 
                         List<RelatorioPedidos> lista = new List<RelatorioPedidos>();
