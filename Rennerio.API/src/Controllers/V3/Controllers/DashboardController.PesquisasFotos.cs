@@ -180,8 +180,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
                     var codigo = Convert.ToInt32(pCod);
-                    PRT_ImagemDTO foto = db.PRT_Imagem.Where(w => w.Codigo == codigo).FirstOrDefault();
-                    return foto;
+                    return db.PRT_Imagem.Where(w => w.Codigo == codigo).FirstOrDefault();
                 }
             }
             else

@@ -58,8 +58,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 {
                     if ("MOBILE_TOKEN_PLACEHOLDER" == pToken)
                     {
-                        var query = db.PRT_UtechUsuario.Where(w => w.Codigo == int.Parse(pCodigo)).FirstOrDefault();
-                        return query;
+                        return db.PRT_UtechUsuario.Where(w => w.Codigo == int.Parse(pCodigo)).FirstOrDefault();
                     }
                 }
                 return null;
@@ -79,8 +78,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 {
                     if ("MOBILE_TOKEN_PLACEHOLDER" == pToken)
                     {
-                        var query = db.PRT_ChaveVirtual.Where(w => w.Codigo == int.Parse(pCodigo)).FirstOrDefault();
-                        return query;
+                        return db.PRT_ChaveVirtual.Where(w => w.Codigo == int.Parse(pCodigo)).FirstOrDefault();
                     }
                 }
                 return null;

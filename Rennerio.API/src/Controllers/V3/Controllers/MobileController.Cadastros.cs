@@ -357,8 +357,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     byte[] imageBytes = ms.ToArray();
 
                     // Convert byte[] to Base64 String
-                    string base64String = Convert.ToBase64String(imageBytes);
-                    return base64String;
+                    return Convert.ToBase64String(imageBytes);
                 }
             }
             catch (Exception ex)
@@ -376,8 +375,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 // Convert byte[] to Image
                 using (Image original = Image.FromStream(ms, true))
                 {
-                    Image image = new Bitmap(original);
-                    return image;
+                    return new Bitmap(original);
                 }
             }
         }
