@@ -2485,7 +2485,7 @@ namespace Rennerio.Web.API.Controllers
                     var previsaoFacial = db.PRO_Hikvision_Facial.Where(w => w.CodigoCliente == prev.CodigoCliente).ToList();
                 }
 
-                var ret = new bc<int, int>(prev.Id, prev.CodigoVisitante);
+                var ret = new RetornoIDVisitante<int, int>(prev.Id, prev.CodigoVisitante);
 
                 return Ok(ret);
             }
@@ -2613,7 +2613,7 @@ namespace Rennerio.Web.API.Controllers
                         db.PRT_PrevisaoVisitaSCond.Update(prev);
                         db.SaveChanges();
 
-                        var ret = new bc<int, int>(prev.Id, prev.CodigoVisitante);
+                        var ret = new RetornoIDVisitante<int, int>(prev.Id, prev.CodigoVisitante);
 
                         return Ok(ret);
                     }
@@ -2870,7 +2870,7 @@ namespace Rennerio.Web.API.Controllers
         [ApiExplorerSettings(IgnoreApi = true)]
         private object RetornaIDPost(int pID)
         {
-            return new ad<int>(pID);
+            return new RetornoID<int>(pID);
         }
 
         #endregion

@@ -3,12 +3,12 @@ namespace Rennerio.Web.API.Controllers
     /// <summary>
     /// Reply of a POST or PUT that returns the id it wrote.
     /// </summary>
-    public class ad<T>
+    public class RetornoID<T>
     {
         // Propriedades
         public T id { get; set; }
 
-        public ad(T pID)
+        public RetornoID(T pID)
         {
             id = pID;
         }
