@@ -208,8 +208,7 @@ namespace Rennerio.Web.API.Controllers
             var randon2 = new string(Enumerable.Repeat(chars, 10)
               .Select(s => s[RandomNumberGenerator.GetInt32(s.Length)]).ToArray());
 
-            string token = randon1 + conta + randon2 + codVistoria.ToString();
-            return token;
+            return randon1 + conta + randon2 + codVistoria.ToString();
         }
         [HttpPut]
         [Route("AtualizarVistoria/")]
