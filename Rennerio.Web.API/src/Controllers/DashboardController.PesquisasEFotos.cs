@@ -95,10 +95,10 @@ namespace Rennerio.Web.API.Controllers
                         int codigo = Convert.ToInt32(pCod);
                         Rennerio.Classes.PRT_ResidenteDTO[] residentesRt = db.PRT_Residente.Where(w => w.CodigoCliente == codigo && w.NumeroApartamento == pAPT).ToArray();
 
-                        return residentesRt.OrderBy((Func<Rennerio.Classes.PRT_ResidenteDTO, int>)(o =>
+                        return residentesRt.OrderBy(o =>
                         {
                             return o.NumeroApartamento.Length;
-                        })).ToArray();
+                        }).ToArray();
                     }
                 }
             }
@@ -120,10 +120,10 @@ namespace Rennerio.Web.API.Controllers
                     {
                         int codigo = Convert.ToInt32(pCod);
                         Rennerio.Classes.PRT_ApartamentoDTO[] apsrts = db.PRT_Apartamento.Where(w => w.CodigoCliente == codigo).ToArray();
-                        return apsrts.OrderBy((Func<Rennerio.Classes.PRT_ApartamentoDTO, int>)(o =>
+                        return apsrts.OrderBy(o =>
                         {
                             return o.NumeroApartamento.Length;
-                        })).ToList();
+                        }).ToList();
                     }
                 }
             }
