@@ -17,11 +17,11 @@ namespace Rennerio.DataAccess
             {
                 var sessao = ObterSessao;
 
-                var listaReotpno = sessao.QueryOver<PRT_ZonaDTO>()
+                var listaRetorno = sessao.QueryOver<PRT_ZonaDTO>()
                     .Where(w => w.CodigoCliente == pCodigoCliente)
                     .And(a => a.NumeroParticao == pNumeroParticao)
                     .List().ToList();
-                return listaReotpno;
+                return listaRetorno;
             }
             catch (Exception ex)
             {
@@ -41,13 +41,13 @@ namespace Rennerio.DataAccess
 
                 // Returns null when the client, partition and zone triple has no row; if
                 // duplicates exist, the first one returned is used.
-                var listaReotpno = sessao.QueryOver<PRT_ZonaDTO>()
+                var listaRetorno = sessao.QueryOver<PRT_ZonaDTO>()
                     .Where(w => w.CodigoCliente == pCodigoCliente)
                     .And(a => a.NumeroParticao == pNumeroParticao)
                     .And(a => a.NumeroZona == pNumeroZona)
                     .List().FirstOrDefault();
                 FecharSessao();
-                return listaReotpno;
+                return listaRetorno;
             }
             catch (Exception ex)
             {
@@ -61,7 +61,7 @@ namespace Rennerio.DataAccess
             {
                 var sessao = ObterSessao;
 
-                var listaReotpno = sessao.QueryOver<PRT_ZonaDTO>()
+                var listaRetorno = sessao.QueryOver<PRT_ZonaDTO>()
                     .Where(w => w.CodigoCliente == pCodigoCliente)
                     .And(a => a.NumeroParticao == pNumeroParticao)
                     .List().ToList();
@@ -69,12 +69,12 @@ namespace Rennerio.DataAccess
                 // The session is closed before deleting, so each Excluir works on entities loaded
                 // by an already closed session.
                 FecharSessao();
-                if (listaReotpno != null && listaReotpno.Count > 0)
+                if (listaRetorno != null && listaRetorno.Count > 0)
                 {
                     // Deletes one zone at a time through the base Excluir with the user name and
                     // the "CADASTRO ZONA" label; a failure partway leaves the earlier zones
                     // already deleted.
-                    foreach (var item in listaReotpno)
+                    foreach (var item in listaRetorno)
                         Excluir(item, pNomeUsuario, true, "CADASTRO ZONA");
                 }
 
