@@ -118,12 +118,12 @@ namespace Rennerio.Classes
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         [Column("CodigoEvento")]
         [JsonProperty("CodigoEvento")]
-        public virtual int        Codigo              { get { return _codigo; } set { _codigo = (int)value; } }
+        public virtual int        Codigo              { get { return _codigo; } set { _codigo = value; } }
         /// <summary>
         /// Link to the main event this row repeats. Left at 0 by both constructors.
         /// </summary>
-        public virtual int        CodigoEventoPrincipal  { get { return _codigoEventoPrincipal; } set { _codigoEventoPrincipal = (int)value; } }
-        public virtual int        CodigoCliente       { get { return _codigoCliente; } set { _codigoCliente = (int)value; } }
+        public virtual int        CodigoEventoPrincipal  { get { return _codigoEventoPrincipal; } set { _codigoEventoPrincipal = value; } }
+        public virtual int        CodigoCliente       { get { return _codigoCliente; } set { _codigoCliente = value; } }
         /// <summary>
         /// MaxLength limits match the column sizes. Longer values are only rejected when the
         /// annotations are validated or the database enforces them; the setters do not trim.
@@ -138,10 +138,10 @@ namespace Rennerio.Classes
         /// The four timestamps are independent. Nothing here enforces their order, and any stage
         /// not yet reached keeps DataHoraMinima.
         /// </summary>
-        public virtual DateTime   DataHoraGerouEvento { get { return _dataHoraGerouEvento; } set { _dataHoraGerouEvento = (DateTime)value; } }
-        public virtual DateTime   DataHoraChegada     { get { return _dataHoraChegada; } set { _dataHoraChegada = (DateTime)value; } }
-        public virtual DateTime   DataHoraAtendimento { get { return _dataHoraAtendimento; } set { _dataHoraAtendimento = (DateTime)value; } }
-        public virtual DateTime   DataHoraFechamento  { get { return _dataHoraFechamento; } set { _dataHoraFechamento = (DateTime)value; } }
+        public virtual DateTime   DataHoraGerouEvento { get { return _dataHoraGerouEvento; } set { _dataHoraGerouEvento = value; } }
+        public virtual DateTime   DataHoraChegada     { get { return _dataHoraChegada; } set { _dataHoraChegada = value; } }
+        public virtual DateTime   DataHoraAtendimento { get { return _dataHoraAtendimento; } set { _dataHoraAtendimento = value; } }
+        public virtual DateTime   DataHoraFechamento  { get { return _dataHoraFechamento; } set { _dataHoraFechamento = value; } }
         public virtual int        CodigoPlaca         { get { return _codigoPlaca; } set { _codigoPlaca = value; } }
         public virtual int        NumeroLeitora       { get { return _numeroLeitora; } set { _numeroLeitora = value; } }
         public virtual int        CodigoSetor         { get { return _codigoSetor; } set { _codigoSetor = value; } }

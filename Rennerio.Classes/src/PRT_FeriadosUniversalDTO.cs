@@ -128,46 +128,46 @@ namespace Rennerio.Classes
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         [Column("CodigoFeriados")]
         [JsonProperty("CodigoFeriados")]
-        public virtual int      Codigo      { get { return _codigo; } set { _codigo = (int)value; } }
+        public virtual int      Codigo      { get { return _codigo; } set { _codigo = value; } }
         /// <summary>
         /// Both constructors leave CodigoCliente at 0, so the caller must set it before saving.
         /// </summary>
-        public virtual int      CodigoCliente { get { return _codigoCliente; } set { _codigoCliente = (int)value; } }
+        public virtual int      CodigoCliente { get { return _codigoCliente; } set { _codigoCliente = value; } }
         /// <summary>
         /// Data1 to Data24 carry no ordering or uniqueness rule. The same date may appear in
         /// several slots, and empty slots may sit between filled ones.
         /// </summary>
-        public virtual DateTime Data1       { get { return _data1; } set { _data1 = (DateTime)value; } }
-        public virtual DateTime Data2       { get { return _data2; } set { _data2 = (DateTime)value; } }
-        public virtual DateTime Data3       { get { return _data3; } set { _data3 = (DateTime)value; } }
-        public virtual DateTime Data4       { get { return _data4; } set { _data4 = (DateTime)value; } }
-        public virtual DateTime Data5       { get { return _data5; } set { _data5 = (DateTime)value; } }
-        public virtual DateTime Data6       { get { return _data6; } set { _data6 = (DateTime)value; } }
-        public virtual DateTime Data7       { get { return _data7; } set { _data7 = (DateTime)value; } }
-        public virtual DateTime Data8       { get { return _data8; } set { _data8 = (DateTime)value; } }
-        public virtual DateTime Data9       { get { return _data9; } set { _data9 = (DateTime)value; } }
-        public virtual DateTime Data10      { get { return _data10; } set { _data10 = (DateTime)value; } }
-        public virtual DateTime Data11      { get { return _data11; } set { _data11 = (DateTime)value; } }
-        public virtual DateTime Data12      { get { return _data12; } set { _data12 = (DateTime)value; } }
-        public virtual DateTime Data13      { get { return _data13; } set { _data13 = (DateTime)value; } }
-        public virtual DateTime Data14      { get { return _data14; } set { _data14 = (DateTime)value; } }
-        public virtual DateTime Data15      { get { return _data15; } set { _data15 = (DateTime)value; } }
-        public virtual DateTime Data16      { get { return _data16; } set { _data16 = (DateTime)value; } }
-        public virtual DateTime Data17      { get { return _data17; } set { _data17 = (DateTime)value; } }
-        public virtual DateTime Data18      { get { return _data18; } set { _data18 = (DateTime)value; } }
-        public virtual DateTime Data19      { get { return _data19; } set { _data19 = (DateTime)value; } }
-        public virtual DateTime Data20      { get { return _data20; } set { _data20 = (DateTime)value; } }
-        public virtual DateTime Data21      { get { return _data21; } set { _data21 = (DateTime)value; } }
-        public virtual DateTime Data22      { get { return _data22; } set { _data22 = (DateTime)value; } }
-        public virtual DateTime Data23      { get { return _data23; } set { _data23 = (DateTime)value; } }
-        public virtual DateTime Data24      { get { return _data24; } set { _data24 = (DateTime)value; } }
+        public virtual DateTime Data1       { get { return _data1; } set { _data1 = value; } }
+        public virtual DateTime Data2       { get { return _data2; } set { _data2 = value; } }
+        public virtual DateTime Data3       { get { return _data3; } set { _data3 = value; } }
+        public virtual DateTime Data4       { get { return _data4; } set { _data4 = value; } }
+        public virtual DateTime Data5       { get { return _data5; } set { _data5 = value; } }
+        public virtual DateTime Data6       { get { return _data6; } set { _data6 = value; } }
+        public virtual DateTime Data7       { get { return _data7; } set { _data7 = value; } }
+        public virtual DateTime Data8       { get { return _data8; } set { _data8 = value; } }
+        public virtual DateTime Data9       { get { return _data9; } set { _data9 = value; } }
+        public virtual DateTime Data10      { get { return _data10; } set { _data10 = value; } }
+        public virtual DateTime Data11      { get { return _data11; } set { _data11 = value; } }
+        public virtual DateTime Data12      { get { return _data12; } set { _data12 = value; } }
+        public virtual DateTime Data13      { get { return _data13; } set { _data13 = value; } }
+        public virtual DateTime Data14      { get { return _data14; } set { _data14 = value; } }
+        public virtual DateTime Data15      { get { return _data15; } set { _data15 = value; } }
+        public virtual DateTime Data16      { get { return _data16; } set { _data16 = value; } }
+        public virtual DateTime Data17      { get { return _data17; } set { _data17 = value; } }
+        public virtual DateTime Data18      { get { return _data18; } set { _data18 = value; } }
+        public virtual DateTime Data19      { get { return _data19; } set { _data19 = value; } }
+        public virtual DateTime Data20      { get { return _data20; } set { _data20 = value; } }
+        public virtual DateTime Data21      { get { return _data21; } set { _data21 = value; } }
+        public virtual DateTime Data22      { get { return _data22; } set { _data22 = value; } }
+        public virtual DateTime Data23      { get { return _data23; } set { _data23 = value; } }
+        public virtual DateTime Data24      { get { return _data24; } set { _data24 = value; } }
         
         /// <summary>
         /// This pair is declared after the dates, but the constructors set it last. Its place in
         /// the class does not affect the column mapping.
         /// </summary>
         private DateTime _dataCadastro { get; set; }
-        public virtual DateTime  DataCadastro { get { return _dataCadastro; } set { _dataCadastro = (DateTime)value; } }
+        public virtual DateTime  DataCadastro { get { return _dataCadastro; } set { _dataCadastro = value; } }
         #endregion
     }
 }

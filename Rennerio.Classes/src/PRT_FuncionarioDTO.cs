@@ -122,7 +122,7 @@ namespace Rennerio.Classes
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         [Column("CodigoFuncionario")]
         [JsonProperty("CodigoFuncionario")]
-        public virtual int      Codigo      { get { return _codigo; } set { _codigo = (int)value; } }
+        public virtual int      Codigo      { get { return _codigo; } set { _codigo = value; } }
         [MaxLength(150)]
         public virtual string   Nome        { get { return _nome; } set { _nome = value; } }
         /// <summary>
@@ -249,7 +249,7 @@ namespace Rennerio.Classes
         /// </summary>
         [MaxLength(50)]
         public virtual string     AcessoStatus     { get { return _acessoStatus; } set { _acessoStatus = value; } }
-        public virtual int        CodigoUnidade    { get { return _codigoUnidade; } set { _codigoUnidade = (int)value; } }
+        public virtual int        CodigoUnidade    { get { return _codigoUnidade; } set { _codigoUnidade = value; } }
         /// <summary>
         /// NotMapped, so Imagem is never loaded or saved with the row. It stays null until the
         /// caller fills it, while CodigoImagem holds the stored link.
@@ -260,8 +260,8 @@ namespace Rennerio.Classes
         /// Stamped with the local time when the object is built, so each construction gives a new
         /// value unless a loaded value overwrites it.
         /// </summary>
-        public virtual DateTime   DataCadastro     { get { return _dataCadastro; } set { _dataCadastro = (DateTime)value; } }
-        public virtual int        CodigoRota       { get { return _codigoRota; } set { _codigoRota = (int)value; } }
+        public virtual DateTime   DataCadastro     { get { return _dataCadastro; } set { _dataCadastro = value; } }
+        public virtual int        CodigoRota       { get { return _codigoRota; } set { _codigoRota = value; } }
         public virtual bool Favorito { get { return _favorito; } set { _favorito = value; } }
         public virtual int CodigoIntegracao { get { return _codigoIntegracao; } set { _codigoIntegracao = value; } }
         #endregion

@@ -85,7 +85,7 @@ namespace Rennerio.DataAccess
 
                 // If more than one row shares the client and user ID, the first one returned by
                 // the database wins.
-                f_return = (PRT_BiometriaControlIDDTO)query.FirstOrDefault();
+                f_return = query.FirstOrDefault();
             }
             catch (Exception ex)
             {
@@ -110,7 +110,7 @@ namespace Rennerio.DataAccess
                                 .And(a => a.Name == pName).And(a => a.Registration == pRegsName).List() select c;
 
                 // Match is exact on both Name and Registration; null when either differs.
-                f_return = (PRT_BiometriaControlIDDTO)query.FirstOrDefault();
+                f_return = query.FirstOrDefault();
             }
             catch (Exception ex)
             {
