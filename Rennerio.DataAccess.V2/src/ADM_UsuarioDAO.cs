@@ -71,8 +71,7 @@ namespace Rennerio.DataAccess.V2
         {
             try
             {
-                List<ADM_UsuarioDTO> _retorno = Sessao.QueryOver<ADM_UsuarioDTO>().Where(p => p.NomeUsuario != "").List<ADM_UsuarioDTO>().ToList();
-                return _retorno;
+                return Sessao.QueryOver<ADM_UsuarioDTO>().Where(p => p.NomeUsuario != "").List<ADM_UsuarioDTO>().ToList();
             }
             catch (Exception ex)
             {

@@ -65,8 +65,7 @@ namespace Rennerio.DataAccess.V2
                     criteria.Add(Restrictions.Eq("CodigoCliente", pCodigoCliente));
                 }
 
-                List<PRT_EventoFechadoDTO> _lstLigacaoClienteBanco = criteria.List<PRT_EventoFechadoDTO>().ToList();
-                return _lstLigacaoClienteBanco;
+                return criteria.List<PRT_EventoFechadoDTO>().ToList();
             }
             catch (Exception ex)
             {
@@ -89,8 +88,7 @@ namespace Rennerio.DataAccess.V2
                     criteria.Add(Restrictions.Eq("CodigoCliente", pCodigoCliente));
                 }
 
-                List<PRT_EventoFechadoDTO> _lstLigacaoClienteBanco = criteria.List<PRT_EventoFechadoDTO>().ToList();
-                return _lstLigacaoClienteBanco;
+                return criteria.List<PRT_EventoFechadoDTO>().ToList();
             }
             catch (Exception ex)
             {
@@ -116,8 +114,7 @@ namespace Rennerio.DataAccess.V2
                     criteria.Add(Restrictions.Eq("CodigoCliente", pCodigoCliente));
                 }
 
-                List<PRT_EventoFechadoDTO> _lstLigacaoClienteBanco = criteria.List<PRT_EventoFechadoDTO>().ToList();
-                return _lstLigacaoClienteBanco;
+                return criteria.List<PRT_EventoFechadoDTO>().ToList();
             }
             catch (Exception ex)
             {

@@ -20,8 +20,7 @@ namespace Rennerio.DataAccess
                 // Retorna a data e hora atual do banco de dados
                 string sqlQuery = "SELECT CURRENT_TIMESTAMP";
                 ISQLQuery query = ObterSessao.CreateSQLQuery(sqlQuery);
-                var date = (query).UniqueResult<DateTime>();
-                return date;
+                return query.UniqueResult<DateTime>();
             }
             catch (Exception ex)
             {
@@ -91,8 +90,7 @@ namespace Rennerio.DataAccess
                     ISession session = ObterSessao;
                     ADM_ParametroDTO parametro = session.QueryOver<ADM_ParametroDTO>().SingleOrDefault();
                     FecharSessao();
-                    string url = "http://" + parametro.HostServidor + ":" + parametro.PortaServidorWebAPI;
-                    return url;
+                    return "http://" + parametro.HostServidor + ":" + parametro.PortaServidorWebAPI;
                 }
                 catch (Exception ex)
                 {

@@ -15,8 +15,7 @@ namespace Rennerio.DataAccess
             try
             {
                 ISession vSessao = ObterSessao;
-                PRT_AdministradorDTO vAdministrador = vSessao.QueryOver<PRT_AdministradorDTO>().Where(w => w.UsuarioPortal == pUsuario).And(a => a.SenhaPortal == pSenha).List().FirstOrDefault();
-                return vAdministrador;
+                return vSessao.QueryOver<PRT_AdministradorDTO>().Where(w => w.UsuarioPortal == pUsuario).And(a => a.SenhaPortal == pSenha).List().FirstOrDefault();
             }
             catch (Exception e) { throw e; }
         }

@@ -14,8 +14,7 @@ namespace Rennerio.DataAccess
             {
                 var lSession = this.ObterSessao;
 
-                var lDados = lSession.QueryOver<RH_FuncionarioDTO>().Where(w => w.Codigo == pCodigoFuncionario).List().FirstOrDefault();
-                return lDados;
+                return lSession.QueryOver<RH_FuncionarioDTO>().Where(w => w.Codigo == pCodigoFuncionario).List().FirstOrDefault();
             }
             catch (Exception pExcessao)
             {
@@ -33,8 +32,7 @@ namespace Rennerio.DataAccess
             {
                 var lSession = this.ObterSessao;
 
-                var lDados = lSession.QueryOver<RH_FuncionarioDTO>().Where(w => w.NomeFuncionario == pNome).List().FirstOrDefault();
-                return lDados;
+                return lSession.QueryOver<RH_FuncionarioDTO>().Where(w => w.NomeFuncionario == pNome).List().FirstOrDefault();
             }
             catch (Exception pExcessao)
             {

@@ -139,8 +139,7 @@ namespace Rennerio.Classes.Base
                 // Encodes as ASCII before Base64, so non-ASCII characters become '?'; for example,
                 // "ab" becomes "YWI=".
                 byte[] textoParaBytes = System.Text.Encoding.ASCII.GetBytes(texto);
-                string textoEncodado = Convert.ToBase64String(textoParaBytes);
-                return textoEncodado;
+                return Convert.ToBase64String(textoParaBytes);
             }
             catch (Exception)
             {

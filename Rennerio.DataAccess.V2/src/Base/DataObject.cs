@@ -70,8 +70,7 @@ namespace Rennerio.DataAccess.V2.Base
         {
             try
             {
-                T one = (T)Sessao.Get(_typeObject, id);
-                return one;
+                return (T)Sessao.Get(_typeObject, id);
             }
             catch (NHibernate.ObjectNotFoundException) { return null; }
             catch (Exception) { throw; }

@@ -67,8 +67,7 @@ namespace Rennerio.DataAccess.Base {
     public T retornaPorId(string id) {
       var objectId = ObjectId.Parse(id);
       // Returns the type's default (null for a class) when no document has the id.
-      var filter = _collection.Find(f => f.Id == objectId).FirstOrDefault();
-      return filter;
+      return _collection.Find(f => f.Id == objectId).FirstOrDefault();
     }
 
     public T gravar(T objeto) {
@@ -78,8 +77,7 @@ namespace Rennerio.DataAccess.Base {
 
     public List<T> retornaLista(string collection) {
       // The argument is not used; this always reads the whole collection this DAO was built for.
-      var filter = _collection.Find(_ => true).ToList();
-      return filter;
+      return _collection.Find(_ => true).ToList();
     }
 
   }

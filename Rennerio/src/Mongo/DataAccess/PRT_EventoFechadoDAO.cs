@@ -38,8 +38,7 @@ namespace Rennerio.Mongo.DataAccess
                                    x.StatusEvento == "F"
                              select x);
 
-                var parcelaLista = query.ToList();
-                return parcelaLista;
+                return query.ToList();
             }
             catch (Exception e)
             {
