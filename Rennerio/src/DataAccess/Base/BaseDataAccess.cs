@@ -53,15 +53,15 @@ namespace Rennerio.DataAccess.Base {
       objeto.Id = objectId;
       // The whole document is replaced; the passed object is returned when a document matched the id,
       // otherwise the type's default.
-      var filter = _collection.ReplaceOne(f => f.Id == objectId, objeto);
-      return filter.MatchedCount > 0 ? objeto : default(T);
+      var resultado = _collection.ReplaceOne(f => f.Id == objectId, objeto);
+      return resultado.MatchedCount > 0 ? objeto : default(T);
     }
 
     public bool excluir(string id) {
       var objectId = ObjectId.Parse(id);
-      var filter = _collection.DeleteOne(f => f.Id == objectId);
+      var resultado = _collection.DeleteOne(f => f.Id == objectId);
       // Returns true only when a document with that id was deleted.
-      return filter.DeletedCount > 0;
+      return resultado.DeletedCount > 0;
     }
 
     public T retornaPorId(string id) {
