@@ -336,23 +336,23 @@ namespace Rennerio.DataAccess.V2.Base
 #if NETFRAMEWORK
                 if (VerificaSeEContextoWeb())
                 {
-                    return (ITransaction)HttpContext.Current.Items[passwordTransaction];
+                    return (ITransaction)HttpContext.Current.Items[chaveTransacao];
                 }
 #endif
 
-                return (ITransaction)CallContext.GetData(passwordTransaction);
+                return (ITransaction)CallContext.GetData(chaveTransacao);
             }
             set
             {
 #if NETFRAMEWORK
                 if (VerificaSeEContextoWeb())
                 {
-                    HttpContext.Current.Items[passwordTransaction] = value;
+                    HttpContext.Current.Items[chaveTransacao] = value;
                 }
                 else
 #endif
                 {
-                    CallContext.SetData(passwordTransaction, value);
+                    CallContext.SetData(chaveTransacao, value);
                 }
             }
         }
@@ -368,23 +368,23 @@ namespace Rennerio.DataAccess.V2.Base
 #if NETFRAMEWORK
                 if (VerificaSeEContextoWeb())
                 {
-                    return (ISession)HttpContext.Current.Items[passwordSession];
+                    return (ISession)HttpContext.Current.Items[chaveSessao];
                 }
 #endif
 
-                return (ISession)CallContext.GetData(passwordSession);
+                return (ISession)CallContext.GetData(chaveSessao);
             }
             set
             {
 #if NETFRAMEWORK
                 if (VerificaSeEContextoWeb())
                 {
-                    HttpContext.Current.Items[passwordSession] = value;
+                    HttpContext.Current.Items[chaveSessao] = value;
                 }
                 else
 #endif
                 {
-                    CallContext.SetData(passwordSession, value);
+                    CallContext.SetData(chaveSessao, value);
                 }
             }
         }
@@ -397,8 +397,8 @@ namespace Rennerio.DataAccess.V2.Base
         //---------------------------------------------- Variables --------------------------------------------------
 
         private readonly bool debug = false; // Indica se deve imprimir a query no console.
-        private const string passwordTransaction = "CONTEXT_TRANSACTION"; // Chave da transação.
-        private const string passwordSession = "CONTEXT_SESSION"; // Chave da sessão.
+        private const string chaveTransacao = "CONTEXT_TRANSACTION"; // Chave da transação.
+        private const string chaveSessao = "CONTEXT_SESSION"; // Chave da sessão.
 
         //------------------------------------------------ Methods ---------------------------------------------------
 
