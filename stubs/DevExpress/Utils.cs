@@ -37,7 +37,7 @@ namespace DevExpress.Utils
 
         public DataGridViewContentAlignment ToGridAlignment()
         {
-            return (DataGridViewContentAlignment)(int)ToContentAlignment();
+            return (DataGridViewContentAlignment)ToContentAlignment();
         }
     }
 
