@@ -140,8 +140,7 @@ namespace DevExpress.XtraEditors
                 if (gb != null && !gb.Visible) continue;
                 var button = new Button { Text = b.Properties.Image == null ? b.Properties.Caption : "", Image = b.Properties.Image, AutoSize = true, Height = 20, Enabled = gb == null || gb.Enabled, Margin = new Padding(1, 0, 1, 0), TabStop = false };
                 if (gb != null && !string.IsNullOrEmpty(gb.ToolTip)) ToolTips.Set(button, null, gb.ToolTip);
-                IBaseButton clicked = b;
-                button.Click += (s, e) => CustomButtonClick?.Invoke(this, new BaseButtonEventArgs(clicked));
+                button.Click += (s, e) => CustomButtonClick?.Invoke(this, new BaseButtonEventArgs(b));
                 headerButtons.Controls.Add(button);
             }
             if (headerButtons.Parent == null && headerButtons.Controls.Count > 0) { Controls.Add(headerButtons); headerButtons.BringToFront(); }

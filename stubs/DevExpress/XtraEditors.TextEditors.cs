@@ -109,8 +109,7 @@ namespace DevExpress.XtraEditors
             {
                 if (!b.Visible || b.Kind == ButtonPredefines.Combo || b.Kind == ButtonPredefines.DropDown) continue;
                 var button = new Button { Text = b.ImageOptions.Image == null ? b.DisplayText : "", Image = b.ImageOptions.Image, Enabled = b.Enabled, Width = b.Width > 0 ? b.Width : 22, Dock = DockStyle.Right, Tag = b, TabStop = false, FlatStyle = FlatStyle.Flat };
-                var editorButton = b;
-                button.Click += (s, e) => onClick(editorButton);
+                button.Click += (s, e) => onClick(b);
                 host.Controls.Add(button);
             }
         }
