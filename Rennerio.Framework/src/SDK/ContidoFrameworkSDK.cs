@@ -62,9 +62,7 @@ namespace Rennerio.Framework.SDK
 
             // Execute does not throw on HTTP or network errors. The caller must check the
             // response's status and error fields.
-            RestResponse response = newClient.Execute(request);
-
-            return response;
+            return newClient.Execute(request);
         }
 
         /// <summary>
@@ -86,9 +84,7 @@ namespace Rennerio.Framework.SDK
 
             request.AddHeader("content-type", "application/json");
 
-            RestResponse response = newClient.Execute(request);
-
-            return response;
+            return newClient.Execute(request);
         }
 
         /// <summary>

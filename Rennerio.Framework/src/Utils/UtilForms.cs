@@ -300,8 +300,7 @@ namespace Rennerio.Framework.Utils
 
         public static bool ContemNumero(string pCaracter)
         {
-            var resultado = false;
-            return resultado;
+            return false;
         }
 
         /// <summary>
@@ -818,8 +817,7 @@ namespace Rennerio.Framework.Utils
                 byte[] imageBytes = m.ToArray();
 
                 // Converte os bytes em uma string em Base-64 e retorna 
-                string base64String = Convert.ToBase64String(imageBytes);
-                return base64String;
+                return Convert.ToBase64String(imageBytes);
             }
         }
 

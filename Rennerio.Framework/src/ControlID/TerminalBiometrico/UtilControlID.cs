@@ -47,9 +47,7 @@ namespace Rennerio.Framework.ControlID.TerminalBiometrico
                     if (pObjetoBody != null)
                         y.AddJsonBody(pObjetoBody, null);
                     y.AddHeader("content-type", "application/json");
-                    RestResponse response = x.Execute(y);
-
-                    return response;
+                    return x.Execute(y);
                 }
             }
             catch (Exception ex)
@@ -76,9 +74,7 @@ namespace Rennerio.Framework.ControlID.TerminalBiometrico
                 if (pObjetoBody != null)
                     y.AddJsonBody(pObjetoBody, null);
                 y.AddHeader("content-type", "application/json");
-                RestResponse response = x.Execute(y);
-
-                return response;
+                return x.Execute(y);
             }
         }
 
@@ -281,8 +277,7 @@ namespace Rennerio.Framework.ControlID.TerminalBiometrico
                 if (!(ex is OperationCanceledException) || !((OperationCanceledException)ex).CancellationToken.IsCancellationRequested)
                     throw ex;
 
-                T result = default(T);
-                return result;
+                return default(T);
             }
         }
 
