@@ -189,8 +189,7 @@ namespace Rennerio.Integracoes.ControlID
                 RestResponse<Devices> response = restClient.Execute<Devices>(restRequest);
                 if (response.IsSuccessful)
                 {
-                    var serel = JsonConvert.DeserializeObject<Devices>(response.Content)?.devices.FirstOrDefault()?.id.ToString();
-                    return serel;
+                    return JsonConvert.DeserializeObject<Devices>(response.Content)?.devices.FirstOrDefault()?.id.ToString();
                 }
             }
             catch (Exception ex)

@@ -247,8 +247,7 @@ namespace Rennerio.Integracoes.Hikvision
                 // Null or empty input returns null instead of throwing.
                 if (pByteArray == null || pByteArray.Length == 0) return null;
                 MemoryStream ms = new MemoryStream(pByteArray);
-                Image ImagemRetorno = Image.FromStream(ms);
-                return ImagemRetorno;
+                return Image.FromStream(ms);
             }
             catch (Exception ex)
             {

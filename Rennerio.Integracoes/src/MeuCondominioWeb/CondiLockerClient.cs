@@ -28,14 +28,12 @@ namespace Rennerio.Integracoes.MeuCondominioWeb
         public RestResponse<List<Locker>> RetornaPorCodigoCliente(int codigoIntegracaoCliente)
         {
             var request = new RestRequest($"api/equipamentos/condilocker/integracao/{codigoIntegracaoCliente}", Method.Get);
-            var response = _client.Execute<List<Locker>>(request);
-            return response;
+            return _client.Execute<List<Locker>>(request);
         }
         public RestResponse<List<LockerPorta>> RetornaPortas(int codigoIntegracaoCliente, int codigoLocker)
         {
             var request = new RestRequest($"api/equipamentos/condilocker/integracao/porta/{codigoIntegracaoCliente}/{codigoLocker}", Method.Get);
-            var response = _client.Execute<List<LockerPorta>>(request);
-            return response;
+            return _client.Execute<List<LockerPorta>>(request);
         }
 
         public RestResponse<LockerPorta> SalvarLockerPortaAcrescentar(int codigoIntegracaoCliente, int codigoLocker, LockerPortaRequest requestBody)
@@ -44,11 +42,7 @@ namespace Rennerio.Integracoes.MeuCondominioWeb
 
             var request = new RestRequest($"api/equipamentos/condilocker/integracao/porta/acrescentar/{codigoIntegracaoCliente}/{codigoLocker}", Method.Post);
             var body = request.AddJsonBody(requestBody);
-            var response = _client.Execute<LockerPorta>(request);
-
-
-
-            return response;
+            return _client.Execute<LockerPorta>(request);
         }
 
         public RestResponse<Locker> SalvarLocker(int codigoIntegracaoCliente, LockerRequest requestBody)
@@ -57,11 +51,7 @@ namespace Rennerio.Integracoes.MeuCondominioWeb
 
             var request = new RestRequest($"api/equipamentos/condilocker/integracao/{codigoIntegracaoCliente}", Method.Post);
             request.AddJsonBody(requestBody);
-            var response = _client.Execute<Locker>(request);
-
-
-
-            return response;
+            return _client.Execute<Locker>(request);
         }
 
         public RestResponse<Locker> AtualizarLocker(int codigoIntegracaoCliente, int codigoLocker, LockerRequest requestBody)
@@ -70,11 +60,7 @@ namespace Rennerio.Integracoes.MeuCondominioWeb
 
             var request = new RestRequest($"api/equipamentos/condilocker/integracao/{codigoIntegracaoCliente}/{codigoLocker}", Method.Put);
             request.AddJsonBody(requestBody);
-            var response = _client.Execute<Locker>(request);
-
-
-
-            return response;
+            return _client.Execute<Locker>(request);
         }
 
         public RestResponse AtualizarLockerPorta(int codigoIntegracaoCliente, LockerPortaRequest requestBody)
@@ -84,103 +70,89 @@ namespace Rennerio.Integracoes.MeuCondominioWeb
             var request = new RestRequest($"api/equipamentos/condilocker/integracao/porta/{codigoIntegracaoCliente}", Method.Put);
             request.AddJsonBody(requestBody);
             request.AddHeader("Content-Type", "application/json");
-            var response = _client.Execute(request);
-            return response;
+            return _client.Execute(request);
         }
 
         public RestResponse<bool> DeleteLocker(int codigoIntegracaoCliente, int codigoLocker)
         {
             var request = new RestRequest($"api/equipamentos/condilocker/integracao/{codigoIntegracaoCliente}/{codigoLocker}", Method.Delete);
-            var response = _client.Execute<bool>(request);
-            return response;
+            return _client.Execute<bool>(request);
         }
 
 
         public RestResponse<bool> DeleteLockerPorta(int codigoIntegracaoCliente, int codigoLockerPorta)
         {
             var request = new RestRequest($"api/equipamentos/condilocker/integracao/porta/{codigoIntegracaoCliente}/{codigoLockerPorta}", Method.Delete);
-            var response = _client.Execute<bool>(request);
-            return response;
+            return _client.Execute<bool>(request);
         }
 
 
         public RestResponse RetornaEnderecoPorToken(string tokenLocker)
         {
             var request = new RestRequest("api/locker/entrega/endereco/porToken/" + tokenLocker, Method.Get);
-            var response = _client.Execute(request);
-            return response;
+            return _client.Execute(request);
         }
 
         public RestResponse RetornaEmpresas()
         {
             var request = new RestRequest("api/locker/entrega/empresas", Method.Get);
-            var response = _client.Execute(request);
-            return response;
+            return _client.Execute(request);
         }
 
         public RestResponse RetornaBlocosDisponiveis(string tokenLocker)
         {
             var request = new RestRequest("api/locker/blocos-disponiveis/" + tokenLocker, Method.Get);
-            var response = _client.Execute(request);
-            return response;
+            return _client.Execute(request);
         }
 
         public RestResponse RetornaUnidadesDisponiveis(int codigoBloco)
         {
             var request = new RestRequest($"api/locker/entrega/unidades-disponiveis/{codigoBloco}", Method.Get);
-            var response = _client.Execute(request);
-            return response;
+            return _client.Execute(request);
         }
 
         public RestResponse<string[]> RetornaTamanhosDisponiveis(string tokenLocker)
         {
             var request = new RestRequest("api/locker/entrega/tamanhos-disponiveis/" + tokenLocker, Method.Get);
-            var response = _client.Execute<string[]>(request);
-            return response;
+            return _client.Execute<string[]>(request);
         }
 
         public RestResponse<LockerPorta> LiberaPorta(string tokenLocker, string tamanho)
         {
             var request = new RestRequest("api/locker/entrega/libera-porta/" + tokenLocker + "/" + tamanho, Method.Get);
-            var response = _client.Execute<LockerPorta>(request);
-            return response;
+            return _client.Execute<LockerPorta>(request);
         }
 
         public RestResponse RealizarEntrega(object entregaRequest)
         {
             var request = new RestRequest("api/locker/entrega/integracao/finalizar", Method.Post);
             request.AddJsonBody(entregaRequest); // Aqui, você passa o objeto EntregaRequest
-            var response = _client.Execute(request);
-            return response;
+            return _client.Execute(request);
         }
 
         public RestResponse MinhasEntregasPorToken(string tokenLocker, Guid tokenEntrega)
         {
             var request = new RestRequest($"api/locker/retirada-token/{tokenLocker}/{tokenEntrega}", Method.Get);
-            var response = _client.Execute(request);
-            return response;
+            return _client.Execute(request);
         }
 
 
         public RestResponse MinhasEntregasPorSenha(string tokenLocker, string senha)
         {
             var request = new RestRequest("api/locker/retirada-senha/" + tokenLocker + "/" + senha, Method.Get);
-            var response = _client.Execute(request);
-            return response;
+            return _client.Execute(request);
         }
 
         public RestResponse MinhasEntregasPorUnidade(string tokenLocker, Guid tokenUnidade)
         {
             var request = new RestRequest($"api/locker/retirada-entregas/{tokenLocker}/{tokenUnidade}", Method.Get);
-            var response = _client.Execute(request);
-            return response;
+            return _client.Execute(request);
         }
 
         public RestResponse MinhasEntregasConfirma(string tokenLocker, Guid tokenEntrega)
         {
             var request = new RestRequest($"api/locker/retirada-confirmar/{tokenEntrega}", Method.Get);
-            var response = _client.Execute(request);
-            return response;
+            return _client.Execute(request);
         }
 
         // Método para enviar uma lista de clientes
@@ -196,9 +168,7 @@ namespace Rennerio.Integracoes.MeuCondominioWeb
             request.AddJsonBody(clientes);
 
             // Executa a requisição
-            RestResponse response = _client.Execute(request);
-
-            return response;
+            return _client.Execute(request);
         }
 
         public RestResponse UnidadesSalvarLista(int codigoIntegracaoCliente, params IntegracaoUnidadeRequest[] unidades)
@@ -216,9 +186,7 @@ namespace Rennerio.Integracoes.MeuCondominioWeb
             request.AddJsonBody(unidades);
 
             // Executa a requisição
-            RestResponse response = _client.Execute(request);
-
-            return response;
+            return _client.Execute(request);
         }
 
         public RestResponse MoradoresSalvarLista(int codigoIntegracaoCliente, int codigoIntegracaoUnidade, List<IntegracaoPessoaMoradorRequest> moradores)
@@ -237,9 +205,7 @@ namespace Rennerio.Integracoes.MeuCondominioWeb
             request.AddJsonBody(moradores);
 
             // Executa a requisição
-            RestResponse response = _client.Execute(request);
-
-            return response;
+            return _client.Execute(request);
         }
 
     }
