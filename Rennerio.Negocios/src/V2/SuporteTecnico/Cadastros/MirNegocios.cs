@@ -149,7 +149,7 @@ namespace Rennerio.Negocios.V2.SuporteTecnico.Cadastros
                     {
                         string _resultado = sr.ReadToEnd();
 
-                        m_json = (JObject)JObject.Parse(_resultado);
+                        m_json = JObject.Parse(_resultado);
 
                         _response.Close();
                         sr.Close();
