@@ -417,8 +417,7 @@ namespace Rennerio.Negocios.Base
             if (lineIndex != -1)
             {
                 // Pega o número da linha a partir do termo "linha"
-                string lineText = new string(stackTrace.Substring(lineIndex + 6).TakeWhile(char.IsDigit).ToArray());
-                return lineText;
+                return new string(stackTrace.Substring(lineIndex + 6).TakeWhile(char.IsDigit).ToArray());
             }
             return "Linha desconhecida";
         }

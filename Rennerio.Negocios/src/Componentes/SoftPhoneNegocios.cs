@@ -61,8 +61,7 @@ namespace Rennerio.Negocios.Componentes
         {
             try
             {
-                PRT_EventoDTO _eventoDTO = _eventoDAO.RetornaEventoLigacao(pNumero);
-                return _eventoDTO;
+                return _eventoDAO.RetornaEventoLigacao(pNumero);
             }
             catch (Exception ex)
             {

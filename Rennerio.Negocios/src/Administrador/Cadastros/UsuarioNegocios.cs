@@ -51,8 +51,7 @@ namespace Rennerio.Negocios.Administrador.Cadastros
         {
             // Accounts are looked up by name through RetornarPorCodigo, because the name is the
             // key.
-            ADM_UsuarioDTO usuario = usuarioDAO.RetornarPorCodigo(nome);
-            return usuario;
+            return usuarioDAO.RetornarPorCodigo(nome);
         }
 
         public bool GravarUsuario(ADM_UsuarioDTO pUsuarioDTO)

@@ -28,8 +28,7 @@ namespace Rennerio.Negocios.Monitoramento.Cadastros
 
         public PRT_Int_UsuarioDTO RetornaUsuario(int pCodigoCliente, string pNome)
         {
-            var user = new PRT_Int_UsuarioDAO().RetornaUsuario(pCodigoCliente, pNome);
-            return user;
+            return new PRT_Int_UsuarioDAO().RetornaUsuario(pCodigoCliente, pNome);
         }
 
         public bool SalvarOuAtualizarChaveiro()

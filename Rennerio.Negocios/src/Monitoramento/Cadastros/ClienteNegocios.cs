@@ -682,8 +682,7 @@ namespace Rennerio.Negocios.Monitoramento.Cadastros
         {
             try
             {
-                var lista = new PRT_TelefonesDAO().RetornaTelefonesPorCliente(pCodigoCliente);
-                return lista;
+                return new PRT_TelefonesDAO().RetornaTelefonesPorCliente(pCodigoCliente);
             }
             catch (Exception ex)
             {
@@ -746,9 +745,7 @@ namespace Rennerio.Negocios.Monitoramento.Cadastros
             {
                 // An empty apartment number is passed to select staff tied to the client rather
                 // than to a specific apartment.
-                var lista = new PRT_FuncionarioDAO().RetornaListaPorClienteApartamento(pCodigoCliente, "");
-
-                return lista;
+                return new PRT_FuncionarioDAO().RetornaListaPorClienteApartamento(pCodigoCliente, "");
             }
             catch (Exception ex)
             {
@@ -761,8 +758,7 @@ namespace Rennerio.Negocios.Monitoramento.Cadastros
         {
             try
             {
-                var lista = new PRT_InformacaoClienteDAO().RetornaListaPorCliente(pCodigoCliente);
-                return lista;
+                return new PRT_InformacaoClienteDAO().RetornaListaPorCliente(pCodigoCliente);
             }
             catch (Exception ex)
             {

@@ -23,9 +23,7 @@ namespace Rennerio.Negocios.Monitoramento.Cadastros
 
         public PRT_Int_UsuarioDTO RetornaUsuario(int pCodigoCliente, string pNome)
         {
-            var usuario = new PRT_Int_UsuarioDAO().RetornaUsuario(pCodigoCliente, pNome);
-
-            return usuario;
+            return new PRT_Int_UsuarioDAO().RetornaUsuario(pCodigoCliente, pNome);
         }
 
         public void RetornaListaUsuarioPorClienteApartamento(int pCodigoCliente, string pNumeroAparamento)

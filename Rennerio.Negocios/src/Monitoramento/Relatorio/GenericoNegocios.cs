@@ -157,9 +157,7 @@ namespace Rennerio.Negocios.Monitoramento.Relatorio
         {
             try
             {
-                List<PRT_ClienteDTO> lista = clienteDAO.RetornaListaClientesAtivos();
-
-                return lista;
+                return clienteDAO.RetornaListaClientesAtivos();
             }
             catch (Exception Ex)
             {

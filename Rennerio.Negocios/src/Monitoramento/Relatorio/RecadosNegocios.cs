@@ -81,8 +81,7 @@ namespace Rennerio.Negocios.Monitoramento.Relatorio
             try
             {
                 PRT_ClienteDAO clienteDAO = new PRT_ClienteDAO();
-                List<PRT_ClienteDTO> clienteDTOs = clienteDAO.RetornaListaClientePorCliente(pCodigos);
-                return clienteDTOs;
+                return clienteDAO.RetornaListaClientePorCliente(pCodigos);
             }
             catch (Exception exc)
             {
@@ -99,8 +98,7 @@ namespace Rennerio.Negocios.Monitoramento.Relatorio
             try
             {
                 PRT_ClienteDAO clienteDAO = new PRT_ClienteDAO();
-                List<PRT_ClienteDTO> clienteDTOs = clienteDAO.RetornaClientesCancelados();
-                return clienteDTOs;
+                return clienteDAO.RetornaClientesCancelados();
             }
             catch (Exception exc)
             {
@@ -117,9 +115,7 @@ namespace Rennerio.Negocios.Monitoramento.Relatorio
             try
             {
                 ADM_UsuarioDAO UsuarioDAO = new ADM_UsuarioDAO();
-                List<ADM_UsuarioDTO> usuarioDTOs = UsuarioDAO.RetornarTodos();
-
-                return usuarioDTOs;
+                return UsuarioDAO.RetornarTodos();
             }
             catch (Exception exc)
             {

@@ -34,8 +34,7 @@ namespace Rennerio.Negocios.Monitoramento.Relatorio
             // The caller always gets a list, never null, even when an exception occurs.
             try
             {
-                List<ADM_Auditoria> ListaLOG = _logAuditoriaDAO.RetornarListaLOGsPorData(dataInicial, dataFinal, pNomeUsuario);
-                return ListaLOG;
+                return _logAuditoriaDAO.RetornarListaLOGsPorData(dataInicial, dataFinal, pNomeUsuario);
             }
             catch (Exception)
             {

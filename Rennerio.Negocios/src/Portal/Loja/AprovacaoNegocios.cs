@@ -88,8 +88,7 @@ namespace Rennerio.Negocios.Portal.Loja
             try
             {
                 // Reads the client through RetornaPorCodigoCliente.
-                var retorno = new PRT_ClienteDAO().RetornaPorCodigoCliente(pCodigo);
-                return retorno;
+                return new PRT_ClienteDAO().RetornaPorCodigoCliente(pCodigo);
             }
             catch (Exception erro)
             {

@@ -53,8 +53,7 @@ namespace Rennerio.Negocios.Portal.Loja
         {
             try
             {
-                var retorno = new PRT_ClienteDAO().RetornaPorCodigoCliente(pCodigo);
-                return retorno;
+                return new PRT_ClienteDAO().RetornaPorCodigoCliente(pCodigo);
             }
             catch (Exception erro)
             {

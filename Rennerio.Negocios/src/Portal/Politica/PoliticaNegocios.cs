@@ -57,8 +57,7 @@ namespace Rennerio.Negocios.Portal.Politica
             {
                 // This uses RetornaPorCodigoCliente, not the RetornarPorCodigo used in
                 // AreasComunsNegocios.
-                var retorno = new PRT_ClienteDAO().RetornaPorCodigoCliente(pCodigo);
-                return retorno;
+                return new PRT_ClienteDAO().RetornaPorCodigoCliente(pCodigo);
             }
             catch (Exception erro)
             {

@@ -21,8 +21,7 @@ namespace Rennerio.Negocios.Portal.Shopping
         {
             try
             {
-                PRT_ClienteDTO test = new PRT_ClienteDAO().RetornaPorCodigoCliente(pCodigo);
-                return test;
+                return new PRT_ClienteDAO().RetornaPorCodigoCliente(pCodigo);
 
             }
             catch (Exception ex)

@@ -101,8 +101,7 @@ namespace Rennerio.Negocios.Processador.Cadastros
                 var dao = new ADM_ContactIDDAO();
 
                 // Only Contact ID codes flagged RecebeViaPlaca are offered to the board setup.
-                var retorno = dao.RetornarTodos().Where(w => w.RecebeViaPlaca == true).ToList();
-                return retorno;
+                return dao.RetornarTodos().Where(w => w.RecebeViaPlaca == true).ToList();
             }
             catch (Exception ex)
             {

@@ -51,8 +51,7 @@ namespace Rennerio.Negocios.Processador.Cadastros
 
                 // Same filter as the guard module screen: only codes that can arrive through a
                 // board.
-                var retorno = dao.RetornarTodos().Where(w => w.RecebeViaPlaca == true).ToList();
-                return retorno;
+                return dao.RetornarTodos().Where(w => w.RecebeViaPlaca == true).ToList();
             }
             catch (Exception ex)
             {

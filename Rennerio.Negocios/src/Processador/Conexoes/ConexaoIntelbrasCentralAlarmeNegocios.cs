@@ -76,8 +76,7 @@ namespace Rennerio.Negocios.Processador.Conexoes
             try
             {
                 int Cliente = Convert.ToInt32(pCodigoCliente);
-                PRO_CentralDeAlarmeDTO retorno = centralDAO.RetornaPorClienteMac(Cliente, pMac);
-                return retorno;
+                return centralDAO.RetornaPorClienteMac(Cliente, pMac);
             }
             catch (Exception ex)
             {
@@ -96,8 +95,7 @@ namespace Rennerio.Negocios.Processador.Conexoes
             try
             {
                 int Cliente = Convert.ToInt32(pCodigoCliente);
-                PRO_CentralDeAlarmeDTO retorno = centralDAO.RetornaPorCliente(Cliente);
-                return retorno;
+                return centralDAO.RetornaPorCliente(Cliente);
             }
             catch (Exception ex)
             {
@@ -118,8 +116,7 @@ namespace Rennerio.Negocios.Processador.Conexoes
             {
                 int Cliente = Convert.ToInt32(pCodigoCliente);
                 int NumeroParticao = Convert.ToInt32(pNumeroParticao);
-                PRT_ParticaoDTO retorno = particaoDAO.RetornaParticaoPorClienteNumero(Cliente, NumeroParticao);
-                return retorno;
+                return particaoDAO.RetornaParticaoPorClienteNumero(Cliente, NumeroParticao);
             }
             catch (Exception ex)
             {
@@ -139,8 +136,7 @@ namespace Rennerio.Negocios.Processador.Conexoes
                 int Cliente = Convert.ToInt32(pCodigoCliente);
                 int NumeroParticao = Convert.ToInt32(pNumeroParticao);
                 int NumeroZona = Convert.ToInt32(pNumeroZona);
-                PRT_ZonaDTO retorno = zonaDAO.RetornaZonasPorClienteParticaoCodigo(Cliente, NumeroParticao, NumeroZona);
-                return retorno;
+                return zonaDAO.RetornaZonasPorClienteParticaoCodigo(Cliente, NumeroParticao, NumeroZona);
             }
             catch (Exception ex)
             {

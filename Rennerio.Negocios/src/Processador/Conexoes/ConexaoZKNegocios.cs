@@ -176,8 +176,7 @@ namespace Rennerio.Negocios.Processador.Conexoes
          int lineNumberIndex = stackTrace.IndexOf("linha ");
          if (lineNumberIndex != -1)
          {
-            string lineNumberPart = new string(stackTrace.Substring(lineNumberIndex + 6).TakeWhile(char.IsDigit).ToArray());
-            return lineNumberPart;
+            return new string(stackTrace.Substring(lineNumberIndex + 6).TakeWhile(char.IsDigit).ToArray());
          }
          return "Linha desconhecida";
       }

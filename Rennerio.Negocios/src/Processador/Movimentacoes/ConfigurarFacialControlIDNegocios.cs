@@ -73,9 +73,7 @@ namespace Rennerio.Negocios.Processador.Movimentacoes
         {
             try
             {
-                var pessoas =
-                   new PRT_PessoaDAO().RetornaListaPessoasFacialValidado(pCodigoCliente).ToList();
-                return pessoas;
+                return new PRT_PessoaDAO().RetornaListaPessoasFacialValidado(pCodigoCliente).ToList();
             }
             catch (Exception e)
             {
@@ -88,9 +86,7 @@ namespace Rennerio.Negocios.Processador.Movimentacoes
         {
             try
             {
-                var templates =
-                   new PRT_TemplatesControlIDDAO().RetornarTemplatesPorCliente(pCodigoCliente);
-                return templates;
+                return new PRT_TemplatesControlIDDAO().RetornarTemplatesPorCliente(pCodigoCliente);
             }
             catch (Exception e)
             {
@@ -103,9 +99,7 @@ namespace Rennerio.Negocios.Processador.Movimentacoes
         {
             try
             {
-                var templates =
-                   new PRT_BiometriaControlIDDAO().RetornarBiometriasPorCliente(pCodigoCliente);
-                return templates;
+                return new PRT_BiometriaControlIDDAO().RetornarBiometriasPorCliente(pCodigoCliente);
             }
             catch (Exception e)
             {
@@ -121,9 +115,7 @@ namespace Rennerio.Negocios.Processador.Movimentacoes
         {
             try
             {
-                var templates =
-                   new PRT_TemplatesControlIDDAO().RetornarTemplatesPorBiometria(pCodigoCliente, pNumeroApartamento, pCodigoBiometria);
-                return templates;
+                return new PRT_TemplatesControlIDDAO().RetornarTemplatesPorBiometria(pCodigoCliente, pNumeroApartamento, pCodigoBiometria);
             }
             catch (Exception e)
             {
@@ -201,9 +193,7 @@ namespace Rennerio.Negocios.Processador.Movimentacoes
         {
             try
             {
-                var templates =
-                   new PRT_BiometriaControlIDDAO().RetornarPorCodigo(pCodigo);
-                return templates;
+                return new PRT_BiometriaControlIDDAO().RetornarPorCodigo(pCodigo);
             }
             catch (Exception e)
             {

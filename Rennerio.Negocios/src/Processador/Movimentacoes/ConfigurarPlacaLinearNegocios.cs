@@ -45,8 +45,7 @@ namespace Rennerio.Negocios.Processador.Movimentacoes
             {
                 // Only devices with Bloqueado false are offered to the board. Blocked ones are
                 // left out.
-                List<PRT_DispositivoDTO> result = new PRT_DispositivoDAO().RetornaListaDispositivosPorCliente(pCodigoCliente).Where(d => d.Bloqueado == false).ToList();
-                return result;
+                return new PRT_DispositivoDAO().RetornaListaDispositivosPorCliente(pCodigoCliente).Where(d => d.Bloqueado == false).ToList();
             }
             catch (Exception e)
             {

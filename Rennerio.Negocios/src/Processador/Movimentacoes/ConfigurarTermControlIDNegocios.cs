@@ -72,9 +72,7 @@ namespace Rennerio.Negocios.Processador.Movimentacoes
         {
             try
             {
-                var templates =
-                   templatesControlIDDAO.RetornarTemplatesPorCliente(pCodigoCliente);
-                return templates;
+                return templatesControlIDDAO.RetornarTemplatesPorCliente(pCodigoCliente);
             }
             catch (Exception e)
             {
@@ -87,9 +85,7 @@ namespace Rennerio.Negocios.Processador.Movimentacoes
         {
             try
             {
-                var templates =
-                   biometriaControlIDDAO.RetornarBiometriasPorCliente(pCodigoCliente);
-                return templates;
+                return biometriaControlIDDAO.RetornarBiometriasPorCliente(pCodigoCliente);
             }
             catch (Exception e)
             {
@@ -102,9 +98,7 @@ namespace Rennerio.Negocios.Processador.Movimentacoes
         {
             try
             {
-                var templates =
-                   templatesControlIDDAO.RetornarTemplatesPorBiometria(pCodigoCliente, pNumeroApartamento, pCodigoBiometria);
-                return templates;
+                return templatesControlIDDAO.RetornarTemplatesPorBiometria(pCodigoCliente, pNumeroApartamento, pCodigoBiometria);
             }
             catch (Exception e)
             {
@@ -183,9 +177,7 @@ namespace Rennerio.Negocios.Processador.Movimentacoes
         {
             try
             {
-                var templates =
-                   biometriaControlIDDAO.RetornarPorCodigo(pCodigo);
-                return templates;
+                return biometriaControlIDDAO.RetornarPorCodigo(pCodigo);
             }
             catch (Exception e)
             {

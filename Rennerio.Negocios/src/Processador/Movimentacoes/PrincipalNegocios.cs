@@ -426,8 +426,7 @@ namespace Rennerio.Negocios.Processador.Movimentacoes
             try
             {
                 // Only parcels still open are returned, not the full history.
-                List<APT_EncomendaDTO> lista = encomendaDAO.RetornaListaAbertos();
-                return lista;
+                return encomendaDAO.RetornaListaAbertos();
             }
             catch (Exception ex)
             {

@@ -60,9 +60,7 @@ namespace Rennerio.Negocios.Services.Processador
         {
            try
             {
-                var lstRonda = this.rondaDAO.RetornarTodos();
-
-                return lstRonda;
+                return this.rondaDAO.RetornarTodos();
             }
             catch (Exception)
             {

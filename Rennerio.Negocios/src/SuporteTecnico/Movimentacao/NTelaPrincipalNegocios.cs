@@ -280,8 +280,7 @@ namespace Rennerio.Negocios.SuporteTecnico.Movimentacao
                 int resident = ResidenteDAO.RetornaQuantidadePorCliente(pCodigoCliente);
                 int helper = FuncionarioDAO.RetornaQuantidadePorCliente(pCodigoCliente);
                 int authorized = AutorizadoDAO.RetornaQuantidadePorCliente(pCodigoCliente);
-                int total = resident + helper + authorized;
-                return total;
+                return resident + helper + authorized;
             }
             catch (Exception e)
             {

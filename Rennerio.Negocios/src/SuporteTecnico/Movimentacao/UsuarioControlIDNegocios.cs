@@ -98,8 +98,7 @@ namespace Rennerio.Negocios.SuporteTecnico.Movimentacao
             try
             {
                 // Only devices whose Tipo is exactly "CARTÃO (TAG)" are returned.
-                var listaCliente = new PRT_DispositivoDAO().RetornaListaDispositivosPorCliente(pCodigoCliente).Where(w => w.Tipo == "CARTÃO (TAG)").ToList();
-                return listaCliente;
+                return new PRT_DispositivoDAO().RetornaListaDispositivosPorCliente(pCodigoCliente).Where(w => w.Tipo == "CARTÃO (TAG)").ToList();
             }
             catch (Exception ex)
             {

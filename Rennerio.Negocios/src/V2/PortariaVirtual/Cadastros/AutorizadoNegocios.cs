@@ -279,9 +279,7 @@ namespace Rennerio.Negocios.V2.PortariaVirtual.Cadastros
             {
                 var pessoa = pessoaDAO.RetornaListaPorTipoeReferencia("AUTORIZADO", codAtutorizado);
 
-                var retorno = pessoaDAO.VerficarAutorizadoPermiteTerceiro(pessoa.CodigoPessoa, pessoa.CodigoCliente);
-
-                return retorno;
+                return pessoaDAO.VerficarAutorizadoPermiteTerceiro(pessoa.CodigoPessoa, pessoa.CodigoCliente);
             }
             catch (Exception ex)
             {

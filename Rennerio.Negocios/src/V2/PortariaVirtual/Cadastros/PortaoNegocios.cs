@@ -110,8 +110,7 @@ namespace Rennerio.Negocios.V2.PortariaVirtual.Cadastros
         {
             try
             {
-                var retorno = clienteDAO.RetornarPorCodigo(pCodigoCliente);
-                return retorno;
+                return clienteDAO.RetornarPorCodigo(pCodigoCliente);
             }
             catch (Exception e)
             {

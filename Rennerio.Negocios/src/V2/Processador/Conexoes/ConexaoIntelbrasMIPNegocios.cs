@@ -142,8 +142,7 @@ namespace Rennerio.Negocios.V2.Processador.Conexoes
                 throw new ArgumentException("Índice fora dos limites do array.");
             }
             // Reads a single unsigned byte, giving a result from 0 to 255.
-            int resultado = (int)dados[indice];
-            return resultado;
+            return (int)dados[indice];
             
         }
 

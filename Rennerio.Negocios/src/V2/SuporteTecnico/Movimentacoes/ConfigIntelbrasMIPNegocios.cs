@@ -655,9 +655,7 @@ namespace Rennerio.Negocios.V2.SuporteTecnico.Movimentacoes
 
             campo = campo.PadRight(tamanho, '\0');
 
-            byte[] campoBytes = Encoding.UTF8.GetBytes(campo);
-
-            return campoBytes;
+            return Encoding.UTF8.GetBytes(campo);
         }
 
         /// <summary>
@@ -923,8 +921,7 @@ namespace Rennerio.Negocios.V2.SuporteTecnico.Movimentacoes
             int lineNumberIndex = stackTrace.IndexOf("linha ");
             if (lineNumberIndex != -1)
             {
-                string lineNumberSubstring = new string(stackTrace.Substring(lineNumberIndex + 6).TakeWhile(char.IsDigit).ToArray());
-                return lineNumberSubstring;
+                return new string(stackTrace.Substring(lineNumberIndex + 6).TakeWhile(char.IsDigit).ToArray());
             }
 
             // Caso não tenha encontrado o número da linha na stack trace
