@@ -74,7 +74,6 @@ namespace Rennerio.Negocios.V2.SuporteTecnico.Movimentacoes
             try
             {
                 List<byte> comando = new List<byte>();
-                int teste = pUsuario.Numero;
                 //#3.0-Número de usuário (Magnitude: 1byte;notação: hexadecimal).
                 if (pUsuario.Numero > 0xff)
                 {
@@ -207,7 +206,6 @@ namespace Rennerio.Negocios.V2.SuporteTecnico.Movimentacoes
             try
             {
                 List<byte> comando = new List<byte>();
-                int teste = pControle.NumeroControle;
                 //#3.0-Número do controle (Magnitude: 1byte;notação: hexadecimal).
                 if (pControle.NumeroControle > 0xff)
                {
@@ -322,7 +320,6 @@ namespace Rennerio.Negocios.V2.SuporteTecnico.Movimentacoes
             try
             {
                 List<byte> comando = new List<byte>();
-                int teste = pTemplate.NumeroTemplate;
                 //#3.0-Número do template (Magnitude: 1byte;notação: hexadecimal).
                 if (pTemplate.NumeroTemplate > 0xff)
                 {
@@ -431,7 +428,6 @@ namespace Rennerio.Negocios.V2.SuporteTecnico.Movimentacoes
             try
             {
                 List<byte> comando = new List<byte>();
-                int teste = pChaveiro.NumeroChaveiro;
                 //#3.0-Número do Chaveiro (Magnitude: 2byte; notação: hexadecimal)
                 if (pChaveiro.NumeroChaveiro > 0xff)
                 {
