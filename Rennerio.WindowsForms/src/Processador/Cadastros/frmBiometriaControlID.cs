@@ -343,14 +343,12 @@ namespace Rennerio.WindowsForms.Processador.Cadastros
             {
                 if (ValidaSessao(true))
                 {
-                    RemoteEnrollSyncReturn retorno = RetornoStringClasseTemporizado<RemoteEnrollSyncReturn>(SessioParametroUrl(), new RemoteEnrollRequest
+                    return RetornoStringClasseTemporizado<RemoteEnrollSyncReturn>(SessioParametroUrl(), new RemoteEnrollRequest
                     {
                         type = pTipo,
                         save = false,
                         sync = true
                     }, _hostUrl, "remote_enroll.fcgi", pTempoResposta);
-                    
-                    return retorno;
                 }
             }
             catch (Exception ex)
