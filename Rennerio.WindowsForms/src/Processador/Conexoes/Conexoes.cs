@@ -318,7 +318,7 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
 				if (cliente == TCPConexao && cliente.Connected)
 				{
 					_networkStream = cliente.GetStream();
-					byte[] buffer = new byte[(int)cliente.ReceiveBufferSize];
+					byte[] buffer = new byte[cliente.ReceiveBufferSize];
 					_networkStream.BeginRead(buffer, 0, buffer.Length, BeginRead, buffer);
 				}
 			}
@@ -359,7 +359,7 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
 					// Re-arms the read with the same buffer, keeping one read pending for the life
 					// of the connection. A disconnect, a zero-byte read or an exception ends the
 					// loop, and only a new connection starts it again.
-					_networkStream.BeginRead(bufferO, 0, (int)bufferO.Length, BeginRead, bufferO);
+					_networkStream.BeginRead(bufferO, 0, bufferO.Length, BeginRead, bufferO);
 				}
 			}
 			catch (Exception ex)

@@ -257,12 +257,12 @@ namespace Rennerio.WindowsForms.Processador.Conexoes
                                 {
                                     Byte[] dados = new Byte[numeroBytes];
                                     for (int j = 0; j < numeroBytes; j++)
-                                        dados[j] = (Byte)(vetor[i + 5 + j]);
+                                        dados[j] = vetor[i + 5 + j];
                                     // Copies the whole frame, header and trailer included, while
                                     // dados holds the payload only.
                                     Byte[] DadosParaSalvar = new Byte[numeroBytes + 8];
                                     for (int j = 0; j < numeroBytes + 8; j++)
-                                        DadosParaSalvar[j] = (Byte)(vetor[i + j]);
+                                        DadosParaSalvar[j] = vetor[i + j];
                                     string TamanhoArray = Convert.ToString(numeroBytes + 8);
                                     string Mensagem = Rennerio.Framework.Linear.ControladoraLinear.BytesToHexString(DadosParaSalvar);
                                     // Two hex characters per byte: a 24-byte frame gives 48

@@ -90,7 +90,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                         // Objeto is cast straight to the Hikvision DTO. This is valid only when
                         // the grid was filled by the HIKVISION branch of the Load handler; any
                         // other terminal type throws InvalidCastException here.
-                        PRO_Hikvision_FacialDTO tfacial = (PRO_Hikvision_FacialDTO)((TerminalFacial)gvFaciais.GetRow((int)row)).Objeto;
+                        PRO_Hikvision_FacialDTO tfacial = (PRO_Hikvision_FacialDTO)((TerminalFacial)gvFaciais.GetRow(row)).Objeto;
                         if (tfacial != null)
                             lstFaciais.Add(tfacial);
 
@@ -112,7 +112,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                     {
                         // The cast assumes the grid holds Intelbras facial terminals, which is the
                         // fallback branch of the Load handler.
-                        PRO_Intelbras_FacialDTO tfacial = (PRO_Intelbras_FacialDTO)((TerminalFacial)gvFaciais.GetRow((int)row)).Objeto;
+                        PRO_Intelbras_FacialDTO tfacial = (PRO_Intelbras_FacialDTO)((TerminalFacial)gvFaciais.GetRow(row)).Objeto;
                         if (tfacial != null)
                             lstFaciais.Add(tfacial);
 
@@ -133,7 +133,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                     foreach (var row in rows)
                     {
                         // The cast assumes the grid was filled by the INTELBRASPORTEIRO branch.
-                        PRO_Int_PorteiroDTO tfacial = (PRO_Int_PorteiroDTO)((TerminalFacial)gvFaciais.GetRow((int)row)).Objeto;
+                        PRO_Int_PorteiroDTO tfacial = (PRO_Int_PorteiroDTO)((TerminalFacial)gvFaciais.GetRow(row)).Objeto;
                         if (tfacial != null)
                             lstFaciais.Add(tfacial);
 
@@ -155,7 +155,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                     foreach (var row in rows)
                     {
                         // The cast assumes the grid was filled by the CONTROLID branch.
-                        PRO_ControlID_FacialDTO tfacial = (PRO_ControlID_FacialDTO)((TerminalFacial)gvFaciais.GetRow((int)row)).Objeto;
+                        PRO_ControlID_FacialDTO tfacial = (PRO_ControlID_FacialDTO)((TerminalFacial)gvFaciais.GetRow(row)).Objeto;
                         if (tfacial != null)
                             lstFaciais.Add(tfacial);
 
@@ -273,7 +273,7 @@ namespace Rennerio.WindowsForms.Processador.Movimentacoes
                                     pgrPessoas.Position += 1;
                                     try
                                     {
-                                        con.UsuarioExiste((int)itemPessoa.CodigoPessoa, true);
+                                        con.UsuarioExiste(itemPessoa.CodigoPessoa, true);
                                     }
                                     catch (Exception ex)
                                     {
