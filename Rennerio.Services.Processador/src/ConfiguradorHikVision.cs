@@ -69,9 +69,9 @@ namespace Rennerio.Services.Processador
             try
             {
                 
-                var facialControlId = _negocios.retornaListaFaciaisControlID();
+                var faciaisHikvision = _negocios.retornaListaFaciaisControlID();
                 
-                foreach (var facial in facialControlId)
+                foreach (var facial in faciaisHikvision)
                 {
                     try
                     {
