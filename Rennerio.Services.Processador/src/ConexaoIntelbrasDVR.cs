@@ -247,7 +247,7 @@ namespace Rennerio.Services.Processador
         {
             try
             {
-                using (var cliente = new System.Net.Mail.SmtpClient("smtp.skymail.net.br", Convert.ToInt32(587)))
+                using (var cliente = new System.Net.Mail.SmtpClient("smtp.skymail.net.br", 587))
                 {
                     cliente.UseDefaultCredentials = true;
                     cliente.EnableSsl = true;
