@@ -524,14 +524,14 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                         {
                             if (encomendaDTO1.DataHoraPrevistaEntrega.AddMinutes(_negocios.Parametro.MinutosEventoEncomenda) < baseTimeEncomenda)
                             {
-                                PRT_PortasArmarioInteligenteDTO plataca = portasLista.SingleOrDefault(s => s.Codigo == encomendaDTO1.CodigoPorta);
-                                if (plataca == null)
+                                PRT_PortasArmarioInteligenteDTO porta = portasLista.SingleOrDefault(s => s.Codigo == encomendaDTO1.CodigoPorta);
+                                if (porta == null)
                                 {
-                                    plataca = _negocios.RetornaPortaPorCodigo(encomendaDTO1.CodigoPorta);
-                                    if (plataca != null) portasLista.Add(plataca);
+                                    porta = _negocios.RetornaPortaPorCodigo(encomendaDTO1.CodigoPorta);
+                                    if (porta != null) portasLista.Add(porta);
                                 }
 
-                                if (plataca != null)
+                                if (porta != null)
                                 {
 
                                     PRT_EventoDTO eventoDTO = new PRT_EventoDTO()
@@ -546,7 +546,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                                         DataHoraFechamento = UtilClasses.DataHoraMinima,
                                         DescricaoEquipamento = encomendaDTO1.DescricaoEncomenda,
                                         InfoLOG = encomendaDTO1.DescricaoEncomenda + $" ({encomendaDTO1.TipoEncomenda}) ",
-                                        Leitora = plataca.Descricao,
+                                        Leitora = porta.Descricao,
                                         NomePessoa = "",
                                         NomeUsuario = "",
                                         NumeroLeitora = encomendaDTO1.CodigoPorta,
@@ -738,9 +738,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 
                 while (!_telaFechada)
                 {
-                    var lstDetracted = _negocios.RecarregaRemotesMIPs();
+                    var lstRemotes = _negocios.RecarregaRemotesMIPs();
 
-                    foreach (var item in lstDetracted)
+                    foreach (var item in lstRemotes)
                     {
                         // Connections are tracked by client, code and "REMOTE" type, so a given
                         // link has only one entry in the list.
@@ -864,9 +864,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                                             {
                                                 foreach (var item4 in eventos)
                                                 {
-                                                    var claedt = item4.hosts.FirstOrDefault();
+                                                    var host = item4.hosts.FirstOrDefault();
 
-                                                    if (claedt != null && claedt.status == "0")
+                                                    if (host != null && host.status == "0")
                                                     {
                                                         int codCliente = 0;
 
@@ -889,7 +889,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                                                         // The client code is taken from the first four
                                                         // characters of the host name. A host name shorter
                                                         // than four characters is skipped.
-                                                        if (claedt.host != null && claedt.host.Length >= 4 && Int32.TryParse(claedt.host.Substring(0, 4), out codCliente))
+                                                        if (host.host != null && host.host.Length >= 4 && Int32.TryParse(host.host.Substring(0, 4), out codCliente))
                                                         {
                                                             var cliente = _clientes.Where(w => w.Codigo == codCliente).FirstOrDefault();
 
