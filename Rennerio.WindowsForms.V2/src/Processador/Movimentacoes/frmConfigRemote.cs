@@ -567,7 +567,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
             {
                 long abyte = numericvalue % 10;
                 // The shift is 0 for even i and 4 for odd i, so each byte holds two digits.
-                arr[(int)i / 2] |= (byte)(abyte << (i % 2) * 4);
+                arr[i / 2] |= (byte)(abyte << (i % 2) * 4);
                 numericvalue /= 10;
             }
             return (arr);
