@@ -343,11 +343,11 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     if (tentativa >= 10) { sessao.Retorno = "Ocorreu um erro na leitura!"; return; }
                 }
 
-                fpData.Import(1, 1, 1, 400, 400, fingerA, null);
+                fpData.Import(1, 1, 1, (int)nTemplateType400, 400, fingerA, null);
 
                 string text1 = fpData.TextFIR;
 
-                fpData.Import(1, 1, 1, 400, 400, firstFinger, null);
+                fpData.Import(1, 1, 1, (int)nTemplateType400, 400, firstFinger, null);
                 string text2 = fpData.TextFIR;
 
                 matching.VerifyMatch(text1, text2);
@@ -421,10 +421,10 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                                 return;
                             }
 
-                            fpData.Import(idrTemplateInfo, 0, 1, 400, 400, fingerA, null);
+                            fpData.Import(idrTemplateInfo, 0, 1, (int)nTemplateType400, 400, fingerA, null);
                             string text1 = fpData.TextFIR;
 
-                            fpData.Import(idrTemplateInfo, 0, 1, 400, 400, first, null);
+                            fpData.Import(idrTemplateInfo, 0, 1, (int)nTemplateType400, 400, first, null);
                             string text2 = fpData.TextFIR;
 
                             matching.VerifyMatch(text1, text2);

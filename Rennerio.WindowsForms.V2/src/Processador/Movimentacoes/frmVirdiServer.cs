@@ -302,10 +302,10 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
 
                 }
 
-                _conexaoVirdi.fpData.Import(1, 1, 1, 400, 400, fingerA, null);
+                _conexaoVirdi.fpData.Import(1, 1, 1, (int)_conexaoVirdi.nTemplateType400, 400, fingerA, null);
                 string fingerBASE = _conexaoVirdi.fpData.TextFIR;
 
-                _conexaoVirdi.fpData.Import(1, 1, 1, 400, 400, fingerA_, null);
+                _conexaoVirdi.fpData.Import(1, 1, 1, (int)_conexaoVirdi.nTemplateType400, 400, fingerA_, null);
                 string fingerLEITO = _conexaoVirdi.fpData.TextFIR;
 
                 _conexaoVirdi.matching.VerifyMatch(fingerBASE, fingerLEITO);
