@@ -825,7 +825,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                                 selectSuppressionData = "extend",
                                 recent = "true",
                                 sortfield = new string[] { "eventid" },
-                                trigferids = "DESC"
+                                sortorder = "DESC"
                             });
 
                             if (retPendencias != null && retPendencias.Length > 0)
@@ -851,7 +851,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                                             selectRelatedObject = "extend",
                                             eventids = lstProblemRONDA,
                                             sortfield = new string[] { "clock", "eventid" },
-                                            trigferids = "DESC"
+                                            sortorder = "DESC"
                                         });
 
                                         if (retEventos != null && retEventos.Length > 0)
