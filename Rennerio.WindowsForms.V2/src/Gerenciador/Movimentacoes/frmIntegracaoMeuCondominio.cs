@@ -223,8 +223,7 @@ namespace Rennerio.WindowsForms.V2.Gerenciador.Movimentacoes
       request.AddHeader("tokenIntegracao", "TOKEN_INTEGRACAO_PLACEHOLDER");
       request.AddHeader("tokenEmpresa", tokenEmpresa);
       request.AddJsonBody(clientes);
-      var response = client.Execute(request);
-      return response;
+      return client.Execute(request);
     }
     #endregion
 
@@ -242,8 +241,7 @@ namespace Rennerio.WindowsForms.V2.Gerenciador.Movimentacoes
       request.AddHeader("tokenEmpresa", tokenEmpresa);
       request.AddUrlSegment(nameof(codigoIntegracaoCliente), codigoIntegracaoCliente);
       request.AddJsonBody(unidades);
-      var response = client.Execute(request);
-      return response;
+      return client.Execute(request);
     }
 
     public RestResponse MoradoresSalvarLista(RestClient client, string tokenEmpresa, int codigoIntegracaoCliente,
@@ -258,8 +256,7 @@ namespace Rennerio.WindowsForms.V2.Gerenciador.Movimentacoes
       request.AddUrlSegment(nameof(codigoIntegracaoCliente), codigoIntegracaoCliente);
       request.AddUrlSegment(nameof(codigoIntegracaoUnidade), codigoIntegracaoUnidade);
       request.AddJsonBody(moradores);
-      var response = client.Execute(request);
-      return response;
+      return client.Execute(request);
     }
     #endregion
     #endregion

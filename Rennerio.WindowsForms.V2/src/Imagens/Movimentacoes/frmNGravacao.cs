@@ -68,7 +68,7 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
             // This unmanaged int, set to 0, is the value passed to NETSetDeviceMode. It is
             // allocated once per form load.
             intPtrValue = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(int)));
-            Marshal.StructureToPtr((int)0, intPtrValue, true);
+            Marshal.StructureToPtr(0, intPtrValue, true);
 
             // The delegates are kept in fields so the garbage collector cannot reclaim them while
             // native code still holds the callback pointers.
