@@ -376,7 +376,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                         // leave a stale facility behind.
                         txtFacility.Text = "";
                         txtCode.Text = "";
-                        if (acionador.Tipo == 3)
+                        if (acionador.Tipo == (int)SAcionador.TipoLeitura.Mohler)
                         {
                             // For type 3, the serial is written as 7 hex digits. The first 3
                             // digits become the facility in decimal and the last 4 become the
@@ -385,7 +385,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros
                             txtFacility.Text = Int32.Parse(acionador.Serial7d.ToString("X7").Substring(acionador.Serial7d.ToString("X7").Length - 7, 3), System.Globalization.NumberStyles.HexNumber).ToString("000");
                             txtCode.Text = Int32.Parse(acionador.Serial7d.ToString("X7").Substring(acionador.Serial7d.ToString("X7").Length - 4, 4), System.Globalization.NumberStyles.HexNumber).ToString("00000");
                         }
-                        else if (acionador.Tipo == 1)
+                        else if (acionador.Tipo == (int)SAcionador.TipoLeitura.ControlID)
                         {
                             // For type 1, the code is the serial itself in 7-digit hex, with no
                             // facility.
