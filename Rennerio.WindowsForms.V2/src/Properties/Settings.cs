@@ -5,7 +5,7 @@ namespace Rennerio.WindowsForms.V2.Properties
     /// <summary>
     /// The user settings of the forms: the grid layout each generic lookup (frmGenericoConsulta) keeps, one setting per
     /// type it lists, named "Consulta" + the type's full name without dots (empty: the designer's layout). The
-    /// Settings class of 003 was not in the tree; these are the lookups the forms open.
+    /// Settings class of this project was not in the tree; these are the lookups the forms open.
     /// </summary>
     internal sealed class Settings : ApplicationSettingsBase
     {
