@@ -447,10 +447,10 @@ namespace Rennerio.DataAccess
             {
                 var retorno = results.Select(s =>
                 {
-                    object[] ponteiro = (object[])s;
+                    object[] columns = (object[])s;
                     // Each row is an object array in SELECT order: code, trade name, count. The
                     // count is converted, as COUNT(*) comes back as int or bigint by server.
-                    return new QuantidadeLigacoesCompartilhadas((int)ponteiro[0], (string)ponteiro[1], Convert.ToInt32(ponteiro[2]));
+                    return new QuantidadeLigacoesCompartilhadas((int)columns[0], (string)columns[1], Convert.ToInt32(columns[2]));
                 }).ToList();
                 return retorno;
             }
