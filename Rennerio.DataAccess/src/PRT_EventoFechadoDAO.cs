@@ -308,12 +308,12 @@ namespace Rennerio.DataAccess
                 ISession sessao = ObterSessao;
                 // The oldest event is found by ascending arrival time with a single row. It is
                 // null when the table is empty.
-                var ele = sessao.CreateCriteria<PRT_EventoFechadoDTO>()
+                var retorno = sessao.CreateCriteria<PRT_EventoFechadoDTO>()
                     .AddOrder(Order.Asc("DataHoraChegada")).SetMaxResults(1).UniqueResult<PRT_EventoFechadoDTO>();
 
                 FecharSessao();
 
-                return ele;
+                return retorno;
             }
             catch (Exception ex)
             {
