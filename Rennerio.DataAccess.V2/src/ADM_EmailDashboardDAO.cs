@@ -56,9 +56,9 @@ namespace Rennerio.DataAccess.V2
         {
             try
             {
-                var email = Sessao.QueryOver<ADM_ConfiguracoesDashboardDTO>().Where(u => u.Parametro == pParametro).SingleOrDefault();
-                if (email != null)
-                    return email;
+                var configuracoes = Sessao.QueryOver<ADM_ConfiguracoesDashboardDTO>().Where(u => u.Parametro == pParametro).SingleOrDefault();
+                if (configuracoes != null)
+                    return configuracoes;
                 else
                     return null;
             }
