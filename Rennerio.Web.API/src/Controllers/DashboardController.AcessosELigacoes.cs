@@ -134,14 +134,14 @@ namespace Rennerio.Web.API.Controllers
                             int countMaior1Minuto = listaEventos.
                                 Where(w => w.DataHoraAtendimento >= i && w.DataHoraAtendimento <= dtFimDoDia &&
                                    (w.DataHoraAtendimento - w.DataHoraChegada).TotalMilliseconds >= 60000 && w.Observacoes.Contains("LIGAÇÃO ATENDIDA")).ToList().Count;
-                            int counThechadodManual = listaEventos.
+                            int countAbandonada = listaEventos.
                                 Where(w => w.DataHoraAtendimento >= i && w.DataHoraAtendimento <= dtFimDoDia && !w.Observacoes.Contains("LIGAÇÃO ATENDIDA")
                                    ).ToList().Count;
 
                             
                             motivo.Descricao = i.ToShortDateString();
                             motivo.DiaReferencia = i;
-                            motivo.Total = countMenor1Segundo + count1a2Segundo + count2a3Segundo + count3a4Segundo + count4a5Segundo + count5a6Segundo + countMaior1Minuto + counThechadodManual;
+                            motivo.Total = countMenor1Segundo + count1a2Segundo + count2a3Segundo + count3a4Segundo + count4a5Segundo + count5a6Segundo + countMaior1Minuto + countAbandonada;
                             motivo.CountMenor = 0;
                             motivo.CountMaior = countMaior1Minuto;
                             motivo.Count1 = countMenor1Segundo;
@@ -150,7 +150,7 @@ namespace Rennerio.Web.API.Controllers
                             motivo.Count4 = count3a4Segundo;
                             motivo.Count5 = count4a5Segundo;
                             motivo.Count6 = count5a6Segundo;
-                            motivo.Count = counThechadodManual;
+                            motivo.Count = countAbandonada;
                             
                             RelatorioMotivos.Add(motivo);
                         }
