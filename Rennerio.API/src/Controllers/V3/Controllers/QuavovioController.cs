@@ -108,8 +108,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
                         da.PRT_Evento.Add(evento);
                         da.SaveChanges();
 
-                        var ab = new { idEvento = evento.Codigo };
-                        return Ok(ab);
+                        var chave = new { idEvento = evento.Codigo };
+                        return Ok(chave);
                     }
                 }
             }
