@@ -304,10 +304,10 @@ namespace Rennerio.Web.API.Controllers
                         timeType = "local"
                     },
                     belongGroup = "1",
-                    Rights = new object[] {
+                    RightPlan = new object[] {
                         new {
                         doorNo = 1,
-                        planTemplateNumber = "64"
+                        planTemplateNo = "64"
                         }
                     },
                     password = ""
