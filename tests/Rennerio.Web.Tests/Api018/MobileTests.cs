@@ -110,6 +110,47 @@ namespace Rennerio.Web.Tests.Api018
                 Assert.Single(db.PRO_Passagem.Where(p => p.Serial == chave.Codigo.ToString() && p.Leitora == "Portao visitantes").ToList());
         }
 
+        /// <summary>A visitor saved by a client that uses QR codes (Mobile/CadastrarVisitante) is sent to its Hikvision face
+        /// reader with the week plan the call writes just before (RightPlan, template 64), as 014's twin sends it.</summary>
+        [Fact]
+        public void CadastrarVisitante_SendsTheVisitorToTheHikvisionReaderWithItsAccessPlan()
+        {
+            int cliente = new Random().Next(100000, 999999), porta = PortaLivre();
+            var corpos = new System.Collections.Concurrent.ConcurrentDictionary<string, string>();
+            using (var leitor = new HttpListener())
+            {
+                leitor.Prefixes.Add("http://127.0.0.1:" + porta + "/");
+                leitor.Start();
+                System.Threading.Tasks.Task.Run(() =>
+                {
+                    while (leitor.IsListening)
+                    {
+                        var pedido = leitor.GetContext();
+                        corpos[pedido.Request.Url.AbsolutePath] = new System.IO.StreamReader(pedido.Request.InputStream).ReadToEnd();
+                        pedido.Response.Close();
+                    }
+                });
+                using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+                {
+                    db.ADM_Parametro.Add(new ADM_ParametroDTO { QtdCreditoQRCode = 2 });
+                    db.PRT_Cliente.Add(new PRT_ClienteDTO { Codigo = cliente, RazaoSocial = "Cond. " + cliente, NomeFantasia = "Cond", UtilizaQRCode = true });
+                    db.PRO_Hikvision_Facial.Add(new PRO_Hikvision_FacialDTO { CodigoCliente = cliente, Descricao = "Facial hall", Host = "127.0.0.1",
+                        Porta = porta.ToString(), Usuario = "admin", Senha = "admin", RecebeQRVisitante = true });
+                    db.SaveChanges();
+                }
+                var visitante = new { Nome = "Maria Visitante", TipoDocumento = "RG", Documento = "123", DataVisita = DateTime.Today.ToString("yyyy-MM-dd"),
+                    HoraInicioVisita = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), HoraFinalVisita = DateTime.Now.AddHours(2).ToString("yyyy-MM-dd HH:mm:ss"), Observacao = "" };
+
+                var resposta = mFixture.Client.PostAsync("/Mobile/CadastrarVisitante/" + Uri.EscapeDataString("<MOBILE_TOKEN>") + "/" + cliente.ToString("X") + "$101/",
+                    new StringContent(JsonConvert.SerializeObject(visitante), Encoding.UTF8, "application/json")).Result;
+
+                Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
+                Assert.True(corpos.ContainsKey("/ISAPI/AccessControl/UserRightPlanTemplate/64"));
+                var plano = JObject.Parse(corpos["/ISAPI/AccessControl/UserInfo/SetUp"])["UserInfo"]["RightPlan"];
+                Assert.Equal("64", (string)plano[0]["planTemplateNo"]);
+            }
+        }
+
         /// <summary>Stores a TAG passage of unit 101 of the client at the given time.</summary>
         private static void GravaPassagem(int pCliente, DateTime pDataHora)
         {
