@@ -180,9 +180,9 @@ namespace Rennerio.Negocios.V2.PortariaVirtual.Cadastros
                 // delete. A missing image is skipped without error.
                 if (pPessoaDTO.CodigoImagem > 0)
                 {
-                    var imaged = ImagemDAO.RetornarPorCodigo(pPessoaDTO.CodigoImagem);
-                    if (imaged != null)
-                        ImagemDAO.Excluir(imaged, UsuarioConectado.NomeUsuario, false, "");
+                    var imagem = ImagemDAO.RetornarPorCodigo(pPessoaDTO.CodigoImagem);
+                    if (imagem != null)
+                        ImagemDAO.Excluir(imagem, UsuarioConectado.NomeUsuario, false, "");
                 }
                 return true;
             }
