@@ -135,7 +135,7 @@ namespace Rennerio.Classes
         {
             get
             {
-                string TagHoxaDecimal = "";
+                string TagHexaDecimal = "";
 
                 try
                 {
@@ -143,11 +143,11 @@ namespace Rennerio.Classes
                     // Uppercase hex with no prefix or padding. For example, 255 gives "FF", and a
                     // negative value gives its 32-bit two's-complement form, so -1 gives
                     // "FFFFFFFF".
-                    TagHoxaDecimal = IDChaveiroHex.ToString("X");
+                    TagHexaDecimal = IDChaveiroHex.ToString("X");
                 }
                 catch { }
 
-                return TagHoxaDecimal;
+                return TagHexaDecimal;
             }
         }
 
