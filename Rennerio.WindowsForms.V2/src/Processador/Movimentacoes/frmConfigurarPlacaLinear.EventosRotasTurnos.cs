@@ -36,9 +36,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                 Byte eventoModo = 0;
                 Byte eventoEndereco = 0;
                 Byte eventoTipo = 0;
-                Byte eventoSegundo = 0;
-                Byte eventoMinuto = 0;
                 Byte eventoHora = 0;
+                Byte eventoMinuto = 0;
+                Byte eventoSegundo = 0;
                 Byte eventoDia = 0;
                 Byte eventoMes = 0;
                 Byte eventoAno = 0;
@@ -56,9 +56,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                                       ref eventoTipo,
                                       ref eventoSerial ,      //HCS
                                       ref eventoContadorHCS,  //Contador HCS
-                                      ref eventoSegundo,
-                                      ref eventoMinuto,
                                       ref eventoHora,
+                                      ref eventoMinuto,
+                                      ref eventoSegundo,
                                       ref eventoDia,
                                       ref eventoMes,
                                       ref eventoAno,
@@ -79,7 +79,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                 RPlaca.Endereco = ControladoraLinear.RetornarNomeEndereco(eventoEndereco);
                 RPlaca.Tipo = ControladoraLinear.RetornarNomeTipo(eventoTipo);
                 RPlaca.ContadorHCS = ControladoraLinear.RetornarNomeContadorHCS(eventoTipo, eventoContadorHCS);
-                RPlaca.DataHora = ControladoraLinear.RetornarNomeData(eventoSegundo, eventoMinuto, eventoHora, eventoDia, eventoMes, eventoAno);
+                RPlaca.DataHora = ControladoraLinear.RetornarNomeData(eventoHora, eventoMinuto, eventoSegundo, eventoDia, eventoMes, eventoAno);
                 RPlaca.InformacaoEvento = ControladoraLinear.RetornarNomeSubEvento(eventoEvento, eventoFlags.infoEvento);
                 RPlaca.LeitoraAcionada = ControladoraLinear.RetornarNomeLeitoraAcionada(eventoFlags.leitoraAcionada);
                 RPlaca.StatusBateria = eventoFlags.bateriaFraca == 0 ? "Bateria OK" : "Bateria Baixa";
