@@ -57,7 +57,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                             if (objetoMed.Object == "alarm_logs" && objetoMed.values.cause == 8)
                             {
 
-                                PRT_EventoDTO hold = new PRT_EventoDTO()
+                                PRT_EventoDTO evento = new PRT_EventoDTO()
                                 {
                                     BateriaDispositivo = "OK",
                                     Bloqueado = false,
@@ -79,28 +79,28 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                                     StatusLigacao = "",
                                     TipoDispositivo = "CONTROL ID - " + terminal.Descricao
                                 };
-                                hold.DataHoraGerouEvento = hold.DataHoraChegada;
+                                evento.DataHoraGerouEvento = evento.DataHoraChegada;
 
                                 try
                                 {
                                     int numeroleitor = Convert.ToInt32(objetoMed.values.id);
-                                    hold.NumeroLeitora = numeroleitor;
+                                    evento.NumeroLeitora = numeroleitor;
                                 }
                                 catch { }
                                 if (usr != null)
                                 {
-                                    hold.ResponsavelDispositivo = usr.Name;
-                                    hold.NumeroApartamento = usr.NumeroApartamento;
+                                    evento.ResponsavelDispositivo = usr.Name;
+                                    evento.NumeroApartamento = usr.NumeroApartamento;
                                 }
                                 else
-                                    hold.NumeroApartamento = "";
+                                    evento.NumeroApartamento = "";
 
-                                _negocios.SalvarEventoPanico(hold);
+                                _negocios.SalvarEventoPanico(evento);
                             }
                             else if (objetoMed.Object == "alarm_logs" && objetoMed.values.cause == 7)
                             {
 
-                                PRT_EventoDTO hold = new PRT_EventoDTO()
+                                PRT_EventoDTO evento = new PRT_EventoDTO()
                                 {
                                     BateriaDispositivo = "OK",
                                     Bloqueado = false,
@@ -122,27 +122,27 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                                     StatusLigacao = "",
                                     TipoDispositivo = "CONTROL ID - " + terminal.Descricao
                                 };
-                                hold.DataHoraGerouEvento = hold.DataHoraChegada;
+                                evento.DataHoraGerouEvento = evento.DataHoraChegada;
 
                                 try
                                 {
                                     int numeroleitor = Convert.ToInt32(objetoMed.values.id);
-                                    hold.NumeroLeitora = numeroleitor;
+                                    evento.NumeroLeitora = numeroleitor;
                                 }
                                 catch { }
                                 if (usr != null)
                                 {
-                                    hold.ResponsavelDispositivo = usr.Name;
-                                    hold.NumeroApartamento = usr.NumeroApartamento;
+                                    evento.ResponsavelDispositivo = usr.Name;
+                                    evento.NumeroApartamento = usr.NumeroApartamento;
                                 }
                                 else
-                                    hold.NumeroApartamento = "";
-                                _negocios.SalvarEventoPanico(hold);
+                                    evento.NumeroApartamento = "";
+                                _negocios.SalvarEventoPanico(evento);
                             }
                             else if (objetoMed.Object == "alarm_logs" && objetoMed.values.cause == 6)
                             {
 
-                                PRT_EventoDTO hold = new PRT_EventoDTO()
+                                PRT_EventoDTO evento = new PRT_EventoDTO()
                                 {
                                     BateriaDispositivo = "OK",
                                     Bloqueado = false,
@@ -164,22 +164,22 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                                     StatusLigacao = "",
                                     TipoDispositivo = "CONTROL ID - " + terminal.Descricao
                                 };
-                                hold.DataHoraGerouEvento = hold.DataHoraChegada;
+                                evento.DataHoraGerouEvento = evento.DataHoraChegada;
 
                                 try
                                 {
                                     int numeroleitor = Convert.ToInt32(objetoMed.values.id);
-                                    hold.NumeroLeitora = numeroleitor;
+                                    evento.NumeroLeitora = numeroleitor;
                                 }
                                 catch { }
                                 if (usr != null)
                                 {
-                                    hold.ResponsavelDispositivo = usr.Name;
-                                    hold.NumeroApartamento = usr.NumeroApartamento;
+                                    evento.ResponsavelDispositivo = usr.Name;
+                                    evento.NumeroApartamento = usr.NumeroApartamento;
                                 }
                                 else
-                                    hold.NumeroApartamento = "";
-                                _negocios.SalvarEventoPanico(hold);
+                                    evento.NumeroApartamento = "";
+                                _negocios.SalvarEventoPanico(evento);
                             }
                             else if (objetoMed.Object == "access_logs") {
 
