@@ -638,7 +638,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
         {
             try
             {
-                byte vgeral_contador = 0, vgeral_evento = 0, vgeral_modo = 0, vgeral_end = 0, vgeral_Tipo = 0, vejbDia = 0, vejbMes = 0, vejbAno = 0, vejbHora = 0, vejbMinuto = 0, vejbSegundo = 0, vgeral_nivel = 0, vgeral_setor = 0;
+                byte vgeral_contador = 0, vgeral_evento = 0, vgeral_modo = 0, vgeral_end = 0, vgeral_Tipo = 0, vejbHora = 0, vejbMinuto = 0, vejbSegundo = 0, vejbDia = 0, vejbMes = 0, vejbAno = 0, vgeral_nivel = 0, vgeral_setor = 0;
 
                 // The flag fields start at zero. They are filled by VetorParaEvento.
                 var flagsEvento = new ControladoraLinear.FLAGS_EVENTO(0x00, 0x00, 0x00, 0x00);
@@ -649,7 +649,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                 var recebaBP = new ControladoraLinear();
 
-                recebaBP.VetorParaEvento(pBuffer, ref vgeral_contador, ref vgeral_evento, ref vgeral_modo, ref vgeral_end, ref vgeral_Tipo, ref vgeral_id_hcs, ref vgeral_contador_hcs, ref vejbDia, ref vejbMes, ref vejbAno, ref vejbHora, ref vejbMinuto, ref vejbSegundo, ref vgeral_nivel, ref flagsEvento, ref vgeral_setor);
+                recebaBP.VetorParaEvento(pBuffer, ref vgeral_contador, ref vgeral_evento, ref vgeral_modo, ref vgeral_end, ref vgeral_Tipo, ref vgeral_id_hcs, ref vgeral_contador_hcs, ref vejbHora, ref vejbMinuto, ref vejbSegundo, ref vejbDia, ref vejbMes, ref vejbAno, ref vgeral_nivel, ref flagsEvento, ref vgeral_setor);
 
                 var EventoLinear = new RetornoPlaca();
 
@@ -677,7 +677,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                 EventoLinear.ContadorHCS = ControladoraLinear.RetornarNomeContadorHCS(vgeral_Tipo, vgeral_contador_hcs);
 
-                EventoLinear.DataHora = ControladoraLinear.RetornarNomeData(vejbDia, vejbMes, vejbAno, vejbHora, vejbMinuto, vejbSegundo);
+                EventoLinear.DataHora = ControladoraLinear.RetornarNomeData(vejbHora, vejbMinuto, vejbSegundo, vejbDia, vejbMes, vejbAno);
 
                 EventoLinear.InformacaoEvento = ControladoraLinear.RetornarNomeSubEvento(vgeral_evento, flagsEvento.infoEvento);
 
