@@ -577,8 +577,8 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
         {
             try
             {
-                byte TH = 0, TM = 0, TS = 0, cCjj = 0, cAa = 0,
-                    cMess = 0, cContador = 0, cEvento = 0, cEndereco = 0, cTipo = 0,
+                byte TH = 0, TM = 0, TS = 0, cCjj = 0, cMess = 0,
+                    cAa = 0, cContador = 0, cEvento = 0, cEndereco = 0, cTipo = 0,
                     cModo = 0, cNível = 0, cSetor = 0;
                 ControladoraLinear.FLAGS_EVENTO pEvento = new ControladoraLinear.FLAGS_EVENTO(0, 0, 0, 0);
 
@@ -587,7 +587,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                 ControladoraLinear controladora = new ControladoraLinear();
                 controladora.VetorParaEvento(pBuffer, ref cContador, ref cEvento, ref cModo, ref cEndereco, ref cTipo,
-                                             ref id, ref cDado16, ref TH, ref TM, ref TS, ref cCjj, ref cAa, ref cMess,
+                                             ref id, ref cDado16, ref TH, ref TM, ref TS, ref cCjj, ref cMess, ref cAa,
                                              ref cNível, ref pEvento, ref cSetor);
 
                 RetornoPlaca iRetornoPlaca = new RetornoPlaca();
@@ -602,7 +602,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 iRetornoPlaca.Endereco = ControladoraLinear.RetornarNomeEndereco(cEndereco);
                 iRetornoPlaca.Tipo = ControladoraLinear.RetornarNomeTipo(cTipo);
                 iRetornoPlaca.ContadorHCS = ControladoraLinear.RetornarNomeContadorHCS(cTipo, cDado16);
-                iRetornoPlaca.DataHora = ControladoraLinear.RetornarNomeData(TH, TM, TS, cCjj, cAa, cMess);
+                iRetornoPlaca.DataHora = ControladoraLinear.RetornarNomeData(TH, TM, TS, cCjj, cMess, cAa);
                 iRetornoPlaca.InformacaoEvento = ControladoraLinear.RetornarNomeSubEvento(cEvento, pEvento.infoEvento);
                 // Any battery flag other than zero reports low battery.
                 iRetornoPlaca.StatusBateria = pEvento.bateriaFraca.ToString() == "0" ? "Bateria OK" : "Bateria Baixa";
