@@ -973,27 +973,27 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     if (pRetornoPlaca.Tipo != pDispositivoDTO.Tipo)
                         pRetornoPlaca.Tipo = pDispositivoDTO.Tipo;
 
-                var listaDeEvento = new PRO_EventoPlacaDTO();
+                var eventoPlacaDTO = new PRO_EventoPlacaDTO();
 
-                listaDeEvento.CodigoCliente = pRetornoPlaca.CodigoCliente;
+                eventoPlacaDTO.CodigoCliente = pRetornoPlaca.CodigoCliente;
 
-                listaDeEvento.CodigoPlaca = pRetornoPlaca.Placa.Codigo;
+                eventoPlacaDTO.CodigoPlaca = pRetornoPlaca.Placa.Codigo;
 
-                listaDeEvento.DataHora = pRetornoPlaca.DataHora;
+                eventoPlacaDTO.DataHora = pRetornoPlaca.DataHora;
 
-                listaDeEvento.Evento = pRetornoPlaca.Evento;
+                eventoPlacaDTO.Evento = pRetornoPlaca.Evento;
 
-                listaDeEvento.InformacaoEvento = pRetornoPlaca.InformacaoEvento;
+                eventoPlacaDTO.InformacaoEvento = pRetornoPlaca.InformacaoEvento;
 
-                listaDeEvento.LeitoraAcionada = pRetornoPlaca.LeitoraAcionada;
+                eventoPlacaDTO.LeitoraAcionada = pRetornoPlaca.LeitoraAcionada;
 
-                listaDeEvento.Modo = pRetornoPlaca.Modo;
+                eventoPlacaDTO.Modo = pRetornoPlaca.Modo;
 
-                listaDeEvento.NumeroApartamento = pDispositivoDTO != null ? pDispositivoDTO.NumeroApartamento : "";
+                eventoPlacaDTO.NumeroApartamento = pDispositivoDTO != null ? pDispositivoDTO.NumeroApartamento : "";
 
-                listaDeEvento.Serial = pRetornoPlaca.Serial;
+                eventoPlacaDTO.Serial = pRetornoPlaca.Serial;
 
-                listaDeEvento.Tipo = pRetornoPlaca.Tipo;
+                eventoPlacaDTO.Tipo = pRetornoPlaca.Tipo;
                 //Codigo para salvar na tabela PRO_Passagem
                 if (pRetornoPlaca.Evento.Contains("ACIONAMENTO"))
                 {
@@ -1091,7 +1091,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                         // An event is opened only if no open event exists for the same customer,
                         // ContactID, reader and apartment. A repeat is then dropped without any
                         // record.
-                        var existe = _negocios.ValidaExistenciaDoEventoEmAberto(listaDeEvento.CodigoCliente, pRetornoPlaca.ContactID, Convert.ToInt32(listaDeEvento.LeitoraAcionada), listaDeEvento.NumeroApartamento);
+                        var existe = _negocios.ValidaExistenciaDoEventoEmAberto(eventoPlacaDTO.CodigoCliente, pRetornoPlaca.ContactID, Convert.ToInt32(eventoPlacaDTO.LeitoraAcionada), eventoPlacaDTO.NumeroApartamento);
 
                         if (existe == null)
                         {
