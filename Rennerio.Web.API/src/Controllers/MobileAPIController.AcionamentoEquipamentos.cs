@@ -544,7 +544,7 @@ namespace Rennerio.Web.API.Controllers
                 request = new RestRequest(Method.POST);
 
                 request.AddHeader("Accept-Version", "v1.0");
-                request.AddParameter("application/x-www-form-urlencoded", "isSettingsLogin=0&ApplicationID=2&uname=master&password=<PASSWORD>", ParameterType.RequestBody);
+                request.AddParameter("application/x-www-form-urlencoded", "isSettingsLogin=0&ApplicationID=2&uname=" + (Environment.GetEnvironmentVariable("RENNERIO_GRIFFON_USUARIO") ?? "master") + "&password=" + (Environment.GetEnvironmentVariable("RENNERIO_GRIFFON_SENHA") ?? "<PASSWORD>"), ParameterType.RequestBody);
 
                 IRestResponse<RetornoLogin> response8 = client.Execute<RetornoLogin>(request);
 

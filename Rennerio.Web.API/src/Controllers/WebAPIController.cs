@@ -618,7 +618,7 @@ namespace Rennerio.Web.API.Controllers
                 client = new RestClient($"http://{"192.168.0.156"}/WS/ZeusLogin");
                 request = new RestRequest(Method.POST);
                 request.AddHeader("Accept-Version", "v1.0");
-                request.AddParameter("application/x-www-form-urlencoded", "isSettingsLogin=0&ApplicationID=2&uname=YOUR_USER&password=YOUR_PASSWORD", ParameterType.RequestBody);
+                request.AddParameter("application/x-www-form-urlencoded", "isSettingsLogin=0&ApplicationID=2&uname=" + (Environment.GetEnvironmentVariable("RENNERIO_GRIFFON_USUARIO") ?? "YOUR_USER") + "&password=" + (Environment.GetEnvironmentVariable("RENNERIO_GRIFFON_SENHA") ?? "YOUR_PASSWORD"), ParameterType.RequestBody);
                 IRestResponse<Rennerio.Web.API.Framework.IIIGriffon.RetornoLogin> _respLogin = client.Execute<Rennerio.Web.API.Framework.IIIGriffon.RetornoLogin>(request);
                 if (_respLogin.IsSuccessful)
                 {

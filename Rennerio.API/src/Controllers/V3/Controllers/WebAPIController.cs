@@ -824,7 +824,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 client = new RestClient(string.Format("http://{0}/WS/ZeusLogin", ipPlaca));
                 request = new RestRequest(Method.POST);
                 request.AddHeader("Accept-Version", "v1.0");
-                request.AddParameter("application/x-www-form-urlencoded", "isSettingsLogin=0&ApplicationID=2&uname=master&password=password", ParameterType.RequestBody);
+                request.AddParameter("application/x-www-form-urlencoded", "isSettingsLogin=0&ApplicationID=2&uname=" + (Environment.GetEnvironmentVariable("RENNERIO_GRIFFON_USUARIO") ?? "master") + "&password=" + (Environment.GetEnvironmentVariable("RENNERIO_GRIFFON_SENHA") ?? "password"), ParameterType.RequestBody);
                 var retorno = client.Execute<IIIGriffon.RetornoLogin>(request);
                 if (retorno.IsSuccessful)
                 {
