@@ -317,7 +317,7 @@ namespace Rennerio.Web.API.Controllers
                 RestRequest _solicitacao = new RestRequest(Method.POST);
                 var _requisicao = new { UserInfo = new { employeeNo = pPessoa.Codigo.ToString(), enable = true, gender = false, name = pPessoa.Nome, userType = "normal", Valid = new { enable = false, beginTime = "2017-08-01T17:30:08+08:00", endTime = "2025-08-01T17:30:08+08:00", timeType = "local" } } };
                 _solicitacao.AddJsonBody(_requisicao);
-                var _credencial = GetCredentialCache(_host, "admin", "DEVICE_PASSWORD_PLACEHOLDER");
+                var _credencial = GetCredentialCache(_host, Environment.GetEnvironmentVariable("RENNERIO_HIKVISION_USUARIO") ?? "admin", Environment.GetEnvironmentVariable("RENNERIO_HIKVISION_SENHA") ?? "DEVICE_PASSWORD_PLACEHOLDER");
                 _solicitacao.Credentials = _credencial;
                 IRestResponse _response = _clienteRestAPIHikivision.Execute(_solicitacao);
                 if (_response != null && _response.StatusCode == System.Net.HttpStatusCode.OK)

@@ -35,7 +35,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             var client = new RestClient("http://203.0.113.10:9038/cgi-bin/storageDevice.cgi?action=getDeviceAllInfo");
             var request = new RestRequest(Method.GET);
-            request.Credentials = new System.Net.NetworkCredential("admin", "CHANGE_ME");
+            request.Credentials = new System.Net.NetworkCredential(Environment.GetEnvironmentVariable("RENNERIO_DVR_USUARIO") ?? "admin", Environment.GetEnvironmentVariable("RENNERIO_DVR_SENHA") ?? "CHANGE_ME");
             IRestResponse response = client.Execute(request);
 
             if (response.StatusCode == HttpStatusCode.OK)
@@ -147,7 +147,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             var client = new RestClient("http://203.0.113.10:9038/cgi-bin/LogicDeviceManager.cgi?action=getCameraAll");
             var request = new RestRequest(Method.GET);
-            request.Credentials = new System.Net.NetworkCredential("admin", "CHANGE_ME");
+            request.Credentials = new System.Net.NetworkCredential(Environment.GetEnvironmentVariable("RENNERIO_DVR_USUARIO") ?? "admin", Environment.GetEnvironmentVariable("RENNERIO_DVR_SENHA") ?? "CHANGE_ME");
 
             IRestResponse response = client.Execute(request);
 
@@ -452,7 +452,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                 requestPessoa.AddJsonBody(objPessoa);
 
-                var cache = GetCredentialCache(_ipEquipamento, "admin", "CHANGE_ME");
+                var cache = GetCredentialCache(_ipEquipamento, Environment.GetEnvironmentVariable("RENNERIO_HIKVISION_USUARIO") ?? "admin", Environment.GetEnvironmentVariable("RENNERIO_HIKVISION_SENHA") ?? "CHANGE_ME");
                 requestPessoa.Credentials = cache;
 
                 IRestResponse responsePessoa = clientPessoa.Execute(requestPessoa);
