@@ -117,6 +117,30 @@ namespace Rennerio.Web.Tests.Api014
             }
         }
 
+        /// <summary>A resident saves a new user of the own unit (User/RegistrarUsuario), but not a user of another unit
+        /// sent with the resident's unit in the body: that is refused and the user keeps the unit.</summary>
+        [Fact]
+        public void RegistrarUsuario_NewUserOfTheOwnUnit_NotAUserOfAnotherUnit()
+        {
+            var morador = NovoMoradorComToken("503");
+            var vizinho = NovoMoradorComToken("504");
+            HttpStatusCode Registrar(int pCodigo, string pNomeUsuario)
+            {
+                var mensagem = new HttpRequestMessage(HttpMethod.Post, "/MobileAPI/User/RegistrarUsuario/");
+                mensagem.Headers.Add("pTokenAPI", Api014Fixture.TokenMobileAPI);
+                mensagem.Headers.Add("pTokenUser", morador.Token);
+                mensagem.Content = new StringContent("{\"codigoUsuario\":" + pCodigo + ",\"nomeCompleto\":\"Lia\",\"nomeUsuario\":\"" + pNomeUsuario + "\",\"numeroApartamento\":\"503\",\"tipo\":\"COMUM\"}", System.Text.Encoding.UTF8, "application/json");
+                return mFixture.Client.SendAsync(mensagem).Result.StatusCode;
+            }
+
+            Assert.Equal(HttpStatusCode.OK, Registrar(0, "l" + Guid.NewGuid().ToString("N").Substring(0, 10)));
+            Assert.Equal(HttpStatusCode.Unauthorized, Registrar(vizinho.Codigo, vizinho.NomeUsuario));
+            using (var db = new Banco())
+            {
+                Assert.Equal("504", db.APT_Usuario.Single(u => u.Codigo == vizinho.Codigo).NumeroApartamento);
+            }
+        }
+
         private APT_UsuarioDTO NovoMoradorComToken(string pUnidade)
         {
             var morador = new APT_UsuarioDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = pUnidade, NomeUsuario = "r" + Guid.NewGuid().ToString("N").Substring(0, 10), Nome = "R", Tipo = "COMUM", Token = Guid.NewGuid().ToString("N") };

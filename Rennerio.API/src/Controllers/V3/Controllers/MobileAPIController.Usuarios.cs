@@ -46,6 +46,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     if (!conectadoEhSindico && usuario != null && EhTipoSindico(usuario.Tipo))
                         return Unauthorized("Usuário sem permissão para alterar síndico!");
 
+                    if (usuario != null && usuario.Codigo > 0 && usuario.NumeroApartamento != usuarioConectado.NumeroApartamento)
+                        return Unauthorized("Usuário sem permissão para cadastrar em outra unidade!");
+
                     usuario.Codigo = pUsuario.CodigoUsuario;
                     usuario.Nome = pUsuario.NomeCompleto;
                     usuario.NomeUsuario = pUsuario.NomeUsuario;
