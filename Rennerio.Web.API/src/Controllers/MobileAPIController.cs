@@ -346,6 +346,11 @@ namespace Rennerio.Web.API.Controllers
                         {
                             return Unauthorized("Usuario sem permissão!");
                         }
+                        var gravado = db.APT_Usuario.Where(w => w.Codigo == pUsuario.Codigo).Select(s => new { s.CodigoCliente, s.NumeroApartamento, s.Tipo, s.Bloqueado }).Single();
+                        pUsuario.CodigoCliente = gravado.CodigoCliente;
+                        pUsuario.NumeroApartamento = gravado.NumeroApartamento;
+                        pUsuario.Tipo = gravado.Tipo;
+                        pUsuario.Bloqueado = gravado.Bloqueado;
                         db.Attach(pUsuario);
                         db.Update(pUsuario);
                         db.SaveChanges();

@@ -117,6 +117,27 @@ namespace Rennerio.Web.Tests.Api014
             }
         }
 
+        /// <summary>A resident's update of the own login (AtualizaLogin) saves the name, and keeps the unit and type the
+        /// account has.</summary>
+        [Fact]
+        public void AtualizaLogin_SavesTheName_KeepsTheUnitAndType()
+        {
+            var morador = NovoMoradorComToken("501");
+            morador.Nome = "Rosa";
+            morador.NumeroApartamento = "502";
+            morador.Tipo = "SINDICO";
+            var mensagem = new HttpRequestMessage(HttpMethod.Post, "/MobileAPI/AtualizaLogin/");
+            mensagem.Headers.Add("pTokenAPI", Api014Fixture.TokenMobileAPI);
+            mensagem.Content = new StringContent(Newtonsoft.Json.JsonConvert.SerializeObject(morador), System.Text.Encoding.UTF8, "application/json");
+
+            Assert.Equal(HttpStatusCode.OK, mFixture.Client.SendAsync(mensagem).Result.StatusCode);
+            using (var db = new Banco())
+            {
+                var gravado = db.APT_Usuario.Single(u => u.Codigo == morador.Codigo);
+                Assert.Equal(("Rosa", "501", "COMUM"), (gravado.Nome, gravado.NumeroApartamento, gravado.Tipo));
+            }
+        }
+
         /// <summary>A resident saves a new user of the own unit (User/RegistrarUsuario), but not a user of another unit
         /// sent with the resident's unit in the body: that is refused and the user keeps the unit.</summary>
         [Fact]

@@ -64,6 +64,32 @@ namespace Rennerio.Web.Tests.Api018
             Assert.Equal(HttpStatusCode.NoContent, resposta.StatusCode);
         }
 
+        /// <summary>A resident's update of the own login (AtualizaLogin) saves the name, and keeps the unit and type the
+        /// account has.</summary>
+        [Fact]
+        public void AtualizaLogin_SavesTheName_KeepsTheUnitAndType()
+        {
+            var morador = new APT_UsuarioDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = "501", Token = Guid.NewGuid().ToString("N"), Nome = "Rui", Tipo = "COMUM" };
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                db.APT_Usuario.Add(morador);
+                db.SaveChanges();
+            }
+            morador.Nome = "Rosa";
+            morador.NumeroApartamento = "502";
+            morador.Tipo = "SINDICO";
+            var mensagem = new HttpRequestMessage(HttpMethod.Post, "/MobileAPI/AtualizaLogin/");
+            mensagem.Headers.Add("pTokenAPI", Api018Fixture.TokenMobileAPI);
+            mensagem.Content = new StringContent(JsonConvert.SerializeObject(morador), Encoding.UTF8, "application/json");
+
+            Assert.Equal(HttpStatusCode.OK, mFixture.Client.SendAsync(mensagem).Result.StatusCode);
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                var gravado = db.APT_Usuario.Single(u => u.Codigo == morador.Codigo);
+                Assert.Equal(("Rosa", "501", "COMUM"), (gravado.Nome, gravado.NumeroApartamento, gravado.Tipo));
+            }
+        }
+
         private HttpStatusCode Reservar(string pTokenUser, int pCodigoArea, string pInicio, string pFim)
         {
             var mensagem = new HttpRequestMessage(HttpMethod.Post, "/MobileAPI/User/MeusEventos/");
