@@ -17,7 +17,7 @@ namespace Rennerio.Web.API.Controllers
     [ApiController]
     public class MeuVisitanteController : ControllerBase
     {
-        private const string TokenAPI = "YOUR_API_TOKEN";
+        private static readonly string TokenAPI = Environment.GetEnvironmentVariable("RENNERIO_API_TOKEN") ?? "YOUR_API_TOKEN";
         [HttpGet]
         [Route("retornaDadosDoConvite/{pTokenAPI}/{pType}/{pToken}/")]
         [Produces(typeof(RetornoDadosVisita))]

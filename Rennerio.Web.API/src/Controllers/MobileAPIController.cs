@@ -23,7 +23,7 @@ namespace Rennerio.Web.API.Controllers
         //**********************************
         //TOKEN DE ACESSO A ESSE WEB SERVICE
         //**********************************
-        private const string Tokeb = "YOUR_API_TOKEN";
+        private static readonly string Tokeb = Environment.GetEnvironmentVariable("RENNERIO_API_TOKEN") ?? "YOUR_API_TOKEN";
         private const string cmdOpenDoorHik = "<RemoteControlDoor><cmd>open</cmd></RemoteControlDoor>";
 
         #region Geral

@@ -25,12 +25,14 @@ namespace Rennerio.Web.API.Controllers
     [Route("Vistoria/")]
     public class VistoriaController : ControllerBase
     {
+        static readonly string TokenAPI = Environment.GetEnvironmentVariable("RENNERIO_VISTORIA_TOKEN") ?? "VISTORIA_API_TOKEN";
+
         #region Vistoria
         [HttpGet]
         [Route("RetornaVistoria/")]
         public ActionResult RetornaVistoria([FromHeader] string token, [FromHeader] string codigoVistoria)
         {
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -52,7 +54,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("RetornaVistoriaPorToken/")]
         public ActionResult RetornaVistoriaPorToken([FromHeader] string token, [FromHeader] string tokenLink)
         {
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -78,7 +80,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("RetornaVistoriaPorSupervisor/")]
         public ActionResult RetornaVistoriaPorSupervisor([FromHeader] string token, [FromHeader] string nomeSup, [FromHeader] string dataInicio, [FromHeader] string dataFim)
         {
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -119,7 +121,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "VISTORIA_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -156,7 +158,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "VISTORIA_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -214,7 +216,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("AtualizarVistoria/")]
         public ActionResult AtualizarVistoria([FromHeader] string token, [FromBody] VistoriaModel objeto)
         {
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -252,7 +254,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "VISTORIA_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -280,7 +282,7 @@ namespace Rennerio.Web.API.Controllers
         public ActionResult GerarLinkVistoria([FromHeader] string token, [FromHeader] string codigoVistoria)
         {
 
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -313,7 +315,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("RetornaVistoriaInicial/")]
         public ActionResult RetornaVistoriaInicial([FromHeader] string token, [FromHeader] string codigoVistoria)
         {
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -337,7 +339,7 @@ namespace Rennerio.Web.API.Controllers
         public ActionResult SalvarVistoriaInicial([FromHeader] string token, [FromBody] VistoriaInicialModel objeto)
         {
 
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -385,7 +387,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "VISTORIA_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -430,7 +432,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "VISTORIA_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -461,7 +463,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("RetornaVistoriaInicial2/")]
         public ActionResult RetornaVistoriaInicial2([FromHeader] string token, [FromHeader] string codigoVistoria)
         {
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -486,7 +488,7 @@ namespace Rennerio.Web.API.Controllers
         public ActionResult SalvarVistoriaInicial2([FromHeader] string token, [FromBody] VistoriaInicial2Model objeto)
         {
 
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -528,7 +530,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("AtualizarVistoriaInicial2/")]
         public ActionResult AtualizarVistoriaInicial2([FromHeader] string token, [FromBody] VistoriaInicial2Model objeto)
         {
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -570,7 +572,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "VISTORIA_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -600,7 +602,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("RetornaVistoriaAreaExterna/")]
         public ActionResult RetornaVistoriaAreaExterna([FromHeader] string token, [FromHeader] string codigoVistoria)
         {
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -622,7 +624,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("RetornaVistoriaAreaExternaSFoto/")]
         public ActionResult RetornaVistoriaAreaExternaSFoto([FromHeader] string token, [FromHeader] string codigoVistoria)
         {
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -658,7 +660,7 @@ namespace Rennerio.Web.API.Controllers
         public ActionResult SalvarVistoriaAreaExterna([FromHeader] string token, [FromBody] VistoriaAreaExternaModel objeto)
         {
 
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -705,7 +707,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "VISTORIA_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -749,7 +751,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "VISTORIA_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -779,7 +781,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("RetornaPortaInterna/")]
         public ActionResult RetornaPortaInterna([FromHeader] string token, [FromHeader] string codigoVistoria, [FromHeader] string numeroPortao)
         {
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -801,7 +803,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("RetornaPortaInternaSFoto/")]
         public ActionResult RetornaPortaInternaSFoto([FromHeader] string token, [FromHeader] string codigoVistoria, [FromHeader] string numeroPortao)
         {
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -836,7 +838,7 @@ namespace Rennerio.Web.API.Controllers
         public ActionResult SalvarPortaInterna([FromHeader] string token, [FromBody] PortaInternaModel objeto)
         {
 
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -893,7 +895,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "VISTORIA_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -945,7 +947,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "VISTORIA_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -974,7 +976,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("RetornaPortaoPedestre/")]
         public ActionResult RetornaPortaoPedestre([FromHeader] string token, [FromHeader] string codigoVistoria, [FromHeader] string numeroPortao)
         {
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -997,7 +999,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("RetornaPortaoPedestreSFoto/")]
         public ActionResult RetornaPortaoPedestreSFoto([FromHeader] string token, [FromHeader] string codigoVistoria, [FromHeader] string numeroPortao)
         {
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1031,7 +1033,7 @@ namespace Rennerio.Web.API.Controllers
         public ActionResult SalvarPortaoPedestre([FromHeader] string token, [FromBody] PortaoPedestreModel objeto)
         {
 
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1092,7 +1094,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "VISTORIA_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -1149,7 +1151,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "VISTORIA_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -1179,7 +1181,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("RetornaPortaoVeiculos/")]
         public ActionResult RetornaPortaoVeiculos([FromHeader] string token, [FromHeader] string codigoVistoria, [FromHeader] string numeroPortao)
         {
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1202,7 +1204,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("RetornaPortaoVeiculosSFoto/")]
         public ActionResult RetornaPortaoVeiculosSFoto([FromHeader] string token, [FromHeader] string codigoVistoria, [FromHeader] string numeroPortao)
         {
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1237,7 +1239,7 @@ namespace Rennerio.Web.API.Controllers
         public ActionResult SalvarPortaoVeiculos([FromHeader] string token, [FromBody] PortaoVeiculosModel objeto)
         {
 
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1298,7 +1300,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "VISTORIA_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -1353,7 +1355,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "VISTORIA_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -1383,7 +1385,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("RetornaProtecaoPerimetral/")]
         public ActionResult RetornaProtecaoPerimetral([FromHeader] string token, [FromHeader] string codigoVistoria)
         {
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1404,7 +1406,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("RetornaProtecaoPerimetralSFoto/")]
         public ActionResult RetornaProtecaoPerimetralSFoto([FromHeader] string token, [FromHeader] string codigoVistoria)
         {
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1437,7 +1439,7 @@ namespace Rennerio.Web.API.Controllers
         public ActionResult SalvarProtecaoPerimetral([FromHeader] string token, [FromBody] ProtecaoPerimetralModel objeto)
         {
 
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1490,7 +1492,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "VISTORIA_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -1538,7 +1540,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "VISTORIA_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -1567,7 +1569,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("RetornaSistemaCFTV/")]
         public ActionResult RetornaSistemaCFTV([FromHeader] string token, [FromHeader] string codigoVistoria)
         {
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1588,7 +1590,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("RetornaSistemaCFTVSFoto/")]
         public ActionResult RetornaSistemaCFTVSFoto([FromHeader] string token, [FromHeader] string codigoVistoria)
         {
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1622,7 +1624,7 @@ namespace Rennerio.Web.API.Controllers
         public ActionResult SalvarSistemaCFTV([FromHeader] string token, [FromBody] SistemaCFTVModel objeto)
         {
 
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1674,7 +1676,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "VISTORIA_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -1722,7 +1724,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "VISTORIA_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -1752,7 +1754,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("RetornaSistemaComunicacao/")]
         public ActionResult RetornaSistemaComunicacao([FromHeader] string token, [FromHeader] string codigoVistoria)
         {
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1773,7 +1775,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("RetornaSistemaComunicacaoSFoto/")]
         public ActionResult RetornaSistemaComunicacaoSFoto([FromHeader] string token, [FromHeader] string codigoVistoria)
         {
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1804,7 +1806,7 @@ namespace Rennerio.Web.API.Controllers
         public ActionResult SalvarSistemaComunicacao([FromHeader] string token, [FromBody] SistemaComunicacaoModel objeto)
         {
 
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1849,7 +1851,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "VISTORIA_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -1890,7 +1892,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "VISTORIA_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -1919,7 +1921,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("RetornaSistemaEnergia/")]
         public ActionResult RetornaSistemaEnergia([FromHeader] string token, [FromHeader] string codigoVistoria)
         {
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1940,7 +1942,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("RetornaSistemaEnergiaSFoto/")]
         public ActionResult RetornaSistemaEnergiaSFoto([FromHeader] string token, [FromHeader] string codigoVistoria)
         {
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1970,7 +1972,7 @@ namespace Rennerio.Web.API.Controllers
         public ActionResult SalvarSistemaEnergia([FromHeader] string token, [FromBody] SistemaEnergiaModel objeto)
         {
 
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -2017,7 +2019,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "VISTORIA_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -2061,7 +2063,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "VISTORIA_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -2090,7 +2092,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("RetornaSistemaTelefonia/")]
         public ActionResult RetornaSistemaTelefonia([FromHeader] string token, [FromHeader] string codigoVistoria)
         {
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -2111,7 +2113,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("RetornaSistemaTelefoniaSFoto/")]
         public ActionResult RetornaSistemaTelefoniaSFoto([FromHeader] string token, [FromHeader] string codigoVistoria)
         {
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -2142,7 +2144,7 @@ namespace Rennerio.Web.API.Controllers
         public ActionResult SalvarSistemaTelefonia([FromHeader] string token, [FromBody] SistemaTelefoniaModel objeto)
         {
 
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -2187,7 +2189,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "VISTORIA_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -2228,7 +2230,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "VISTORIA_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -2258,7 +2260,7 @@ namespace Rennerio.Web.API.Controllers
         public ActionResult SalvarUsuario([FromHeader] string token, [FromBody] UsuarioModel objeto)
         {
 
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -2287,7 +2289,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("RetornaUsuario/")]
         public ActionResult RetornaUsuario([FromHeader] string token, [FromHeader] string nome)
         {
-            if (token != "VISTORIA_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -2314,7 +2316,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (Rennerio.Web.API.DataAccess.DataAccess contexto = new Rennerio.Web.API.DataAccess.DataAccess())
                 {
-                    if (token != "VISTORIA_API_TOKEN")
+                    if (token != TokenAPI)
                     {
                         return Unauthorized();
                     }

@@ -21,7 +21,7 @@ namespace Rennerio.Web.API.Controllers
         private RestRequest request;
         private IRestResponse response;
 
-        private const string Tokeb = "YOUR_API_TOKEN";
+        private static readonly string Tokeb = Environment.GetEnvironmentVariable("RENNERIO_API_TOKEN") ?? "YOUR_API_TOKEN";
         private const string cmdOpenDoorHik = "<RemoteControlDoor><cmd>open</cmd></RemoteControlDoor>";
 
 

@@ -30,7 +30,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
         private readonly ImagensService _imagensService;
         private readonly PRT_ImagensRepository _imagensRepository;
-        const string Tokeb = "YOUR_API_TOKEN";
+        static readonly string Tokeb = Environment.GetEnvironmentVariable("RENNERIO_API_TOKEN") ?? "YOUR_API_TOKEN";
         const string cmdOpenDoorHik = "<RemoteControlDoor><cmd>open</cmd></RemoteControlDoor>";
         JsonSerializerSettings mDateFormatSett = new() { DateFormatHandling = DateFormatHandling.MicrosoftDateFormat };
         NotificacaoWhatsApp _negociosWhatsApp = new NotificacaoWhatsApp();

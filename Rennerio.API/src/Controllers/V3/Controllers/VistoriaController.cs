@@ -16,13 +16,15 @@ namespace Rennerio.API.Controllers.V3.Controllers
     [ApiExplorerSettings(IgnoreApi = true)]
     public class VistoriaController : ControllerBase
     {
+        static readonly string TokenAPI = Environment.GetEnvironmentVariable("RENNERIO_API_TOKEN") ?? "YOUR_API_TOKEN";
+
         #region Vistorias
 
          [HttpGet]
          [Route("RetornaVistoria/")]
          public ActionResult RetornaVistoria([FromHeader] string token, [FromHeader] string codigoVistoria)
          {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -47,7 +49,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("RetornaVistoriaPorToken/")]
          public ActionResult RetornaVistoriaPorToken([FromHeader] string token, [FromHeader] string tokenLink)
          {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -78,7 +80,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("RetornaVistoriaPorSupervisor/")]
          public ActionResult RetornaVistoriaPorSupervisor([FromHeader] string token, [FromHeader] string nomeSup, [FromHeader] string dataInicio, [FromHeader] string dataFim)
          {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -121,7 +123,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "YOUR_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -159,7 +161,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("SalvarVistoria/")]
          public ActionResult SalvarVistoria([FromHeader] string token,[FromBody] VistoriaModel objeto)
         {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -209,7 +211,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("AtualizarVistoria/")]
          public ActionResult AtualizarVistoria([FromHeader] string token, [FromBody] VistoriaModel objeto)
         {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -250,7 +252,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "YOUR_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -285,7 +287,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("GerarLinkVistoria/")]
          public ActionResult GerarLinkVistoria([FromHeader] string token, [FromHeader] string codigoVistoria)
          {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -336,7 +338,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("RetornaVistoriaInicial/")]
          public ActionResult RetornaVistoriaInicial([FromHeader] string token,[FromHeader] string codigoVistoria)
          {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -361,7 +363,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("SalvarVistoriaInicial/")]
          public ActionResult SalvarVistoriaInicial([FromHeader] string token,[FromBody] VistoriaInicialModel objeto)
         {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -418,7 +420,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "YOUR_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -470,7 +472,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "YOUR_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -509,7 +511,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("RetornaVistoriaInicial2/")]
          public ActionResult RetornaVistoriaInicial2([FromHeader] string token,[FromHeader] string codigoVistoria)
          {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -534,7 +536,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("SalvarVistoriaInicial2/")]
          public ActionResult SalvarVistoriaInicial2([FromHeader] string token,[FromBody] VistoriaInicial2Model objeto)
         {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -588,7 +590,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("AtualizarVistoriaInicial2/")]
          public ActionResult AtualizarVistoriaInicial2([FromHeader] string token, [FromBody] VistoriaInicial2Model objeto)
         {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -638,7 +640,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "YOUR_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -676,7 +678,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("RetornaVistoriaAreaExterna/")]
          public ActionResult RetornaVistoriaAreaExterna([FromHeader] string token, [FromHeader] string codigoVistoria)
          {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -702,7 +704,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("RetornaVistoriaAreaExternaSFoto/")]
          public ActionResult RetornaVistoriaAreaExternaSFoto([FromHeader] string token,[FromHeader] string codigoVistoria)
          {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -740,7 +742,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("SalvarVistoriaAreaExterna/")]
          public ActionResult SalvarVistoriaAreaExterna([FromHeader] string token,[FromBody] VistoriaAreaExternaModel objeto)
          {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -794,7 +796,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "YOUR_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -844,7 +846,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          {
             try
             {
-                if (token != "YOUR_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -883,7 +885,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("RetornaPortaInterna/")]
          public ActionResult RetornaPortaInterna([FromHeader] string token, [FromHeader] string codigoVistoria, [FromHeader] string numeroPortao)
         {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -908,7 +910,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("RetornaPortaInternaSFoto/")]
          public ActionResult RetornaPortaInternaSFoto([FromHeader] string token, [FromHeader] string codigoVistoria, [FromHeader] string numeroPortao)
          {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -946,7 +948,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("SalvarPortaInterna/")]
          public ActionResult SalvarPortaInterna([FromHeader] string token,[FromBody] PortaInternaModel objeto)
         {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1010,7 +1012,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "YOUR_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -1069,7 +1071,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "YOUR_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -1108,7 +1110,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("RetornaPortaoPedestre/")]
          public ActionResult RetornaPortaoPedestre([FromHeader] string token, [FromHeader] string codigoVistoria, [FromHeader] string numeroPortao)
          {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1132,7 +1134,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("RetornaPortaoPedestreSFoto/")]
          public ActionResult RetornaPortaoPedestreSFoto([FromHeader] string token, [FromHeader] string codigoVistoria, [FromHeader] string numeroPortao)
          {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1169,7 +1171,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("SalvarPortaoPedestre")]
          public ActionResult SalvarPortaoPedestre([FromHeader] string token, [FromBody] PortaoPedestreModel objeto)
          {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1237,7 +1239,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "YOUR_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -1301,7 +1303,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          {
             try
             {
-                if (token != "YOUR_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -1342,7 +1344,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("RetornaPortaoVeiculos/")]
          public ActionResult RetornaPortaoVeiculos([FromHeader] string token, [FromHeader] string codigoVistoria, [FromHeader] string numeroPortao)
          {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1367,7 +1369,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("RetornaPortaoVeiculosSFoto/")]
          public ActionResult RetornaPortaoVeiculosSFoto([FromHeader] string token, [FromHeader] string codigoVistoria, [FromHeader] string numeroPortao)
          {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1405,7 +1407,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("SalvarPortaoVeiculos")]
          public ActionResult SalvarPortaoVeiculos([FromHeader] string token, [FromBody] PortaoVeiculosModel objeto)
          {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1471,7 +1473,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "YOUR_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -1533,7 +1535,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "YOUR_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -1573,7 +1575,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("RetornaProtecaoPerimetral/")]
          public ActionResult RetornaProtecaoPerimetral([FromHeader] string token, [FromHeader] string codigoVistoria)
          {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1598,7 +1600,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("RetornaProtecaoPerimetralSFoto/")]
          public ActionResult RetornaProtecaoPerimetralSFoto([FromHeader] string token, [FromHeader] string codigoVistoria)
          {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1636,7 +1638,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("SalvarProtecaoPerimetral/")]
          public ActionResult SalvarProtecaoPerimetral([FromHeader] string token,[FromBody] ProtecaoPerimetralModel objeto)
         {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1695,7 +1697,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "YOUR_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -1750,7 +1752,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "YOUR_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -1789,7 +1791,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("RetornaSistemaCFTV/")]
          public ActionResult RetornaSistemaCFTV([FromHeader] string token, [FromHeader] string codigoVistoria)
          {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1815,7 +1817,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("RetornaSistemaCFTVSFoto/")]
          public ActionResult RetornaSistemaCFTVSFoto([FromHeader] string token, [FromHeader] string codigoVistoria)
          {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1853,7 +1855,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("SalvarSistemaCFTV/")]
          public ActionResult SalvarSistemaCFTV([FromHeader] string token,[FromBody] SistemaCFTVModel objeto)
         {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -1913,7 +1915,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "YOUR_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -1968,7 +1970,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "YOUR_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -2008,7 +2010,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("RetornaSistemaComunicacao/")]
          public ActionResult RetornaSistemaComunicacao([FromHeader] string token, [FromHeader] string codigoVistoria)
         {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -2033,7 +2035,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("RetornaSistemaComunicacaoSFoto/")]
          public ActionResult RetornaSistemaComunicacaoSFoto([FromHeader] string token, [FromHeader] string codigoVistoria)
          {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -2068,7 +2070,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("SalvarSistemaComunicacao/")]
          public ActionResult SalvarSistemaComunicacao([FromHeader] string token,[FromBody] SistemaComunicacaoModel objeto)
         {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -2121,7 +2123,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "YOUR_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -2169,7 +2171,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "YOUR_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -2209,7 +2211,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("RetornaSistemaEnergia/")]
          public ActionResult RetornaSistemaEnergia([FromHeader] string token,[FromHeader] string codigoVistoria)
         {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -2234,7 +2236,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("RetornaSistemaEnergiaSFoto/")]
          public ActionResult RetornaSistemaEnergiaSFoto([FromHeader] string token,[FromHeader] string codigoVistoria)
          {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -2269,7 +2271,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("SalvarSistemaEnergia/")]
          public ActionResult SalvarSistemaEnergia([FromHeader] string token,[FromBody] SistemaEnergiaModel objeto)
         {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -2324,7 +2326,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "YOUR_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -2374,7 +2376,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          {
             try
             {
-                if (token != "YOUR_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -2414,7 +2416,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("RetornaSistemaTelefonia/")]
          public ActionResult RetornaSistemaTelefonia([FromHeader] string token,[FromHeader] string codigoVistoria)
         {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -2439,7 +2441,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("RetornaSistemaTelefoniaSFoto/")]
          public ActionResult RetornaSistemaTelefoniaSFoto([FromHeader] string token,[FromHeader] string codigoVistoria)
          {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -2474,7 +2476,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("SalvarSistemaTelefonia/")]
          public ActionResult SalvarSistemaTelefonia([FromHeader] string token,[FromBody] SistemaTelefoniaModel objeto)
         {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -2526,7 +2528,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "YOUR_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -2573,7 +2575,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "YOUR_API_TOKEN")
+                if (token != TokenAPI)
                 {
                     return Unauthorized();
                 }
@@ -2612,7 +2614,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("SalvarUsuario/")]
         public ActionResult SalvarUsuario([FromHeader] string token, [FromBody] UsuarioModel objeto)
         {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -2644,7 +2646,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
          [Route("RetornaUsuario/")]
          public ActionResult RetornaUsuario([FromHeader] string token, [FromHeader] string nome)
         {
-            if (token != "YOUR_API_TOKEN")
+            if (token != TokenAPI)
             {
                 return Unauthorized();
             }
@@ -2677,7 +2679,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (Rennerio.API.DataAccess.DataAccess db = new Rennerio.API.DataAccess.DataAccess())
                 {
-                    if (token != "YOUR_API_TOKEN")
+                    if (token != TokenAPI)
                     {
                         return Unauthorized();
                     }

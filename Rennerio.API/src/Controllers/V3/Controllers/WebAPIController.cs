@@ -39,7 +39,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
         private readonly PRT_ImagensRepository _imagensRepository;
         private readonly ImagensService _imagensService;
-        private const string Tokeb = "YOUR_API_TOKEN";
+        private static readonly string Tokeb = Environment.GetEnvironmentVariable("RENNERIO_API_TOKEN") ?? "YOUR_API_TOKEN";
         private const string cmdOpenDoorHik = @"<RemoteControlDoor><cmd>open</cmd></RemoteControlDoor>";
         public WebAPIController(ISession session)
         {
