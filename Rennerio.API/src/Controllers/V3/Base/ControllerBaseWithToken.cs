@@ -17,7 +17,7 @@ namespace Rennerio.API.Controllers.V3.Base
 
         protected void validaToken(string token)
         {
-            if (token == null || token != "PLACEHOLDER_API_TOKEN_V3")
+            if (token == null || token != (Environment.GetEnvironmentVariable("RENNERIO_API_TOKEN_V3") ?? "PLACEHOLDER_API_TOKEN_V3"))
             {
                 throw new Exception("Token inválido");
             }
