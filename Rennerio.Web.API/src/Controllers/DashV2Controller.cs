@@ -15,6 +15,8 @@ namespace Rennerio.Web.API.Controllers
     [ApiExplorerSettings(IgnoreApi = true)]
     public class DashV2Controller : ControllerBase
     {
+        static readonly string TokenDashV2 = Environment.GetEnvironmentVariable("RENNERIO_DASHBOARD_TOKEN_WEB") ?? "YOUR_DASHBOARD_TOKEN";
+
         #region "Pagina Home V2 Dashboard"
 
         [HttpGet]
@@ -23,7 +25,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "YOUR_DASHBOARD_TOKEN")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -47,7 +49,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "YOUR_DASHBOARD_TOKEN")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -69,7 +71,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "YOUR_DASHBOARD_TOKEN")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -92,7 +94,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "YOUR_DASHBOARD_TOKEN" || codUltimo == null)
+                if (token != TokenDashV2 || codUltimo == null)
                 {
                     return Unauthorized();
                 }
@@ -129,7 +131,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "YOUR_DASHBOARD_TOKEN")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -154,7 +156,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "YOUR_DASHBOARD_TOKEN")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -178,7 +180,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "YOUR_DASHBOARD_TOKEN")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -229,7 +231,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "YOUR_DASHBOARD_TOKEN")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -252,7 +254,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "YOUR_DASHBOARD_TOKEN")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -327,7 +329,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "YOUR_DASHBOARD_TOKEN")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -347,7 +349,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "YOUR_DASHBOARD_TOKEN")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -427,7 +429,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "YOUR_DASHBOARD_TOKEN")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -462,7 +464,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "YOUR_DASHBOARD_TOKEN")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -493,7 +495,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "YOUR_DASHBOARD_TOKEN")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -577,7 +579,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "YOUR_DASHBOARD_TOKEN")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -633,7 +635,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "YOUR_DASHBOARD_TOKEN")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -681,7 +683,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "YOUR_DASHBOARD_TOKEN")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -701,7 +703,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "YOUR_DASHBOARD_TOKEN")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -780,7 +782,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "YOUR_DASHBOARD_TOKEN")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -848,7 +850,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "YOUR_DASHBOARD_TOKEN")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -876,7 +878,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "YOUR_DASHBOARD_TOKEN")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -943,7 +945,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "YOUR_DASHBOARD_TOKEN")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -991,7 +993,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "YOUR_DASHBOARD_TOKEN")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }

@@ -19,7 +19,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 DateTime dataInicio = Convert.ToDateTime(pDataInicial);
                 DateTime dataFim = Convert.ToDateTime(pDataFinal);
-                if (pToken == "<DASHBOARD_TOKEN>")
+                if (pToken == TokenAcessos)
                 {
                     using (DataAccess.DataAccess s = new DataAccess.DataAccess())
                     {
@@ -48,7 +48,7 @@ namespace Rennerio.Web.API.Controllers
 
             try
             {
-                if (pToken == "<DASHBOARD_TOKEN>")
+                if (pToken == TokenAcessos)
                 {
                     using (DataAccess.DataAccess s = new DataAccess.DataAccess())
                     {
@@ -96,7 +96,7 @@ namespace Rennerio.Web.API.Controllers
             DateTime dataTimeOut = DateTime.Parse(Convert.ToDateTime(pDataFim).ToLongDateString() + " " + "23:59:59");
             try
             {
-                if (pToken == "<DASHBOARD_TOKEN>")
+                if (pToken == TokenAcessos)
                 {
                     using (DataAccess.DataAccess s = new DataAccess.DataAccess())
                     {
@@ -182,7 +182,7 @@ namespace Rennerio.Web.API.Controllers
                                     dtAtual.Hour, 59, 59).AddHours(-23);
             try
             {
-                if (pToken == "<DASHBOARD_TOKEN>")
+                if (pToken == TokenAcessos)
                 {
                     using (DataAccess.DataAccess s = new DataAccess.DataAccess())
                     {
@@ -232,7 +232,7 @@ namespace Rennerio.Web.API.Controllers
             DateTime dataTimeOut = DateTime.Parse(Convert.ToDateTime(pDataFim).ToLongDateString() + " " + "23:59:59");
             try
             {
-                if (pToken == "<DASHBOARD_TOKEN>")
+                if (pToken == TokenAcessos)
                 {
                     using (DataAccess.DataAccess s = new DataAccess.DataAccess())
                     {

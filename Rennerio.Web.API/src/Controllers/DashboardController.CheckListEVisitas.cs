@@ -27,7 +27,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken == "<DASHBOARD_TOKEN>")
+                if (pToken == TokenAcessos)
                 {
                     using (DataAccess.DataAccess vContexto = new DataAccess.DataAccess())
                     {
@@ -50,7 +50,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken == "<DASHBOARD_TOKEN>")
+                if (pToken == TokenAcessos)
                 {
                     using (DataAccess.DataAccess vContexto = new DataAccess.DataAccess())
                     {
@@ -80,7 +80,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken == "<DASHBOARD_TOKEN>")
+                if (pToken == TokenAcessos)
                 {
                     using (DataAccess.DataAccess vContexto = new DataAccess.DataAccess())
                     {
@@ -98,7 +98,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken == "<DASHBOARD_TOKEN>")
+                if (pToken == TokenAcessos)
                 {
                     using (DataAccess.DataAccess vContexto = new DataAccess.DataAccess())
                     {
@@ -119,7 +119,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken == "<DASHBOARD_TOKEN>")
+                if (pToken == TokenAcessos)
                 {
                     using (DataAccess.DataAccess vContexto = new DataAccess.DataAccess())
                     {
@@ -142,7 +142,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken == "<DASHBOARD_TOKEN>")
+                if (pToken == TokenAcessos)
                 {
                     using (DataAccess.DataAccess vContexto = new DataAccess.DataAccess())
                     {
@@ -168,7 +168,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken == "<DASHBOARD_TOKEN>")
+                if (pToken == TokenAcessos)
                 {
                     using (DataAccess.DataAccess vContexto = new DataAccess.DataAccess())
                     {                        
@@ -193,7 +193,7 @@ namespace Rennerio.Web.API.Controllers
         { 
             try
             {
-                if (pToken == "<DASHBOARD_TOKEN>")
+                if (pToken == TokenAcessos)
                 {
                     using (DataAccess.DataAccess vContexto = new DataAccess.DataAccess())
                     {
@@ -226,7 +226,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken == "<DASHBOARD_TOKEN>")
+                if (pToken == TokenAcessos)
                 {
                     using (DataAccess.DataAccess vContexto = new DataAccess.DataAccess())
                     {
@@ -264,7 +264,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken == "<DASHBOARD_TOKEN>")
+                if (pToken == TokenAcessos)
                 {
                     using (DataAccess.DataAccess vContexto = new DataAccess.DataAccess())
                     {
@@ -284,7 +284,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken == "<DASHBOARD_TOKEN>")
+                if (pToken == TokenAcessos)
                 {
                     using (DataAccess.DataAccess vContexto = new DataAccess.DataAccess())
                     {
@@ -305,7 +305,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken == "<DASHBOARD_TOKEN>")
+                if (pToken == TokenAcessos)
                 {
                     using (DataAccess.DataAccess vContexto = new DataAccess.DataAccess())
                     {
@@ -326,7 +326,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken == "<DASHBOARD_TOKEN>")
+                if (pToken == TokenAcessos)
                 {
                     using (DataAccess.DataAccess vContexto = new DataAccess.DataAccess())
                     {
@@ -352,7 +352,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken == "<DASHBOARD_TOKEN>")
+                if (pToken == TokenAcessos)
                 {
                     using (DataAccess.DataAccess vContexto = new DataAccess.DataAccess())
                     {
@@ -397,7 +397,7 @@ namespace Rennerio.Web.API.Controllers
 
             try
             {
-                if (pToken == "<DASHBOARD_TOKEN>")
+                if (pToken == TokenAcessos)
                 {
                     using (DataAccess.DataAccess vContexto = new DataAccess.DataAccess())
                     {
@@ -422,7 +422,7 @@ namespace Rennerio.Web.API.Controllers
 
             try
             {
-                if (pToken == "<DASHBOARD_TOKEN>")
+                if (pToken == TokenAcessos)
                 {
                     using (DataAccess.DataAccess vContexto = new DataAccess.DataAccess())
                     {
@@ -449,7 +449,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken == "<DASHBOARD_TOKEN>")
+                if (pToken == TokenAcessos)
                 {
                     using (DataAccess.DataAccess vContexto = new DataAccess.DataAccess())
                     {
@@ -486,7 +486,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken == "<DASHBOARD_TOKEN>")
+                if (pToken == TokenAcessos)
                 {
                     using (DataAccess.DataAccess vContexto = new DataAccess.DataAccess())
                     {
@@ -507,7 +507,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken == "<DASHBOARD_TOKEN>")
+                if (pToken == TokenAcessos)
                 {
                     using (DataAccess.DataAccess vContexto = new DataAccess.DataAccess())
                     {

@@ -24,7 +24,7 @@ namespace Rennerio.Web.API.Controllers
                 using (DataAccess.DataAccess context = new DataAccess.DataAccess())
                 {
 
-                    if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER") && pPABX != null)
+                    if (pToken.Equals(TokenRecados) && pPABX != null)
                     {
                         context.PRO_PABX.Add(pPABX);
                         context.SaveChanges();
@@ -52,7 +52,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER"))
+                if (pToken.Equals(TokenRecados))
                 {
                     using (DataAccess.DataAccess context = new DataAccess.DataAccess())
                     {
@@ -85,7 +85,7 @@ namespace Rennerio.Web.API.Controllers
                 using (DataAccess.DataAccess context = new DataAccess.DataAccess())
                 {
                     
-                    if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER"))
+                    if (pToken.Equals(TokenRecados))
                     {
                         PRO_PABXDTO pabx = context.PRO_PABX.Where(w => w.Codigo == codigo).FirstOrDefault();
                         if (pabx == null) { return NotFound(); }
@@ -119,7 +119,7 @@ namespace Rennerio.Web.API.Controllers
             try
             {
                 Int32 codigo = Convert.ToInt32(pCodigo);
-                if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER"))
+                if (pToken.Equals(TokenRecados))
                 {
                     using (DataAccess.DataAccess context = new DataAccess.DataAccess())
                     {
@@ -147,7 +147,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess context = new DataAccess.DataAccess())
                 {
-                    if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER") && pAlarme != null)
+                    if (pToken.Equals(TokenRecados) && pAlarme != null)
                     {
                         context.PRO_CentralDeAlarme.Add(pAlarme);
                         context.SaveChanges();
@@ -177,7 +177,7 @@ namespace Rennerio.Web.API.Controllers
                 using (DataAccess.DataAccess context = new DataAccess.DataAccess())
                 {
                     Int32 codigo = Convert.ToInt32(pCodigo);
-                    if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER") && pAlarme != null)
+                    if (pToken.Equals(TokenRecados) && pAlarme != null)
                     {
 
                         context.PRO_CentralDeAlarme.Attach(pAlarme);
@@ -209,7 +209,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess context = new DataAccess.DataAccess())
                 {
-                    if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER"))
+                    if (pToken.Equals(TokenRecados))
                     {
                         PRO_CentralDeAlarmeDTO alarme = context.PRO_CentralDeAlarme.Where(w => w.Codigo == codigo).FirstOrDefault();
                         context.PRO_CentralDeAlarme.Remove(alarme);
@@ -239,7 +239,7 @@ namespace Rennerio.Web.API.Controllers
             try
             {
 
-                if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER"))
+                if (pToken.Equals(TokenRecados))
                 {
                     Int32 codigo = Convert.ToInt32(pCodigo);
                     using (DataAccess.DataAccess context = new DataAccess.DataAccess())
@@ -268,7 +268,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess context = new DataAccess.DataAccess())
                 {
-                    if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER") && pLink != null)
+                    if (pToken.Equals(TokenRecados) && pLink != null)
                     {
                         context.PRO_Link.Add(pLink);
                         context.SaveChanges();
@@ -296,7 +296,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER"))
+                if (pToken.Equals(TokenRecados))
                 {
                     using (DataAccess.DataAccess context = new DataAccess.DataAccess())
                     {
@@ -331,7 +331,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess context = new DataAccess.DataAccess())
                 {
-                    if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER"))
+                    if (pToken.Equals(TokenRecados))
                     {
                         PRO_LinkDTO link = context.PRO_Link.Where(w => w.Codigo == codigo).FirstOrDefault();
                         context.PRO_Link.Remove(link);
@@ -361,7 +361,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER"))
+                if (pToken.Equals(TokenRecados))
                 {
                     Int32 codigo = Convert.ToInt32(pCodigo);
                     using (DataAccess.DataAccess context = new DataAccess.DataAccess())
@@ -389,7 +389,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess context = new DataAccess.DataAccess())
                 {
-                    if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER") && pFxo != null)
+                    if (pToken.Equals(TokenRecados) && pFxo != null)
                     {
                         context.PRO_FXO.Add(pFxo);
                         context.SaveChanges();
@@ -416,7 +416,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER"))
+                if (pToken.Equals(TokenRecados))
                 {
                     Int32 codigo = Convert.ToInt32(pCodigo);
                     using (DataAccess.DataAccess context = new DataAccess.DataAccess())
@@ -450,7 +450,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess context = new DataAccess.DataAccess())
                 {
-                    if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER"))
+                    if (pToken.Equals(TokenRecados))
                     {
                         PRO_FXODTO fxo = context.PRO_FXO.Where(w => w.Codigo == codigo).FirstOrDefault();
                         context.PRO_FXO.Remove(fxo);
@@ -480,7 +480,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER"))
+                if (pToken.Equals(TokenRecados))
                 {
                     Int32 codigo = Convert.ToInt32(pCodigo);
                     using (DataAccess.DataAccess context = new DataAccess.DataAccess())
@@ -509,7 +509,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess context = new DataAccess.DataAccess())
                 {
-                    if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER") && pVPN != null)
+                    if (pToken.Equals(TokenRecados) && pVPN != null)
                     {
                         context.PRO_VPN.Add(pVPN);
                         context.SaveChanges();
@@ -537,7 +537,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER"))
+                if (pToken.Equals(TokenRecados))
                 {
                     using (DataAccess.DataAccess context = new DataAccess.DataAccess())
                     {
@@ -567,7 +567,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER"))
+                if (pToken.Equals(TokenRecados))
                 {
                     Int32 codigo = Convert.ToInt32(pCodigo);
                     using (DataAccess.DataAccess context = new DataAccess.DataAccess())
@@ -602,7 +602,7 @@ namespace Rennerio.Web.API.Controllers
                 using (DataAccess.DataAccess context = new DataAccess.DataAccess())
                 {
                     Int32 codigo = Convert.ToInt32(pCodigo);
-                    if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER"))
+                    if (pToken.Equals(TokenRecados))
                     {
                         return context.PRO_ModuloGuarita.Where(w => w.CodigoCliente == codigo).ToArray();
                     }
@@ -623,7 +623,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess context = new DataAccess.DataAccess())
                 {
-                    if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER"))
+                    if (pToken.Equals(TokenRecados))
                     {
                         return context.PRO_ModuloGuarita.ToArray();
                     }
@@ -643,7 +643,7 @@ namespace Rennerio.Web.API.Controllers
 
             try
             {
-                if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER"))
+                if (pToken.Equals(TokenRecados))
                 {
                     using (DataAccess.DataAccess context = new DataAccess.DataAccess())
                     {                        
@@ -666,7 +666,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER"))
+                if (pToken.Equals(TokenRecados))
                 {
                     using (DataAccess.DataAccess context = new DataAccess.DataAccess())
                     {
@@ -690,7 +690,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER"))
+                if (pToken.Equals(TokenRecados))
                 {
                     Int32 codigo = Convert.ToInt32(pCodigo);
                     using (DataAccess.DataAccess context = new DataAccess.DataAccess())
@@ -724,7 +724,7 @@ namespace Rennerio.Web.API.Controllers
             try
             {
                 Int32 codigo = Convert.ToInt32(pCodigo);
-                if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER"))
+                if (pToken.Equals(TokenRecados))
                 {
                     using (DataAccess.DataAccess context = new DataAccess.DataAccess())
                     {
@@ -752,7 +752,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER"))
+                if (pToken.Equals(TokenRecados))
                 {
                     using (DataAccess.DataAccess context = new DataAccess.DataAccess())
                     {
@@ -780,7 +780,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER"))
+                if (pToken.Equals(TokenRecados))
                 {
                     using (DataAccess.DataAccess context = new DataAccess.DataAccess())
                     {
@@ -811,7 +811,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER"))
+                if (pToken.Equals(TokenRecados))
                 {
                     Int32 codigo = Convert.ToInt32(pCodigo);
                     using (DataAccess.DataAccess context = new DataAccess.DataAccess())
@@ -840,7 +840,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess context = new DataAccess.DataAccess())
                 {
-                    if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER"))
+                    if (pToken.Equals(TokenRecados))
                     {
                         return context.PRO_TerminalBiometrico.ToArray();
                     }
@@ -862,7 +862,7 @@ namespace Rennerio.Web.API.Controllers
                 Int32 codigo = Convert.ToInt32(pCodigo);
                 using (DataAccess.DataAccess context = new DataAccess.DataAccess())
                 {
-                    if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER"))
+                    if (pToken.Equals(TokenRecados))
                     {
                         return context.PRO_TerminalBiometrico.Where(w => w.CodigoCliente == codigo).ToArray();
                     }
@@ -882,7 +882,7 @@ namespace Rennerio.Web.API.Controllers
 
             try
             {
-                if (pToken.Equals("DASHBOARD_TOKEN_PLACEHOLDER"))
+                if (pToken.Equals(TokenRecados))
                 {
                     using (DataAccess.DataAccess context = new DataAccess.DataAccess())
                     {

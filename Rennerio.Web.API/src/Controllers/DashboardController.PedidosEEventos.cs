@@ -26,7 +26,7 @@ namespace Rennerio.Web.API.Controllers
                 DateTime dataInformada = Convert.ToDateTime(pData);
                 DateTime dataInicio = new DateTime(dataInformada.Year, dataInformada.Month, dataInformada.Day, 0, 0, 0);
                 DateTime dataFinal = new DateTime(dataInformada.Year, dataInformada.Month, dataInformada.Day, 23, 59, 59);
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
                     using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                     {
@@ -101,7 +101,7 @@ namespace Rennerio.Web.API.Controllers
             try
             {
                 int codigoCliente = Convert.ToInt32(pCodigo);
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
                     using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                     {
@@ -173,7 +173,7 @@ namespace Rennerio.Web.API.Controllers
         [Produces(typeof(ADM_UsuarioDTO[]))]
         public ActionResult RetornaUsuarios(string pToken)
         {
-            if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+            if (pToken == TokenRecados)
             {
                 try
                 {
@@ -206,7 +206,7 @@ namespace Rennerio.Web.API.Controllers
                 DateTime dataInformada = Convert.ToDateTime(pData);
                 DateTime dataInicio = new DateTime(dataInformada.Year, dataInformada.Month, dataInformada.Day, 0, 0, 0);
                 DateTime dataFinal = new DateTime(dataInformada.Year, dataInformada.Month, dataInformada.Day, 23, 59, 59);
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
                     using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                     {
@@ -278,7 +278,7 @@ namespace Rennerio.Web.API.Controllers
                 DateTime dataInformada = Convert.ToDateTime(pData);
                 DateTime dataInicio = new DateTime(dataInformada.Year, dataInformada.Month, dataInformada.Day, 0, 0, 0);
                 DateTime dataFinal = new DateTime(dataInformada.Year, dataInformada.Month, dataInformada.Day, 23, 59, 59);
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
                     using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                     {

@@ -14,7 +14,7 @@ namespace Rennerio.Web.API.Controllers
 
             try
             {
-                if (pToken == "YOUR_DASHBOARD_TOKEN")
+                if (pToken == TokenPesquisas)
                 {
                     using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                     {
@@ -38,7 +38,7 @@ namespace Rennerio.Web.API.Controllers
 
             try
             {
-                if (pToken == "YOUR_DASHBOARD_TOKEN")
+                if (pToken == TokenPesquisas)
                 {
                     using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                     {
@@ -63,7 +63,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken != "YOUR_DASHBOARD_TOKEN")
+                if (pToken != TokenPesquisas)
                 {
                     return Unauthorized();
                 }
@@ -87,7 +87,7 @@ namespace Rennerio.Web.API.Controllers
 
             try
             {
-                if (pToken == "YOUR_DASHBOARD_TOKEN")
+                if (pToken == TokenPesquisas)
                 {
                     using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                     {
@@ -114,7 +114,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken == "YOUR_DASHBOARD_TOKEN")
+                if (pToken == TokenPesquisas)
                 {
                     using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                     {
@@ -141,7 +141,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken == "YOUR_DASHBOARD_TOKEN")
+                if (pToken == TokenPesquisas)
                 {
                     using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                     {
@@ -163,7 +163,7 @@ namespace Rennerio.Web.API.Controllers
         public Rennerio.Classes.PRT_ImagemDTO RetornaFoto(string pToken, string pCod)
         {
             Rennerio.Classes.PRT_ImagemDTO img;
-            if (pToken == "YOUR_DASHBOARD_TOKEN")
+            if (pToken == TokenPesquisas)
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
@@ -179,7 +179,7 @@ namespace Rennerio.Web.API.Controllers
         public List<Rennerio.Classes.ADM_ContactIDDTO> RetornaContactID(string pToken)
         {
             List<Rennerio.Classes.ADM_ContactIDDTO> itens;
-            if (pToken == "YOUR_CONTACTID_TOKEN")
+            if (pToken == (Environment.GetEnvironmentVariable("RENNERIO_CONTACTID_TOKEN") ?? "YOUR_CONTACTID_TOKEN"))
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {

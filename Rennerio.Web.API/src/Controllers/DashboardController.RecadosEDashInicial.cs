@@ -19,7 +19,7 @@ namespace Rennerio.Web.API.Controllers
             int cod = Convert.ToInt32(pCodigoCliente);
             try
             {
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
                     using (DataAccess.DataAccess _repository = new DataAccess.DataAccess())
                     {
@@ -85,7 +85,7 @@ namespace Rennerio.Web.API.Controllers
 
                 using (DataAccess.DataAccess _repository = new DataAccess.DataAccess())
                 {                    
-                    if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                    if (pToken == TokenRecados)
                     {
                         List<Rennerio.Classes.PRT_RecadoDTO> resultado = _repository.PRT_Recado.Where(w => w.CodigoCliente == codigoCliente ).ToList();
 
@@ -145,7 +145,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess _repository = new DataAccess.DataAccess())
                 {
-                    if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                    if (pToken == TokenRecados)
                     {
                         List<Rennerio.Classes.PRT_RecadoDTO> listaRecados = _repository.PRT_Recado.Where(w => w.DataCriacao >= dataInicio && w.DataCriacao < dataFim.AddSeconds(1)).ToList();
                         List<Rennerio.Classes.PRT_ClienteDTO> listaClientes = _repository.PRT_Cliente.Where(w => listaRecados.Select(s => s.CodigoCliente).Distinct().Contains(w.Codigo)).ToList();
@@ -205,7 +205,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess _repository = new DataAccess.DataAccess())
                 {
-                    if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                    if (pToken == TokenRecados)
                     {
                         return _repository.ADM_LOG.Where(w => w.DataHora >= dataInicial && w.DataHora < dataFinal.AddSeconds(1)).ToArray();
                     }
@@ -228,7 +228,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess _repository = new DataAccess.DataAccess())
                 {
-                    if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                    if (pToken == TokenRecados)
                     {
                         return _repository.PRO_Placa.ToArray();
                     }
@@ -252,7 +252,7 @@ namespace Rennerio.Web.API.Controllers
             DateTime dataFim = DateTime.Parse(Convert.ToDateTime(pDataFim).ToLongDateString() + " 23:59:59");
             try
             {
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
                     using (DataAccess.DataAccess _repository = new DataAccess.DataAccess())
                     {
@@ -303,7 +303,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 #region Dashboard
 
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
                     List<DashInicial_Cards> lista = new List<DashInicial_Cards>();
                     using (DataAccess.DataAccess _repository = new DataAccess.DataAccess())
@@ -337,7 +337,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
                     using (DataAccess.DataAccess _repository = new DataAccess.DataAccess())
                     {
@@ -359,7 +359,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
                     using (DataAccess.DataAccess _repository = new DataAccess.DataAccess())
                     {
@@ -391,7 +391,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess _repository = new DataAccess.DataAccess())
                 {
-                    if ((pToken == "DASHBOARD_TOKEN_PLACEHOLDER") && (pFuncionario != null))
+                    if ((pToken == TokenRecados) && (pFuncionario != null))
                     {
                         _repository.RH_Funcionario.Add(pFuncionario);
 
@@ -422,7 +422,7 @@ namespace Rennerio.Web.API.Controllers
             try
             {
                 int codigo = Convert.ToInt32(pCodigo);
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
                     using (DataAccess.DataAccess _repository = new DataAccess.DataAccess())
                     {

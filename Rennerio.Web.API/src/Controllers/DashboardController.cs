@@ -14,6 +14,11 @@ namespace Rennerio.Web.API.Controllers
     [ApiController]
     public partial class DashboardController : ControllerBase
     {
+        static readonly string TokenDashboard = Environment.GetEnvironmentVariable("RENNERIO_DASHBOARD_TOKEN_V2") ?? "<dashboard-token>";
+        static readonly string TokenRecados = Environment.GetEnvironmentVariable("RENNERIO_DASHBOARD_TOKEN_RECADOS") ?? "DASHBOARD_TOKEN_PLACEHOLDER";
+        static readonly string TokenAcessos = Environment.GetEnvironmentVariable("RENNERIO_DASHBOARD_TOKEN_ACESSOS") ?? "<DASHBOARD_TOKEN>";
+        static readonly string TokenPesquisas = Environment.GetEnvironmentVariable("RENNERIO_DASHBOARD_TOKEN_WEB") ?? "YOUR_DASHBOARD_TOKEN";
+
         [HttpGet]
         [Route("{pToken}/{pUsuario}/{pSenha}/")]
         public string Login(string pToken, string pUsuario, string pSenha)
@@ -21,7 +26,7 @@ namespace Rennerio.Web.API.Controllers
             string resultado = "Erro";
             try
             {
-                if (pToken == "<dashboard-token>")
+                if (pToken == TokenDashboard)
                 {
                     using (var db = new DataAccess.DataAccess())
                     {
@@ -84,7 +89,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken == "<dashboard-token>")
+                if (pToken == TokenDashboard)
                 {
                     using (var db = new DataAccess.DataAccess())
                     {
@@ -106,7 +111,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken == "<dashboard-token>")
+                if (pToken == TokenDashboard)
                 {
                     List<Rennerio.Web.API.Classes.Auxiliares.Dashboard.LigacaoTempoReal> lista = new List<Classes.Auxiliares.Dashboard.LigacaoTempoReal>();
                     using (var db = new DataAccess.DataAccess())
@@ -174,7 +179,7 @@ namespace Rennerio.Web.API.Controllers
                 DateTime dataInicio = new DateTime(dataConvertida.Year, dataConvertida.Month, dataConvertida.Day, 0, 0, 0);
                 DateTime dataFinal = dataInicio.AddDays(1);
 
-                if (pToken == "<dashboard-token>")
+                if (pToken == TokenDashboard)
                 {
                     List<Rennerio.Web.API.Classes.Auxiliares.Dashboard.LigacaoTempoReal> lista = new List<Classes.Auxiliares.Dashboard.LigacaoTempoReal>();
                     using (var db = new DataAccess.DataAccess())
@@ -251,7 +256,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("{pToken}/")]
         public ADM_UsuarioDTO[] RetornaUsuariosConectados(string pToken)
         {
-            if (pToken == "<dashboard-token>")
+            if (pToken == TokenDashboard)
             {
                 using (var db = new DataAccess.DataAccess())
                 {
@@ -271,7 +276,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("{pToken}/")]
         public ADM_MesaDTO[] RetornaMesasAtendimento(string pToken)
         {
-            if (pToken == "<dashboard-token>")
+            if (pToken == TokenDashboard)
             {
                 using (var db = new DataAccess.DataAccess())
                 {
@@ -286,7 +291,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("{pToken}/")]
         public PRT_ClienteDTO[] RetornaListaClientes(string pToken)
         {
-            if (pToken == "<dashboard-token>")
+            if (pToken == TokenDashboard)
             {
                 using (var db = new DataAccess.DataAccess())
                 {
@@ -301,7 +306,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("{pToken}/")]
         public PRT_EventoFechadoDTO[] RetornaEventosPorDataInicialFinal(string pToken, [FromHeader] string pDataInicial, [FromHeader] string pDataFinal)
         {
-            if (pToken == "<dashboard-token>")
+            if (pToken == TokenDashboard)
             {
                 DateTime dtInicial = Convert.ToDateTime(pDataInicial);
                 DateTime dtFinal = Convert.ToDateTime(pDataFinal);

@@ -16,13 +16,15 @@ namespace Rennerio.API.Controllers.V3.Controllers
     [ApiExplorerSettings(IgnoreApi = true)]
     public class DashV2Controller : ControllerBase
     {
+        static readonly string TokenDashV2 = Environment.GetEnvironmentVariable("RENNERIO_DASHBOARD_TOKEN_V2") ?? "<dashboard-token>";
+
         [HttpGet]
         [Route("RetornaAcessosPorData/")]
         public ActionResult RetornaAcessos([FromHeader] string token, [FromHeader] string dataInicial, [FromHeader] string dataFinal)
         {
             try
             {
-                if (token != "<dashboard-token>")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -48,7 +50,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "<dashboard-token>")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -70,7 +72,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "<dashboard-token>")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -93,7 +95,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "<dashboard-token>" || codUltimo == null)
+                if (token != TokenDashV2 || codUltimo == null)
                 {
                     return Unauthorized();
                 }
@@ -130,7 +132,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "<dashboard-token>")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -165,7 +167,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "<dashboard-token>")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -200,7 +202,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             try
             {
                 int codCliente = 0;
-                if (token != "<dashboard-token>")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -259,7 +261,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "<dashboard-token>")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -284,7 +286,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "<dashboard-token>")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -354,7 +356,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "<dashboard-token>")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -377,7 +379,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "<dashboard-token>")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -456,7 +458,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "<dashboard-token>")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -491,7 +493,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "<dashboard-token>")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -521,7 +523,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "<dashboard-token>")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -605,7 +607,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "<dashboard-token>")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -655,7 +657,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "<dashboard-token>")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -702,7 +704,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "<dashboard-token>")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -725,7 +727,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "<dashboard-token>")
+                if (token != TokenDashV2)
                     return Unauthorized();
 
                 DateTime dataInicial = Convert.ToDateTime(dataInicio);
@@ -835,7 +837,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             try
 
             {
-                if (token != "<dashboard-token>")
+                if (token != TokenDashV2)
                     return Unauthorized();
 
                 DateTime dataInicial = Convert.ToDateTime(dataInicio);
@@ -892,7 +894,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "<dashboard-token>")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -919,7 +921,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "<dashboard-token>")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -982,7 +984,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "<dashboard-token>")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -1036,7 +1038,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "<dashboard-token>")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }

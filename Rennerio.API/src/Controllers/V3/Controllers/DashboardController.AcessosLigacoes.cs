@@ -23,7 +23,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                 // When the token does not match, the method returns null, which the default
                 // formatters send as 204 No Content.
-                if (pToken.Equals("<DASHBOARD_TOKEN>"))
+                if (pToken.Equals(TokenAcessos))
                 {
                     using (DataAccess.DataAccess da = new DataAccess.DataAccess())
                     {
@@ -53,7 +53,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             
             try
             {
-                if (pToken.Equals("<DASHBOARD_TOKEN>"))
+                if (pToken.Equals(TokenAcessos))
                 {
                     using (DataAccess.DataAccess da = new DataAccess.DataAccess())
                     {                        
@@ -111,7 +111,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
             try
             {
-                if (pToken.Equals("<DASHBOARD_TOKEN>"))
+                if (pToken.Equals(TokenAcessos))
                 {
                     using (DataAccess.DataAccess da = new DataAccess.DataAccess())
                     {
@@ -204,7 +204,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
             try
             {
-                if (pToken.Equals("<DASHBOARD_TOKEN>"))
+                if (pToken.Equals(TokenAcessos))
                 {
                     using (DataAccess.DataAccess da = new DataAccess.DataAccess())
                     {
@@ -255,7 +255,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
             try
             {
-                if (pToken.Equals("<DASHBOARD_TOKEN>"))
+                if (pToken.Equals(TokenAcessos))
                 {
                     using (DataAccess.DataAccess da = new DataAccess.DataAccess())
                     {

@@ -17,7 +17,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if(pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if(pToken == TokenRecados)
                 {
                     using (DataAccess.DataAccess d = new DataAccess.DataAccess())
                     {
@@ -43,7 +43,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
                     using (DataAccess.DataAccess d = new DataAccess.DataAccess())
                     {
@@ -62,7 +62,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
                     using (DataAccess.DataAccess d = new DataAccess.DataAccess())
                     {
@@ -81,7 +81,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
                     using (DataAccess.DataAccess d = new DataAccess.DataAccess())
                     {
@@ -101,7 +101,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
                     using (DataAccess.DataAccess d = new DataAccess.DataAccess())
                     {
@@ -123,7 +123,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
                     using (DataAccess.DataAccess d = new DataAccess.DataAccess())
                     {
@@ -141,7 +141,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if(pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if(pToken == TokenRecados)
                 {
                     using(DataAccess.DataAccess d = new DataAccess.DataAccess())
                     {
@@ -175,7 +175,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if(pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if(pToken == TokenRecados)
                 {
                     using(DataAccess.DataAccess d = new DataAccess.DataAccess())
                     {
@@ -215,7 +215,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if(pToken =="DASHBOARD_TOKEN_PLACEHOLDER")
+                if(pToken ==TokenRecados)
                 {
                     using(DataAccess.DataAccess d = new DataAccess.DataAccess())
                     {
@@ -242,7 +242,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
                     using (DataAccess.DataAccess d = new DataAccess.DataAccess())
                     {
@@ -265,7 +265,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
                     using (DataAccess.DataAccess d = new DataAccess.DataAccess())
                     {
@@ -286,7 +286,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
                     using (DataAccess.DataAccess d = new DataAccess.DataAccess())
                     {
@@ -308,7 +308,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
                     using (DataAccess.DataAccess d = new DataAccess.DataAccess())
                     {
@@ -356,7 +356,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
                     using (DataAccess.DataAccess d = new DataAccess.DataAccess())
                     {
@@ -382,7 +382,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
                     using (DataAccess.DataAccess d = new DataAccess.DataAccess())
                     {
@@ -415,7 +415,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
                     using (DataAccess.DataAccess d = new DataAccess.DataAccess())
                     {
@@ -457,7 +457,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
                     using (DataAccess.DataAccess d = new DataAccess.DataAccess())
                     {
@@ -477,7 +477,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
                     using (DataAccess.DataAccess d = new DataAccess.DataAccess())
                     {
@@ -502,7 +502,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
                     using (DataAccess.DataAccess d = new DataAccess.DataAccess())
                     {

@@ -16,7 +16,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "CHANGE_ME_DASHBOARD_TOKEN")
+                if (pToken == TokenEquipamentos)
                 {
                     using (var conn = new DataAccess.DataAccess())
                     {
@@ -43,7 +43,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 int codigo = Convert.ToInt32(pCodigo);
                 using (var conn = new DataAccess.DataAccess())
                 {
-                    if (pToken == "CHANGE_ME_DASHBOARD_TOKEN")
+                    if (pToken == TokenEquipamentos)
                     {
                         var pabxdto = conn.PRO_PABX.Where(w => w.Codigo == codigo).FirstOrDefault();
                         if (pabxdto == null)
@@ -76,7 +76,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             try
             {
                 int codigo = Convert.ToInt32(pCodigo);
-                if (pToken == "CHANGE_ME_DASHBOARD_TOKEN")
+                if (pToken == TokenEquipamentos)
                 {
                     using (var conn = new DataAccess.DataAccess())
                     {
@@ -98,7 +98,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (var conn = new DataAccess.DataAccess())
                 {
-                    if (pToken == "CHANGE_ME_DASHBOARD_TOKEN" && pAlarme != null)
+                    if (pToken == TokenEquipamentos && pAlarme != null)
                     {
                         conn.PRO_CentralDeAlarme.Add(pAlarme);
                         conn.SaveChanges();
@@ -121,7 +121,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 using (var conn = new DataAccess.DataAccess())
                 {
                     int codigo = Convert.ToInt32(pCodigo);
-                    if (pToken == "CHANGE_ME_DASHBOARD_TOKEN" && pAlarme != null)
+                    if (pToken == TokenEquipamentos && pAlarme != null)
                     {
                         conn.PRO_CentralDeAlarme.Attach(pAlarme);
                         conn.PRO_CentralDeAlarme.Update(pAlarme);
@@ -147,7 +147,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (var conn = new DataAccess.DataAccess())
                 {
-                    if (pToken == "CHANGE_ME_DASHBOARD_TOKEN")
+                    if (pToken == TokenEquipamentos)
                     {
                         var alarmeDTO = conn.PRO_CentralDeAlarme.Where(w => w.Codigo == codigo).FirstOrDefault();
                         conn.PRO_CentralDeAlarme.Remove(alarmeDTO);
@@ -172,7 +172,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "CHANGE_ME_DASHBOARD_TOKEN")
+                if (pToken == TokenEquipamentos)
                 {
                     int codigo = Convert.ToInt32(pCodigo);
                     using (var conn = new DataAccess.DataAccess())
@@ -194,7 +194,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (var conn = new DataAccess.DataAccess())
                 {
-                    if (pToken == "CHANGE_ME_DASHBOARD_TOKEN" && pLink != null)
+                    if (pToken == TokenEquipamentos && pLink != null)
                     {
                         conn.PRO_Link.Add(pLink);
                         conn.SaveChanges();
@@ -217,7 +217,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "CHANGE_ME_DASHBOARD_TOKEN")
+                if (pToken == TokenEquipamentos)
                 {
                     using (var conn = new DataAccess.DataAccess())
                     {
@@ -248,7 +248,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (var conn = new DataAccess.DataAccess())
                 {
-                    if (pToken == "CHANGE_ME_DASHBOARD_TOKEN")
+                    if (pToken == TokenEquipamentos)
                     {
                         var LinkDTO = conn.PRO_Link.Where(w => w.Codigo == codigo).FirstOrDefault();
                         conn.PRO_Link.Remove(LinkDTO);
@@ -273,7 +273,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "CHANGE_ME_DASHBOARD_TOKEN")
+                if (pToken == TokenEquipamentos)
                 {
                     int codigo = Convert.ToInt32(pCodigo);
                     using (var conn = new DataAccess.DataAccess())
@@ -295,7 +295,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (var conn = new DataAccess.DataAccess())
                 {
-                    if (pToken == "CHANGE_ME_DASHBOARD_TOKEN" && pFxo != null)
+                    if (pToken == TokenEquipamentos && pFxo != null)
                     {
                         conn.PRO_FXO.Add(pFxo);
                         conn.SaveChanges();
@@ -318,7 +318,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "CHANGE_ME_DASHBOARD_TOKEN")
+                if (pToken == TokenEquipamentos)
                 {
                     int codigo = Convert.ToInt32(pCodigo);
                     using (var conn = new DataAccess.DataAccess())
@@ -347,7 +347,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (var conn = new DataAccess.DataAccess())
                 {
-                    if (pToken == "CHANGE_ME_DASHBOARD_TOKEN")
+                    if (pToken == TokenEquipamentos)
                     {
                         var FxoDTO = conn.PRO_FXO.Where(w => w.Codigo == codigo).FirstOrDefault();
                         conn.PRO_FXO.Remove(FxoDTO);
@@ -374,7 +374,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "CHANGE_ME_DASHBOARD_TOKEN")
+                if (pToken == TokenEquipamentos)
                 {
                     int codigo = Convert.ToInt32(pCodigo);
                     using (var conn = new DataAccess.DataAccess())
@@ -396,7 +396,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (var conn = new DataAccess.DataAccess())
                 {
-                    if (pToken == "CHANGE_ME_DASHBOARD_TOKEN" && pVPN != null)
+                    if (pToken == TokenEquipamentos && pVPN != null)
                     {
                         conn.PRO_VPN.Add(pVPN);
                         conn.SaveChanges();
@@ -419,7 +419,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "CHANGE_ME_DASHBOARD_TOKEN")
+                if (pToken == TokenEquipamentos)
                 {
                     using (var conn = new DataAccess.DataAccess())
                     {
@@ -445,7 +445,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "CHANGE_ME_DASHBOARD_TOKEN")
+                if (pToken == TokenEquipamentos)
                 {
                     int codigo = Convert.ToInt32(pCodigo);
 
@@ -473,12 +473,12 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "CHANGE_ME_DASHBOARD_TOKEN")
+                if (pToken == TokenEquipamentos)
                 {
                     using (var conn = new DataAccess.DataAccess())
                     {
                         int codigo = Convert.ToInt32(pCodigo);
-                        if (pToken == "CHANGE_ME_DASHBOARD_TOKEN")
+                        if (pToken == TokenEquipamentos)
                         {
                             return conn.PRO_ModuloGuarita.Where(w => w.CodigoCliente == codigo).ToArray();
                         }
@@ -500,7 +500,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (var c = new DataAccess.DataAccess())
                 {
-                    if (pToken == "CHANGE_ME_DASHBOARD_TOKEN")
+                    if (pToken == TokenEquipamentos)
                     {
                         return c.PRO_ModuloGuarita.ToArray();
                     }
@@ -519,7 +519,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "CHANGE_ME_DASHBOARD_TOKEN")
+                if (pToken == TokenEquipamentos)
                 {
                     using (var conn = new DataAccess.DataAccess())
                     {
@@ -542,7 +542,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "CHANGE_ME_DASHBOARD_TOKEN")
+                if (pToken == TokenEquipamentos)
                 {
                     using (var conn = new DataAccess.DataAccess())
                     {
@@ -566,7 +566,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "CHANGE_ME_DASHBOARD_TOKEN")
+                if (pToken == TokenEquipamentos)
                 {
                     int codigo = Convert.ToInt32(pCodigo);
                     using (var conn = new DataAccess.DataAccess())
@@ -596,7 +596,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             try
             {
                 int codigo = Convert.ToInt32(pCodigo);
-                if (pToken == "CHANGE_ME_DASHBOARD_TOKEN")
+                if (pToken == TokenEquipamentos)
                 {
                     using (var conn = new DataAccess.DataAccess())
                     {
@@ -626,7 +626,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "CHANGE_ME_DASHBOARD_TOKEN")
+                if (pToken == TokenEquipamentos)
                 {
                     using (var conn = new DataAccess.DataAccess())
                     {
@@ -649,7 +649,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "CHANGE_ME_DASHBOARD_TOKEN")
+                if (pToken == TokenEquipamentos)
                 {
                     using (var conn = new DataAccess.DataAccess())
                     {
@@ -674,7 +674,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "CHANGE_ME_DASHBOARD_TOKEN")
+                if (pToken == TokenEquipamentos)
                 {
                     int codigo = Convert.ToInt32(pCodigo);
                     using (var conn = new DataAccess.DataAccess())
@@ -705,7 +705,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (var c = new DataAccess.DataAccess())
                 {
-                    if (pToken == "CHANGE_ME_DASHBOARD_TOKEN")
+                    if (pToken == TokenEquipamentos)
                     {
                         return c.PRO_TerminalBiometrico.ToArray();
                     }
@@ -727,7 +727,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 int codigo = Convert.ToInt32(pCodigo);
                 using (var conn = new DataAccess.DataAccess())
                 {
-                    if (pToken == "CHANGE_ME_DASHBOARD_TOKEN")
+                    if (pToken == TokenEquipamentos)
                     {
                        return conn.PRO_TerminalBiometrico.Where(w => w.CodigoCliente == codigo).ToArray();
                     }
@@ -746,7 +746,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if(pToken == "CHANGE_ME_DASHBOARD_TOKEN")
+                if(pToken == TokenEquipamentos)
                 {
                     using(var conn = new DataAccess.DataAccess())
                     {
@@ -769,7 +769,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "CHANGE_ME_DASHBOARD_TOKEN")
+                if (pToken == TokenEquipamentos)
                 {
                     using(var conn = new DataAccess.DataAccess())
                     {

@@ -23,7 +23,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 DateTime dataInicio = new DateTime(dataInicio1.Year, dataInicio1.Month, dataInicio1.Day, 0, 0, 0);
                 DateTime dataFinal = new DateTime(dataInicio1.Year, dataInicio1.Month, dataInicio1.Day, 23, 59, 59);
 
-                if (pToken == "Dash2019")
+                if (pToken == TokenDashboard)
                 {
                     using (DataAccess.DataAccess da = new DataAccess.DataAccess())
                     {
@@ -98,7 +98,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 int codigoCliente = Convert.ToInt32(pCodigo);
 
-                if (pToken == "Dash2019")
+                if (pToken == TokenDashboard)
                 {
                     using (DataAccess.DataAccess da = new DataAccess.DataAccess())
                     {
@@ -171,7 +171,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Produces(typeof(ADM_UsuarioDTO[]))]
         public ActionResult RetornaUsuarios(string pToken)
         {
-            if (pToken == "Dash2019")
+            if (pToken == TokenDashboard)
             {
                 try
                 {
@@ -200,7 +200,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 DateTime dataInicio = new DateTime(dataInicio1.Year, dataInicio1.Month, dataInicio1.Day, 0, 0, 0);
                 DateTime dataFinal = new DateTime(dataInicio1.Year, dataInicio1.Month, dataInicio1.Day, 23, 59, 59);
 
-                if (pToken == "Dash2019")
+                if (pToken == TokenDashboard)
                 {
                     using (DataAccess.DataAccess da = new DataAccess.DataAccess())
                     {
@@ -276,7 +276,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 DateTime dataInicio = new DateTime(dataInicio1.Year, dataInicio1.Month, dataInicio1.Day, 0, 0, 0);
                 DateTime dataFinal = new DateTime(dataInicio1.Year, dataInicio1.Month, dataInicio1.Day, 23, 59, 59);
 
-                if (pToken == "Dash2019")
+                if (pToken == TokenDashboard)
                 {
                     using (DataAccess.DataAccess da = new DataAccess.DataAccess())
                     {

@@ -18,7 +18,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "Dash2019")
+                if (pToken == TokenDashboard)
                 {
                     using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                     {
@@ -49,7 +49,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken != "Dash2019")
+                if (pToken != TokenDashboard)
                     return Unauthorized();
                 {
                     var codCliente = Convert.ToInt32(pCliente);
@@ -76,7 +76,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "Dash2019")
+                if (pToken == TokenDashboard)
                 {
                     using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                     {
@@ -99,7 +99,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "Dash2019")
+                if (pToken == TokenDashboard)
                 {
                     using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                     {
@@ -138,7 +138,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "Dash2019")
+                if (pToken == TokenDashboard)
                 {
                     using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                     {
@@ -175,7 +175,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         public PRT_ImagemDTO RetornaFoto(string pToken, string pCod)
         {
             #region Token
-            if (pToken == "Dash2019")
+            if (pToken == TokenDashboard)
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
@@ -215,7 +215,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         public List<ADM_ContactIDDTO> RetornaContactID(string pToken)
         {
             #region Token
-            if (pToken == "Dash2020")
+            if (pToken == (Environment.GetEnvironmentVariable("RENNERIO_DASHBOARD_TOKEN_2020") ?? "Dash2020"))
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {

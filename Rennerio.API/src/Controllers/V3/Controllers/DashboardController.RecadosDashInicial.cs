@@ -29,7 +29,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             var cod = Convert.ToInt32(pCodigoCliente);
             try
             {
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
                     using (DataAccess.DataAccess dDataAccess = new DataAccess.DataAccess())
                     {
@@ -115,7 +115,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                 using (DataAccess.DataAccess dDataAccess = new DataAccess.DataAccess())
                 {
-                    if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                    if (pToken == TokenRecados)
                     {
                         var recados = dDataAccess.PRT_Recado.Where(w => w.CodigoCliente == codigoCliente).ToList();
 
@@ -178,7 +178,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (DataAccess.DataAccess dDataAccess = new DataAccess.DataAccess())
                 {
-                    if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                    if (pToken == TokenRecados)
                     {
                         var listaRecados = dDataAccess.PRT_Recado.Where(w => w.DataCriacao >= dataInicio && w.DataCriacao < dataFim.AddSeconds(1)).ToList();
                         var listaCliente = dDataAccess.PRT_Cliente.Where(w => listaRecados.Select(s=>s.CodigoCliente).Distinct().Contains(w.Codigo)).ToList();
@@ -243,7 +243,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (DataAccess.DataAccess dDataAccess = new DataAccess.DataAccess())
                 {
-                    if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                    if (pToken == TokenRecados)
                     {
 
                         return dDataAccess.ADM_LOG.Where(w => w.DataHora >= dataInicial && w.DataHora < dataFinal.AddSeconds(1)).ToArray();
@@ -271,7 +271,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (DataAccess.DataAccess dDataAccess = new DataAccess.DataAccess())
                 {
-                    if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                    if (pToken == TokenRecados)
                     {
                         return dDataAccess.PRO_Placa.ToArray();
                     }
@@ -300,7 +300,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
             try
             {
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
 
                     using (DataAccess.DataAccess dDataAccess = new DataAccess.DataAccess())
@@ -369,7 +369,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
 
                     List<DashInicial_Cards> NovaLista = new List<DashInicial_Cards>();
@@ -402,7 +402,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
                     using (DataAccess.DataAccess dDataAccess = new DataAccess.DataAccess())
                     {
@@ -427,7 +427,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
                     using (DataAccess.DataAccess dDataAccess = new DataAccess.DataAccess())
                     {                        
@@ -456,7 +456,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (DataAccess.DataAccess dDataAccess = new DataAccess.DataAccess())
                 {
-                    if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                    if (pToken == TokenRecados)
                     {                        
                         if (pFuncionario != null)
                         {
@@ -486,7 +486,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 var codigo = Convert.ToInt32(pCodigo);
 
-                if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                if (pToken == TokenRecados)
                 {
 
                     using (DataAccess.DataAccess dDataAccess = new DataAccess.DataAccess())
@@ -515,7 +515,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (DataAccess.DataAccess dDataAccess = new DataAccess.DataAccess())
                 {
-                    if (pToken == "DASHBOARD_TOKEN_PLACEHOLDER")
+                    if (pToken == TokenRecados)
                     {
                         if (pPABX != null)
                         {

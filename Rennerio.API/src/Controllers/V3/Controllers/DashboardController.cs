@@ -14,13 +14,18 @@ namespace Rennerio.API.Controllers.V3.Controllers
     [Route("dashboard/[action]/"), ApiController, ApiExplorerSettings(IgnoreApi = true)]
     public partial class DashboardController : ControllerBase
     {
+        static readonly string TokenDashboard = Environment.GetEnvironmentVariable("RENNERIO_DASHBOARD_TOKEN") ?? "Dash2019";
+        static readonly string TokenEquipamentos = Environment.GetEnvironmentVariable("RENNERIO_DASHBOARD_TOKEN_EQUIPAMENTOS") ?? "CHANGE_ME_DASHBOARD_TOKEN";
+        static readonly string TokenRecados = Environment.GetEnvironmentVariable("RENNERIO_DASHBOARD_TOKEN_RECADOS") ?? "DASHBOARD_TOKEN_PLACEHOLDER";
+        static readonly string TokenAcessos = Environment.GetEnvironmentVariable("RENNERIO_DASHBOARD_TOKEN_ACESSOS") ?? "<DASHBOARD_TOKEN>";
+
         [HttpGet, Route("{pToken}/{pUsuario}/{pSenha}/")]
         public String Login(String pToken, String pUsuario, String pSenha)
         {
             try
             {
                 String retorno = "Erro";
-                if (pToken == "Dash2019")
+                if (pToken == TokenDashboard)
                 {
                     using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                     {
@@ -77,7 +82,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "Dash2019")
+                if (pToken == TokenDashboard)
                 {
                     using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                     {
@@ -98,7 +103,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "Dash2019")
+                if (pToken == TokenDashboard)
                 {
                     List<Rennerio.API.Classes.Auxiliares.Dashboard.LigacaoTempoReal> retorno = new List<Rennerio.API.Classes.Auxiliares.Dashboard.LigacaoTempoReal>();
                     using (DataAccess.DataAccess db = new DataAccess.DataAccess())
@@ -158,7 +163,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 var dt = Convert.ToDateTime(pData);
                 var dtInicial = new DateTime(dt.Year, dt.Month, dt.Day, 00, 00, 00);
                 var dtFinal = dtInicial.AddDays(1);
-                if (pToken == "Dash2019")
+                if (pToken == TokenDashboard)
                 {
                     List<Rennerio.API.Classes.Auxiliares.Dashboard.LigacaoTempoReal> retorno = new List<Rennerio.API.Classes.Auxiliares.Dashboard.LigacaoTempoReal>();
                     using (DataAccess.DataAccess db = new DataAccess.DataAccess())
@@ -224,7 +229,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [HttpGet, Route("{pToken}/")]
         public ADM_UsuarioDTO[] RetornaUsuariosConectados(String pToken)
         {
-            if (pToken == "Dash2019")
+            if (pToken == TokenDashboard)
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
@@ -243,7 +248,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [HttpGet, Route("{pToken}/")]
         public ADM_MesaDTO[] RetornaMesasAtendimento(String pToken)
         {
-            if (pToken == "Dash2019")
+            if (pToken == TokenDashboard)
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
@@ -256,7 +261,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [HttpGet, Route("{pToken}/")]
         public PRT_ClienteDTO[] RetornaListaClientes(String pToken)
         {
-            if (pToken == "Dash2019")
+            if (pToken == TokenDashboard)
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
@@ -269,7 +274,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [HttpGet, Route("{pToken}/")]
         public PRT_EventoFechadoDTO[] RetornaEventosPorDataInicialFinal(String pToken, [FromHeader] String pDataInicial, [FromHeader] String pDataFinal)
         {
-            if (pToken == "Dash2019")
+            if (pToken == TokenDashboard)
             {
                 var dtInicial = Convert.ToDateTime(pDataInicial);
                 var dtFinal = Convert.ToDateTime(pDataFinal);
