@@ -19,7 +19,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if ("<MOBILE_API_TOKEN>" == pToken)
+                if (TokenRelatorios == pToken)
                 {
                     CarregaClienteApartamento(pChaveUsuario);
                     DateTime inicio = Convert.ToDateTime(pDataHoraInicial);
@@ -47,7 +47,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if ("<MOBILE_API_TOKEN>" == pToken)
+                if (TokenRelatorios == pToken)
                 {
                     CarregaClienteApartamento(pChaveUsuario);
                     DateTime inicio = Convert.ToDateTime(pDataHoraInicial);
@@ -75,7 +75,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if ("<MOBILE_API_TOKEN>" == pToken)
+                if (TokenRelatorios == pToken)
                 {
                     CarregaClienteApartamento(pChaveUsuario);
                     DateTime inicio = Convert.ToDateTime(pDataHoraInicial);
@@ -103,7 +103,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if ("<MOBILE_API_TOKEN>" == pToken)
+                if (TokenRelatorios == pToken)
                 {
                     CarregaClienteApartamento(pChaveUsuario);
                     DateTime inicio = Convert.ToDateTime(pDataHoraInicial);

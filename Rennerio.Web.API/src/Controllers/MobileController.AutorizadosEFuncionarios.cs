@@ -30,7 +30,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "<mobile-api-token>")
+                if (token != TokenFuncionarios)
                     return Unauthorized();
 
                 using (var context = new DataAccess.DataAccess())
@@ -71,7 +71,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "<mobile-api-token>")
+                if (token != TokenFuncionarios)
                     return Unauthorized();
 
                 DateTime dataInicial = Convert.ToDateTime(dataInicio);
@@ -98,7 +98,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if ("<mobile-api-token>" != token)
+                if (TokenFuncionarios != token)
                     return Unauthorized();
 
                 using (var context = new DataAccess.DataAccess())
@@ -132,7 +132,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (var context = new DataAccess.DataAccess())
                 {
-                    if ("<mobile-api-token>" == pToken)
+                    if (TokenFuncionarios == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -158,7 +158,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (var context = new DataAccess.DataAccess())
                 {
-                    if ("<mobile-api-token>" == pToken)
+                    if (TokenFuncionarios == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -207,7 +207,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (var context = new DataAccess.DataAccess())
                 {
-                    if ("<mobile-api-token>" == pToken)
+                    if (TokenFuncionarios == pToken)
                     {
                         PRT_AutorizadoDTO autorizado = context.PRT_Autorizado.Where(w => w.Codigo == Convert.ToInt32(pCodigoAutorizado)).FirstOrDefault();
 
@@ -249,7 +249,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (var context = new DataAccess.DataAccess())
                 {
-                    if ("<mobile-api-token>" == pToken)
+                    if (TokenFuncionarios == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -292,7 +292,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (var context = new DataAccess.DataAccess())
                 {
-                    if ("<mobile-api-token>" == pToken)
+                    if (TokenFuncionarios == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -375,7 +375,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (var context = new DataAccess.DataAccess())
                 {
-                    if ("<mobile-api-token>" == pToken)
+                    if (TokenFuncionarios == pToken)
                     {
                         PRT_FuncionarioDTO funcionario = context.PRT_Funcionario.Where(w => w.Codigo == Convert.ToInt32(pCodigoFuncionario)).FirstOrDefault();
 
@@ -413,7 +413,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (var context = new DataAccess.DataAccess())
                 {
-                    if ("<mobile-api-token>" == pToken)
+                    if (TokenFuncionarios == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -549,7 +549,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (var context = new DataAccess.DataAccess())
                 {
-                    if ("<mobile-api-token>" == pToken)
+                    if (TokenFuncionarios == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -609,7 +609,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (var context = new DataAccess.DataAccess())
                 {
-                    if ("<mobile-api-token>" == pToken)
+                    if (TokenFuncionarios == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -642,7 +642,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (var context = new DataAccess.DataAccess())
                 {
-                    if ("<mobile-api-token>" == pToken)
+                    if (TokenFuncionarios == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 

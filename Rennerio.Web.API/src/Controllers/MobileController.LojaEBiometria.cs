@@ -60,7 +60,7 @@ namespace Rennerio.Web.API.Controllers
                 using (DataAccess.DataAccess dataAccess = new DataAccess.DataAccess())
                 {
                     var parametro = dataAccess.ADM_Parametro.FirstOrDefault();
-                    if ("MOBILE_API_TOKEN" == pToken)
+                    if (TokenSindico == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
                         PTL_PedidoDTO pedido = dataAccess.PTL_Pedido.Where(w => w.Codigo == Convert.ToInt32(pCodigoPedido) && w.CodigoCliente == CodigoCliente).FirstOrDefault();
@@ -157,7 +157,7 @@ namespace Rennerio.Web.API.Controllers
                 using (DataAccess.DataAccess dataAccess = new DataAccess.DataAccess())
                 {
                     var parametro = dataAccess.ADM_Parametro.FirstOrDefault();
-                    if ("MOBILE_API_TOKEN" == pToken)
+                    if (TokenSindico == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
                         
@@ -242,7 +242,7 @@ namespace Rennerio.Web.API.Controllers
                 using (DataAccess.DataAccess dataAccess = new DataAccess.DataAccess())
                 {
                     var parametro = dataAccess.ADM_Parametro.FirstOrDefault();
-                    if ("MOBILE_API_TOKEN" == pToken)
+                    if (TokenSindico == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
                         List<FormaDeEnvioDTO> lst = new List<FormaDeEnvioDTO>();
@@ -314,7 +314,7 @@ namespace Rennerio.Web.API.Controllers
                 if (pResidente != null)
                     using (DataAccess.DataAccess dataAccess = new DataAccess.DataAccess())
                     {
-                        if ("MOBILE_API_TOKEN" == pToken)
+                        if (TokenSindico == pToken)
                         {
                             CarregaClienteApartamento(pChaveUsuario);
                             List<PRO_TerminalBiometricoDTO> lstRetorno = dataAccess.PRO_TerminalBiometrico
@@ -342,7 +342,7 @@ namespace Rennerio.Web.API.Controllers
                 if (pTerminal != null)
                     using (DataAccess.DataAccess dataAccess = new DataAccess.DataAccess())
                     {
-                        if ("MOBILE_API_TOKEN" == pToken)
+                        if (TokenSindico == pToken)
                         {
                             CarregaClienteApartamento(pChaveUsuario);
 
@@ -364,7 +364,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess dataAccess = new DataAccess.DataAccess())
                 {
-                    if ("MOBILE_API_TOKEN" == pToken)
+                    if (TokenSindico == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
                         List<PRT_BiometriaControlIDDTO> lstRetorno = dataAccess.PRT_BiometriaControlID.Where(w => w.CodigoCliente == CodigoCliente).ToList();
@@ -388,7 +388,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess dataAccess = new DataAccess.DataAccess())
                 {
-                    if ("MOBILE_API_TOKEN" == pToken)
+                    if (TokenSindico == pToken)
                     {
 
                         var retUser = dataAccess.PRT_UtechUsuario.Where(w => w.Codigo == int.Parse(pCodigo)).FirstOrDefault();
@@ -413,7 +413,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess dataAccess = new DataAccess.DataAccess())
                 {
-                    if ("MOBILE_API_TOKEN" == pToken)
+                    if (TokenSindico == pToken)
                     {
 
                         var retUser = dataAccess.PRT_ChaveVirtual.Where(w => w.Codigo == int.Parse(pCodigo)).FirstOrDefault();
@@ -438,7 +438,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess dataAccess = new DataAccess.DataAccess())
                 {
-                    if ("MOBILE_API_TOKEN" == pToken)
+                    if (TokenSindico == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
                         PRT_EventoDTO eventoGerado = new PRT_EventoDTO();

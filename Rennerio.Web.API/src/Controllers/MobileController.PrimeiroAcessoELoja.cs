@@ -16,7 +16,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken == "Mobile@2019")
+                if (pToken == TokenMural)
                 {
                     CarregaClienteApartamento(pChaveUsuario);
                     DateTime inicio = Convert.ToDateTime(pDataHoraInicial);
@@ -103,7 +103,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
-                    if (pToken == "Mobile@2019")
+                    if (pToken == TokenMural)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
                         PRT_ClienteDTO cliente = db.PRT_Cliente.Where(w=> w.Codigo == CodigoCliente).FirstOrDefault();
@@ -127,7 +127,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
-                    if (pToken == "Mobile@2019")
+                    if (pToken == TokenMural)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
                         return db.PRT_Cliente.Where(w => w.Codigo == CodigoCliente).FirstOrDefault();
@@ -150,7 +150,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
-                    if (pToken == "Mobile@2019")
+                    if (pToken == TokenMural)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
                         pPedido.CodigoCliente = CodigoCliente;
@@ -205,7 +205,7 @@ namespace Rennerio.Web.API.Controllers
                 {
                     ADM_ParametroDTO param = db.ADM_Parametro.FirstOrDefault();
 
-                    if (pToken == "Mobile@2019")
+                    if (pToken == TokenMural)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 

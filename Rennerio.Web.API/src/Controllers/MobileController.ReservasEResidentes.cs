@@ -21,7 +21,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if ("YOUR_MOBILE_TOKEN" == pToken)
+                if (TokenAcionamento == pToken)
                 {
                     CarregaClienteApartamento(pChaveUsuario);
                     var reservasDisponiveis = new List<APT_ReservaAreaComumDTO>();
@@ -150,7 +150,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (var db = new DataAccess.DataAccess())
                 {
-                    if ("YOUR_MOBILE_TOKEN" == pToken)
+                    if (TokenAcionamento == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
                         if (pReserva != null)
@@ -215,7 +215,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (var db = new DataAccess.DataAccess())
                 {
-                    if ("YOUR_MOBILE_TOKEN" == pToken)
+                    if (TokenAcionamento == pToken)
                     {
                         var item = db.APT_ReservaAreaComum.Where(w => w.Codigo == Convert.ToInt32(pCodigoReserva)).FirstOrDefault();
                         if (item != null)
@@ -250,7 +250,7 @@ namespace Rennerio.Web.API.Controllers
             DateTime dtDataFinal;
             try
             {
-                if ("YOUR_MOBILE_TOKEN" == pToken)
+                if (TokenAcionamento == pToken)
                 {
                     CarregaClienteApartamento(pChaveUsuario);
                     dtDataInicial = Convert.ToDateTime(pDataInicial);
@@ -276,7 +276,7 @@ namespace Rennerio.Web.API.Controllers
             DateTime dtDataFinal;
             try
             {
-                if ("YOUR_MOBILE_TOKEN" == pToken)
+                if (TokenAcionamento == pToken)
                 {
                     CarregaClienteApartamento(pChaveUsuario);
                     dtDataInicial = Convert.ToDateTime(pDataInicial);
@@ -313,7 +313,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (var db = new DataAccess.DataAccess())
                 {
-                    if ("YOUR_MOBILE_TOKEN" == pToken)
+                    if (TokenAcionamento == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
                         var retorno = db.PRT_Residente.Where(w => w.CodigoCliente == CodigoCliente && w.NumeroApartamento == NumeroApartamento).ToList();
@@ -350,7 +350,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (var db = new DataAccess.DataAccess())
                 {
-                    if ("YOUR_MOBILE_TOKEN" == pToken)
+                    if (TokenAcionamento == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
                         if (pResidente != null)
@@ -460,7 +460,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (var db = new DataAccess.DataAccess())
                 {
-                    if ("YOUR_MOBILE_TOKEN" == pToken)
+                    if (TokenAcionamento == pToken)
                     {
                         var item = db.PRT_Residente.Where(w => w.Codigo == Convert.ToInt32(pCodigoResidente)).FirstOrDefault();
                         if (item != null)

@@ -22,7 +22,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess objSQL = new DataAccess.DataAccess())
                 {
-                    if ("<MOBILE_API_TOKEN>" == pToken)
+                    if (TokenRelatorios == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -72,7 +72,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess objSQL = new DataAccess.DataAccess())
                 {
-                    if ("<MOBILE_API_TOKEN>" != token)
+                    if (TokenRelatorios != token)
                     {
                         return this.Unauthorized();
                     }
@@ -110,7 +110,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess objSQL = new DataAccess.DataAccess())
                 {
-                    if ("<MOBILE_API_TOKEN>" != token)
+                    if (TokenRelatorios != token)
                     {
                         return this.Unauthorized();
                     }
@@ -148,7 +148,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess objSQL = new DataAccess.DataAccess())
                 {
-                    if ("<MOBILE_API_TOKEN>" != token)
+                    if (TokenRelatorios != token)
                     {
                         return this.Unauthorized();
                     }
@@ -184,7 +184,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if ("<MOBILE_API_TOKEN>" == token)
+                if (TokenRelatorios == token)
                 {
                     CarregaClienteApartamento(chaveUsuario);
                     DateTime inicio = Convert.ToDateTime(dataHoraInicial);
@@ -214,7 +214,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if ("<MOBILE_API_TOKEN>" == token)
+                if (TokenRelatorios == token)
                 {
                     CarregaClienteApartamento(chaveUsuario);
                     DateTime inicio = Convert.ToDateTime(dataHoraInicial);
@@ -244,7 +244,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if ("<MOBILE_API_TOKEN>" != token)
+                if (TokenRelatorios != token)
                 {
                     return this.Unauthorized();
                 }
@@ -287,7 +287,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if ("<MOBILE_API_TOKEN>" != token)
+                if (TokenRelatorios != token)
                 {
                     return this.Unauthorized();
                 }

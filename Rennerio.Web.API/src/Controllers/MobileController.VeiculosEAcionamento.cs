@@ -27,7 +27,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
-                    if (pToken == "MOBILE_API_TOKEN")
+                    if (pToken == TokenSindico)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -65,7 +65,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
-                    if (pToken == "MOBILE_API_TOKEN")
+                    if (pToken == TokenSindico)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -151,7 +151,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
-                    if (pToken == "MOBILE_API_TOKEN")
+                    if (pToken == TokenSindico)
                     {
                         PRT_VeiculoDTO item = db.PRT_Veiculo.Where(w => w.Codigo == Convert.ToInt32(pCodigoVeiculo)).FirstOrDefault();
                         if (item != null)
@@ -185,7 +185,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
-                    if (pToken == "MOBILE_API_TOKEN")
+                    if (pToken == TokenSindico)
                     {
                         if (pChave != null)
                         {
@@ -234,7 +234,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
-                    if (pToken == "MOBILE_API_TOKEN")
+                    if (pToken == TokenSindico)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -265,7 +265,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
-                    if (pToken == "MOBILE_API_TOKEN")
+                    if (pToken == TokenSindico)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -298,7 +298,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
-                    if (pToken == "MOBILE_API_TOKEN")
+                    if (pToken == TokenSindico)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -409,7 +409,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
-                    if (pToken == "MOBILE_API_TOKEN")
+                    if (pToken == TokenSindico)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
                         
@@ -497,7 +497,7 @@ namespace Rennerio.Web.API.Controllers
                 {
                     PRT_AcionadorDTO objAcionador = db.PRT_Acionador.Where(w => w.Codigo == pCodigoAcionador).FirstOrDefault();
 
-                    if (pToken == "MOBILE_API_TOKEN")
+                    if (pToken == TokenSindico)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 

@@ -34,7 +34,7 @@ namespace Rennerio.Web.API.Controllers
 
             try
             {
-                if (pToken == "Mobile@2019")
+                if (pToken == TokenMural)
                 {
                     CarregaClienteApartamento(pChaveUsuario);
 
@@ -217,7 +217,7 @@ namespace Rennerio.Web.API.Controllers
 
             try
             {
-                if (pToken == "Mobile@2019")
+                if (pToken == TokenMural)
                 {
                     CarregaClienteApartamento(pChaveUsuario);
 
@@ -402,7 +402,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken == "Mobile@2019")
+                if (pToken == TokenMural)
                 {
                     using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                     {
@@ -541,7 +541,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken == "Mobile@2019")
+                if (pToken == TokenMural)
                 {
                     CarregaClienteApartamento(pChaveUsuario);
 
@@ -568,7 +568,7 @@ namespace Rennerio.Web.API.Controllers
 
             try
             {
-                if (pToken == "Mobile@2019")
+                if (pToken == TokenMural)
                 {
                     CarregaClienteApartamento(pChaveUsuario);
 

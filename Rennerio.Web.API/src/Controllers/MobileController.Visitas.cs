@@ -24,7 +24,7 @@ namespace Rennerio.Web.API.Controllers
             try
             {
 
-                if (token != "<MOBILE_TOKEN>")
+                if (token != TokenMobile)
                     return Unauthorized();
 
                 using (DataAccess.DataAccess da = new DataAccess.DataAccess())
@@ -87,7 +87,7 @@ namespace Rennerio.Web.API.Controllers
             try
             {
 
-                if ("<MOBILE_TOKEN>" != token)
+                if (TokenMobile != token)
                     return Unauthorized();
 
                 using (DataAccess.DataAccess da = new DataAccess.DataAccess())
@@ -176,7 +176,7 @@ namespace Rennerio.Web.API.Controllers
             try
             {
 
-                if ("<MOBILE_TOKEN>" != token)
+                if (TokenMobile != token)
                     return Unauthorized();
 
                 using (DataAccess.DataAccess da = new DataAccess.DataAccess())
@@ -232,7 +232,7 @@ namespace Rennerio.Web.API.Controllers
             try
             {
 
-                if ("<MOBILE_TOKEN>" != token)
+                if (TokenMobile != token)
                     return Unauthorized();
 
                 using (DataAccess.DataAccess da = new DataAccess.DataAccess())

@@ -26,6 +26,12 @@ namespace Rennerio.Web.API.Controllers
 
         IRestResponse response;
         public ushort counter;
+        static readonly string TokenMobile = Environment.GetEnvironmentVariable("RENNERIO_MOBILE_TOKEN") ?? "<MOBILE_TOKEN>";
+        static readonly string TokenMural = Environment.GetEnvironmentVariable("RENNERIO_MOBILE_TOKEN_MURAL") ?? "Mobile@2019";
+        static readonly string TokenAcionamento = Environment.GetEnvironmentVariable("RENNERIO_MOBILE_TOKEN_ACIONAMENTO") ?? "YOUR_MOBILE_TOKEN";
+        static readonly string TokenRelatorios = Environment.GetEnvironmentVariable("RENNERIO_MOBILE_TOKEN_RELATORIOS") ?? "<MOBILE_API_TOKEN>";
+        static readonly string TokenSindico = Environment.GetEnvironmentVariable("RENNERIO_MOBILE_TOKEN_SINDICO") ?? "MOBILE_API_TOKEN";
+        static readonly string TokenFuncionarios = Environment.GetEnvironmentVariable("RENNERIO_MOBILE_TOKEN_FUNCIONARIOS") ?? "<mobile-api-token>";
 
 
 
@@ -34,8 +40,8 @@ namespace Rennerio.Web.API.Controllers
         [HttpGet]
         public String ObterToken(string pUsuario, string pSenha)
         {
-            if (pUsuario == "admin" && pSenha == "<ADMIN_PASSWORD>")
-                return JsonConvert.SerializeObject("<MOBILE_TOKEN>");
+            if (pUsuario == "admin" && pSenha == (Environment.GetEnvironmentVariable("RENNERIO_MOBILE_ADMIN_PASSWORD") ?? "<ADMIN_PASSWORD>"))
+                return JsonConvert.SerializeObject(TokenMobile);
             else return "";
         }
 
@@ -45,7 +51,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken == "<MOBILE_TOKEN>")
+                if (pToken == TokenMobile)
                 {
                     using (DataAccess.DataAccess dt = new DataAccess.DataAccess())
                     {
@@ -101,7 +107,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (pToken == "<MOBILE_TOKEN>")
+                if (pToken == TokenMobile)
                 {
                     using (DataAccess.DataAccess dt = new DataAccess.DataAccess())
                     {
@@ -143,7 +149,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if ("<MOBILE_TOKEN>" == pToken)
+                if (TokenMobile == pToken)
                 {
                     CarregaClienteApartamento(pChaveUsuario);
                     using (DataAccess.DataAccess dt = new DataAccess.DataAccess())
@@ -488,7 +494,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if ("<MOBILE_TOKEN>" == pToken)
+                if (TokenMobile == pToken)
                 {
                     CarregaClienteApartamento(pChaveUsuario);
                     using (DataAccess.DataAccess dt = new DataAccess.DataAccess())

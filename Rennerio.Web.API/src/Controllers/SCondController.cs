@@ -28,6 +28,7 @@ namespace Rennerio.Web.API.Controllers
         private RestClient client = new RestClient();
         private RestRequest request = new RestRequest();
         private const string Token = "<SCOND_API_TOKEN>";
+        private static readonly string TokenMobile = Environment.GetEnvironmentVariable("RENNERIO_MOBILE_TOKEN") ?? "<MOBILE_TOKEN>";
         private IRestResponse response;
         ushort counter = 0;
         byte[] imagemArray;
@@ -2013,7 +2014,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (var db = new DataAccess.DataAccess())
                 {
-                    if ("<MOBILE_TOKEN>" == pToken)
+                    if (TokenMobile == pToken)
                     {
                         var controlId = db.PRO_TerminalBiometrico.Where(w => w.Codigo == Convert.ToInt32(pCodigoEquipamento)).FirstOrDefault();
 
@@ -2080,7 +2081,7 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (var db = new DataAccess.DataAccess())
                 {
-                    if ("<MOBILE_TOKEN>" == pToken)
+                    if (TokenMobile == pToken)
                     {
                         var cliente = db.PRT_Cliente.Where(w => w.Codigo == Convert.ToInt32(pCodigoCliente)).FirstOrDefault();
 

@@ -26,7 +26,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 using (DataAccess.DataAccess f = new DataAccess.DataAccess())
                 {
                     //verifica se o token informado é válido
-                    if ("YOUR_MOBILE_TOKEN" == pToken)
+                    if (TokenAcionamento == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -162,7 +162,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 using (DataAccess.DataAccess f = new DataAccess.DataAccess())
                 {
                     //verifica se o token informado é válido
-                    if ("YOUR_MOBILE_TOKEN" == pToken)
+                    if (TokenAcionamento == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -273,7 +273,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 {
                     PRT_AcionadorDTO pAcionador = f.PRT_Acionador.Where(w => w.Codigo == pCodigoAcionador).FirstOrDefault();
                     //verifica se o token informado é válido
-                    if ("YOUR_MOBILE_TOKEN" == pToken)
+                    if (TokenAcionamento == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 

@@ -33,7 +33,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
-                    if ("MOBILE_TOKEN_PLACEHOLDER" == pToken)
+                    if (TokenCadastros == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
                         var query = db.PRT_BiometriaControlID.Where(w => w.CodigoCliente == (this.CodigoCliente)).ToList();
@@ -56,7 +56,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
-                    if ("MOBILE_TOKEN_PLACEHOLDER" == pToken)
+                    if (TokenCadastros == pToken)
                     {
                         return db.PRT_UtechUsuario.Where(w => w.Codigo == int.Parse(pCodigo)).FirstOrDefault();
                     }
@@ -76,7 +76,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
-                    if ("MOBILE_TOKEN_PLACEHOLDER" == pToken)
+                    if (TokenCadastros == pToken)
                     {
                         return db.PRT_ChaveVirtual.Where(w => w.Codigo == int.Parse(pCodigo)).FirstOrDefault();
                     }
@@ -96,7 +96,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
-                    if ("MOBILE_TOKEN_PLACEHOLDER" == pToken)
+                    if (TokenCadastros == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
                         PRT_EventoDTO pRT_EventoDTO = new PRT_EventoDTO();

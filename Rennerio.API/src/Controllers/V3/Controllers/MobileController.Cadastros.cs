@@ -24,7 +24,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (var db = new DataAccess.DataAccess())
                 {
-                    if ("MOBILE_TOKEN_PLACEHOLDER" == pToken)
+                    if (TokenCadastros == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -74,7 +74,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (var db = new DataAccess.DataAccess())
                 {
-                    if ("MOBILE_TOKEN_PLACEHOLDER" == pToken)
+                    if (TokenCadastros == pToken)
                     {
                         PRT_AutorizadoDTO autorizado = db.PRT_Autorizado.Where(w => w.Codigo == Convert.ToInt32(pCodigoAutorizado)).FirstOrDefault();
 
@@ -109,7 +109,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (var db = new DataAccess.DataAccess())
                 {
-                    if ("MOBILE_TOKEN_PLACEHOLDER" == pToken)
+                    if (TokenCadastros == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -149,7 +149,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (var db = new DataAccess.DataAccess())
                 {
-                    if ("MOBILE_TOKEN_PLACEHOLDER" == pToken)
+                    if (TokenCadastros == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -232,7 +232,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (var db = new DataAccess.DataAccess())
                 {
-                    if ("MOBILE_TOKEN_PLACEHOLDER" == pToken)
+                    if (TokenCadastros == pToken)
                     {
                         var funcionario = db.PRT_Funcionario.Where(w => w.Codigo == Convert.ToInt32(pCodigoFuncionario)).FirstOrDefault();
 
@@ -268,7 +268,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (var db = new DataAccess.DataAccess())
                 {
-                    if ("MOBILE_TOKEN_PLACEHOLDER" == pToken)
+                    if (TokenCadastros == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -390,7 +390,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (var db = new DataAccess.DataAccess())
                 {
-                    if ("MOBILE_TOKEN_PLACEHOLDER" == pToken)
+                    if (TokenCadastros == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -447,7 +447,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 using (var db = new DataAccess.DataAccess())
                 {
 
-                    if ("MOBILE_TOKEN_PLACEHOLDER" == pToken)
+                    if (TokenCadastros == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -475,7 +475,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (var db = new DataAccess.DataAccess())
                 {
-                    if ("MOBILE_TOKEN_PLACEHOLDER" == pToken)
+                    if (TokenCadastros == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -522,7 +522,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (var db = new DataAccess.DataAccess())
                 {
-                    if ("MOBILE_TOKEN_PLACEHOLDER" == pToken)
+                    if (TokenCadastros == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -562,7 +562,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (var db = new DataAccess.DataAccess())
                 {
-                    if ("MOBILE_TOKEN_PLACEHOLDER" == pToken)
+                    if (TokenCadastros == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -644,7 +644,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (var db = new DataAccess.DataAccess())
                 {
-                    if ("MOBILE_TOKEN_PLACEHOLDER" == pToken)
+                    if (TokenCadastros == pToken)
                     {
                         var veiculo = db.PRT_Veiculo.Where(w => w.Codigo == Convert.ToInt32(pCodigoVeiculo)).FirstOrDefault();
 
@@ -679,7 +679,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (var db = new DataAccess.DataAccess())
                 {
-                    if ("MOBILE_TOKEN_PLACEHOLDER" == pToken && pChave != null)
+                    if (TokenCadastros == pToken && pChave != null)
                     {
                         PRT_EventoDTO evento = new PRT_EventoDTO();
                         evento.CodigoCliente = pChave.CodigoCliente;
@@ -722,7 +722,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (var db = new DataAccess.DataAccess())
                 {
-                    if ("MOBILE_TOKEN_PLACEHOLDER" == pToken)
+                    if (TokenCadastros == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -758,7 +758,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (var db = new DataAccess.DataAccess())
                 {
-                    if ("MOBILE_TOKEN_PLACEHOLDER" == pToken)
+                    if (TokenCadastros == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 

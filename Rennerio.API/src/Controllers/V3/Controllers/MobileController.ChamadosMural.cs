@@ -186,7 +186,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (Rennerio.API.DataAccess.DataAccess db = new Rennerio.API.DataAccess.DataAccess())
                 {
-                    if ("Mobile@2019" == pToken)
+                    if (TokenMural == pToken)
                     {
                         Rennerio.Classes.PRO_TerminalBiometricoDTO TerminalBiometrico = db.PRO_TerminalBiometrico.Where(w => w.Codigo == Convert.ToInt32(pCodigoEquipamento)).FirstOrDefault();
                         if (TerminalBiometrico != null)
@@ -255,7 +255,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (Rennerio.API.DataAccess.DataAccess db = new Rennerio.API.DataAccess.DataAccess())
                 {
-                    if ("Mobile@2019" == pToken)
+                    if (TokenMural == pToken)
                     {
                         Rennerio.Classes.PRT_ClienteDTO Cliente = db.PRT_Cliente.Where(w => w.Codigo == Convert.ToInt32(pCodigoCliente)).FirstOrDefault();
 
@@ -316,7 +316,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (Rennerio.API.DataAccess.DataAccess db = new Rennerio.API.DataAccess.DataAccess())
                 {
-                    if ("Mobile@2019" == pToken)
+                    if (TokenMural == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -340,7 +340,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (Rennerio.API.DataAccess.DataAccess db = new Rennerio.API.DataAccess.DataAccess())
                 {
-                    if ("Mobile@2019" == pToken)
+                    if (TokenMural == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -365,7 +365,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 using (Rennerio.API.DataAccess.DataAccess db = new Rennerio.API.DataAccess.DataAccess())
                 {
 
-                    if ("Mobile@2019" == pToken)
+                    if (TokenMural == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -403,7 +403,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 using (Rennerio.API.DataAccess.DataAccess db = new Rennerio.API.DataAccess.DataAccess())
                 {
 
-                    if ("Mobile@2019" == pToken)
+                    if (TokenMural == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -437,7 +437,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (Rennerio.API.DataAccess.DataAccess db = new Rennerio.API.DataAccess.DataAccess())
                 {
-                    if ("Mobile@2019" == pToken)
+                    if (TokenMural == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -461,7 +461,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (Rennerio.API.DataAccess.DataAccess db = new Rennerio.API.DataAccess.DataAccess())
                 {
-                    if ("Mobile@2019" == pToken)
+                    if (TokenMural == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -505,7 +505,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (Rennerio.API.DataAccess.DataAccess db = new Rennerio.API.DataAccess.DataAccess())
                 {
-                    if ("Mobile@2019" == pToken)
+                    if (TokenMural == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -529,7 +529,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (Rennerio.API.DataAccess.DataAccess db = new Rennerio.API.DataAccess.DataAccess())
                 {
-                    if ("Mobile@2019" == pToken)
+                    if (TokenMural == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -580,7 +580,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if ("Mobile@2019" == pToken)
+                if (TokenMural == pToken)
                 {
                     CarregaClienteApartamento(pChaveUsuario);
                     DateTime inicio = Convert.ToDateTime(pDataHoraInicial);
@@ -605,7 +605,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if ("Mobile@2019" == pToken)
+                if (TokenMural == pToken)
                 {
                     CarregaClienteApartamento(pChaveUsuario);
                     DateTime inicio = Convert.ToDateTime(pDataHoraInicial);

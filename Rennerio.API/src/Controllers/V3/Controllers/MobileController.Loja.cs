@@ -85,7 +85,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (DataAccess.DataAccess vBanco = new DataAccess.DataAccess())
                 {
-                    if ("MOBILE_TOKEN" == pToken)
+                    if (TokenLoja == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
                         return vBanco.PRT_Cliente.Where(w => w.Codigo == CodigoCliente).FirstOrDefault().BloqueiaLojaPortal;
@@ -107,7 +107,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (DataAccess.DataAccess vBanco = new DataAccess.DataAccess())
                 {
-                    if ("MOBILE_TOKEN" == pToken)
+                    if (TokenLoja == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
                         return vBanco.PRT_Cliente.Where(w => w.Codigo == CodigoCliente).FirstOrDefault();
@@ -129,7 +129,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (DataAccess.DataAccess vBanco = new DataAccess.DataAccess())
                 {
-                    if ("MOBILE_TOKEN" == pToken)
+                    if (TokenLoja == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
                         pPedido.CodigoCliente = CodigoCliente;
@@ -180,7 +180,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 {
                     ADM_ParametroDTO vParametroEmail = vBanco.ADM_Parametro.FirstOrDefault();
 
-                    if ("MOBILE_TOKEN" == pToken)
+                    if (TokenLoja == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -338,7 +338,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 {
                     ADM_ParametroDTO vParametroEmail = vBanco.ADM_Parametro.FirstOrDefault();
 
-                    if ("MOBILE_TOKEN" == pToken)
+                    if (TokenLoja == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -435,7 +435,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 {
                     ADM_ParametroDTO vParametroEmail = vBanco.ADM_Parametro.FirstOrDefault();
 
-                    if ("MOBILE_TOKEN" == pToken)
+                    if (TokenLoja == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -517,7 +517,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 {
                     ADM_ParametroDTO vParametroEmail = vBanco.ADM_Parametro.FirstOrDefault();
 
-                    if ("MOBILE_TOKEN" == pToken)
+                    if (TokenLoja == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -589,7 +589,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 {
                     using (DataAccess.DataAccess vBanco = new DataAccess.DataAccess())
                     {
-                        if ("MOBILE_TOKEN" == pToken)
+                        if (TokenLoja == pToken)
                         {
                             CarregaClienteApartamento(pChaveUsuario);
 
@@ -621,7 +621,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 {
                     using (DataAccess.DataAccess vBanco = new DataAccess.DataAccess())
                     {
-                        if ("MOBILE_TOKEN" == pToken)
+                        if (TokenLoja == pToken)
                         {
                             CarregaClienteApartamento(pChaveUsuario);
                         }

@@ -18,7 +18,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if ("<MOBILE_API_TOKEN>" == pToken)
+                if (TokenRelatorios == pToken)
                 {
                     CarregaClienteApartamento(pChaveUsuario);
 
@@ -54,7 +54,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             try
             {
 
-                if ("<MOBILE_API_TOKEN>" == pToken)
+                if (TokenRelatorios == pToken)
                 {
                     CarregaClienteApartamento(pChaveUsuario);
 
@@ -89,7 +89,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if ("<MOBILE_API_TOKEN>" == pToken)
+                if (TokenRelatorios == pToken)
                 {
                     CarregaClienteApartamento(pChaveUsuario);
 

@@ -23,7 +23,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if ("MOBILE_ACCESS_TOKEN" == pToken)
+                if (TokenReservas == pToken)
                 {
                     CarregaClienteApartamento(pChaveUsuario);
 
@@ -166,7 +166,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 {
 
                     // Valida se o token esta correto
-                    if ("MOBILE_ACCESS_TOKEN" == pToken)
+                    if (TokenReservas == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -245,7 +245,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 {
 
                     // Valida se o token esta correto
-                    if ("MOBILE_ACCESS_TOKEN" == pToken)
+                    if (TokenReservas == pToken)
                     {
 
                         var item = db.APT_ReservaAreaComum.Where(w => w.Codigo == Convert.ToInt32(pCodigoReserva)).FirstOrDefault();
@@ -289,7 +289,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             DateTime        dtDataInicial, dtDataFinal;
             try
             {
-                if ("MOBILE_ACCESS_TOKEN" == pToken)
+                if (TokenReservas == pToken)
                 {
 
                     CarregaClienteApartamento(pChaveUsuario);
@@ -320,7 +320,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             DateTime dtDataInicial, dtDataFinal;
             try
             {
-                if ("MOBILE_ACCESS_TOKEN" == pToken)
+                if (TokenReservas == pToken)
                 {
 
                     CarregaClienteApartamento(pChaveUsuario);
@@ -361,7 +361,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
                     // Valida se o token esta correto
-                    if ("MOBILE_ACCESS_TOKEN" == pToken)
+                    if (TokenReservas == pToken)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 
@@ -403,7 +403,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
 
-                    if ("MOBILE_ACCESS_TOKEN" == pToken)
+                    if (TokenReservas == pToken)
                     {
 
                         CarregaClienteApartamento(pChaveUsuario);
@@ -534,7 +534,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 {
 
                     // Valida se o token esta correto
-                    if ("MOBILE_ACCESS_TOKEN" == pToken)
+                    if (TokenReservas == pToken)
                     {
                         var item = db.PRT_Residente.Where(w => w.Codigo == Convert.ToInt32(pCodigoResidente)).FirstOrDefault();
 
@@ -572,7 +572,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
                     // Valida se o token esta correto
-                    if ("MOBILE_ACCESS_TOKEN" == pToken)
+                    if (TokenReservas == pToken)
                     {
 
                         CarregaClienteApartamento(pChaveUsuario);

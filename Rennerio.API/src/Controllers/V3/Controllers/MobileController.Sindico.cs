@@ -17,7 +17,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
 
                 using DataAccess.DataAccess da = new DataAccess.DataAccess();
-                if (token != "MOBILE_API_TOKEN")
+                if (token != TokenSindico)
                 {
                     return Unauthorized();
                 }
@@ -51,7 +51,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             try
             {
                 using DataAccess.DataAccess da = new DataAccess.DataAccess();
-                if (token != "MOBILE_API_TOKEN")
+                if (token != TokenSindico)
                 {
                     return Unauthorized();
                 }
@@ -84,7 +84,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             try
             {
                 using DataAccess.DataAccess da = new DataAccess.DataAccess();
-                if (token != "MOBILE_API_TOKEN")
+                if (token != TokenSindico)
                 {
                     return Unauthorized();
                 }
@@ -116,7 +116,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token == "MOBILE_API_TOKEN")
+                if (token == TokenSindico)
                 {
 
                     CarregaClienteApartamento(chaveUsuario);
@@ -147,7 +147,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token == "MOBILE_API_TOKEN")
+                if (token == TokenSindico)
                 {
                     CarregaClienteApartamento(chaveUsuario);
                     DateTime inicio = Convert.ToDateTime(dataHoraInicial);
@@ -177,7 +177,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "MOBILE_API_TOKEN")
+                if (token != TokenSindico)
                 {
                     return Unauthorized();
                 }
@@ -223,7 +223,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "MOBILE_API_TOKEN")
+                if (token != TokenSindico)
                 {
                     return Unauthorized();
                 }
@@ -264,7 +264,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "MOBILE_API_TOKEN")
+                if (token != TokenSindico)
                 {
                     return Unauthorized();
                 }

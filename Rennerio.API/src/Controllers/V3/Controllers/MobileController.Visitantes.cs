@@ -33,7 +33,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if ("MOBILE_TOKEN_PLACEHOLDER" == pToken)
+                if (TokenCadastros == pToken)
                 {
                     CarregaClienteApartamento(pChaveUsuario);
 
@@ -201,7 +201,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if ("MOBILE_TOKEN_PLACEHOLDER" == pToken)
+                if (TokenCadastros == pToken)
                 {
                     CarregaClienteApartamento(pChaveUsuario);
 
@@ -383,7 +383,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if ("MOBILE_TOKEN_PLACEHOLDER" == pToken)
+                if (TokenCadastros == pToken)
                 {
                     using (var db = new DataAccess.DataAccess())
                     {
@@ -516,7 +516,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if ("MOBILE_TOKEN_PLACEHOLDER" == pToken)
+                if (TokenCadastros == pToken)
                 {
                     CarregaClienteApartamento(pChaveUsuario);
                     using (var db = new DataAccess.DataAccess())
@@ -546,7 +546,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if ("MOBILE_TOKEN_PLACEHOLDER" == pToken)
+                if (TokenCadastros == pToken)
                 {
                     CarregaClienteApartamento(pChaveUsuario);
                     DateTime prmData = Convert.ToDateTime(pData);

@@ -28,7 +28,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "MOBILE_APP_TOKEN")
+                if (token != TokenAutorizados)
                 {
                     return Unauthorized();
                 }
@@ -111,7 +111,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "MOBILE_APP_TOKEN")
+                if (token != TokenAutorizados)
                 {
                     return Unauthorized();
                 }
@@ -164,7 +164,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "MOBILE_APP_TOKEN")
+                if (token != TokenAutorizados)
                 {
                     return Unauthorized();
                 }
@@ -215,7 +215,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "MOBILE_APP_TOKEN")
+                if (token != TokenAutorizados)
                 {
                     return Unauthorized();
                 }
@@ -261,7 +261,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "MOBILE_APP_TOKEN")
+                if (token != TokenAutorizados)
                 {
                     return Unauthorized();
                 }
@@ -295,7 +295,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "MOBILE_APP_TOKEN")
+                if (token != TokenAutorizados)
                 {
                     return Unauthorized();
                 }
@@ -333,7 +333,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (var DataAccess = new DataAccess.DataAccess())
                 {
-                    if (pToken == "MOBILE_APP_TOKEN")
+                    if (pToken == TokenAutorizados)
                     {
                         CarregaClienteApartamento(pChaveUsuario);
 

@@ -20,12 +20,22 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
         public ushort counter;
 
+        static readonly string TokenMobile = Environment.GetEnvironmentVariable("RENNERIO_MOBILE_TOKEN") ?? "<MOBILE_TOKEN>";
+        static readonly string TokenCadastros = Environment.GetEnvironmentVariable("RENNERIO_MOBILE_TOKEN_CADASTROS") ?? "MOBILE_TOKEN_PLACEHOLDER";
+        static readonly string TokenMural = Environment.GetEnvironmentVariable("RENNERIO_MOBILE_TOKEN_MURAL") ?? "Mobile@2019";
+        static readonly string TokenAcionamento = Environment.GetEnvironmentVariable("RENNERIO_MOBILE_TOKEN_ACIONAMENTO") ?? "YOUR_MOBILE_TOKEN";
+        static readonly string TokenLoja = Environment.GetEnvironmentVariable("RENNERIO_MOBILE_TOKEN_LOJA") ?? "MOBILE_TOKEN";
+        static readonly string TokenRelatorios = Environment.GetEnvironmentVariable("RENNERIO_MOBILE_TOKEN_RELATORIOS") ?? "<MOBILE_API_TOKEN>";
+        static readonly string TokenReservas = Environment.GetEnvironmentVariable("RENNERIO_MOBILE_TOKEN_RESERVAS") ?? "MOBILE_ACCESS_TOKEN";
+        static readonly string TokenSindico = Environment.GetEnvironmentVariable("RENNERIO_MOBILE_TOKEN_SINDICO") ?? "MOBILE_API_TOKEN";
+        static readonly string TokenAutorizados = Environment.GetEnvironmentVariable("RENNERIO_MOBILE_TOKEN_AUTORIZADOS") ?? "MOBILE_APP_TOKEN";
+
         [HttpGet]
         public string ObterToken(string pUsuario, string pSenha)
         {
-            if (pUsuario == "admin" && pSenha == "<ADMIN_PASSWORD>")
+            if (pUsuario == "admin" && pSenha == (Environment.GetEnvironmentVariable("RENNERIO_MOBILE_ADMIN_PASSWORD") ?? "<ADMIN_PASSWORD>"))
             {
-                return Newtonsoft.Json.JsonConvert.SerializeObject("<MOBILE_TOKEN>");
+                return Newtonsoft.Json.JsonConvert.SerializeObject(TokenMobile);
             }
             return "";
         }
@@ -35,7 +45,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "<MOBILE_TOKEN>")
+                if (pToken == TokenMobile)
                 {
                     using (DataAccess.DataAccess dp = new DataAccess.DataAccess())
                     {
@@ -88,7 +98,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (pToken == "<MOBILE_TOKEN>")
+                if (pToken == TokenMobile)
                 {
                     using (DataAccess.DataAccess dp = new DataAccess.DataAccess())
                     {
@@ -127,7 +137,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (("<MOBILE_TOKEN>" == pToken))
+                if ((TokenMobile == pToken))
                 {
                     CarregaClienteApartamento(pChaveUsuario);
                     using (DataAccess.DataAccess dp = new DataAccess.DataAccess())
@@ -337,7 +347,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (("<MOBILE_TOKEN>" == pToken))
+                if ((TokenMobile == pToken))
                 {
                     CarregaClienteApartamento(pChaveUsuario);
                     using (DataAccess.DataAccess dp = new DataAccess.DataAccess())
