@@ -562,7 +562,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 SmtpClient smtp = new SmtpClient("smtp.skymail.net.br", 587);
                 smtp.UseDefaultCredentials = false;
                 smtp.EnableSsl = true;
-                smtp.Credentials = new NetworkCredential("sistema@empresa.example", "SMTP_PASSWORD");
+                smtp.Credentials = new NetworkCredential("sistema@empresa.example", Environment.GetEnvironmentVariable("SMTP_PASSWORD"));
 
                 smtp.Send(mail);
 
