@@ -14,6 +14,7 @@ using Rennerio.DataAccess;
 using Rennerio.Tests.Forms;
 using Rennerio.Tests.Integracoes;
 using Rennerio.WindowsForms.V2.PortariaVirtual.Cadastros;
+using Rennerio.WindowsForms.V2.Processador.Conexoes;
 using Rennerio.WindowsForms.V2.SuporteTecnico.Movimentacoes;
 using Xunit;
 
@@ -211,6 +212,15 @@ namespace Rennerio.Tests.SuporteTecnico
                     new PRO_RotaUniversalDAO().Excluir(rota);
                 }
             }
+        }
+
+        [Fact]
+        public void A_placa_Bravas_nao_desliga_a_verificacao_de_certificados_do_programa()
+        {
+            using (var placa = new csConexaoBravasPlaca(new PRO_PlacaBravaDTO { HostIP = "127.0.0.1", PortaAPI = ServidorHttpTeste.PortaLivre().ToString(), Usuario = "token" }))
+                placa.BravasRetornaListaGrupos();
+
+            Assert.Null(ServicePointManager.ServerCertificateValidationCallback);
         }
 
         /// <summary>

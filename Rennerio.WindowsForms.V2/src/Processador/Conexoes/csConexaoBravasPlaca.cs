@@ -59,9 +59,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                     var options = new RestClientOptions(host + "portaria/v1/bravas/config/group/")
                     {
                         Authenticator = new JwtAuthenticator(token),
+                        RemoteCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => true,
                     };
                     var client = new RestClient(options);
-                    ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => true;
                     var request = new RestRequest("", Method.Post);
                     RestResponse response;
                     if (grupos != null && grupos.Any(w => w.Contains("ROTA " + rota.NumeroRota + "(" + rota.Codigo + ")")))
@@ -148,9 +148,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 var options = new RestClientOptions(host + "portaria/v1/bravas/config/group/")
                 {
                     Authenticator = new JwtAuthenticator(token),
+                    RemoteCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => true,
                 };
                 using var client = new RestClient(options);
-                ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => true;
                 var request = new RestRequest("", Method.Post);
                 UtilBravas.configBravas listConfigs = new UtilBravas.configBravas()
                 {
@@ -188,9 +188,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 var options = new RestClientOptions(host + "portaria/v1/bravas/config/user")
                 {
                     Authenticator = new JwtAuthenticator(token),
+                    RemoteCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => true,
                 };
                 using var client = new RestClient(options);
-                ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => true;
                 var request = new RestRequest("", Method.Post);
 
                 if (pExclusao == false)
@@ -231,9 +231,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                         options = new RestClientOptions(host + "portaria/v1/bravas/biometric")
                         {
                             Authenticator = new JwtAuthenticator(token),
+                            RemoteCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => true,
                         };
                         using var clienteStatus = new RestClient(options);
-                        ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => true;
                         request = new RestRequest("", Method.Post);
                         var jsonStatus = new { biometric = new { mode = "status" } };
                         jsonConfigPost = JsonConvert.SerializeObject(jsonStatus);
@@ -307,9 +307,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                 var options = new RestClientOptions(host + "portaria/v1/bravas/config/user")
                 {
                     Authenticator = new JwtAuthenticator(token),
+                    RemoteCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => true,
                 };
                 using var client = new RestClient(options);
-                ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => true;
                 var request = new RestRequest("", Method.Post);
 
 
@@ -371,9 +371,9 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
                         options = new RestClientOptions(host + "portaria/v1/bravas/biometric")
                         {
                             Authenticator = new JwtAuthenticator(token),
+                            RemoteCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => true,
                         };
                         using var clienteStatus = new RestClient(options);
-                        ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => true;
                         request = new RestRequest("", Method.Post);
                         var jsonStatus = new { biometric = new { mode = "status" } };
                         jsonConfigPost = JsonConvert.SerializeObject(jsonStatus);
