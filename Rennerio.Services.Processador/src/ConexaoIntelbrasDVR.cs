@@ -254,7 +254,7 @@ namespace Rennerio.Services.Processador
                     cliente.DeliveryMethod = System.Net.Mail.SmtpDeliveryMethod.Network;
                     // This must come after UseDefaultCredentials, because that setter replaces the
                     // client's credentials. In the other order, this login would be overwritten.
-                    cliente.Credentials = new System.Net.NetworkCredential("relatorios@mailer.example", "<SMTP_PASSWORD>");
+                    cliente.Credentials = new System.Net.NetworkCredential("relatorios@mailer.example", Environment.GetEnvironmentVariable("SMTP_PASSWORD"));
                     pMail.IsBodyHtml = pHtml;
                     cliente.Send(pMail);
 

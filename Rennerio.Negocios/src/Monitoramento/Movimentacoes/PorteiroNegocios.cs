@@ -50,7 +50,7 @@ namespace Rennerio.Negocios.Monitoramento.Movimentacoes
         {
             UseDefaultCredentials = false,
             EnableSsl = true,
-            Credentials = new NetworkCredential("alertas@exemplo.example", "SMTP_PASSWORD_PLACEHOLDER")
+            Credentials = new NetworkCredential("alertas@exemplo.example", Environment.GetEnvironmentVariable("SMTP_PASSWORD"))
         };
 
         /// <summary>

@@ -60,7 +60,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
         {
             UseDefaultCredentials = false,
             EnableSsl = true,
-            Credentials = new NetworkCredential("processador@mail.example", "<SMTP_PASSWORD>")
+            Credentials = new NetworkCredential("processador@mail.example", Environment.GetEnvironmentVariable("SMTP_PASSWORD"))
         };
 
         private ServiceController serviceTransfereBD = new ServiceController("ServiceTransfereBD");
