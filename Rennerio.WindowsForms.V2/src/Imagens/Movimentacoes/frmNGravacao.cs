@@ -131,7 +131,7 @@ namespace Rennerio.WindowsForms.V2.Imagens.Movimentacoes
                     }
 
 
-                    NETClient.NetSetSecurityKey(playBackHandle, "WDELTAGOMEGAB");
+                    NETClient.NetSetSecurityKey(playBackHandle, Environment.GetEnvironmentVariable("RENNERIO_CHAVE_DVR") ?? "WDELTAGOMEGAB");
                     NETClient.NETPlayBackControl(playBackHandle, PLAY_CONTROL.RESUME);
                     pbtnPlayPause.Tag = "PLAY";
                     pbtnPlayPause.Image = global::Rennerio.WindowsForms.V2.Properties.Resources.pause_16x16;
