@@ -240,7 +240,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
                             var pRestClient = new RestClient($"http://192.168.0.210:1610/WebApi/Open/Acionador/{pAntena.CodigoAcionador}");
                             var pRequest = new RestRequest("", Method.Get);
-                            pRequest.AddHeader("pTokenAPI", "YOUR_API_TOKEN");
+                            pRequest.AddHeader("pTokenAPI", Environment.GetEnvironmentVariable("RENNERIO_API_TOKEN") ?? "YOUR_API_TOKEN");
                             pRequest.AddHeader("pUser", "OPERADOR");
                             pRequest.AddHeader("pPassword", "<PASSWORD>");
                             var pRetAcionador = pRestClient.Execute(pRequest);

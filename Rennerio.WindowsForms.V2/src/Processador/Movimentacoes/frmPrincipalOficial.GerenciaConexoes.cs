@@ -687,7 +687,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Movimentacoes
                                                            $"http://{_negocios.Parametro.HostServidor}:{_negocios.Parametro.PortaServidorWebAPI}/WebAPI/Open/Acionador/{despertadorDTO.CodigoAcionador}");
 
                                         var requestCheck = new RestRequest("", Method.Get);
-                                        requestCheck.AddHeader("pTokenAPI", "YOUR_API_TOKEN");
+                                        requestCheck.AddHeader("pTokenAPI", Environment.GetEnvironmentVariable("RENNERIO_API_TOKEN") ?? "YOUR_API_TOKEN");
                                         requestCheck.AddHeader("pUser", _negocios.UsuarioConectado.NomeUsuario);
                                         requestCheck.AddHeader("pPassword", _negocios.UsuarioConectado.Senha);
 
