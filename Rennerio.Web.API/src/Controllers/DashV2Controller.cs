@@ -1048,6 +1048,11 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
+                if (token != "YOUR_DASHBOARD_TOKEN")
+                {
+                    return Unauthorized();
+                }
+
                 using (var dataAccess = new DataAccess.DataAccess())
                 {
                     var dataInicio = Convert.ToDateTime(dataInicial);

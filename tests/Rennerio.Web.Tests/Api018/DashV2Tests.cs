@@ -69,6 +69,7 @@ namespace Rennerio.Web.Tests.Api018
                 db.SaveChanges();
             }
             var pedido = new HttpRequestMessage(HttpMethod.Get, "/dashboard/V2/RetornaPerdidasGrupo/");
+            pedido.Headers.Add("token", "YOUR_DASHBOARD_TOKEN");
             pedido.Headers.Add("dataInicial", dia.ToString("yyyy-MM-dd"));
             pedido.Headers.Add("dataFinal", dia.ToString("yyyy-MM-dd"));
 
@@ -76,6 +77,17 @@ namespace Rennerio.Web.Tests.Api018
             var grupos = JArray.Parse(mFixture.Client.SendAsync(pedido).Result.Content.ReadAsStringAsync().Result).Select(g => (string)g["cliente"]).Where(esperados.Contains);
 
             Assert.Equal(esperados, grupos.ToArray());
+        }
+
+        [Fact]
+        public void PerdidasGrupo_WithAWrongToken_IsUnauthorized()
+        {
+            var pedido = new HttpRequestMessage(HttpMethod.Get, "/dashboard/V2/RetornaPerdidasGrupo/");
+            pedido.Headers.Add("token", "OUTRO");
+            pedido.Headers.Add("dataInicial", "2043-01-01");
+            pedido.Headers.Add("dataFinal", "2043-01-01");
+
+            Assert.Equal(HttpStatusCode.Unauthorized, mFixture.Client.SendAsync(pedido).Result.StatusCode);
         }
 
         /// <summary>The group's event count (RetornaEventosCount) gives each client of the group the closed events of

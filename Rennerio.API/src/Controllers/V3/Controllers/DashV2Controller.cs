@@ -1092,6 +1092,11 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
+                if (token != "<dashboard-token>")
+                {
+                    return Unauthorized();
+                }
+
                 using (DataAccess.DataAccess bd = new API.DataAccess.DataAccess())
                 {
                     DateTime dataInicio = Convert.ToDateTime(dataInicial);
