@@ -478,12 +478,16 @@ namespace Rennerio.Web.API.Controllers
             }
         }
         [HttpGet]
-        [Route("{pNumero}/{pMensagem}/")]
+        [Route("{pToken}/{pNumero}/{pMensagem}/")]
         public string EnviarMensagemSMS(string pNumero, string pMensagem)
         {
             string retorno = "Falhou o envio";
             try
             {
+                if ("MOBILE_API_TOKEN" != (string)RouteData.Values["pToken"])
+                {
+                    return null;
+                }
                 
                 //carrega autenticação
                 client = new RestClient("https://api.sendpulse.com/oauth/access_token");

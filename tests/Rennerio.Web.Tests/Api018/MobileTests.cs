@@ -212,5 +212,14 @@ namespace Rennerio.Web.Tests.Api018
 
             Assert.Single(passagens);
         }
+
+        /// <summary>The SMS route sends nothing for a caller without the app's token.</summary>
+        [Fact]
+        public void EnviarMensagemSMS_WithAWrongToken_SendsNothing()
+        {
+            var resposta = mFixture.Client.GetAsync("/Mobile/EnviarMensagemSMS/OUTRO/11999990000/Teste/").Result;
+
+            Assert.Equal(HttpStatusCode.NoContent, resposta.StatusCode);
+        }
     }
 }

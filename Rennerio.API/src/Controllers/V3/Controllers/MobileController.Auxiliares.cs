@@ -135,12 +135,16 @@ namespace Rennerio.API.Controllers.V3.Controllers
         }
 
         [HttpGet]
-        [Route("{pNumero}/{pMensagem}/")]
+        [Route("{pToken}/{pNumero}/{pMensagem}/")]
         public string EnviarMensagemSMS(string pNumero, string pMensagem)
         {
             string Retorno = "Falhou o envio";
             try
             {
+                if ("MOBILE_TOKEN_PLACEHOLDER" != (string)RouteData.Values["pToken"])
+                {
+                    return null;
+                }
                 client = new RestClient("https://api.sendpulse.com/oauth/access_token");
                 request = new RestRequest(Method.POST);
                 request.AddHeader("content-type", "application/json");
