@@ -208,8 +208,8 @@ namespace Rennerio.Web.API.Controllers
             }
         }
 
-        [HttpGet, Route("{pToken}/{pCodigoReserva}/")]
-        public APT_ReservaAreaComumDTO[] ExcluirReserva(string pToken, String pCodigoReserva)
+        [HttpGet, Route("{pToken}/{pChaveUsuario}/{pCodigoReserva}/")]
+        public APT_ReservaAreaComumDTO[] ExcluirReserva(string pToken, String pChaveUsuario, String pCodigoReserva)
         {
             try
             {
@@ -217,7 +217,8 @@ namespace Rennerio.Web.API.Controllers
                 {
                     if (TokenAcionamento == pToken)
                     {
-                        var item = db.APT_ReservaAreaComum.Where(w => w.Codigo == Convert.ToInt32(pCodigoReserva)).FirstOrDefault();
+                        CarregaClienteApartamento(pChaveUsuario);
+                        var item = db.APT_ReservaAreaComum.Where(w => w.Codigo == Convert.ToInt32(pCodigoReserva) && w.CodigoCliente == CodigoCliente).FirstOrDefault();
                         if (item != null)
                         {
                             db.APT_ReservaAreaComum.Remove(item);

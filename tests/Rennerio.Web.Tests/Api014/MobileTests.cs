@@ -187,5 +187,28 @@ namespace Rennerio.Web.Tests.Api014
 
             Assert.Equal(HttpStatusCode.NoContent, resposta.StatusCode);
         }
+
+        /// <summary>A resident deletes a reservation of their own client; one of another client stays.</summary>
+        [Fact]
+        public void ExcluirReserva_DeletesOnlyAReservationOfTheCallersClient()
+        {
+            int cliente = mFixture.CodigoCliente + 85;
+            var propria = new APT_ReservaAreaComumDTO { CodigoCliente = cliente, NumeroApartamento = "101", DataReserva = new DateTime(2026, 12, 24) };
+            var alheia = new APT_ReservaAreaComumDTO { CodigoCliente = cliente + 1, NumeroApartamento = "101", DataReserva = new DateTime(2026, 12, 24) };
+            using (var db = new Banco())
+            {
+                db.APT_ReservaAreaComum.AddRange(propria, alheia);
+                db.SaveChanges();
+            }
+            string rota = "/Mobile/ExcluirReserva/MOBILE_ACCESS_TOKEN/" + cliente.ToString("X") + "$101/";
+
+            mFixture.Client.GetAsync(rota + alheia.Codigo + "/").Result.EnsureSuccessStatusCode();
+            mFixture.Client.GetAsync(rota + propria.Codigo + "/").Result.EnsureSuccessStatusCode();
+
+            using (var db = new Banco())
+            {
+                Assert.Equal(new[] { alheia.Codigo }, db.APT_ReservaAreaComum.Where(r => r.Codigo == propria.Codigo || r.Codigo == alheia.Codigo).Select(r => r.Codigo).ToArray());
+            }
+        }
     }
 }

@@ -221,5 +221,28 @@ namespace Rennerio.Web.Tests.Api018
 
             Assert.Equal(HttpStatusCode.NoContent, resposta.StatusCode);
         }
+
+        /// <summary>A resident deletes a reservation of their own client; one of another client stays.</summary>
+        [Fact]
+        public void ExcluirReserva_DeletesOnlyAReservationOfTheCallersClient()
+        {
+            int cliente = mFixture.CodigoCliente + 31;
+            var propria = new APT_ReservaAreaComumDTO { CodigoCliente = cliente, NumeroApartamento = "101", DataReserva = new DateTime(2026, 12, 24) };
+            var alheia = new APT_ReservaAreaComumDTO { CodigoCliente = cliente + 1, NumeroApartamento = "101", DataReserva = new DateTime(2026, 12, 24) };
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                db.APT_ReservaAreaComum.AddRange(propria, alheia);
+                db.SaveChanges();
+            }
+            string rota = "/Mobile/ExcluirReserva/YOUR_MOBILE_TOKEN/" + cliente.ToString("X") + "$101/";
+
+            mFixture.Client.GetAsync(rota + alheia.Codigo + "/").Result.EnsureSuccessStatusCode();
+            mFixture.Client.GetAsync(rota + propria.Codigo + "/").Result.EnsureSuccessStatusCode();
+
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                Assert.Equal(new[] { alheia.Codigo }, db.APT_ReservaAreaComum.Where(r => r.Codigo == propria.Codigo || r.Codigo == alheia.Codigo).Select(r => r.Codigo).ToArray());
+            }
+        }
     }
 }

@@ -236,8 +236,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
         }
 
         [HttpGet]
-        [Route("{pToken}/{pCodigoReserva}/")]
-        public APT_ReservaAreaComumDTO[] ExcluirReserva(string pToken, string pCodigoReserva)
+        [Route("{pToken}/{pChaveUsuario}/{pCodigoReserva}/")]
+        public APT_ReservaAreaComumDTO[] ExcluirReserva(string pToken, string pChaveUsuario, string pCodigoReserva)
         {
             try
             {
@@ -247,8 +247,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     // Valida se o token esta correto
                     if (TokenReservas == pToken)
                     {
+                        CarregaClienteApartamento(pChaveUsuario);
 
-                        var item = db.APT_ReservaAreaComum.Where(w => w.Codigo == Convert.ToInt32(pCodigoReserva)).FirstOrDefault();
+                        var item = db.APT_ReservaAreaComum.Where(w => w.Codigo == Convert.ToInt32(pCodigoReserva) && w.CodigoCliente == CodigoCliente).FirstOrDefault();
                         if (item != null)
                         {
                             db.APT_ReservaAreaComum.Remove(item);
