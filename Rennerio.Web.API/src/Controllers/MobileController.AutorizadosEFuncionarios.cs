@@ -200,8 +200,8 @@ namespace Rennerio.Web.API.Controllers
         }
 
         [HttpGet]
-        [Route("{pToken}/{pCodigoAutorizado}/")]
-        public PRT_AutorizadoDTO[] ExcluirAutorizado(string pToken, string pCodigoAutorizado)
+        [Route("{pToken}/{pChaveUsuario}/{pCodigoAutorizado}/")]
+        public PRT_AutorizadoDTO[] ExcluirAutorizado(string pToken, string pChaveUsuario, string pCodigoAutorizado)
         {
             try
             {
@@ -209,7 +209,9 @@ namespace Rennerio.Web.API.Controllers
                 {
                     if (TokenFuncionarios == pToken)
                     {
-                        PRT_AutorizadoDTO autorizado = context.PRT_Autorizado.Where(w => w.Codigo == Convert.ToInt32(pCodigoAutorizado)).FirstOrDefault();
+                        CarregaClienteApartamento(pChaveUsuario);
+
+                        PRT_AutorizadoDTO autorizado = context.PRT_Autorizado.Where(w => w.Codigo == Convert.ToInt32(pCodigoAutorizado) && w.CodigoCliente == CodigoCliente && w.NumeroApartamento == NumeroApartamento).FirstOrDefault();
 
                         if (autorizado != null)
                         {

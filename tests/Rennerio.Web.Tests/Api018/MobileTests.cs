@@ -244,5 +244,28 @@ namespace Rennerio.Web.Tests.Api018
                 Assert.Equal(new[] { alheia.Codigo }, db.APT_ReservaAreaComum.Where(r => r.Codigo == propria.Codigo || r.Codigo == alheia.Codigo).Select(r => r.Codigo).ToArray());
             }
         }
+
+        /// <summary>A resident deletes an authorized person of their own unit; one of another unit stays.</summary>
+        [Fact]
+        public void ExcluirAutorizado_DeletesOnlyAnAuthorizedPersonOfTheCallersUnit()
+        {
+            int cliente = mFixture.CodigoCliente + 32;
+            var proprio = new PRT_AutorizadoDTO { CodigoCliente = cliente, NumeroApartamento = "101", Nome = "Ana" };
+            var alheio = new PRT_AutorizadoDTO { CodigoCliente = cliente, NumeroApartamento = "102", Nome = "Bia" };
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                db.PRT_Autorizado.AddRange(proprio, alheio);
+                db.SaveChanges();
+            }
+            string rota = "/Mobile/ExcluirAutorizado/" + Uri.EscapeDataString("<mobile-api-token>") + "/" + cliente.ToString("X") + "$101/";
+
+            mFixture.Client.GetAsync(rota + alheio.Codigo + "/").Result.EnsureSuccessStatusCode();
+            mFixture.Client.GetAsync(rota + proprio.Codigo + "/").Result.EnsureSuccessStatusCode();
+
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                Assert.Equal(new[] { "Bia" }, db.PRT_Autorizado.Where(a => a.CodigoCliente == cliente).Select(a => a.Nome).ToArray());
+            }
+        }
     }
 }

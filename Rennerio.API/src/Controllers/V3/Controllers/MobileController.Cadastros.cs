@@ -67,8 +67,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
         /// <summary>
         /// Exclui autorizado
         /// </summary>
-        [HttpGet, Route("{pToken}/{pCodigoAutorizado}/")]
-        public PRT_AutorizadoDTO[] ExcluirAutorizado(string pToken, string pCodigoAutorizado)
+        [HttpGet, Route("{pToken}/{pChaveUsuario}/{pCodigoAutorizado}/")]
+        public PRT_AutorizadoDTO[] ExcluirAutorizado(string pToken, string pChaveUsuario, string pCodigoAutorizado)
         {
             try
             {
@@ -76,7 +76,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 {
                     if (TokenCadastros == pToken)
                     {
-                        PRT_AutorizadoDTO autorizado = db.PRT_Autorizado.Where(w => w.Codigo == Convert.ToInt32(pCodigoAutorizado)).FirstOrDefault();
+                        CarregaClienteApartamento(pChaveUsuario);
+
+                        PRT_AutorizadoDTO autorizado = db.PRT_Autorizado.Where(w => w.Codigo == Convert.ToInt32(pCodigoAutorizado) && w.CodigoCliente == CodigoCliente && w.NumeroApartamento == NumeroApartamento).FirstOrDefault();
 
                         if (autorizado != null)
                         {
