@@ -188,6 +188,13 @@ namespace Rennerio.Web.Tests.Api014
             Assert.Equal(HttpStatusCode.NoContent, resposta.StatusCode);
         }
 
+        /// <summary>Calls the delete route pRota with the key of unit 101 of pCliente for each code, in turn.</summary>
+        private void ExcluiPelaChave(string pRota, int pCliente, params int[] pCodigos)
+        {
+            foreach (int codigo in pCodigos)
+                mFixture.Client.GetAsync(pRota + pCliente.ToString("X") + "$101/" + codigo + "/").Result.EnsureSuccessStatusCode();
+        }
+
         /// <summary>A resident deletes a reservation of their own client; one of another client stays.</summary>
         [Fact]
         public void ExcluirReserva_DeletesOnlyAReservationOfTheCallersClient()
@@ -200,10 +207,8 @@ namespace Rennerio.Web.Tests.Api014
                 db.APT_ReservaAreaComum.AddRange(propria, alheia);
                 db.SaveChanges();
             }
-            string rota = "/Mobile/ExcluirReserva/MOBILE_ACCESS_TOKEN/" + cliente.ToString("X") + "$101/";
 
-            mFixture.Client.GetAsync(rota + alheia.Codigo + "/").Result.EnsureSuccessStatusCode();
-            mFixture.Client.GetAsync(rota + propria.Codigo + "/").Result.EnsureSuccessStatusCode();
+            ExcluiPelaChave("/Mobile/ExcluirReserva/MOBILE_ACCESS_TOKEN/", cliente, alheia.Codigo, propria.Codigo);
 
             using (var db = new Banco())
             {
@@ -223,10 +228,8 @@ namespace Rennerio.Web.Tests.Api014
                 db.PRT_Autorizado.AddRange(proprio, alheio);
                 db.SaveChanges();
             }
-            string rota = "/Mobile/ExcluirAutorizado/MOBILE_TOKEN_PLACEHOLDER/" + cliente.ToString("X") + "$101/";
 
-            mFixture.Client.GetAsync(rota + alheio.Codigo + "/").Result.EnsureSuccessStatusCode();
-            mFixture.Client.GetAsync(rota + proprio.Codigo + "/").Result.EnsureSuccessStatusCode();
+            ExcluiPelaChave("/Mobile/ExcluirAutorizado/MOBILE_TOKEN_PLACEHOLDER/", cliente, alheio.Codigo, proprio.Codigo);
 
             using (var db = new Banco())
             {

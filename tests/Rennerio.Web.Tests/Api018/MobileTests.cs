@@ -222,6 +222,13 @@ namespace Rennerio.Web.Tests.Api018
             Assert.Equal(HttpStatusCode.NoContent, resposta.StatusCode);
         }
 
+        /// <summary>Calls the delete route pRota with the key of unit 101 of pCliente for each code, in turn.</summary>
+        private void ExcluiPelaChave(string pRota, int pCliente, params int[] pCodigos)
+        {
+            foreach (int codigo in pCodigos)
+                mFixture.Client.GetAsync(pRota + pCliente.ToString("X") + "$101/" + codigo + "/").Result.EnsureSuccessStatusCode();
+        }
+
         /// <summary>A resident deletes a reservation of their own client; one of another client stays.</summary>
         [Fact]
         public void ExcluirReserva_DeletesOnlyAReservationOfTheCallersClient()
@@ -234,10 +241,8 @@ namespace Rennerio.Web.Tests.Api018
                 db.APT_ReservaAreaComum.AddRange(propria, alheia);
                 db.SaveChanges();
             }
-            string rota = "/Mobile/ExcluirReserva/YOUR_MOBILE_TOKEN/" + cliente.ToString("X") + "$101/";
 
-            mFixture.Client.GetAsync(rota + alheia.Codigo + "/").Result.EnsureSuccessStatusCode();
-            mFixture.Client.GetAsync(rota + propria.Codigo + "/").Result.EnsureSuccessStatusCode();
+            ExcluiPelaChave("/Mobile/ExcluirReserva/YOUR_MOBILE_TOKEN/", cliente, alheia.Codigo, propria.Codigo);
 
             using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
             {
@@ -257,10 +262,8 @@ namespace Rennerio.Web.Tests.Api018
                 db.PRT_Autorizado.AddRange(proprio, alheio);
                 db.SaveChanges();
             }
-            string rota = "/Mobile/ExcluirAutorizado/" + Uri.EscapeDataString("<mobile-api-token>") + "/" + cliente.ToString("X") + "$101/";
 
-            mFixture.Client.GetAsync(rota + alheio.Codigo + "/").Result.EnsureSuccessStatusCode();
-            mFixture.Client.GetAsync(rota + proprio.Codigo + "/").Result.EnsureSuccessStatusCode();
+            ExcluiPelaChave("/Mobile/ExcluirAutorizado/" + Uri.EscapeDataString("<mobile-api-token>") + "/", cliente, alheio.Codigo, proprio.Codigo);
 
             using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
             {
