@@ -9,6 +9,7 @@ using NHibernate.Criterion;
 using System.Linq;
 
 using Rennerio.Classes;
+using Rennerio.Classes.Base;
 using Rennerio.DataAccess;
 
 namespace Rennerio.DataAccess.V2
@@ -27,18 +28,18 @@ namespace Rennerio.DataAccess.V2
                 throw ex;
             }
         }
-        public bool ValidarSenha(string pSenha)
+        public bool ValidarSenha(string pUsuario, string pSenha)
         {
             try
             {
 
                 var _resultadoConsulta = Sessao.QueryOver<ADM_UsuarioDTO>().
-                                   Where(w => w.Senha == pSenha).List().FirstOrDefault();
+                                   Where(w => w.NomeUsuario == pUsuario).List().FirstOrDefault();
 
 
                 if (_resultadoConsulta != null)
                 {
-                    if (_resultadoConsulta.Senha.Equals(pSenha))
+                    if (_resultadoConsulta.Hash ? UtilClasses.VerifyHash(pSenha, _resultadoConsulta.SenhaHash) : _resultadoConsulta.Senha.Equals(pSenha))
                     {
                         return true;
                     }

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Rennerio.Classes;
+using Rennerio.Classes.Base;
 using Rennerio.DataAccess.Base;
 
 namespace Rennerio.DataAccess
@@ -30,15 +31,15 @@ namespace Rennerio.DataAccess
         #endregion
 
         #region Validar Senha
-        public bool ValidarSernha(string pSenha)
+        public bool ValidarSernha(string pUsuario, string pSenha)
         {
             try
             {
                 ISession session = ObterSessao;
-                var validar = session.QueryOver<ADM_UsuarioDTO>().Where(w => w.Senha == pSenha).List().ToList().FirstOrDefault();
+                var validar = session.QueryOver<ADM_UsuarioDTO>().Where(w => w.NomeUsuario == pUsuario).List().ToList().FirstOrDefault();
                 FecharSessao();
 
-                return validar != null && validar.Senha.Equals(pSenha);
+                return validar != null && (validar.Hash ? UtilClasses.VerifyHash(pSenha, validar.SenhaHash) : validar.Senha.Equals(pSenha));
             }
             catch (Exception ex)
             {

@@ -7,7 +7,8 @@ using Xunit;
 namespace Rennerio.Tests.DataAccess
 {
     /// <summary>
-    /// A busca do usuário que o login faz, e a troca da senha antiga pelo hash que ele grava em seguida.
+    /// A busca do usuário que o login faz, e a troca da senha antiga pelo hash que ele grava em seguida;
+    /// a senha validada pelos DAOs é a do próprio usuário, em texto ou hash.
     /// </summary>
     [Collection("Banco")]
     public class LoginUsuarioTests
@@ -36,6 +37,23 @@ namespace Rennerio.Tests.DataAccess
             Assert.True(relido.Hash);
             Assert.Equal("#DESCONTINUADO#", relido.Senha);
             Assert.True(UtilClasses.VerifyHash("1234", relido.SenhaHash));
+        }
+
+        [Fact]
+        public void SenhaSoValeParaOProprioUsuarioNosDoisDAOs()
+        {
+            string nome = "OPERADOR" + new Random().Next(1000000);
+            ADM_UsuarioDAO usuarioDAO = new ADM_UsuarioDAO();
+            usuarioDAO.GravarOuAtualizar(new ADM_UsuarioDTO(nome) { NomeCompleto = "OPERADOR TESTE", Senha = "1234" });
+            usuarioDAO.GravarOuAtualizar(new ADM_UsuarioDTO(nome + "B") { NomeCompleto = "OPERADOR TESTE", Senha = "#DESCONTINUADO#", SenhaHash = UtilClasses.GetHash("5678"), Hash = true });
+            var usuarioDAOV2 = new Rennerio.DataAccess.V2.ADM_UsuarioDAO();
+
+            Assert.True(usuarioDAO.ValidarSernha(nome, "1234"));
+            Assert.False(usuarioDAO.ValidarSernha(nome + "B", "1234"));
+            Assert.True(usuarioDAO.ValidarSernha(nome + "B", "5678"));
+            Assert.True(usuarioDAOV2.ValidarSenha(nome, "1234"));
+            Assert.False(usuarioDAOV2.ValidarSenha(nome + "B", "1234"));
+            Assert.True(usuarioDAOV2.ValidarSenha(nome + "B", "5678"));
         }
     }
 }
