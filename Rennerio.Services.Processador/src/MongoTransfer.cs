@@ -78,7 +78,7 @@ namespace Rennerio.Services.Processador
                     {
                         Scheme = MongoDB.Driver.Core.Configuration.ConnectionStringScheme.MongoDB,
                         Server = new MongoServerAddress("192.168.75.68", 27017),
-                        Credential = MongoCredential.CreateCredential("admin", "rennerio", "<MONGO_PASSWORD>")
+                        Credential = MongoCredential.CreateCredential("admin", "rennerio", Environment.GetEnvironmentVariable("RENNERIO_MONGO_TRANSFER_PASSWORD") ?? "<MONGO_PASSWORD>")
                     };
                     // A new client and database handle are built on every run.
                     client = new MongoClient(settings);

@@ -30,7 +30,7 @@ namespace Rennerio.DataAccess.Base {
       var clientSettings = conexao != null ? MongoClientSettings.FromConnectionString(conexao) : new MongoClientSettings {
         Scheme = MongoDB.Driver.Core.Configuration.ConnectionStringScheme.MongoDB,
         Server = new MongoServerAddress("192.168.75.68", 27017),
-        Credential = MongoCredential.CreateCredential("admin", "rennerio", "<password>")
+        Credential = MongoCredential.CreateCredential("admin", "rennerio", System.Environment.GetEnvironmentVariable("RENNERIO_MONGO_PASSWORD") ?? "<password>")
       };
       client = new MongoClient(clientSettings);
       var database = client.GetDatabase("RENNERIO");
