@@ -1093,10 +1093,15 @@ namespace Rennerio.Web.API.Controllers
 
         [HttpGet]
         [Route("RetornaListaEventosPorClienteDataHora/")]
-        public ActionResult RetornaListaEventosPorClienteDataHora([FromHeader] int pCodigoCliente, [FromHeader] string pDataInicial, [FromHeader]string pDataFinal)
+        public ActionResult RetornaListaEventosPorClienteDataHora([FromHeader] string token, [FromHeader] int pCodigoCliente, [FromHeader] string pDataInicial, [FromHeader]string pDataFinal)
         {
             try
             {
+                if (token != "YOUR_DASHBOARD_TOKEN")
+                {
+                    return Unauthorized();
+                }
+
                 using (var dataAccess = new DataAccess.DataAccess())
                 {
                     var listRetorno = dataAccess.PRT_EventoFechado.Where(w => w.CodigoCliente == pCodigoCliente && w.DataHoraChegada > Convert.ToDateTime(pDataInicial) && w.DataHoraChegada < Convert.ToDateTime(pDataFinal) && !w.InfoLOG.Contains("EVENTO FECHADO AUTOMATICAMENTE")).ToList();
@@ -1111,10 +1116,15 @@ namespace Rennerio.Web.API.Controllers
 
         [HttpGet]
         [Route("RetornaListaAcessosPorClienteDataHora/")]
-        public ActionResult RetornaListaAcessosPorClienteDataHora([FromHeader] int pCodigoCliente, [FromHeader] string pDataInicial, [FromHeader]string pDataFinal)
+        public ActionResult RetornaListaAcessosPorClienteDataHora([FromHeader] string token, [FromHeader] int pCodigoCliente, [FromHeader] string pDataInicial, [FromHeader]string pDataFinal)
         {
             try
             {
+                if (token != "YOUR_DASHBOARD_TOKEN")
+                {
+                    return Unauthorized();
+                }
+
                 using (var dataAccess = new DataAccess.DataAccess())
                 {
                     var listRetorno = dataAccess.PRO_Passagem.Where(w => w.CodigoCliente == pCodigoCliente && w.DataHora > Convert.ToDateTime(pDataInicial) && w.DataHora < Convert.ToDateTime(pDataFinal) && !w.InformacaoEvento.Contains("Negado")).ToList();
@@ -1129,10 +1139,15 @@ namespace Rennerio.Web.API.Controllers
 
         [HttpPost]
         [Route("RetornaListaAtendimentoPorListaCodigoEvento/")]
-        public ActionResult RetornaListaAtendimentoPorListaCodigoEvento([FromBody] int[] pLista)
+        public ActionResult RetornaListaAtendimentoPorListaCodigoEvento([FromHeader] string token, [FromBody] int[] pLista)
         {
             try
             {
+                if (token != "YOUR_DASHBOARD_TOKEN")
+                {
+                    return Unauthorized();
+                }
+
                 using (var dataAccess = new DataAccess.DataAccess())
                 {
                     var listRetorno = dataAccess.PRT_Visitante.Where(w => w.TipoReferencia == "EVENTO" && pLista.Contains(w.CodigoReferencia)).ToList();
@@ -1147,10 +1162,15 @@ namespace Rennerio.Web.API.Controllers
 
         [HttpGet]
         [Route("RetornaListaUndiadePorCliente/")]
-        public ActionResult RetornaListaUndiadePorCliente([FromHeader] int pCodigoCliente)
+        public ActionResult RetornaListaUndiadePorCliente([FromHeader] string token, [FromHeader] int pCodigoCliente)
         {
             try
             {
+                if (token != "YOUR_DASHBOARD_TOKEN")
+                {
+                    return Unauthorized();
+                }
+
                 using (var dataAccess = new DataAccess.DataAccess())
                 {
                     var listRetorno = dataAccess.PRT_Apartamento.Where(w => w.CodigoCliente == pCodigoCliente).ToList();

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Text;
 using Newtonsoft.Json.Linq;
 using Rennerio.Classes;
 using Xunit;
@@ -116,6 +117,23 @@ namespace Rennerio.Web.Tests.Api014
             pedido.Headers.Add("dataFinal", "2043-01-01");
 
             Assert.Equal(HttpStatusCode.Unauthorized, mFixture.Client.SendAsync(pedido).Result.StatusCode);
+        }
+
+        /// <summary>A client's events, passages and units, and the attendances of a list of events, answer Unauthorized
+        /// to a wrong token.</summary>
+        [Fact]
+        public void ListasDoCliente_WithAWrongToken_AreUnauthorized()
+        {
+            var rotas = new[] { "RetornaListaEventosPorClienteDataHora", "RetornaListaAcessosPorClienteDataHora", "RetornaListaAtendimentoPorListaCodigoEvento", "RetornaListaUndiadePorCliente" };
+            var respostas = rotas.Select(rota =>
+            {
+                var pedido = rota.Contains("Atendimento") ? new HttpRequestMessage(HttpMethod.Post, "/dashboard/V2/" + rota + "/") { Content = new StringContent("[1]", Encoding.UTF8, "application/json") } : new HttpRequestMessage(HttpMethod.Get, "/dashboard/V2/" + rota + "/");
+                foreach (var (nome, valor) in new[] { ("token", "OUTRO"), ("pCodigoCliente", mFixture.CodigoCliente.ToString()), ("pDataInicial", "2043-01-01"), ("pDataFinal", "2043-01-02") })
+                    pedido.Headers.Add(nome, valor);
+                return mFixture.Client.SendAsync(pedido).Result.StatusCode;
+            });
+
+            Assert.All(respostas, status => Assert.Equal(HttpStatusCode.Unauthorized, status));
         }
 
         [Fact]

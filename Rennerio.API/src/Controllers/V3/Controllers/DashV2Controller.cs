@@ -1141,10 +1141,15 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
         [HttpGet]
         [Route("RetornaListaEventosPorClienteDataHora/")]
-        public ActionResult RetornaListaEventosPorClienteDataHora([FromHeader] int pCodigoCliente, [FromHeader] string pDataInicial, [FromHeader] string pDataFinal)
+        public ActionResult RetornaListaEventosPorClienteDataHora([FromHeader] string token, [FromHeader] int pCodigoCliente, [FromHeader] string pDataInicial, [FromHeader] string pDataFinal)
         {
             try
             {
+                if (token != "<dashboard-token>")
+                {
+                    return Unauthorized();
+                }
+
                 using (DataAccess.DataAccess bd = new API.DataAccess.DataAccess())
                 {
                     List<PRT_EventoFechadoDTO> lista = bd.PRT_EventoFechado.Where(w => w.CodigoCliente == pCodigoCliente && w.DataHoraChegada > Convert.ToDateTime(pDataInicial) && w.DataHoraChegada < Convert.ToDateTime(pDataFinal) && w.InfoLOG.Contains("EVENTO FECHADO AUTOMATICAMENTE") == false).ToList();
@@ -1159,10 +1164,15 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
         [HttpGet]
         [Route("RetornaListaAcessosPorClienteDataHora/")]
-        public ActionResult RetornaListaAcessosPorClienteDataHora([FromHeader] int pCodigoCliente, [FromHeader] string pDataInicial, [FromHeader] string pDataFinal)
+        public ActionResult RetornaListaAcessosPorClienteDataHora([FromHeader] string token, [FromHeader] int pCodigoCliente, [FromHeader] string pDataInicial, [FromHeader] string pDataFinal)
         {
             try
             {
+                if (token != "<dashboard-token>")
+                {
+                    return Unauthorized();
+                }
+
                 using (DataAccess.DataAccess bd = new API.DataAccess.DataAccess())
                 {
                     List<PRO_PassagemDTO> lista = bd.PRO_Passagem.Where(w => w.CodigoCliente == pCodigoCliente && w.DataHora > Convert.ToDateTime(pDataInicial) && w.DataHora < Convert.ToDateTime(pDataFinal) && w.InformacaoEvento.Contains("Negado") == false).ToList();
@@ -1177,11 +1187,16 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
         [HttpPost]
         [Route("RetornaListaAtendimentoPorListaCodigoEvento/")]
-        public ActionResult RetornaListaAtendimentoPorListaCodigoEvento([FromBody] int[] pLista)
+        public ActionResult RetornaListaAtendimentoPorListaCodigoEvento([FromHeader] string token, [FromBody] int[] pLista)
 
         {
             try
             {
+                if (token != "<dashboard-token>")
+                {
+                    return Unauthorized();
+                }
+
                 using (DataAccess.DataAccess bd = new API.DataAccess.DataAccess())
                 {
                     List<PRT_VisitanteDTO> lista = bd.PRT_Visitante.Where(w => w.TipoReferencia == "EVENTO" && pLista.Contains(w.CodigoReferencia)).ToList();
@@ -1196,10 +1211,15 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
         [HttpGet]
         [Route("RetornaListaUndiadePorCliente/")]
-        public ActionResult RetornaListaUndiadePorCliente([FromHeader] int pCodigoCliente)
+        public ActionResult RetornaListaUndiadePorCliente([FromHeader] string token, [FromHeader] int pCodigoCliente)
         {
             try
             {
+                if (token != "<dashboard-token>")
+                {
+                    return Unauthorized();
+                }
+
                 using (DataAccess.DataAccess bd = new API.DataAccess.DataAccess())
                 {
                     List<PRT_ApartamentoDTO> lista = bd.PRT_Apartamento.Where(w => w.CodigoCliente == pCodigoCliente).ToList();
