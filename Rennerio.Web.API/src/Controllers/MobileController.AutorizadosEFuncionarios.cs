@@ -370,8 +370,8 @@ namespace Rennerio.Web.API.Controllers
         }
 
         [HttpGet]
-        [Route("{pToken}/{pCodigoFuncionario}/")]
-        public PRT_FuncionarioDTO[] ExcluirFuncionario(string pToken, string pCodigoFuncionario)
+        [Route("{pToken}/{pChaveUsuario}/{pCodigoFuncionario}/")]
+        public PRT_FuncionarioDTO[] ExcluirFuncionario(string pToken, string pChaveUsuario, string pCodigoFuncionario)
         {
             try
             {
@@ -379,7 +379,9 @@ namespace Rennerio.Web.API.Controllers
                 {
                     if (TokenFuncionarios == pToken)
                     {
-                        PRT_FuncionarioDTO funcionario = context.PRT_Funcionario.Where(w => w.Codigo == Convert.ToInt32(pCodigoFuncionario)).FirstOrDefault();
+                        CarregaClienteApartamento(pChaveUsuario);
+
+                        PRT_FuncionarioDTO funcionario = context.PRT_Funcionario.Where(w => w.Codigo == Convert.ToInt32(pCodigoFuncionario) && w.CodigoCliente == CodigoCliente && w.NumeroApartamento == NumeroApartamento).FirstOrDefault();
 
                         if (funcionario != null)
                         {

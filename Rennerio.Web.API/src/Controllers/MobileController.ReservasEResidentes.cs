@@ -454,8 +454,8 @@ namespace Rennerio.Web.API.Controllers
             }
         }
 
-        [HttpGet, Route("{pToken}/{pCodigoResidente}/")]
-        public PRT_ResidenteDTO[] ExcluirResidente(string pToken, String pCodigoResidente)
+        [HttpGet, Route("{pToken}/{pChaveUsuario}/{pCodigoResidente}/")]
+        public PRT_ResidenteDTO[] ExcluirResidente(string pToken, String pChaveUsuario, String pCodigoResidente)
         {
             try
             {
@@ -463,7 +463,8 @@ namespace Rennerio.Web.API.Controllers
                 {
                     if (TokenAcionamento == pToken)
                     {
-                        var item = db.PRT_Residente.Where(w => w.Codigo == Convert.ToInt32(pCodigoResidente)).FirstOrDefault();
+                        CarregaClienteApartamento(pChaveUsuario);
+                        var item = db.PRT_Residente.Where(w => w.Codigo == Convert.ToInt32(pCodigoResidente) && w.CodigoCliente == CodigoCliente && w.NumeroApartamento == NumeroApartamento).FirstOrDefault();
                         if (item != null)
                         {
                             db.PRT_Residente.Remove(item);

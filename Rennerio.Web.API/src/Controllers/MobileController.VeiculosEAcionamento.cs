@@ -144,8 +144,8 @@ namespace Rennerio.Web.API.Controllers
         }
         
         [HttpGet]
-        [Route("{pToken}/{pCodigoVeiculo}/")]
-        public PRT_VeiculoDTO[] ExcluirVeiculo(string pToken, string pCodigoVeiculo)
+        [Route("{pToken}/{pChaveUsuario}/{pCodigoVeiculo}/")]
+        public PRT_VeiculoDTO[] ExcluirVeiculo(string pToken, string pChaveUsuario, string pCodigoVeiculo)
         {
             try
             {
@@ -153,7 +153,9 @@ namespace Rennerio.Web.API.Controllers
                 {
                     if (pToken == TokenSindico)
                     {
-                        PRT_VeiculoDTO item = db.PRT_Veiculo.Where(w => w.Codigo == Convert.ToInt32(pCodigoVeiculo)).FirstOrDefault();
+                        CarregaClienteApartamento(pChaveUsuario);
+
+                        PRT_VeiculoDTO item = db.PRT_Veiculo.Where(w => w.Codigo == Convert.ToInt32(pCodigoVeiculo) && w.CodigoCliente == this.CodigoCliente && w.NumeroApartamento == this.NumeroApartamento).FirstOrDefault();
                         if (item != null)
                         {
                             db.PRT_Veiculo.Remove(item);

@@ -270,5 +270,32 @@ namespace Rennerio.Web.Tests.Api018
                 Assert.Equal(new[] { "Bia" }, db.PRT_Autorizado.Where(a => a.CodigoCliente == cliente).Select(a => a.Nome).ToArray());
             }
         }
+
+        /// <summary>A resident deletes an employee, a vehicle and a resident of their own unit; those of another unit stay.</summary>
+        [Fact]
+        public void ExcluirFuncionarioVeiculoResidente_DeleteOnlyTheRecordsOfTheCallersUnit()
+        {
+            int cliente = mFixture.CodigoCliente + 33;
+            var funcionarios = new[] { "101", "102" }.Select(u => new PRT_FuncionarioDTO { CodigoCliente = cliente, NumeroApartamento = u, Nome = u }).ToArray();
+            var veiculos = new[] { "101", "102" }.Select(u => new PRT_VeiculoDTO { CodigoCliente = cliente, NumeroApartamento = u, Placa = u }).ToArray();
+            var residentes = new[] { "101", "102" }.Select(u => new PRT_ResidenteDTO { CodigoCliente = cliente, NumeroApartamento = u, Nome = u }).ToArray();
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                db.PRT_Funcionario.AddRange(funcionarios);
+                db.PRT_Veiculo.AddRange(veiculos);
+                db.PRT_Residente.AddRange(residentes);
+                db.SaveChanges();
+            }
+
+            ExcluiPelaChave("/Mobile/ExcluirFuncionario/" + Uri.EscapeDataString("<mobile-api-token>") + "/", cliente, funcionarios[1].Codigo, funcionarios[0].Codigo);
+            ExcluiPelaChave("/Mobile/ExcluirVeiculo/MOBILE_API_TOKEN/", cliente, veiculos[1].Codigo, veiculos[0].Codigo);
+            ExcluiPelaChave("/Mobile/ExcluirResidente/YOUR_MOBILE_TOKEN/", cliente, residentes[1].Codigo, residentes[0].Codigo);
+
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                Assert.Equal(new[] { "102", "102", "102" }, db.PRT_Funcionario.Where(f => f.CodigoCliente == cliente).Select(f => f.NumeroApartamento).ToArray()
+                    .Concat(db.PRT_Veiculo.Where(v => v.CodigoCliente == cliente).Select(v => v.NumeroApartamento)).Concat(db.PRT_Residente.Where(r => r.CodigoCliente == cliente).Select(r => r.NumeroApartamento)));
+            }
+        }
     }
 }

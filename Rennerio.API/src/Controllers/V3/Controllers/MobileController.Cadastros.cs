@@ -227,8 +227,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
         /// <summary>
         /// Exclui funcionario
         /// </summary>
-        [HttpGet, Route("{pToken}/{pCodigoFuncionario}/")]
-        public PRT_FuncionarioDTO[] ExcluirFuncionario(string pToken, string pCodigoFuncionario)
+        [HttpGet, Route("{pToken}/{pChaveUsuario}/{pCodigoFuncionario}/")]
+        public PRT_FuncionarioDTO[] ExcluirFuncionario(string pToken, string pChaveUsuario, string pCodigoFuncionario)
         {
             try
             {
@@ -236,7 +236,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 {
                     if (TokenCadastros == pToken)
                     {
-                        var funcionario = db.PRT_Funcionario.Where(w => w.Codigo == Convert.ToInt32(pCodigoFuncionario)).FirstOrDefault();
+                        CarregaClienteApartamento(pChaveUsuario);
+
+                        var funcionario = db.PRT_Funcionario.Where(w => w.Codigo == Convert.ToInt32(pCodigoFuncionario) && w.CodigoCliente == CodigoCliente && w.NumeroApartamento == NumeroApartamento).FirstOrDefault();
 
                         if (funcionario != null)
                         {
@@ -639,8 +641,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
         /// <summary>
         /// Exclui veiculo
         /// </summary>
-        [HttpGet, Route("{pToken}/{pCodigoVeiculo}/")]
-        public PRT_VeiculoDTO[] ExcluirVeiculo(string pToken, string pCodigoVeiculo)
+        [HttpGet, Route("{pToken}/{pChaveUsuario}/{pCodigoVeiculo}/")]
+        public PRT_VeiculoDTO[] ExcluirVeiculo(string pToken, string pChaveUsuario, string pCodigoVeiculo)
         {
             try
             {
@@ -648,7 +650,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
                 {
                     if (TokenCadastros == pToken)
                     {
-                        var veiculo = db.PRT_Veiculo.Where(w => w.Codigo == Convert.ToInt32(pCodigoVeiculo)).FirstOrDefault();
+                        CarregaClienteApartamento(pChaveUsuario);
+
+                        var veiculo = db.PRT_Veiculo.Where(w => w.Codigo == Convert.ToInt32(pCodigoVeiculo) && w.CodigoCliente == CodigoCliente && w.NumeroApartamento == NumeroApartamento).FirstOrDefault();
 
                         if (veiculo != null)
                         {

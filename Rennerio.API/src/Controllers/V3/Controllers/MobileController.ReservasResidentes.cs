@@ -526,8 +526,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
         }
 
         [HttpGet]
-        [Route("{pToken}/{pCodigoResidente}/")]
-        public PRT_ResidenteDTO[] ExcluirResidente(string pToken, string pCodigoResidente)
+        [Route("{pToken}/{pChaveUsuario}/{pCodigoResidente}/")]
+        public PRT_ResidenteDTO[] ExcluirResidente(string pToken, string pChaveUsuario, string pCodigoResidente)
         {
             try
             {
@@ -537,7 +537,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     // Valida se o token esta correto
                     if (TokenReservas == pToken)
                     {
-                        var item = db.PRT_Residente.Where(w => w.Codigo == Convert.ToInt32(pCodigoResidente)).FirstOrDefault();
+                        CarregaClienteApartamento(pChaveUsuario);
+
+                        var item = db.PRT_Residente.Where(w => w.Codigo == Convert.ToInt32(pCodigoResidente) && w.CodigoCliente == CodigoCliente && w.NumeroApartamento == NumeroApartamento).FirstOrDefault();
 
                         if (item != null)
                         {
