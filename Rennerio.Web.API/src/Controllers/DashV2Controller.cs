@@ -1048,7 +1048,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "YOUR_DASHBOARD_TOKEN")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -1097,7 +1097,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "YOUR_DASHBOARD_TOKEN")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -1120,7 +1120,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "YOUR_DASHBOARD_TOKEN")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -1143,7 +1143,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "YOUR_DASHBOARD_TOKEN")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -1166,7 +1166,7 @@ namespace Rennerio.Web.API.Controllers
         {
             try
             {
-                if (token != "YOUR_DASHBOARD_TOKEN")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }

@@ -484,7 +484,7 @@ namespace Rennerio.Web.API.Controllers
             string retorno = "Falhou o envio";
             try
             {
-                if ("MOBILE_API_TOKEN" != (string)RouteData.Values["pToken"])
+                if (TokenSindico != (string)RouteData.Values["pToken"])
                 {
                     return null;
                 }

@@ -1092,7 +1092,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "<dashboard-token>")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -1145,7 +1145,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "<dashboard-token>")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -1168,7 +1168,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "<dashboard-token>")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -1192,7 +1192,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "<dashboard-token>")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }
@@ -1215,7 +1215,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
-                if (token != "<dashboard-token>")
+                if (token != TokenDashV2)
                 {
                     return Unauthorized();
                 }

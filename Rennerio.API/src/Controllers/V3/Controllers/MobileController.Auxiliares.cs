@@ -141,7 +141,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
             string Retorno = "Falhou o envio";
             try
             {
-                if ("MOBILE_TOKEN_PLACEHOLDER" != (string)RouteData.Values["pToken"])
+                if (TokenCadastros != (string)RouteData.Values["pToken"])
                 {
                     return null;
                 }
