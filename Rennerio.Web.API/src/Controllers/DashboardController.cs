@@ -33,7 +33,7 @@ namespace Rennerio.Web.API.Controllers
                         ADM_UsuarioDTO usuario = db.ADM_Usuario.Where(w => w.NomeUsuario == pUsuario).FirstOrDefault();
                         if (usuario != null)
                         {
-                            if (usuario.Senha == pSenha || (usuario.Hash && Framework.Util.VerifyHash(pSenha, usuario.SenhaHash)))
+                            if ((!usuario.Hash && usuario.Senha == pSenha) || (usuario.Hash && Framework.Util.VerifyHash(pSenha, usuario.SenhaHash)))
                             {
                                 //Verifica se tem permissão para acessar a tela
                                 List<ADM_AssociaTelaPorPerfilDTO> permissaoTela = db.ADM_AssociaTelaPorPerfil.Where(w => w.CodigoPerfil == usuario.CodigoPerfil

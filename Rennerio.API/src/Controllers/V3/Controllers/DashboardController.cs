@@ -32,7 +32,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                         var user = db.ADM_Usuario.Where(w => w.NomeUsuario == pUsuario).FirstOrDefault();
                         if (user != null)
                         {
-                            if (user.Senha == pSenha || (user.Hash && Util.VerifyHash(pSenha, user.SenhaHash)))
+                            if ((!user.Hash && user.Senha == pSenha) || (user.Hash && Util.VerifyHash(pSenha, user.SenhaHash)))
                             {
                                 var telas = db.ADM_AssociaTelaPorPerfil.Where(w => w.CodigoPerfil == user.CodigoPerfil && w.NomeTela == "• DASHBOARD").ToList();
                                 if (telas != null && telas.Count > 0)
