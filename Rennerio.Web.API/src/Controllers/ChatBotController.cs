@@ -19,7 +19,7 @@ namespace Rennerio.Web.API.Controllers
     public class ChatBotController : ControllerBase
     {
         private readonly Random rd = new Random();
-        private const string  Token = "CHATBOT_TOKEN_PLACEHOLDER";
+        private static readonly string  Token = Environment.GetEnvironmentVariable("RENNERIO_CHATBOT_TOKEN_WEB") ?? "CHATBOT_TOKEN_PLACEHOLDER";
 
         #region Login Chatbot
 

@@ -16,7 +16,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
     [ApiExplorerSettings(IgnoreApi = true)]
     public class ChatBotController : ControllerBase
     {
-        private const string Token = "CHATBOT_API_TOKEN";
+        private static readonly string Token = Environment.GetEnvironmentVariable("RENNERIO_CHATBOT_TOKEN") ?? "CHATBOT_API_TOKEN";
 
         Random rd = new Random();
 
