@@ -17,7 +17,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
     [ApiExplorerSettings(IgnoreApi = false)]
     public class PortariaWebController : ControllerBase
     {
-        const string Tokeb = "<API_TOKEN>";
+        static readonly string Tokeb = Environment.GetEnvironmentVariable("RENNERIO_PORTARIAWEB_TOKEN") ?? "<API_TOKEN>";
 
 
         [HttpGet]
