@@ -15,7 +15,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
     [ApiExplorerSettings(IgnoreApi = true)]
     public class QuavovioController : Controller
     {
-        private const string Tokeb = "QUAVOVIO_API_TOKEN_PLACEHOLDER";
+        private static readonly string Tokeb = Environment.GetEnvironmentVariable("RENNERIO_QUAVOVIO_TOKEN") ?? "QUAVOVIO_API_TOKEN_PLACEHOLDER";
 
         [HttpGet]
         [Route("Login/")]
