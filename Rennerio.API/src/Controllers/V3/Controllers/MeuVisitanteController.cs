@@ -12,7 +12,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
     [ApiExplorerSettings(IgnoreApi = true)]
     public class MeuVisitanteController : ControllerBase
     {
-        const string TokenAPI = "API_TOKEN_PLACEHOLDER";
+        static readonly string TokenAPI = Environment.GetEnvironmentVariable("RENNERIO_TOTEN_TOKEN") ?? "API_TOKEN_PLACEHOLDER";
 
         [HttpGet]
         [Route("retornaDadosDoConvite/{pTokenAPI}/{pType}/{pToken}/")]

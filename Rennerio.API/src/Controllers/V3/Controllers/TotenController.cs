@@ -22,7 +22,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         private RestClient client;
         private RestRequest request;
         private IRestResponse response;
-        private const string Tokeb = "API_TOKEN_PLACEHOLDER";
+        private static readonly string Tokeb = Environment.GetEnvironmentVariable("RENNERIO_TOTEN_TOKEN") ?? "API_TOKEN_PLACEHOLDER";
         #endregion
         public class RegistroSincronizacao
         {
