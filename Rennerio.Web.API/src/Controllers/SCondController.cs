@@ -27,7 +27,7 @@ namespace Rennerio.Web.API.Controllers
 
         private RestClient client = new RestClient();
         private RestRequest request = new RestRequest();
-        private const string Token = "<SCOND_API_TOKEN>";
+        private static readonly string Token = Environment.GetEnvironmentVariable("RENNERIO_SCOND_TOKEN") ?? "<SCOND_API_TOKEN>";
         private static readonly string TokenMobile = Environment.GetEnvironmentVariable("RENNERIO_MOBILE_TOKEN") ?? "<MOBILE_TOKEN>";
         private IRestResponse response;
         ushort counter = 0;
