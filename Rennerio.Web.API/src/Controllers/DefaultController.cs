@@ -188,7 +188,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("RetornaInformacoesConexao")]
         public ActionResult<BancoDeDados> RetornaInformacoesConexao([FromHeader] string pToken)
         {
-            if (pToken == "CONNECTION_INFO_TOKEN_PLACEHOLDER")
+            if (pToken == (Environment.GetEnvironmentVariable("RENNERIO_CONNECTION_INFO_TOKEN") ?? "CONNECTION_INFO_TOKEN_PLACEHOLDER"))
                 return DataAccess.DataAccess.Banco;
             return NoContent();
         }
