@@ -408,7 +408,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                             using (WebClient client = new WebClient())
                             {
                                 client.UseDefaultCredentials = true;
-                                client.Credentials = new NetworkCredential("admin", "<DGUARD_PASSWORD>");
+                                client.Credentials = new NetworkCredential(Environment.GetEnvironmentVariable("RENNERIO_DGUARD_USUARIO") ?? "admin", Environment.GetEnvironmentVariable("RENNERIO_DGUARD_SENHA") ?? "<DGUARD_PASSWORD>");
 
                                 Stream data = client.OpenRead(String.Format("http://{0}:{1}/setlayout.cgi?layout={2}&monitor={3}", "127.0.0.1", "80", pNomeLayout, "1"));
                                 StreamReader reader = new StreamReader(data);

@@ -96,7 +96,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                     using (System.Net.WebClient wc = new System.Net.WebClient())
                     {
                         wc.UseDefaultCredentials = true;
-                        wc.Credentials = new System.Net.NetworkCredential("admin", "<DGUARD_PASSWORD>");
+                        wc.Credentials = new System.Net.NetworkCredential(Environment.GetEnvironmentVariable("RENNERIO_DGUARD_USUARIO") ?? "admin", Environment.GetEnvironmentVariable("RENNERIO_DGUARD_SENHA") ?? "<DGUARD_PASSWORD>");
 
                         // Sends the same layout to monitor 1 and then to monitor 2. If the first
                         // request throws, the second is never sent.
