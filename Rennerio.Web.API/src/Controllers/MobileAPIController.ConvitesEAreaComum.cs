@@ -394,6 +394,9 @@ namespace Rennerio.Web.API.Controllers
         [Route("AreaComum/Orientacoes/{pCodigoArea}/")]
         public IActionResult PutAreaComumOrientacoes([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, int pCodigoArea, [FromBody] String pOrientacoes)
         {
+            if (!Tokeb.Equals(pTokenAPI))
+                return Unauthorized();
+
             try
             {
                 using (DataAccess.DataAccess PRODataAcess = new DataAccess.DataAccess())

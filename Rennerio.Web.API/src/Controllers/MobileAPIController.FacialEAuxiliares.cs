@@ -131,6 +131,11 @@ namespace Rennerio.Web.API.Controllers
         [Microsoft.AspNetCore.Mvc.Route("Util/ValidaFotoFacial/")]
         public IActionResult UtilValidaFotoFacial([FromHeader] string pTokenAPI, [FromBody] Classes.Auxiliares.ReceberImageBase64 pBase64Imagem)
         {
+            if (pTokenAPI != Tokeb)
+            {
+                return Unauthorized();
+            }
+
             try
             {
                 bool faceDetected = false;
@@ -225,8 +230,13 @@ namespace Rennerio.Web.API.Controllers
 
         [HttpPost]
         [Route("SincronizarFacial")]
-        public ActionResult SincronizarFacial([FromHeader] string pCodPessoa, [FromHeader] string pCodCliente, [FromHeader] string action)
+        public ActionResult SincronizarFacial([FromHeader] string pTokenAPI, [FromHeader] string pCodPessoa, [FromHeader] string pCodCliente, [FromHeader] string action)
         {            
+            if (pTokenAPI != Tokeb)
+            {
+                return Unauthorized();
+            }
+
             try
             {
                 string retorno = "";

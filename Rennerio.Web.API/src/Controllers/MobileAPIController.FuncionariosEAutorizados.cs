@@ -188,6 +188,11 @@ namespace Rennerio.Web.API.Controllers
         [Route("User/Autorizado/")]
         public IActionResult GetAllUserAutorizado([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser)
         {
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
+            {
+                return Unauthorized();
+            }
+
             try
             {
                 using var accessToken = new DataAccess.DataAccess();
@@ -218,6 +223,11 @@ namespace Rennerio.Web.API.Controllers
         public IActionResult GetAllSindicoAutorizado([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser,
             [FromHeader] string pUnidade)
         {
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
+            {
+                return Unauthorized();
+            }
+
             try
             {
                 using var accessToken = new DataAccess.DataAccess();
@@ -251,6 +261,11 @@ namespace Rennerio.Web.API.Controllers
         [Route("Sindico/AutorizadoTotal/")]
         public IActionResult GetAllSindicoAutorizadoTotal([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser)
         {
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
+            {
+                return Unauthorized();
+            }
+
             try
             {
                 using var accessToken = new DataAccess.DataAccess();

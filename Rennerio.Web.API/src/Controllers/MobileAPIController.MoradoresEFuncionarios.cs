@@ -258,6 +258,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("User/Funcionario/")]
         public IActionResult GetAllUserFuncionario([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser)
         {
+            if (pTokenAPI != Tokeb) { return Unauthorized(); }
             try
             {
                 using (DataAccess.DataAccess session = new DataAccess.DataAccess())
@@ -284,6 +285,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("Sindico/Funcionario/")]
         public IActionResult GetAllSindicoFuncionario([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] string pUnidade)
         {
+            if (pTokenAPI != Tokeb) { return Unauthorized(); }
             try
             {
                 using (DataAccess.DataAccess session = new DataAccess.DataAccess())
@@ -310,6 +312,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("Sindico/FuncionarioTotal/")]
         public IActionResult GetAllSindicoFuncionarioTotal([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser)
         {
+            if (pTokenAPI != Tokeb) { return Unauthorized(); }
             try
             {
                 using (DataAccess.DataAccess session = new DataAccess.DataAccess())

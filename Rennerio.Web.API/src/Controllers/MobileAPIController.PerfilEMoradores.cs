@@ -195,6 +195,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("Unidade/PalavraChave")]
         public IActionResult GetUnidadePalavraChave([FromHeader] String pTokenAPI, [FromHeader] String pTokenUser)
         {            
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal)) { return Unauthorized(); }
             try
             {
                 using DataAccess.DataAccess lDataAccess = new ();
@@ -227,6 +228,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("Unidade/ListaDeUnidades")]
         public IActionResult GetListaDeUnidade([FromHeader] String pTokenAPI, [FromHeader] String pTokenUser)
         {
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal)) { return Unauthorized(); }
             try
             {
                 using DataAccess.DataAccess lDataAccess = new ();
@@ -254,6 +256,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("Unidade/PalavraChave")]
         public IActionResult PUnidadePalavraChave([FromHeader] String pTokenAPI, [FromHeader] String pTokenUser, [FromBody] ApartamentoSenhaContraSenha senha)
         {
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal)) { return Unauthorized(); }
             try
             {
                 using DataAccess.DataAccess lDataAccess = new ();
@@ -290,6 +293,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("User/Morador/")]
         public IActionResult GetAllUserMorador([FromHeader] String pTokenAPI, [FromHeader] String pTokenUser)
         {
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal)) { return Unauthorized(); }
             try
             {
                 using DataAccess.DataAccess lDataAccess = new ();
@@ -319,6 +323,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("Sindico/Morador/")]
         public IActionResult GetAllSindicoMorador([FromHeader] String pTokenAPI, [FromHeader] String pTokenUser, [FromHeader] String pUnidade )
         {
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal)) { return Unauthorized(); }
             try
             {
                 using DataAccess.DataAccess lDataAccess = new ();
@@ -347,6 +352,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("Sindico/MoradorTotal/")]
         public IActionResult GetAllSindicoMoradorTotal([FromHeader] String pTokenAPI, [FromHeader] String pTokenUser)
         {
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal)) { return Unauthorized(); }
             try
             {
                 using DataAccess.DataAccess lDataAccess = new ();
@@ -378,6 +384,7 @@ namespace Rennerio.Web.API.Controllers
         [Route("Sindico/TipoMorador/")]
         public IActionResult GetAllSindicoTipoMorador([FromHeader] String pTokenAPI, [FromHeader] String pTokenUser, [FromHeader] String pTipo)
         {
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal)) { return Unauthorized(); }
             try
             {
                 using DataAccess.DataAccess lDataAccess = new ();

@@ -16,6 +16,10 @@ namespace Rennerio.Web.API.Controllers
         [Route("User/Veiculo/")]
         public IActionResult GetAllUserVeiculo([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser)
         {
+            if (!Tokeb.Equals(pTokenAPI))
+            {
+                return Unauthorized();
+            }
             try
             {
                 using (DataAccess.DataAccess dq = new DataAccess.DataAccess())
@@ -44,6 +48,10 @@ namespace Rennerio.Web.API.Controllers
         [Route("Sindico/Veiculo/")]
         public IActionResult GetAllSindicoVeiculo([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] string pUnidade)
         {
+            if (!Tokeb.Equals(pTokenAPI))
+            {
+                return Unauthorized();
+            }
             try
             {
                 using (DataAccess.DataAccess dq = new DataAccess.DataAccess())
@@ -72,6 +80,10 @@ namespace Rennerio.Web.API.Controllers
         [Route("Sindico/VeiculoTotal/")]
         public IActionResult GetAllSindicoVeiculoTotal([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser)
         {
+            if (!Tokeb.Equals(pTokenAPI))
+            {
+                return Unauthorized();
+            }
             try
             {
                 using (DataAccess.DataAccess dq = new DataAccess.DataAccess())

@@ -87,6 +87,11 @@ namespace Rennerio.Web.API.Controllers
         [Route("User/DadosPrestadorDeServico2/")]
         public IActionResult GetAllPrestador2([FromHeader] String pTokenAPI, [FromHeader] String pTokenUser, [FromHeader] String pDataHoraInicial, [FromHeader] String pDataHoraFinal, [FromHeader] String pTipo)
         {
+            if (pTokenAPI != Tokeb)
+            {
+                return Unauthorized();
+            }
+
             try
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())

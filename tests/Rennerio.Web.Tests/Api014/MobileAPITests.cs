@@ -83,6 +83,23 @@ namespace Rennerio.Web.Tests.Api014
             Assert.Equal(HttpStatusCode.Unauthorized, login.StatusCode);
         }
 
+        /// <summary>The unit's devices (User/Dispositivos) are refused to a wrong API token, as the other routes are,
+        /// even with the resident's own token.</summary>
+        [Fact]
+        public void UserDispositivos_WithAWrongApiToken_IsUnauthorized()
+        {
+            var morador = NovoMoradorComToken("106");
+            using (var db = new Banco())
+            {
+                db.PRT_Dispositivo.Add(new PRT_DispositivoDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = "106" });
+                db.SaveChanges();
+            }
+
+            var dispositivos = Get("/MobileAPI/User/Dispositivos/", ("pTokenAPI", "OUTRO_TOKEN"), ("pTokenUser", morador.Token));
+
+            Assert.Equal(HttpStatusCode.Unauthorized, dispositivos.StatusCode);
+        }
+
         /// <summary>The sindico deletes a user of any unit of the client (Sindico/Usuario); a resident deletes a user of
         /// the own unit (User/Usuario), and the sindico's route refuses a resident.</summary>
         [Fact]

@@ -291,6 +291,11 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("Util/ValidaFotoFacial/")]
         public IActionResult UtilValidaFotoFacial([FromHeader] string pTokenAPI, [FromBody] ReceberImageBase64 pBase64Imagem)
         {
+            if (!Tokeb.Equals(pTokenAPI))
+            {
+                return Unauthorized();
+            }
+
             try
             {
                 string str2 = pBase64Imagem.base64;
@@ -333,6 +338,11 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("Util/ValidaFacialPorCodReferencia/")]
         public async Task<IActionResult> UtilValidaFotoFacialCodPessoa([FromHeader] string pTokenAPI, [FromHeader] string pCodigoPessoa, [FromHeader] string pTipo)
         {
+            if (!Tokeb.Equals(pTokenAPI))
+            {
+                return Unauthorized();
+            }
+
             try
             {
                 

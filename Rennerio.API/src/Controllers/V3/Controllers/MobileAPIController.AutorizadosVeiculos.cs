@@ -169,6 +169,10 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("User/Veiculo/")]
         public IActionResult GetAllUserVeiculo([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser)
         {
+            if (Tokeb.Equals(pTokenAPI) == false)
+            {
+                return Unauthorized();
+            }
             try
             {
                 using (var db = new DataAccess.DataAccess())
@@ -196,6 +200,10 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("Sindico/Veiculo/")]
         public IActionResult GetAllSindicoVeiculo([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] string pUnidade)
         {
+            if (Tokeb.Equals(pTokenAPI) == false)
+            {
+                return Unauthorized();
+            }
             try
             {
                 using (var db = new DataAccess.DataAccess())
@@ -223,6 +231,10 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("Sindico/VeiculoTotal/")]
         public IActionResult GetAllSindicoVeiculoTotal([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser)
         {
+            if (Tokeb.Equals(pTokenAPI) == false)
+            {
+                return Unauthorized();
+            }
             try
             {
                 using (var db = new DataAccess.DataAccess())

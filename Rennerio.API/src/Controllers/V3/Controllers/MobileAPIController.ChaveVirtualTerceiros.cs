@@ -73,6 +73,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
         {
             try
             {
+                if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
+                    return Unauthorized();
+
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
                     var itens = db.PRT_ChaveVirtual

@@ -299,6 +299,11 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("AreaComum/Orientacoes/{pCodigoArea}/")]
         public IActionResult PutAreaComumOrientacoes([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, int pCodigoArea, [FromBody] string pOrientacoes)
         {
+            if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
+            {
+                return Unauthorized();
+            }
+
             try
             {
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())

@@ -298,6 +298,11 @@ namespace Rennerio.API.Controllers.V3.Controllers
         public IActionResult GetAllUserAutorizado([FromHeader] string pTokenAPI,
                                            [FromHeader] string pTokenUser)
         {
+            if (!Tokeb.Equals(pTokenAPI))
+            {
+                return Unauthorized();
+            }
+
             try
             {
                 using (DataAccess.DataAccess f = new DataAccess.DataAccess())
@@ -331,6 +336,11 @@ namespace Rennerio.API.Controllers.V3.Controllers
                                                    [FromHeader] string pTokenUser,
                                                    [FromHeader] string pUnidade)
         {
+            if (!Tokeb.Equals(pTokenAPI))
+            {
+                return Unauthorized();
+            }
+
             try
             {
                 using (DataAccess.DataAccess f = new DataAccess.DataAccess())
@@ -364,6 +374,11 @@ namespace Rennerio.API.Controllers.V3.Controllers
         public IActionResult GetAllSindicoAutorizadoTotal([FromHeader] string pTokenAPI,
                                                   [FromHeader] string pTokenUser)
         {
+            if (!Tokeb.Equals(pTokenAPI))
+            {
+                return Unauthorized();
+            }
+
             try
             {
                 using (DataAccess.DataAccess f = new DataAccess.DataAccess())

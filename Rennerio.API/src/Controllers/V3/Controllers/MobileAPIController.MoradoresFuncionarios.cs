@@ -1,6 +1,6 @@
 /*
  * Serves the mobile app's resident-photo, resident-delete and household-staff endpoints on
- * MobileAPIController. Most actions first compare the pTokenAPI header with Tokeb. Each action
+ * MobileAPIController. Every action first compares the pTokenAPI header with Tokeb. Each action
  * then opens its own DataAccess context and finds the caller in APT_Usuario by login token,
  * requiring the account not to be Bloqueado, and for Sindico routes requiring Tipo "SINDICO".
  * Queries are limited to the caller's CodigoCliente, plus the caller's own NumeroApartamento on
@@ -303,6 +303,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("User/Funcionario/")]
         public IActionResult GetAllUserFuncionario([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser)
         {
+            if (!Tokeb.Equals(pTokenAPI))
+                return Unauthorized();
+
             try
             {
                 using (var db = new DataAccess.DataAccess())
@@ -332,6 +335,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("Sindico/Funcionario/")]
         public IActionResult GetAllSindicoFuncionario([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] string pUnidade)
         {
+            if (!Tokeb.Equals(pTokenAPI))
+                return Unauthorized();
+
             try
             {
                 using (var db = new DataAccess.DataAccess())
@@ -360,6 +366,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("Sindico/FuncionarioTotal/")]
         public IActionResult GetAllSindicoFuncionarioTotal([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser)
         {
+            if (!Tokeb.Equals(pTokenAPI))
+                return Unauthorized();
+
             try
             {
                 using (var db = new DataAccess.DataAccess())

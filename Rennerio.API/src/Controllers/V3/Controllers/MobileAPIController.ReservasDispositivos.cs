@@ -436,6 +436,11 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("User/Dispositivos/")]
         public IActionResult GetAllUserDispositivos([FromHeader]string pTokenAPI, [FromHeader]string pTokenUser)
         {
+            if (!Tokeb.Equals(pTokenAPI))
+            {
+                return Unauthorized();
+            }
+
             try
             {
                 using (DataAccess.DataAccess dao = new DataAccess.DataAccess())
@@ -460,6 +465,11 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("Sindico/Dispositivos/")]
         public IActionResult GetAllSindicoDispositivos([FromHeader]string pTokenAPI, [FromHeader]string pTokenUser, [FromHeader]string pUnidade)
         {
+            if (!Tokeb.Equals(pTokenAPI))
+            {
+                return Unauthorized();
+            }
+
             try
             {
                 using (DataAccess.DataAccess dao = new DataAccess.DataAccess())

@@ -107,6 +107,11 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [Route("User/DadosPrestadorDeServico2/")]
         public IActionResult GetAllPrestador2([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromHeader] string pDataHoraInicial, [FromHeader] string pDataHoraFinal, [FromHeader] string pTipo)
         {
+            if (!Tokeb.Equals(pTokenAPI))
+            {
+                return Unauthorized();
+            }
+
             try
             {
                 using DataAccess.DataAccess db = new();
