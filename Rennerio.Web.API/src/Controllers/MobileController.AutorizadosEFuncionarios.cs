@@ -307,6 +307,8 @@ namespace Rennerio.Web.API.Controllers
 
                             if (pFuncionario.Codigo > 0)
                             {
+                                if (!context.PRT_Funcionario.Any(w => w.Codigo == pFuncionario.Codigo && w.CodigoCliente == CodigoCliente && w.NumeroApartamento == NumeroApartamento))
+                                    return JsonConvert.SerializeObject("Erro");
                                 context.PRT_Funcionario.Update(pFuncionario);
                             }
                             else

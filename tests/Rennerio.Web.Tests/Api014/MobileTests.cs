@@ -263,5 +263,34 @@ namespace Rennerio.Web.Tests.Api014
                     .Concat(db.PRT_Veiculo.Where(v => v.CodigoCliente == cliente).Select(v => v.NumeroApartamento)).Concat(db.PRT_Residente.Where(r => r.CodigoCliente == cliente).Select(r => r.NumeroApartamento)));
             }
         }
+
+        /// <summary>Posts pCorpo as JSON to the save route pRota with the key of unit 101 of pCliente, then pResto; answers the body.</summary>
+        private string SalvaPelaChave(string pRota, int pCliente, object pCorpo, string pResto = "")
+        {
+            return mFixture.Client.PostAsync(pRota + pCliente.ToString("X") + "$101/" + pResto,
+                new System.Net.Http.StringContent(Newtonsoft.Json.JsonConvert.SerializeObject(pCorpo), System.Text.Encoding.UTF8, "application/json")).Result.Content.ReadAsStringAsync().Result;
+        }
+
+        /// <summary>A resident updates an employee of their own unit; the code of one of another unit is refused and that employee stays.</summary>
+        [Fact]
+        public void CadastrarOuAtualizarFuncionario_UpdatesOnlyAnEmployeeOfTheCallersUnit()
+        {
+            int cliente = mFixture.CodigoCliente + 93;
+            var proprio = new PRT_FuncionarioDTO { CodigoCliente = cliente, NumeroApartamento = "101", Nome = "Ana" };
+            var alheio = new PRT_FuncionarioDTO { CodigoCliente = cliente, NumeroApartamento = "102", Nome = "Bia" };
+            using (var db = new Banco())
+            {
+                db.PRT_Funcionario.AddRange(proprio, alheio);
+                db.SaveChanges();
+            }
+
+            Assert.Equal("\"Erro\"", SalvaPelaChave("/Mobile/CadastrarOuAtualizarFuncionario/MOBILE_TOKEN_PLACEHOLDER/", cliente, new PRT_FuncionarioDTO { Codigo = alheio.Codigo, Nome = "Rui" }));
+            Assert.Equal("\"Sucesso\"", SalvaPelaChave("/Mobile/CadastrarOuAtualizarFuncionario/MOBILE_TOKEN_PLACEHOLDER/", cliente, new PRT_FuncionarioDTO { Codigo = proprio.Codigo, Nome = "Rui" }));
+
+            using (var db = new Banco())
+            {
+                Assert.Equal(new[] { "101 Rui", "102 Bia" }, db.PRT_Funcionario.Where(f => f.CodigoCliente == cliente).OrderBy(f => f.NumeroApartamento).Select(f => f.NumeroApartamento + " " + f.Nome).ToArray());
+            }
+        }
     }
 }

@@ -164,6 +164,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                             if (pFuncionario.Codigo > 0)
                             {
+                                if (!db.PRT_Funcionario.Any(w => w.Codigo == pFuncionario.Codigo && w.CodigoCliente == CodigoCliente && w.NumeroApartamento == NumeroApartamento))
+                                    return JsonConvert.SerializeObject("Erro");
                                 db.PRT_Funcionario.Update(pFuncionario);
                             }
                             else
