@@ -328,6 +328,8 @@ namespace Rennerio.Web.API.Controllers
 
                                     if (imagem.Codigo > 0)
                                     {
+                                        if (!context.PRT_Imagem.Any(w => w.Codigo == imagem.Codigo && w.CodigoCliente == CodigoCliente))
+                                            return JsonConvert.SerializeObject("Erro");
                                         context.PRT_Imagem.Update(imagem);
                                     }
                                     else
@@ -429,6 +431,8 @@ namespace Rennerio.Web.API.Controllers
 
                             if (pFoto.Codigo > 0)
                             {
+                                if (!context.PRT_Imagem.Any(w => w.Codigo == pFoto.Codigo && w.CodigoCliente == CodigoCliente))
+                                    return JsonConvert.SerializeObject("Erro");
                                 context.PRT_Imagem.Update(pFoto);
                             }
                             else
@@ -661,6 +665,8 @@ namespace Rennerio.Web.API.Controllers
 
                         if (pFoto.Codigo > 0)
                         {
+                            if (!context.PRT_Imagem.Any(w => w.Codigo == pFoto.Codigo && w.CodigoCliente == CodigoCliente))
+                                return null;
                             context.PRT_Imagem.Update(pFoto);
                         }
                         else

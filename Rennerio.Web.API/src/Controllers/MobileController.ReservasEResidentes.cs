@@ -384,6 +384,8 @@ namespace Rennerio.Web.API.Controllers
                                     imagemResidente.CodigoCliente = CodigoCliente;
                                     if (imagemResidente.Codigo > 0)
                                     {
+                                        if (!db.PRT_Imagem.Any(w => w.Codigo == imagemResidente.Codigo && w.CodigoCliente == CodigoCliente))
+                                            return JsonConvert.SerializeObject("Erro");
                                         db.PRT_Imagem.Update(imagemResidente);
                                     }
                                     else

@@ -103,6 +103,8 @@ namespace Rennerio.Web.API.Controllers
 
                                     if (auxImagem.Codigo > 0)
                                     {
+                                        if (!db.PRT_Imagem.Any(w => w.Codigo == auxImagem.Codigo && w.CodigoCliente == CodigoCliente))
+                                            return JsonConvert.SerializeObject("Erro");
                                         db.PRT_Imagem.Update(auxImagem);
                                     }
                                     else

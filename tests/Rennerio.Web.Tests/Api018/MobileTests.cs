@@ -327,5 +327,34 @@ namespace Rennerio.Web.Tests.Api018
                 Assert.Equal(new[] { "101 Rui", "102 Bia" }, db.PRT_Funcionario.Where(f => f.CodigoCliente == cliente).OrderBy(f => f.NumeroApartamento).Select(f => f.NumeroApartamento + " " + f.Nome).ToArray());
             }
         }
+
+        /// <summary>The photo and image saves of the resident app, alone or with an employee, vehicle or resident, leave an image of
+        /// another client as it was when sent its code.</summary>
+        [Fact]
+        public void SalvarFotoOuImagem_WithTheCodeOfAnotherClientsImage_LeavesItAsItWas()
+        {
+            int cliente = mFixture.CodigoCliente + 35;
+            var alheia = new PRT_ImagemDTO { CodigoCliente = cliente + 1, Imagem = new byte[] { 1 } };
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                db.PRT_Imagem.Add(alheia);
+                db.SaveChanges();
+            }
+            var foto = new PRT_ImagemDTO { Codigo = alheia.Codigo, Imagem = new byte[] { 2 } };
+            string token = Uri.EscapeDataString("<mobile-api-token>");
+
+            SalvaPelaChave("/Mobile/CadastrarOuAtualizarImagem/" + token + "/", cliente, foto);
+            SalvaPelaChave("/Mobile/CadastrarOuAtualizarFotoFuncionario/" + token + "/", cliente, foto, "0/");
+            SalvaPelaChave("/Mobile/CadastrarOuAtualizarFuncionario/" + token + "/", cliente, new PRT_FuncionarioDTO { Nome = "Rui", Imagem = foto });
+            SalvaPelaChave("/Mobile/CadastrarOuAtualizarVeiculos/MOBILE_API_TOKEN/", cliente, new PRT_VeiculoDTO { Placa = "ABC1234", Imagem = foto });
+            SalvaPelaChave("/Mobile/CadastrarOuAtualizarResidente/YOUR_MOBILE_TOKEN/", cliente, new PRT_ResidenteDTO { Nome = "Rui", Imagem = foto });
+
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                var imagem = db.PRT_Imagem.Single(i => i.Codigo == alheia.Codigo);
+                Assert.Equal(cliente + 1, imagem.CodigoCliente);
+                Assert.Equal(new byte[] { 1 }, imagem.Imagem);
+            }
+        }
     }
 }

@@ -183,6 +183,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                                     if (imagem.Codigo > 0)
                                     {
+                                        if (!db.PRT_Imagem.Any(w => w.Codigo == imagem.Codigo && w.CodigoCliente == CodigoCliente))
+                                            return JsonConvert.SerializeObject("Erro");
                                         db.PRT_Imagem.Update(imagem);
                                     }
                                     else
@@ -284,6 +286,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                             if (pFoto.Codigo > 0)
                             {
+                                if (!db.PRT_Imagem.Any(w => w.Codigo == pFoto.Codigo && w.CodigoCliente == CodigoCliente))
+                                    return JsonConvert.SerializeObject("Erro");
                                 db.PRT_Imagem.Update(pFoto);
                             }
                             else
@@ -494,6 +498,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                         if (pFoto.Codigo > 0)
                         {
+                            if (!db.PRT_Imagem.Any(w => w.Codigo == pFoto.Codigo && w.CodigoCliente == CodigoCliente))
+                                return null;
                             db.PRT_Imagem.Update(pFoto);
                         }
                         else
@@ -600,6 +606,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                                     if (imagem.Codigo > 0)
                                     {
+                                        if (!db.PRT_Imagem.Any(w => w.Codigo == imagem.Codigo && w.CodigoCliente == CodigoCliente))
+                                            return JsonConvert.SerializeObject("Erro");
                                         db.PRT_Imagem.Update(imagem);
                                     }
                                     else

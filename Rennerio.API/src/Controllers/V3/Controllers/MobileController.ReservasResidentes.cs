@@ -443,6 +443,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                                     if (imagem.Codigo > 0)
                                     {
+                                        if (!db.PRT_Imagem.Any(w => w.Codigo == imagem.Codigo && w.CodigoCliente == CodigoCliente))
+                                            return JsonConvert.SerializeObject(@"Erro");
                                         db.PRT_Imagem.Update(imagem);
                                     }
                                     else
@@ -586,6 +588,8 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
                             if (pFoto.Codigo > 0)
                             {
+                                if (!db.PRT_Imagem.Any(w => w.Codigo == pFoto.Codigo && w.CodigoCliente == CodigoCliente))
+                                    return JsonConvert.SerializeObject(@"Erro");
                                 db.PRT_Imagem.Update(pFoto);
                             }
                             else
