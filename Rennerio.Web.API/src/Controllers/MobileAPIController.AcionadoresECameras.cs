@@ -298,11 +298,12 @@ namespace Rennerio.Web.API.Controllers
         /// Retorna  câmera do cliente por Id
         /// </summary>
         /// <param name="pTokenAPI">Token da segurança da API</param>
+        /// <param name="pTokenUser">Token do usuário</param>
         /// <param name="pCodigo">Código da câmera</param>
         /// <returns>Câmera</returns>
         [HttpGet]
         [Route("CameraRTSP/{pCodigo}")]
-        public IActionResult GetCameraById([FromHeader] String pTokenAPI, int pCodigo)
+        public IActionResult GetCameraById([FromHeader] String pTokenAPI, [FromHeader] String pTokenUser, int pCodigo)
         {
             if (Tokeb.Equals(pTokenAPI))
             {
@@ -310,7 +311,10 @@ namespace Rennerio.Web.API.Controllers
                 {
                     using (DataAccess.DataAccess c = new DataAccess.DataAccess())
                     {
-                        var camera = c.PRT_CameraRTSP.SingleOrDefault(w => w.Codigo == pCodigo);
+                        var usuario = c.APT_Usuario.SingleOrDefault(s => s.Token == pTokenUser && s.Bloqueado == false);
+                        if (usuario == null)
+                            return BadRequest("Usuário sem permissão!");
+                        var camera = c.PRT_CameraRTSP.SingleOrDefault(w => w.Codigo == pCodigo && w.CodigoCliente == usuario.CodigoCliente);
 
                         if (camera != null)
                         {

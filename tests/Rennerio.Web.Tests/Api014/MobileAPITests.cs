@@ -134,6 +134,50 @@ namespace Rennerio.Web.Tests.Api014
             }
         }
 
+        /// <summary>A resident deletes a user of the own unit (User/Usuario), but not the unit's sindico, as a resident
+        /// may not alter a sindico (User/RegistrarUsuario); the sindico stays.</summary>
+        [Fact]
+        public void DeleteUsuario_AResidentLeavesTheSindicoOfTheOwnUnit()
+        {
+            var morador = NovoMoradorComToken("602");
+            var sindico = new APT_UsuarioDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = "602", NomeUsuario = "s" + Guid.NewGuid().ToString("N").Substring(0, 10), Nome = "S", Tipo = "SINDICO", Token = Guid.NewGuid().ToString("N") };
+            using (var db = new Banco())
+            {
+                db.APT_Usuario.Add(sindico);
+                db.SaveChanges();
+            }
+            var mensagem = new HttpRequestMessage(HttpMethod.Delete, "/MobileAPI/User/Usuario/" + sindico.Codigo + "/");
+            mensagem.Headers.Add("pTokenAPI", Api014Fixture.TokenMobileAPI);
+            mensagem.Headers.Add("pTokenUser", morador.Token);
+
+            Assert.Equal(HttpStatusCode.Unauthorized, mFixture.Client.SendAsync(mensagem).Result.StatusCode);
+            using (var db = new Banco())
+            {
+                Assert.True(db.APT_Usuario.Any(u => u.Codigo == sindico.Codigo));
+            }
+        }
+
+        /// <summary>A camera by its code (User/RetornaCameraPorID, CameraRTSP) is one of the user's client, as the user's
+        /// list (User/Cameras) holds; another client's camera is answered as an unknown code.</summary>
+        [Fact]
+        public void CameraPorCodigo_ReturnsOnlyACameraOfTheUsersClient()
+        {
+            var morador = NovoMoradorComToken("603");
+            var nossa = new PRT_CameraRTSPDTO { CodigoCliente = mFixture.CodigoCliente, Descricao = "Portaria", EnderecoRTSP = "rtsp://10.0.0.1/1" };
+            var outra = new PRT_CameraRTSPDTO { CodigoCliente = mFixture.CodigoCliente + 53, Descricao = "Portaria", EnderecoRTSP = "rtsp://10.0.0.2/1" };
+            using (var db = new Banco())
+            {
+                db.PRT_CameraRTSP.AddRange(nossa, outra);
+                db.SaveChanges();
+            }
+            (string, string)[] cabecalhos = { ("pTokenAPI", Api014Fixture.TokenMobileAPI), ("pTokenUser", morador.Token) };
+
+            Assert.Equal(HttpStatusCode.OK, Get("/MobileAPI/User/RetornaCameraPorID/" + nossa.Codigo + "/", cabecalhos).StatusCode);
+            Assert.Equal(HttpStatusCode.OK, Get("/MobileAPI/CameraRTSP/" + nossa.Codigo, cabecalhos).StatusCode);
+            Assert.Equal(HttpStatusCode.BadRequest, Get("/MobileAPI/User/RetornaCameraPorID/" + outra.Codigo + "/", cabecalhos).StatusCode);
+            Assert.Equal(HttpStatusCode.NoContent, Get("/MobileAPI/CameraRTSP/" + outra.Codigo, cabecalhos).StatusCode);
+        }
+
         /// <summary>A resident's update of the own login (AtualizaLogin) saves the name, and keeps the unit and type the
         /// account has.</summary>
         [Fact]

@@ -90,6 +90,32 @@ namespace Rennerio.Web.Tests.Api018
             }
         }
 
+        /// <summary>A camera by its code (CameraRTSP) is one of the user's client, as the user's list (User/Cameras) holds;
+        /// another client's camera is answered as an unknown code.</summary>
+        [Fact]
+        public void CameraPorCodigo_ReturnsOnlyACameraOfTheUsersClient()
+        {
+            var morador = new APT_UsuarioDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = "503", Token = Guid.NewGuid().ToString("N"), Nome = "Ana" };
+            var nossa = new PRT_CameraRTSPDTO { CodigoCliente = mFixture.CodigoCliente, Descricao = "Portaria", EnderecoRTSP = "rtsp://10.0.0.1/1" };
+            var outra = new PRT_CameraRTSPDTO { CodigoCliente = mFixture.CodigoCliente + 1, Descricao = "Portaria", EnderecoRTSP = "rtsp://10.0.0.2/1" };
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                db.APT_Usuario.Add(morador);
+                db.PRT_CameraRTSP.AddRange(nossa, outra);
+                db.SaveChanges();
+            }
+            HttpStatusCode Camera(int pCodigo)
+            {
+                var mensagem = new HttpRequestMessage(HttpMethod.Get, "/MobileAPI/CameraRTSP/" + pCodigo);
+                mensagem.Headers.Add("pTokenAPI", Api018Fixture.TokenMobileAPI);
+                mensagem.Headers.Add("pTokenUser", morador.Token);
+                return mFixture.Client.SendAsync(mensagem).Result.StatusCode;
+            }
+
+            Assert.Equal(HttpStatusCode.OK, Camera(nossa.Codigo));
+            Assert.Equal(HttpStatusCode.NoContent, Camera(outra.Codigo));
+        }
+
         private HttpStatusCode Reservar(string pTokenUser, int pCodigoArea, string pInicio, string pFim)
         {
             var mensagem = new HttpRequestMessage(HttpMethod.Post, "/MobileAPI/User/MeusEventos/");

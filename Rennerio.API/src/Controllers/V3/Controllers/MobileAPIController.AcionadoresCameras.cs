@@ -62,7 +62,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         }
 
         [HttpGet, Route("User/RetornaCameraPorID/{pCodigoCamera}/")]
-        public IActionResult GetCameraAcionador([FromHeader] string pTokenAPI, [FromRoute] int pCodigoCamera)
+        public IActionResult GetCameraAcionador([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, [FromRoute] int pCodigoCamera)
         {
             if (Tokeb.Equals(pTokenAPI) == false)
             {
@@ -72,9 +72,12 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (var Contexto = new DataAccess.DataAccess())
                 {
+                    var usuario = Contexto.APT_Usuario.SingleOrDefault(s => s.Token == pTokenUser && s.Bloqueado == false);
+                    if (usuario == null)
+                        return BadRequest("Usuário sem permissão!");
                     var Lista = new List<PRT_CameraRTSPDTO>();
 
-                    Lista = Contexto.PRT_CameraRTSP.Where(w => w.Codigo == pCodigoCamera).ToList();
+                    Lista = Contexto.PRT_CameraRTSP.Where(w => w.Codigo == pCodigoCamera && w.CodigoCliente == usuario.CodigoCliente).ToList();
                     if (Lista.Count > 0)
                         return Ok(Lista);
                     else
@@ -412,7 +415,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
         }
 
         [HttpGet, Route("CameraRTSP/{pCodigo}")]
-        public IActionResult GetCameraById([FromHeader] string pTokenAPI, int pCodigo)
+        public IActionResult GetCameraById([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, int pCodigo)
         {
             if (Tokeb.Equals(pTokenAPI) == false)
             {
@@ -422,7 +425,10 @@ namespace Rennerio.API.Controllers.V3.Controllers
             {
                 using (var _Contexto = new DataAccess.DataAccess())
                 {
-                    var Registro = _Contexto.PRT_CameraRTSP.SingleOrDefault(w => w.Codigo == pCodigo);
+                    var _Usuario = _Contexto.APT_Usuario.SingleOrDefault(s => s.Token == pTokenUser && s.Bloqueado == false);
+                    if (_Usuario == null)
+                        return BadRequest("Usuário sem permissão!");
+                    var Registro = _Contexto.PRT_CameraRTSP.SingleOrDefault(w => w.Codigo == pCodigo && w.CodigoCliente == _Usuario.CodigoCliente);
                     if (Registro != null)
                     {
                         return Ok(Registro);

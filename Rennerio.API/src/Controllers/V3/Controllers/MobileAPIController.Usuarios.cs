@@ -240,6 +240,9 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     if (caller.NumeroApartamento != dto.NumeroApartamento)
                         return Unauthorized("Usuário sem permissão para excluir usuário de outra unidade!");
 
+                    if (!EhTipoSindico(caller.Tipo) && EhTipoSindico(dto.Tipo))
+                        return Unauthorized("Usuário sem permissão para excluir síndico!");
+
                     _db.APT_Usuario.Remove(dto);
                     _db.GravarLog((string.Format("Cliente: {0} Unidade: {1} Usuario: {2} - Excluiu", caller.CodigoCliente, caller.NumeroApartamento, caller.NomeUsuario)), "Usuario", dto);
                     _db.SaveChanges();
