@@ -26,7 +26,7 @@ namespace Rennerio.Web.API.Controllers
                     {
                         if (log != null && log.eventType == "AccessControllerEvent")
                         {
-                            PRO_Hikvision_FacialDTO f = c.PRO_Hikvision_Facial.Where(w => w.Host == log.ipAddress).FirstOrDefault();
+                            PRO_Hikvision_FacialDTO f = c.PRO_Hikvision_Facial.Where(w => w.Host == Request.HttpContext.Connection.RemoteIpAddress.MapToIPv4().ToString()).FirstOrDefault();
                             if (f != null)
                             {
                                 DateTime n = Convert.ToDateTime(log.dateTime);

@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
 using Rennerio.Classes;
 using Xunit;
@@ -11,7 +14,8 @@ namespace Rennerio.Web.Tests.Api018
 {
     /// <summary>
     /// The Hikvision terminal's event webhook: an access event of a known terminal becomes a
-    /// passage of the person, a visitor's QR code becomes an event of the client.
+    /// passage of the person, a visitor's QR code becomes an event of the client. The terminal is
+    /// known by the address it calls from.
     /// </summary>
     [Collection("Api018")]
     public class HikvisionTests
@@ -24,6 +28,23 @@ namespace Rennerio.Web.Tests.Api018
             mFixture = pFixture;
         }
 
+        /// <summary>The test server gives no remote address; the terminal calls from the address given.</summary>
+        private class DoTerminal : IStartupFilter
+        {
+            private readonly IPAddress mEndereco;
+
+            public DoTerminal(IPAddress pEndereco) { mEndereco = pEndereco; }
+
+            public Action<IApplicationBuilder> Configure(Action<IApplicationBuilder> next)
+            {
+                return app =>
+                {
+                    app.Use((contexto, seguinte) => { contexto.Connection.RemoteIpAddress = mEndereco; return seguinte(); });
+                    next(app);
+                };
+            }
+        }
+
         private PRO_Hikvision_FacialDTO NovoTerminal(Rennerio.Web.API.DataAccess.DataAccess pDb)
         {
             var terminal = new PRO_Hikvision_FacialDTO { CodigoCliente = mFixture.CodigoCliente, Host = mHost, Descricao = "Portaria social" };
@@ -32,7 +53,7 @@ namespace Rennerio.Web.Tests.Api018
             return terminal;
         }
 
-        private HttpStatusCode Postar(int pMajor, string pUserType, string pEmployeeNo, string pCardNo = "")
+        private HttpStatusCode Postar(int pMajor, string pUserType, string pEmployeeNo, string pCardNo = "", string pDe = null)
         {
             var log = new
             {
@@ -40,7 +61,8 @@ namespace Rennerio.Web.Tests.Api018
                 AccessControllerEvent = new { majorEventType = pMajor, subEventType = 75, userType = pUserType, employeeNoString = pEmployeeNo, cardNo = pCardNo }
             };
             var corpo = new MultipartFormDataContent { { new StringContent(JsonConvert.SerializeObject(log)), "event_log" } };
-            return mFixture.Client.PostAsync("/Hikvision/", corpo).Result.StatusCode;
+            var cliente = mFixture.Factory.WithWebHostBuilder(b => b.ConfigureServices(s => s.AddTransient<IStartupFilter>(_ => new DoTerminal(IPAddress.Parse(pDe ?? mHost))))).CreateClient();
+            return cliente.PostAsync("/Hikvision/", corpo).Result.StatusCode;
         }
 
         [Fact]
@@ -67,6 +89,25 @@ namespace Rennerio.Web.Tests.Api018
                 Assert.Equal("204", passagem.NumeroApartamento);
                 Assert.Equal(new DateTime(2026, 12, 18, 10, 0, 0), passagem.DataHoraGerou);
             }
+        }
+
+        [Fact]
+        public void AccessEvent_FromAnotherAddressThanTheTerminals_IsNoPassage()
+        {
+            int codigoTerminal, codigoPessoa;
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                codigoTerminal = NovoTerminal(db).Codigo;
+                var pessoa = new PRT_PessoaDTO { CodigoCliente = mFixture.CodigoCliente, Nome = "Ana Prado", Unidade = "205" };
+                db.PRT_Pessoa.Add(pessoa);
+                db.SaveChanges();
+                codigoPessoa = pessoa.CodigoPessoa;
+            }
+
+            Assert.Equal(HttpStatusCode.OK, Postar(5, "normal", codigoPessoa.ToString(), "", "10.17.0.1"));
+
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+                Assert.False(db.PRO_Passagem.Any(w => w.CodigoEquipamento == codigoTerminal && w.CodigoPessoa == codigoPessoa));
         }
 
         [Fact]
