@@ -39,8 +39,11 @@ namespace Rennerio.Web.API.Controllers
 
         [Route("/login/from-token/")]
         [HttpGet]
-        public string FromToken()
+        public ActionResult<string> FromToken([FromHeader] string token)
         {
+            if (!VaildaToken(token))
+                return Unauthorized("Token invalido.");
+
             return Token;
         }
 

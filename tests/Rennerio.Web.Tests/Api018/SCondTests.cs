@@ -236,6 +236,13 @@ namespace Rennerio.Web.Tests.Api018
         }
 
         [Fact]
+        public void FromToken_AnswersTheTokenOnlyToACallerSendingIt()
+        {
+            Assert.Equal(HttpStatusCode.Unauthorized, Enviar(HttpMethod.Get, "/login/from-token/", pToken: "outro").StatusCode);
+            Assert.Equal(Api018Fixture.TokenSCond, Enviar(HttpMethod.Get, "/login/from-token/").Content.ReadAsStringAsync().Result);
+        }
+
+        [Fact]
         public void WrongToken_IsRefused()
         {
             var resposta = Enviar(HttpMethod.Get, $"/accounts/{mFixture.CodigoCliente}/people/", pToken: "outro");
