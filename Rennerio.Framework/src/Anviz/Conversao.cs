@@ -15,8 +15,8 @@ namespace Rennerio.Framework.Anviz
         {
             string person;
             person = "PersonID:" + pCodigo + ";" +
-               "Password:" + "4564" + ";" +
-               "CardNo:" + "AAAA1111" + ";" +
+               "Password:" + "0" + ";" +
+               "CardNo:" + "FFFFFFFF" + ";" +
                "Name:" + pNome + ";" +
                "Dept:" + "0" + ";" +
                "Group:" + "1" + ";" +
@@ -29,6 +29,8 @@ namespace Rennerio.Framework.Anviz
 
             PERSONINFOEX personTemp = default(PERSONINFOEX);
             StringUsuarioParaPerson(person, ref personTemp);
+            // No password (FF FF FF) and no card (FFFFFFFF): the employee is known by the fingerprint, not by a code all share.
+            personTemp.Password = new byte[] { 0xFF, 0xFF, 0xFF, 0xFF };
 
 
             return personTemp;

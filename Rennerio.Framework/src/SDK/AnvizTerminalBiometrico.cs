@@ -5020,7 +5020,7 @@ namespace Rennerio.Framework.SDK
         public class Conversao
         {
             /// <summary>
-            /// Uses a fixed password of 4564, card AAAA1111, group 1 and a privilege flag of 80,
+            /// Uses no password (FF FF FF) and no card (FFFFFFFF), group 1 and a privilege flag of 80,
             /// which decodes to 0x50. pAdmin is not used.
             /// </summary>
             public static PERSONINFOEX ConverteBiometriaParaTerminalBiometrico(int pCodigo, string pNome, bool pAdmin = false)
@@ -5029,8 +5029,8 @@ namespace Rennerio.Framework.SDK
                 // 10. Shorter names are padded to 10 characters so the fields after the name
                 // decode correctly.
                 string cadastro = "PersonID:" + pCodigo + ";" +
-                                  "Password:" + "4564" + ";" +
-                                  "CardNo:" + "AAAA1111" + ";" +
+                                  "Password:" + "0" + ";" +
+                                  "CardNo:" + "FFFFFFFF" + ";" +
                                   "Name:" + pNome.PadRight(10) + ";" +
                                   "Dept:" + "0" + ";" +
                                   "Group:" + "1" + ";" +
@@ -5043,6 +5043,7 @@ namespace Rennerio.Framework.SDK
 
                 PERSONINFOEX personTemp = new PERSONINFOEX();
                 StringUsuarioParaPerson(cadastro, ref personTemp);
+                personTemp.Password = new byte[] { 0xFF, 0xFF, 0xFF, 0xFF };
 
                 return personTemp;
             }

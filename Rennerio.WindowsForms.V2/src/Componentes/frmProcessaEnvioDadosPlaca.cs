@@ -778,8 +778,9 @@ namespace Rennerio.WindowsForms.V2.Componentes
         {
             string Senha = "";
 
-            // A password needs at least four characters; otherwise the fixed default is used. Only
-            // the last four characters are sent, so "12345" is sent as "2345".
+            // A password needs at least four characters; otherwise the terminal gets none (FF FF FF,
+            // set below), not a shared default. Only the last four characters are sent, so "12345" is
+            // sent as "2345".
             if (pBiometriaDTO.Senha != null && pBiometriaDTO.Senha.Trim() != string.Empty && pBiometriaDTO.Senha.Length > 3)
                 Senha = pBiometriaDTO.Senha;
             else
@@ -811,6 +812,8 @@ namespace Rennerio.WindowsForms.V2.Componentes
             // The semicolon-separated text is parsed into the structure, so the field names and
             // their order must match what StringUsuarioParaPerson reads.
             Rennerio.Framework.Anviz.TerminalBiometrico.StringUsuarioParaPerson(Pessoa, ref PessoaTBBio, true);
+            if (Senha != pBiometriaDTO.Senha)
+                PessoaTBBio.Password = new byte[] { 0xFF, 0xFF, 0xFF, 0xFF };
 
             return PessoaTBBio;
         }

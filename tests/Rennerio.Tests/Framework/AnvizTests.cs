@@ -121,5 +121,22 @@ namespace Rennerio.Tests.Framework
                 new Rennerio.Classes.PRT_BiometriaDTO { NumeroPosicao = 7, Observacao = "00", IdentificacaoHex = "0001A2" });
             Assert.Equal(completo.CardNo, curto.CardNo);
         }
+
+        [Fact]
+        public void Funcionario_vai_ao_terminal_sem_senha_nem_cartao_em_comum()
+        {
+            // FF FF FF is no password, FFFFFFFF no card.
+            var semSenha = new byte[] { 0xFF, 0xFF, 0xFF, 0xFF };
+            var pessoa = Conversao.ConverteBiometriaParaTerminalBiometrico(42, "JOAO SILVA");
+            Assert.Equal(new object[] { semSenha, 0xFFFFFFFFu }, new object[] { pessoa.Password, (uint)pessoa.CardNo });
+            Assert.Equal(semSenha, Rennerio.WindowsForms.V2.Componentes.frmProcessaEnvioDadosPlaca.ConverteBiometriaParaTerminalBiometrico(
+                new Rennerio.Classes.PRT_BiometriaDTO { NumeroPosicao = 7, Observacao = "00", IdentificacaoHex = "1A2" }).Password);
+            using (var conexao = new Rennerio.WindowsForms.V2.Processador.Conexoes.csConexaoAnvizTerminal(1))
+            {
+                var registro = (PERSONINFOEX)conexao.GetType().GetMethod("ConverteBiometriaParaTerminalBiometrico", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(conexao, new object[] { new Rennerio.Classes.PRT_PessoaDTO { CodigoPessoa = 42, Nome = "JOAO SILVA" }, false });
+                Assert.Equal(new object[] { semSenha, 0xFFFFFFFFu }, new object[] { registro.Password, (uint)registro.CardNo });
+            }
+        }
     }
 }

@@ -520,10 +520,11 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
             string StrUser = "";
             StrUser = "135798640";
 
-            // The password is the last 4 characters of StrUser, so every user gets the same one.
+            // The password taken from StrUser is replaced below by none (FF FF FF), and the card is none
+            // (FFFFFFFF), so users share no code.
             string strUsuario = "PersonID:" + pPessoaDTO.CodigoPessoa + ";" +
                 "Password:" + StrUser.Substring(StrUser.Length - 4, 4) + ";" +
-                "CardNo:" + "000000" + ";" +
+                "CardNo:" + "FFFFFFFF" + ";" +
                 "Name:" + pPessoaDTO.Nome.PadRight(10, ' ').Substring(0, 10) + ";" +
                 "Dept:" + "0" + ";" +
                 "Group:" + "1" + ";" +
@@ -535,6 +536,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
 
             PERSONINFOEX VPerson = new PERSONINFOEX();
             Conversao.StringUsuarioParaPerson(strUsuario, ref VPerson, true);
+            VPerson.Password = new byte[] { 0xFF, 0xFF, 0xFF, 0xFF };
             return VPerson;
         }
         public bool AcionarRele()
