@@ -227,7 +227,7 @@ namespace Rennerio.Web.API.Controllers
 
         [HttpGet]
         [Route("User/ObjectImage/{pCodigoImagem}/")]
-        public IActionResult GetObjectImageById([FromHeader] string pTokenAPI, int pCodigoImagem)
+        public IActionResult GetObjectImageById([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, int pCodigoImagem)
         {
             if (!Tokeb.Equals(pTokenAPI))
             {
@@ -238,6 +238,8 @@ namespace Rennerio.Web.API.Controllers
             {
                 using (DataAccess.DataAccess banco = new DataAccess.DataAccess())
                 {
+                    if (banco.APT_Usuario.SingleOrDefault(s => s.Token == pTokenUser && !s.Bloqueado) == null)
+                        return BadRequest("Usuário sem permissão!");
                     PRT_ImagemDTO img = banco.PRT_Imagem.SingleOrDefault(s => s.Codigo == pCodigoImagem);
                     if (img != null && img.Imagem != null && img.Imagem.Length > 0)
                     {

@@ -5,6 +5,7 @@ using System.Net.Http;
 using Newtonsoft.Json.Linq;
 using Banco = Rennerio.API.DataAccess.DataAccess;
 using Rennerio.Classes;
+using SkiaSharp;
 using Xunit;
 
 namespace Rennerio.Web.Tests.Api014
@@ -176,6 +177,29 @@ namespace Rennerio.Web.Tests.Api014
             Assert.Equal(HttpStatusCode.OK, Get("/MobileAPI/CameraRTSP/" + nossa.Codigo, cabecalhos).StatusCode);
             Assert.Equal(HttpStatusCode.BadRequest, Get("/MobileAPI/User/RetornaCameraPorID/" + outra.Codigo + "/", cabecalhos).StatusCode);
             Assert.Equal(HttpStatusCode.NoContent, Get("/MobileAPI/CameraRTSP/" + outra.Codigo, cabecalhos).StatusCode);
+        }
+
+        /// <summary>An image by its code (User/ObjectImage, FileThumbImage, BaseThumbImage) is answered to a user of the
+        /// app, as User/FileImage is; without the user's token it is refused.</summary>
+        [Fact]
+        public void ImagemPorCodigo_IsAnsweredOnlyToAUserOfTheApp()
+        {
+            var morador = NovoMoradorComToken("604");
+            var imagem = new PRT_ImagemDTO { CodigoCliente = mFixture.CodigoCliente };
+            using (var bitmap = new SKBitmap(20, 20))
+                imagem.Imagem = SKImage.FromBitmap(bitmap).Encode(SKEncodedImageFormat.Jpeg, 90).ToArray();
+            using (var db = new Banco())
+            {
+                db.PRT_Imagem.Add(imagem);
+                db.SaveChanges();
+            }
+            string objeto = "/MobileAPI/User/ObjectImage/" + imagem.Codigo + "/", miniatura = "/" + imagem.Codigo + "/?TA=" + Api014Fixture.TokenMobileAPI;
+
+            Assert.Equal(HttpStatusCode.OK, Get(objeto, ("pTokenAPI", Api014Fixture.TokenMobileAPI), ("pTokenUser", morador.Token)).StatusCode);
+            Assert.Equal(HttpStatusCode.OK, Get("/MobileAPI/User/FileThumbImage" + miniatura + "&TU=" + morador.Token).StatusCode);
+            Assert.Equal(HttpStatusCode.BadRequest, Get(objeto, ("pTokenAPI", Api014Fixture.TokenMobileAPI)).StatusCode);
+            Assert.Equal(HttpStatusCode.BadRequest, Get("/MobileAPI/User/FileThumbImage" + miniatura).StatusCode);
+            Assert.Equal(HttpStatusCode.BadRequest, Get("/MobileAPI/User/BaseThumbImage" + miniatura).StatusCode);
         }
 
         /// <summary>A resident's update of the own login (AtualizaLogin) saves the name, and keeps the unit and type the

@@ -116,6 +116,32 @@ namespace Rennerio.Web.Tests.Api018
             Assert.Equal(HttpStatusCode.NoContent, Camera(outra.Codigo));
         }
 
+        /// <summary>An image by its code (User/ObjectImage) is answered to a user of the app, as User/FileImage is;
+        /// without the user's token it is refused.</summary>
+        [Fact]
+        public void ImagemPorCodigo_IsAnsweredOnlyToAUserOfTheApp()
+        {
+            var morador = new APT_UsuarioDTO { CodigoCliente = mFixture.CodigoCliente, NumeroApartamento = "504", Token = Guid.NewGuid().ToString("N"), Nome = "Ana" };
+            var imagem = new PRT_ImagemDTO { CodigoCliente = mFixture.CodigoCliente, Imagem = new byte[] { 1 } };
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                db.APT_Usuario.Add(morador);
+                db.PRT_Imagem.Add(imagem);
+                db.SaveChanges();
+            }
+            HttpStatusCode Imagem(params string[] pTokenUser)
+            {
+                var mensagem = new HttpRequestMessage(HttpMethod.Get, "/MobileAPI/User/ObjectImage/" + imagem.Codigo + "/");
+                mensagem.Headers.Add("pTokenAPI", Api018Fixture.TokenMobileAPI);
+                foreach (var token in pTokenUser)
+                    mensagem.Headers.Add("pTokenUser", token);
+                return mFixture.Client.SendAsync(mensagem).Result.StatusCode;
+            }
+
+            Assert.Equal(HttpStatusCode.OK, Imagem(morador.Token));
+            Assert.Equal(HttpStatusCode.BadRequest, Imagem());
+        }
+
         private HttpStatusCode Reservar(string pTokenUser, int pCodigoArea, string pInicio, string pFim)
         {
             var mensagem = new HttpRequestMessage(HttpMethod.Post, "/MobileAPI/User/MeusEventos/");

@@ -191,6 +191,8 @@ public partial class MobileAPIController : ControllerBase
     public IActionResult GetFileThumbImageById([FromQuery] string TA, [FromQuery] string TU, int pCodigoImagem, string pDefault = "P")
     {
         if (!Tokeb.Equals(TA, StringComparison.Ordinal)) return Unauthorized();
+        using (var db = new DataAccess.DataAccess())
+            if (db.APT_Usuario.SingleOrDefault(s => s.Token == TU && !s.Bloqueado) == null) return BadRequest("Usuário sem permissão!");
 
         var file = _imagensService.GetFileThumbImageById(pCodigoImagem, out var mime);
         if (file != null) return File(file, mime);
@@ -207,6 +209,8 @@ public partial class MobileAPIController : ControllerBase
 
         try
         {
+            using (var db = new DataAccess.DataAccess())
+                if (db.APT_Usuario.SingleOrDefault(s => s.Token == TU && !s.Bloqueado) == null) return BadRequest("Usuário sem permissão!");
             var img = await _imagensService.GetBase64ThumbImageByIdAsync(pCodigoImagem);
             if (!string.IsNullOrEmpty(img)) return Ok(img);
 
@@ -264,7 +268,7 @@ public partial class MobileAPIController : ControllerBase
 
     [HttpGet]
     [Route("User/ObjectImage/{pCodigoImagem}/")]
-    public async Task<IActionResult> GetObjectImageById([FromHeader] string pTokenAPI, int pCodigoImagem)
+    public async Task<IActionResult> GetObjectImageById([FromHeader] string pTokenAPI, [FromHeader] string pTokenUser, int pCodigoImagem)
     {
         if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal)) return Unauthorized();
 
@@ -273,6 +277,7 @@ public partial class MobileAPIController : ControllerBase
             using (var db = new DataAccess.DataAccess())
             {
                
+                    if (db.APT_Usuario.SingleOrDefault(s => s.Token == pTokenUser && !s.Bloqueado) == null) return BadRequest("Usuário sem permissão!");
                     var imagemDTO = db.PRT_Imagem.SingleOrDefault(s => s.Codigo == pCodigoImagem);
 
                     if (imagemDTO != null && imagemDTO.Imagem != null &&
