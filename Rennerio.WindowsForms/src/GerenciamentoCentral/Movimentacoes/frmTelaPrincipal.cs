@@ -184,9 +184,15 @@ namespace Rennerio.WindowsForms.GerenciamentoCentral.Movimentacoes
             }
             else if (e.KeyCode.Equals(Keys.F6))
             {
+                // The importer belongs to the ADMINISTRADOR menu, so F6 asks the right that its button asks.
+                if (!_negocios.PermiteAcessoTela("• ADMINISTRADOR"))
+                {
+                    MessageBox.Show(@"Usuário não tem acesso a está tela.", @"Atenção", MessageBoxButtons.OK);
+                    return;
+                }
+
                 try
                 {
-                    // Opened by F6 with no access check, unlike the buttons.
                     using (var frmImportador = new frmImportador())
                         frmImportador.ShowDialog();
                 }
