@@ -180,6 +180,11 @@ namespace Rennerio.Web.API.Controllers
                     using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                     {
                         List<ADM_UsuarioDTO> itemsDB = db.ADM_Usuario.ToList();
+                        foreach (var u in itemsDB)
+                        {
+                            u.Senha = default;
+                            u.SenhaHash = default;
+                        }
                         return Ok(itemsDB);
                     }
                 }

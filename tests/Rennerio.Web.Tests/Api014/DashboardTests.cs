@@ -107,6 +107,24 @@ namespace Rennerio.Web.Tests.Api014
         }
 
         [Fact]
+        public void Usuarios_ListsTheOperatorsWithoutTheirPasswords()
+        {
+            string nome = "operador" + mFixture.CodigoCliente;
+            using (var db = new Banco())
+            {
+                db.ADM_Usuario.Add(new ADM_UsuarioDTO { NomeUsuario = nome, NomeCompleto = "Operador " + nome, Senha = "s3nha", SenhaHash = "hash" });
+                db.SaveChanges();
+            }
+
+            var resposta = mFixture.Client.GetAsync("/dashboard/RetornaUsuarios/Dash2019/").Result;
+
+            var usuario = JArray.Parse(resposta.Content.ReadAsStringAsync().Result).Single(u => (string)u["nomeUsuario"] == nome);
+            Assert.Equal("Operador " + nome, (string)usuario["nomeCompleto"]);
+            Assert.Null((string)usuario["senha"]);
+            Assert.Null((string)usuario["senhaHash"]);
+        }
+
+        [Fact]
         public void PostRHFuncionario_SavesTheEmployee_AndTheListKeepsItsLifeInsuranceFlag()
         {
             string nome = "Carlos API " + mFixture.CodigoCliente;

@@ -97,6 +97,25 @@ namespace Rennerio.Web.Tests.Api018
             }
         }
 
+        /// <summary>The list of all operators, as the connected ones, carries no password nor its hash.</summary>
+        [Fact]
+        public void Usuarios_ListsTheOperatorsWithoutTheirPasswords()
+        {
+            string nome = "operador" + mFixture.CodigoCliente;
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                db.ADM_Usuario.Add(new ADM_UsuarioDTO { NomeUsuario = nome, NomeCompleto = "Operador " + nome, Senha = "s3nha", SenhaHash = "hash" });
+                db.SaveChanges();
+            }
+
+            var resposta = mFixture.Client.GetAsync("/dashboard/RetornaUsuarios/DASHBOARD_TOKEN_PLACEHOLDER/").Result;
+
+            var usuario = JArray.Parse(resposta.Content.ReadAsStringAsync().Result).Single(u => (string)u["nomeUsuario"] == nome);
+            Assert.Equal("Operador " + nome, (string)usuario["nomeCompleto"]);
+            Assert.Null((string)usuario["senha"]);
+            Assert.Null((string)usuario["senhaHash"]);
+        }
+
         /// <summary>A visitor sent again with a document already stored changes that visitor's name.</summary>
         [Fact]
         public void UpdateVisitante_OfAStoredDocument_ChangesTheName()

@@ -178,6 +178,11 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     using (DataAccess.DataAccess da = new DataAccess.DataAccess())
                     {
                         List<ADM_UsuarioDTO> lista = da.ADM_Usuario.ToList();
+                        foreach (var usuario in lista)
+                        {
+                            usuario.Senha = null;
+                            usuario.SenhaHash = default;
+                        }
                         return Ok(lista);
                     }
                 }
