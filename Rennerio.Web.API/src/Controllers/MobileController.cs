@@ -114,7 +114,7 @@ namespace Rennerio.Web.API.Controllers
                         if (pUsuario != null && pUsuario.Codigo > 0)
                         {
                             var usuario = dt.APT_Usuario.Where(w => w.Codigo == pUsuario.Codigo).FirstOrDefault();
-                            if (usuario != null && usuario.Codigo > 0)
+                            if (usuario != null && usuario.Codigo > 0 && usuario.SenhaUsuario == pUsuario.SenhaUsuario)
                             {
                                 usuario.Nome = pUsuario.Nome;
                                 usuario.Email = pUsuario.Email;

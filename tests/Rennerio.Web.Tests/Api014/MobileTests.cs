@@ -321,5 +321,35 @@ namespace Rennerio.Web.Tests.Api014
                 Assert.Equal(new byte[] { 1 }, imagem.Imagem);
             }
         }
+
+        /// <summary>A resident sends back the row of the login with a new name, email and phone; a row naming a neighbour's
+        /// code without the neighbour's password changes nothing.</summary>
+        [Fact]
+        public void AtualizaDadosUsuario_ChangesOnlyTheUserWhoseRowTheCallerHolds()
+        {
+            int cliente = mFixture.CodigoCliente + 95;
+            string usuario = "m" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            var vizinho = new APT_UsuarioDTO { CodigoCliente = cliente, NumeroApartamento = "102", NomeUsuario = usuario + "v", SenhaUsuario = "pv", Nome = "Bia" };
+            using (var db = new Banco())
+            {
+                db.PRT_Cliente.Add(new PRT_ClienteDTO { Codigo = cliente, RazaoSocial = "Residencial Ipê", NomeFantasia = "Ipê" });
+                db.APT_Usuario.Add(new APT_UsuarioDTO { CodigoCliente = cliente, NumeroApartamento = "101", NomeUsuario = usuario, SenhaUsuario = "pw", Nome = "Rui" });
+                db.APT_Usuario.Add(vizinho);
+                db.SaveChanges();
+            }
+            var dados = (JObject)Login(usuario, "pw")["dadosUsuario"];
+            dados["nome"] = "Rui Costa";
+            string rota = "/Mobile/AtualizaDadosUsuario/" + Uri.EscapeDataString("<MOBILE_TOKEN>") + "/";
+
+            var proprio = mFixture.Client.PostAsync(rota, new System.Net.Http.StringContent(dados.ToString(), System.Text.Encoding.UTF8, "application/json")).Result;
+            var alheio = mFixture.Client.PostAsync(rota, new System.Net.Http.StringContent("{\"CodigoUsuario\":" + vizinho.Codigo + ",\"nome\":\"Ana\"}", System.Text.Encoding.UTF8, "application/json")).Result;
+
+            Assert.Equal("true", proprio.Content.ReadAsStringAsync().Result);
+            Assert.Equal("false", alheio.Content.ReadAsStringAsync().Result);
+            using (var db = new Banco())
+            {
+                Assert.Equal(new[] { "101 Rui Costa", "102 Bia" }, db.APT_Usuario.Where(u => u.CodigoCliente == cliente).OrderBy(u => u.NumeroApartamento).Select(u => u.NumeroApartamento + " " + u.Nome).ToArray());
+            }
+        }
     }
 }

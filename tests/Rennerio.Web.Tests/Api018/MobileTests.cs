@@ -356,5 +356,35 @@ namespace Rennerio.Web.Tests.Api018
                 Assert.Equal(new byte[] { 1 }, imagem.Imagem);
             }
         }
+
+        /// <summary>A resident sends back the row of the login (Mobile/Login) with a new name; a row naming a neighbour's
+        /// code without the neighbour's password changes nothing.</summary>
+        [Fact]
+        public void AtualizaDadosUsuario_ChangesOnlyTheUserWhoseRowTheCallerHolds()
+        {
+            int cliente = mFixture.CodigoCliente + 36;
+            string usuario = "m" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            var vizinho = new APT_UsuarioDTO { CodigoCliente = cliente, NumeroApartamento = "102", NomeUsuario = usuario + "v", SenhaUsuario = "pv", Nome = "Bia" };
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                db.PRT_Cliente.Add(new PRT_ClienteDTO { Codigo = cliente, RazaoSocial = "Residencial Ipê", NomeFantasia = "Ipê" });
+                db.APT_Usuario.Add(new APT_UsuarioDTO { CodigoCliente = cliente, NumeroApartamento = "101", NomeUsuario = usuario, SenhaUsuario = "pw", Nome = "Rui" });
+                db.APT_Usuario.Add(vizinho);
+                db.SaveChanges();
+            }
+            string token = Uri.EscapeDataString("<MOBILE_TOKEN>");
+            var dados = (JObject)JObject.Parse(mFixture.Client.GetStringAsync("/Mobile/Login/" + token + "/" + usuario + "/pw/").Result)["dadosUsuario"];
+            dados["nome"] = "Rui Costa";
+
+            var proprio = mFixture.Client.PostAsync("/Mobile/AtualizaDadosUsuario/" + token + "/", new StringContent(dados.ToString(), Encoding.UTF8, "application/json")).Result;
+            var alheio = mFixture.Client.PostAsync("/Mobile/AtualizaDadosUsuario/" + token + "/", new StringContent("{\"CodigoUsuario\":" + vizinho.Codigo + ",\"nome\":\"Ana\"}", Encoding.UTF8, "application/json")).Result;
+
+            Assert.Equal("true", proprio.Content.ReadAsStringAsync().Result);
+            Assert.Equal("false", alheio.Content.ReadAsStringAsync().Result);
+            using (var db = new Rennerio.Web.API.DataAccess.DataAccess())
+            {
+                Assert.Equal(new[] { "101 Rui Costa", "102 Bia" }, db.APT_Usuario.Where(u => u.CodigoCliente == cliente).OrderBy(u => u.NumeroApartamento).Select(u => u.NumeroApartamento + " " + u.Nome).ToArray());
+            }
+        }
     }
 }

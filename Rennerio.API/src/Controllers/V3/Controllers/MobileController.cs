@@ -105,7 +105,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                         if (pUsuario is not null && pUsuario.Codigo > 0)
                         {
                             APT_UsuarioDTO bD = dp.APT_Usuario.Where(w => w.Codigo == pUsuario.Codigo).FirstOrDefault();
-                            if (bD is not null && bD.Codigo > 0)
+                            if (bD is not null && bD.Codigo > 0 && bD.SenhaUsuario == pUsuario.SenhaUsuario)
                             {
                                 bD.Nome = pUsuario.Nome;
                                 bD.Email = pUsuario.Email;
