@@ -441,12 +441,14 @@ namespace Rennerio.WindowsForms.V2.Componentes
 
                                 // After the user list, a fixed administrator record with PersonID
                                 // 9999 is uploaded to every connected terminal. This also happens
-                                // when deleting and for types other than "B".
+                                // when deleting and for types other than "B". It carries no password
+                                // (FF FF FF) and no card (FFFFFFFF), so no code all terminals share
+                                // opens it.
                                 try
                                 {
                                     string ADMIN = "PersonID:" + 9999 + ";" +
-                                            "Password:" + "0000" + ";" +
-                                            "CardNo:" + "AAAA1111" + ";" +
+                                            "Password:" + "0" + ";" +
+                                            "CardNo:" + "FFFFFFFF" + ";" +
                                             "Name:" + "ADMINPADRAO" + ";" +
                                             "Dept:" + "0" + ";" +
                                             "Group:" + "1" + ";" +
@@ -458,6 +460,7 @@ namespace Rennerio.WindowsForms.V2.Componentes
 
                                     Rennerio.Framework.Anviz.TerminalBiometrico.PERSONINFOEX Oobjeto = new Rennerio.Framework.Anviz.TerminalBiometrico.PERSONINFOEX();
                                     Rennerio.Framework.Anviz.TerminalBiometrico.StringUsuarioParaPerson(ADMIN, ref Oobjeto, true);
+                                    Oobjeto.Password = new byte[] { 0xFF, 0xFF, 0xFF, 0xFF };
 
                                     //TERMINAL BIOMETRICO
                                     byte[] YoobaPacket = Rennerio.Framework.Anviz.TerminalBiometrico.UploadPersonInformationExtended(

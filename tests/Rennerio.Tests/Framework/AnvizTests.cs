@@ -138,5 +138,42 @@ namespace Rennerio.Tests.Framework
                 Assert.Equal(new object[] { semSenha, 0xFFFFFFFFu }, new object[] { registro.Password, (uint)registro.CardNo });
             }
         }
+
+        [Fact]
+        public void Envio_ao_terminal_nao_instala_administrador_de_senha_e_cartao_em_comum()
+        {
+            // A terminal on this machine keeps what the send dialog gives it; with no user to send, only the administrator record goes.
+            var escuta = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            escuta.Start();
+            var recebidos = new System.Collections.Generic.List<byte>();
+            var terminal = new System.Threading.Thread(() =>
+            {
+                using (var cliente = escuta.AcceptTcpClient())
+                {
+                    var buffer = new byte[4096];
+                    int lidos;
+                    while ((lidos = cliente.GetStream().Read(buffer, 0, buffer.Length)) > 0)
+                        lock (recebidos) recebidos.AddRange(buffer.Take(lidos));
+                }
+            }) { IsBackground = true };
+            terminal.Start();
+            try
+            {
+                var terminais = new System.Collections.Generic.List<Rennerio.Classes.PRO_TerminalBiometricoDTO> { new Rennerio.Classes.PRO_TerminalBiometricoDTO {
+                    Descricao = "ANVIZ HALL", Modelo = "ANVIZ - T5", HostIP = "127.0.0.1", Porta = ((System.Net.IPEndPoint)escuta.LocalEndpoint).Port.ToString() } };
+                using (var envio = new Rennerio.WindowsForms.V2.Componentes.frmProcessaEnvioDadosPlaca(false, false, "B", new System.Collections.Generic.List<Rennerio.Classes.PRT_BiometriaDTO>(), null, terminais, null))
+                    Assert.Equal(System.Windows.Forms.DialogResult.OK, envio.ShowDialog());
+            }
+            finally
+            {
+                escuta.Stop();
+            }
+            terminal.Join(5000);
+
+            // Upload (73) of person 9999 (00 00 27 0F), then its password (FF FF FF: none) and card (FFFFFFFF: none).
+            lock (recebidos)
+                Assert.Equal(new byte[] { 0x73, 0x00, 0x00, 0x27, 0x0F, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF },
+                    recebidos.Skip(5).Take(1).Concat(recebidos.Skip(10).Take(11)).ToArray());
+        }
     }
 }
