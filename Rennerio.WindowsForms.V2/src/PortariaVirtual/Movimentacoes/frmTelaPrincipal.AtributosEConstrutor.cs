@@ -62,6 +62,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
         private bool forcedRefresh = false;
         private int erroDguard = 0;
         private IPEndPoint SelbeLiaEndPoint = new IPEndPoint(IPAddress.Parse("127.0.0.1"), 7650);
+        private static readonly string TokenAPI = Environment.GetEnvironmentVariable("RENNERIO_API_TOKEN") ?? "YOUR_API_TOKEN";
         private ADM_CategoriaEventosDTO categoria = new ADM_CategoriaEventosDTO() { Codigo = 0, Descricao = "", Pontuacao = 0, RequerMonitoria = true };
         private DXMouseEventArgs args = new DXMouseEventArgs(MouseButtons.Left, 1, 0, 0, 0, true);
         private ADM_MesaDTO mesa = null;

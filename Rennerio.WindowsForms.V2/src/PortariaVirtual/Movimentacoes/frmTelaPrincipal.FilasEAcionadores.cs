@@ -489,7 +489,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                                 {
                                     var client = new RestSharp.RestClient(string.Format("http://{0}:{1}/WebAPI/Open/Acionador/{2}", _negocios.Parametro.HostServidor, _negocios.Parametro.PortaServidorWebAPI, acionador.Codigo));
                                     var request = new RestSharp.RestRequest("");
-                                    request.AddHeader("pTokenAPI", Environment.GetEnvironmentVariable("RENNERIO_API_TOKEN") ?? "YOUR_API_TOKEN");
+                                    request.AddHeader("pTokenAPI", TokenAPI);
                                     request.AddHeader("pUser", _negocios.UsuarioConectado.NomeUsuario);
                                     request.AddHeader("pPassword", _negocios.UsuarioConectado.Senha);
                                     var response = client.Execute(request);

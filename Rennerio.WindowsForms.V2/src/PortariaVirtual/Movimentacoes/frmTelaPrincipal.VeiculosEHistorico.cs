@@ -46,7 +46,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                         // at.
                         var client = new RestClient("http://"+_negocios.Parametro.HostServidor+":"+_negocios.Parametro.PortaServidorWebAPI+"/WebApi/Morador/NotificarVisitante/");
                         var request = new RestRequest("", Method.Post);
-                        request.AddHeader("pTokenAPI", Environment.GetEnvironmentVariable("RENNERIO_API_TOKEN") ?? "YOUR_API_TOKEN");
+                        request.AddHeader("pTokenAPI", TokenAPI);
                         request.AddJsonBody(new NotificationVisitante(EventoSelecionado.CodigoCliente,EventoSelecionado.CodigoEvento, vluDestino.Text, vtxtNomeVisitante.Text));
                         var response = client.Execute(request);
                         // Any unsuccessful response, whatever its cause, is reported as the client

@@ -311,7 +311,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                                             var request = new RestRequest("", Method.Get);
 
                                             //Passa os parametros para chamada da API
-                                            request.AddHeader("pTokenAPI", Environment.GetEnvironmentVariable("RENNERIO_API_TOKEN") ?? "YOUR_API_TOKEN");
+                                            request.AddHeader("pTokenAPI", TokenAPI);
                                             request.AddHeader("pUser", _negocios.UsuarioConectado.NomeUsuario);
                                             request.AddHeader("pPassword", _negocios.UsuarioConectado.Senha);
 
@@ -447,7 +447,7 @@ namespace Rennerio.WindowsForms.V2.PortariaVirtual.Movimentacoes
                 var request = new RestRequest("", Method.Get);
 
                 //Passa os parametros para chamada da API
-                request.AddHeader("pTokenAPI", Environment.GetEnvironmentVariable("RENNERIO_API_TOKEN") ?? "YOUR_API_TOKEN");
+                request.AddHeader("pTokenAPI", TokenAPI);
                 request.AddHeader("pUser", _negocios.UsuarioConectado.NomeUsuario);
                 request.AddHeader("pPassword", _negocios.UsuarioConectado.Senha);
 

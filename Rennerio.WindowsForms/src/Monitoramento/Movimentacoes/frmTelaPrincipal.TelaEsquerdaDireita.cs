@@ -198,7 +198,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                                 // user's name and password are sent as headers with the token.
                                 var restClient = new RestClient($"http://{_negocios.Parametro.HostServidor}:{_negocios.Parametro.PortaServidorWebAPI}/WebAPI/Open/Acionador/{acionador.Codigo}");
                                 var request = new RestRequest("", Method.Get);
-                                request.AddHeader("pTokenAPI", Environment.GetEnvironmentVariable("RENNERIO_API_TOKEN") ?? "YOUR_API_TOKEN");
+                                request.AddHeader("pTokenAPI", TokenAPI);
                                 request.AddHeader("pUser", _negocios.UsuarioConectado.NomeUsuario);
                                 request.AddHeader("pPassword", _negocios.UsuarioConectado.Senha);
                                 RestResponse response = restClient.Execute(request);

@@ -58,6 +58,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
         /// an event is present.
         /// </summary>
         private EventoPV eventoConsulta;
+        private static readonly string TokenAPI = System.Environment.GetEnvironmentVariable("RENNERIO_API_TOKEN") ?? "YOUR_API_TOKEN";
         /// <summary>
         /// Code on this thread must not touch the controls declared in this class directly.
         /// WinForms controls belong to the thread that created their handle, so updates go through

@@ -178,7 +178,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                                         {
                                             var client = new RestSharp.RestClient($"http://{_negocios.Parametro.HostServidor}:{_negocios.Parametro.PortaServidorWebAPI}/WebAPI/Open/Acionador/{item.CodigoAcionador}");
                                             var request = new RestSharp.RestRequest("", RestSharp.Method.Get);
-                                            request.AddHeader("pTokenAPI", Environment.GetEnvironmentVariable("RENNERIO_API_TOKEN") ?? "YOUR_API_TOKEN");
+                                            request.AddHeader("pTokenAPI", TokenAPI);
                                             request.AddHeader("pUser", _negocios.UsuarioConectado.NomeUsuario);
                                             request.AddHeader("pPassword", _negocios.UsuarioConectado.Senha);
                                             RestSharp.RestResponse rAcionamento = await client.ExecuteAsync(request);
@@ -284,7 +284,7 @@ namespace Rennerio.WindowsForms.Monitoramento.Movimentacoes
                     Timeout = TimeSpan.FromMilliseconds(15000)
                 });
                 var request = new RestSharp.RestRequest("", RestSharp.Method.Get);
-                request.AddHeader("pTokenAPI", Environment.GetEnvironmentVariable("RENNERIO_API_TOKEN") ?? "YOUR_API_TOKEN");
+                request.AddHeader("pTokenAPI", TokenAPI);
                 request.AddHeader("pUser", _negocios.UsuarioConectado.NomeUsuario);
                 request.AddHeader("pPassword", _negocios.UsuarioConectado.Senha);
                 RestSharp.RestResponse rAcionamento = await client.ExecuteAsync(request);
