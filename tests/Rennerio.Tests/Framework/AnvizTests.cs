@@ -146,16 +146,7 @@ namespace Rennerio.Tests.Framework
             var escuta = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
             escuta.Start();
             var recebidos = new System.Collections.Generic.List<byte>();
-            var terminal = new System.Threading.Thread(() =>
-            {
-                using (var cliente = escuta.AcceptTcpClient())
-                {
-                    var buffer = new byte[4096];
-                    int lidos;
-                    while ((lidos = cliente.GetStream().Read(buffer, 0, buffer.Length)) > 0)
-                        lock (recebidos) recebidos.AddRange(buffer.Take(lidos));
-                }
-            }) { IsBackground = true };
+            var terminal = Rennerio.Tests.SuporteTecnico.BiometriasAnvizTests.Escutar(escuta, recebidos);
             terminal.Start();
             try
             {

@@ -124,7 +124,7 @@ namespace Rennerio.Tests.SuporteTecnico
         }
 
         /// <summary>A device on the listener: the bytes of its one connection go to pRecebidos.</summary>
-        private static Thread Escutar(TcpListener pEscuta, List<byte> pRecebidos)
+        internal static Thread Escutar(TcpListener pEscuta, List<byte> pRecebidos)
         {
             return new Thread(() =>
             {
