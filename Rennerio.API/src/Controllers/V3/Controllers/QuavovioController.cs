@@ -122,7 +122,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
         [HttpPut]
         [Route("EventoLigacao/")]
-        public ActionResult SalvarEventoDeLigacao([FromHeader] string pTokenAPI, [FromHeader] int pIDEvento, [FromBody] PutQuavovio pQuavovio)
+        public ActionResult SalvarEventoDeLigacao([FromHeader] string pTokenAPI, [FromHeader] string pToken, [FromHeader] int pIDEvento, [FromBody] PutQuavovio pQuavovio)
         {
             if (!string.Equals(pTokenAPI, Tokeb, StringComparison.Ordinal))
                 return Unauthorized();
@@ -134,7 +134,7 @@ namespace Rennerio.API.Controllers.V3.Controllers
                     using (DataAccess.DataAccess da = new DataAccess.DataAccess())
                     {
                         var evento = da.PRT_Evento.Where(w => ((w.ContactID == "IA10") && (w.Codigo == pIDEvento))).FirstOrDefault();
-                        if (evento != null)
+                        if ((evento != null) && da.PRT_Totem.Any(w => ((w.CodigoCliente == evento.CodigoCliente) && (w.Token == pToken))))
                         {
                             evento.ContactID = "IA10";
                             evento.StatusEvento = "A";
