@@ -23,9 +23,10 @@ namespace Rennerio.Web.Tests.Api014
             mFixture = pFixture;
         }
 
-        private HttpResponseMessage UltimoAcesso(string pToken)
+        private HttpResponseMessage UltimoAcesso(string pToken, string pTokenAPI = "<API_TOKEN>")
         {
             var mensagem = new HttpRequestMessage(HttpMethod.Get, "/PortariaWEB/UltimoAcesso/");
+            mensagem.Headers.Add("pTokenAPI", pTokenAPI);
             mensagem.Headers.Add("pToken", pToken);
             return mFixture.Client.SendAsync(mensagem).Result;
         }
@@ -38,6 +39,7 @@ namespace Rennerio.Web.Tests.Api014
             using (var db = new Banco())
             {
                 db.APT_Usuario.Add(new APT_UsuarioDTO { CodigoCliente = cliente, NumeroApartamento = "1", NomeUsuario = token, SenhaUsuario = "x", Token = token });
+                db.APT_Usuario.Add(new APT_UsuarioDTO { CodigoCliente = cliente, NumeroApartamento = "1", NomeUsuario = token + "B", SenhaUsuario = "x", Token = token + "B", Bloqueado = true });
                 db.PRO_Passagem.Add(new PRO_PassagemDTO { CodigoCliente = cliente, NomePessoa = "Primeiro", NumeroApartamento = "21", DataHora = DateTime.Now.AddHours(-1) });
                 db.PRO_Passagem.Add(new PRO_PassagemDTO { CodigoCliente = cliente, NomePessoa = "Último", NumeroApartamento = "22", DataHora = DateTime.Now });
                 db.SaveChanges();
@@ -50,6 +52,8 @@ namespace Rennerio.Web.Tests.Api014
             Assert.Equal("Último", (string)acesso["nomePessoa"]);
             Assert.Equal("22", (string)acesso["unidade"]);
             Assert.Equal(HttpStatusCode.BadRequest, UltimoAcesso("desconhecido").StatusCode);
+            Assert.Equal(HttpStatusCode.BadRequest, UltimoAcesso(token + "B").StatusCode);
+            Assert.Equal(HttpStatusCode.Unauthorized, UltimoAcesso(token, "outro").StatusCode);
         }
 
         [Fact]

@@ -336,15 +336,21 @@ namespace Rennerio.API.Controllers.V3.Controllers
         [HttpGet]
         [Route("UltimoAcesso/")]
         public IActionResult RetornaUltimoAcessoCliente(
+                [FromHeader] string pTokenAPI,
                 [FromHeader] string pToken
             )
         {
+            if (!PortariaWebController.Tokeb.Equals(pTokenAPI))
+            {
+                return Unauthorized();
+            }
+
             try
             {
                 using (var _db = new DataAccess.DataAccess())
                 {
                     APT_UsuarioDTO pUsuario = _db
-                        .APT_Usuario.Where(w => w.Token == pToken)
+                        .APT_Usuario.Where(w => w.Token == pToken && !w.Bloqueado)
                         .FirstOrDefault();
 
                     if (pUsuario == null)
