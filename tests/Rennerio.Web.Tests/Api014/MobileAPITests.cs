@@ -180,7 +180,8 @@ namespace Rennerio.Web.Tests.Api014
         }
 
         /// <summary>An image by its code (User/ObjectImage, FileThumbImage, BaseThumbImage) is answered to a user of the
-        /// app, as User/FileImage is; without the user's token it is refused.</summary>
+        /// app, as User/FileImage is; without the user's token it is refused. A third party's photo
+        /// (User/RetornaImgBase64Terceiro) is answered to the app's token, as its sibling routes are.</summary>
         [Fact]
         public void ImagemPorCodigo_IsAnsweredOnlyToAUserOfTheApp()
         {
@@ -193,6 +194,12 @@ namespace Rennerio.Web.Tests.Api014
                 db.PRT_Imagem.Add(imagem);
                 db.SaveChanges();
             }
+            var terceiro = new PRT_TerceiroDTO { Nome = "Terceiro", CodigoImagem = imagem.Codigo };
+            using (var db = new Banco())
+            {
+                db.PRT_Terceiro.Add(terceiro);
+                db.SaveChanges();
+            }
             string objeto = "/MobileAPI/User/ObjectImage/" + imagem.Codigo + "/", miniatura = "/" + imagem.Codigo + "/?TA=" + Api014Fixture.TokenMobileAPI;
 
             Assert.Equal(HttpStatusCode.OK, Get(objeto, ("pTokenAPI", Api014Fixture.TokenMobileAPI), ("pTokenUser", morador.Token)).StatusCode);
@@ -200,6 +207,9 @@ namespace Rennerio.Web.Tests.Api014
             Assert.Equal(HttpStatusCode.BadRequest, Get(objeto, ("pTokenAPI", Api014Fixture.TokenMobileAPI)).StatusCode);
             Assert.Equal(HttpStatusCode.BadRequest, Get("/MobileAPI/User/FileThumbImage" + miniatura).StatusCode);
             Assert.Equal(HttpStatusCode.BadRequest, Get("/MobileAPI/User/BaseThumbImage" + miniatura).StatusCode);
+            string foto = "/MobileAPI/User/RetornaImgBase64Terceiro/" + terceiro.CodigoTerceiro + "/";
+            Assert.Equal(HttpStatusCode.OK, Get(foto, ("pTokenAPI", Api014Fixture.TokenMobileAPI)).StatusCode);
+            Assert.Equal(HttpStatusCode.Unauthorized, Get(foto).StatusCode);
         }
 
         /// <summary>A resident's update of the own login (AtualizaLogin) saves the name, and keeps the unit and type the

@@ -95,10 +95,13 @@ namespace Rennerio.API.Controllers.V3.Controllers
 
         [HttpGet]
         [Route("User/RetornaImgBase64Terceiro/{pCodigoTerceiro}/")]
-        public async Task<ActionResult> RetornaImgBase(int pCodigoTerceiro)
+        public async Task<ActionResult> RetornaImgBase([FromHeader] string pTokenAPI, int pCodigoTerceiro)
         {
             try
             {
+                if (!Tokeb.Equals(pTokenAPI, StringComparison.Ordinal))
+                    return Unauthorized();
+
                 using (DataAccess.DataAccess db = new DataAccess.DataAccess())
                 {
                     var terceiro = db.PRT_Terceiro.Where(w => w.CodigoTerceiro == pCodigoTerceiro).FirstOrDefault();
