@@ -34,7 +34,7 @@ namespace Rennerio.WindowsForms.V2.Processador.Conexoes
         {
 
             _negocios = new ConexaoAsteriskNegocios(this);
-            manager = new ManagerConnection("203.0.113.10", 5038, "admin", "<AMI_PASSWORD>");
+            manager = new ManagerConnection(_negocios.Parametro.AsteriskIntegHost, 5038, _negocios.Parametro.AsteriskIntegUsuario, _negocios.Parametro.AsteriskIntegSenha);
             manager.UnhandledEvent += new ManagerEventHandler(Manager_UnhandledEvent);
             // Login runs in the constructor, so creating this object blocks up to 30 s and may
             // leave it disconnected. Check Conectado.
